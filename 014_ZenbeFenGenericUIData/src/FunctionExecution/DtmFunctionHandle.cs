@@ -1,0 +1,9 @@
+namespace ZenbeFen.GenericUI.Data.FunctionExecution
+{
+    /// <summary>
+    /// Carries no members.
+    /// </summary>
+    public class DtmFunctionHandle
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using ZenbeFen.GenericUI.Observers;
+
+namespace ZenbeFen.GenericUI.DtmBridge.Observers
+{
+    /// <summary>
+    /// Hard cast: null passes through, while a non-string value throws.
+    /// </summary>
+    public class EddHelpLinkObserver : ObserverBridgeBase, IEddHelpLinkObserver
+    {
+        public EddHelpLinkObserver(IObserver concreteObserver)
+            : base(concreteObserver)
+        {
+        }
+        public String Value
+        {
+            get
+            {
+                return (String)base.Observer.Value;
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using ZenbeFen.GenericUI.Observers;
+
+namespace ZenbeFen.GenericUI.DtmBridge.Observers
+{
+    public class EddStatusHelpObserver : ObserverBridgeBase, IEddStatusHelpObserver
+    {
+        public EddStatusHelpObserver(IObserver concreteObserver)
+            : base(concreteObserver)
+        {
+        }
+        public String Value
+        {
+            get
+            {
+                // Hard cast: null passes through, while a non-string value throws.
+                return (String)base.Observer.Value;
+            }
+        }
+    }
+}

@@ -1,0 +1,62 @@
+namespace ZenbeFen.GenericUI.Logic.Components
+{
+    using ZenbeFen.GenericUI.EddDataTypes;
+    using ZenbeFen.GenericUI.EddEntities;
+    using ZenbeFen.GenericUI.Logic.EddEntities;
+    using ZenbeFen.GenericUI.Presentation.Components;
+    using ZenbeFen.GenericUI.Presentation.Components.Image;
+    using ZenbeFen.GenericUI.Presentation.EddGui;
+    using CoDIA.Infrastructure.DesignByContract;
+
+    /// <summary>
+    /// Represents a menu item referred to an image entity.
+    /// </summary>
+    public class EddManagedImageItem : EddManagedEntityItem, IEddManagedImageItem
+    {
+        public EddManagedImageItem(IEddEntityMenuItem menuItem, EddManagedMenuItem parentItem)
+            : base(menuItem, parentItem)
+        {
+        }
+
+        protected sealed override IEddEntity CreateEntity()
+        {
+            // The image entity is built with the parent menu's entity as its context. The parent
+            // must be an EddManagedMenuItem.
+            return new EddImage(this.MenuItem.EntityRef, this.MenuItem.MenuQualifiers,
+                this.ParentItemInternal.Entity);
+        }
+
+        protected sealed override bool IsValidEntityType(IEddEntityMenuItem menuItem)
+        {
+            DbC.RequireParameterNotNull(this, menuItem);
+            // Only Image entity references are accepted; anything else fails the constructor
+            // requirement.
+            return (menuItem.EntityRef.EntityType == EddEntityType.Image);
+        }
+
+        public sealed override IEddPresentationComponent CreatePresentation()
+        {
+            return new EddImagePresentationComponent(this);
+        }
+
+        #region Cast different parent properties
+
+        protected EddManagedMenuItem ParentItemInternal
+        {
+            // A direct cast that throws if the parent is not an EddManagedMenuItem.
+            get { return (EddManagedMenuItem)this.ParentItem; }
+        }
+
+        #endregion
+
+        #region Cast different member properties
+
+        public EddImage Entity
+        {
+            // Null when no entity was created.
+            get { return (this.GetEntity() as EddImage); }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace isAnalogLibrary
+{
+	/// <summary>
+	/// Hidden delegate. The ref Data parameter lets a handler substitute the incoming item data.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public delegate void IiAnalogOutputXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object Data);
+}

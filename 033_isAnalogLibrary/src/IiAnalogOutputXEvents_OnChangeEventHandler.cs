@@ -1,0 +1,12 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace isAnalogLibrary
+{
+	/// <summary>
+	/// Hidden delegate raised after the value changes, with no arguments.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public delegate void IiAnalogOutputXEvents_OnChangeEventHandler();
+}

@@ -1,0 +1,12 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace isAnalogLibrary
+{
+	/// <summary>
+	/// Hidden delegate. The handler may replace Key through the ref parameter.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public delegate void IiAnalogOutputXEvents_OnKeyPressEventHandler([In] [Out] ref short Key);
+}

@@ -1,0 +1,400 @@
+namespace isAnalogLibrary
+{
+    using System.Runtime.InteropServices;
+    using System;
+    
+    
+    /// <summary>
+    ///Inteface iiSliderX
+    ///</summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C5412E02-2E2F-11D3-85BF-00105AC8B715")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
+    public interface IiSliderX
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ResetMinMax();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-552)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void AboutBox();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ShowPropertyEditor();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(42)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetPositionNoEvent([System.Runtime.InteropServices.In()] double Value);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(46)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void RepaintAll();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(48)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void BeginUpdate();
+
+        [System.Runtime.InteropServices.DispIdAttribute(49)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void EndUpdate();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(55)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Lock();
+
+        [System.Runtime.InteropServices.DispIdAttribute(56)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Unlock();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(59)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SaveImageToBitmap([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(60)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SaveImageToMetaFile([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(61)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SaveImageToJPEG([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [System.Runtime.InteropServices.In()] int Compression, [System.Runtime.InteropServices.In()] bool Progressive);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4097)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int OPCAddItem();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4098)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int OPCItemCount();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4099)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OPCRemoveAllItems();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4100)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OPCItemActivate([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4101)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OPCItemDeactivate([System.Runtime.InteropServices.In()] int Index);
+
+        [System.Runtime.InteropServices.DispIdAttribute(4102)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetOPCItemComputerName([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4103)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetOPCItemServerName([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4104)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetOPCItemItemName([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4105)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetOPCItemPropertyName([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4106)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool GetOPCItemAutoConnect([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4107)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int GetOPCItemUpdateRate([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4108)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetOPCItemComputerName([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Value);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4109)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetOPCItemServerName([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Value);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4110)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetOPCItemItemName([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Value);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4111)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetOPCItemPropertyName([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Value);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4112)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetOPCItemAutoConnect([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] bool Value);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4113)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetOPCItemUpdateRate([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] int Value);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4114)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OPCItemLoaded([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4200)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int GetObjectPointer();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4201)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetBytesJPEG([System.Runtime.InteropServices.In()] int Compression, [System.Runtime.InteropServices.In()] bool Progressive);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4202)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SavePropertiesToFile([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4203)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void LoadPropertiesFromFile([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4300)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void iPaintToDC([System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y, [System.Runtime.InteropServices.In()] bool Transparent, [System.Runtime.InteropServices.In()] int DC);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4115)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OPCItemUpdateResume([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4116)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OPCItemUpdateSuspend([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4117)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetOPCItemData([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4118)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        short GetOPCItemQuality([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4119)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        double GetOPCItemTimeStamp([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4120)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetOPCItemData([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4121)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool GetOPCItemActive([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4124)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetOPCItemGroupName([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4125)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetOPCItemGroupName([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Value);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4126)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OPCDeleteItem([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4127)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OPCItemActivateSuspend([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4128)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetBytesPNG([System.Runtime.InteropServices.In()] int Compression);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4129)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SaveImageToPNG([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [System.Runtime.InteropServices.In()] int Compression);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4130)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetOPCItemDataNow([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short Quality);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4131)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool GetOPCItemUpdateSuspended([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4132)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        double GetOPCItemScalar([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4133)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        double GetOPCItemOffset([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4134)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetOPCItemScalar([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] double Value);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4135)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetOPCItemOffset([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] double Value);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.GuidAttribute("C5412E04-2E2F-11D3-85BF-00105AC8B715")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
+    public interface IiSliderXEvents
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnKeyPress([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short Key);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnPositionChange();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnCurrentMaxChange();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnCurrentMinChange();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnClick();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnDblClick();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnMouseDown([System.Runtime.InteropServices.In()] short Button, [System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnMouseMove([System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnMouseUp([System.Runtime.InteropServices.In()] short Button, [System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
+
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnPositionUnderMin();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnPositionOverMax();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnCustomizeTickLabel([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.Out()] ref string DisplayText);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnPositionChangeFinished();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnKeyDown([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short Key, [System.Runtime.InteropServices.In()] short Shift);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnKeyUp([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short Key, [System.Runtime.InteropServices.In()] short Shift);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnPositionOverLimit([System.Runtime.InteropServices.In()] int LimitIndex);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnPositionUnderLimit([System.Runtime.InteropServices.In()] int LimitIndex);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnPositionChangeUser();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnNewOPCData([System.Runtime.InteropServices.In()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(100)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnBeforeNewOPCData([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Data);
+    }
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSliderXEvents_OnBeforeNewOPCDataEventHandler([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Data);
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSliderXEvents_OnClickEventHandler();
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSliderXEvents_OnCurrentMaxChangeEventHandler();
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSliderXEvents_OnCurrentMinChangeEventHandler();
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSliderXEvents_OnCustomizeTickLabelEventHandler([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string DisplayText);
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSliderXEvents_OnDblClickEventHandler();
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSliderXEvents_OnKeyDownEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key, [System.Runtime.InteropServices.In()] short Shift);
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSliderXEvents_OnKeyPressEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key);
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSliderXEvents_OnKeyUpEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key, [System.Runtime.InteropServices.In()] short Shift);
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSliderXEvents_OnMouseDownEventHandler([System.Runtime.InteropServices.In()] short Button, [System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSevenSegmentAnalogXEvents_OnKeyDownEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key, [System.Runtime.InteropServices.In()] short Shift);
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSevenSegmentAnalogXEvents_OnKeyPressEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key);
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSevenSegmentAnalogXEvents_OnKeyUpEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key, [System.Runtime.InteropServices.In()] short Shift);
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSevenSegmentAnalogXEvents_OnMouseDownEventHandler([System.Runtime.InteropServices.In()] short Button, [System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSevenSegmentAnalogXEvents_OnMouseMoveEventHandler([System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSevenSegmentAnalogXEvents_OnMouseUpEventHandler([System.Runtime.InteropServices.In()] short Button, [System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void IiSevenSegmentAnalogXEvents_OnNewOPCDataEventHandler([System.Runtime.InteropServices.In()] int Index);
+     
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    public delegate void IiSevenSegmentAnalogXEvents_OnValueChangeEventHandler();
+}

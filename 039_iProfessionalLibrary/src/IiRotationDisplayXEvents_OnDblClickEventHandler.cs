@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace iProfessionalLibrary
+{
+  /// <summary>
+  /// Takes no arguments, so a handler gets no click position from this event.
+  /// </summary>
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  [ComVisible(false)]
+  public delegate void IiRotationDisplayXEvents_OnDblClickEventHandler();
+}

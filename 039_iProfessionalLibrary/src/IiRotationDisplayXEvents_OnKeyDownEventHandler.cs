@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace iProfessionalLibrary
+{
+  /// <summary>
+  /// As with OnKeyUp, Key is passed by reference alongside Shift.
+  /// </summary>
+  [ComVisible(false)]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public delegate void IiRotationDisplayXEvents_OnKeyDownEventHandler([In, Out] ref short Key, [In] short Shift);
+}

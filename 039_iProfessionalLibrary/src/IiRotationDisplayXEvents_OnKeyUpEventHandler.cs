@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace iProfessionalLibrary
+{
+  /// <summary>
+  /// Key is passed by reference, so the value a handler leaves in it goes back to the caller.
+  /// </summary>
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  [ComVisible(false)]
+  public delegate void IiRotationDisplayXEvents_OnKeyUpEventHandler([In, Out] ref short Key, [In] short Shift);
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace iProfessionalLibrary
+{
+  /// <summary>
+  /// Handler for managed code only, hidden from the type library, with the same Index parameter as
+  /// OnNewOPCData.
+  /// </summary>
+  [ComVisible(false)]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public delegate void IiRotationDisplayXEvents_OnNewOPCDataEventHandler([In] int Index);
+}

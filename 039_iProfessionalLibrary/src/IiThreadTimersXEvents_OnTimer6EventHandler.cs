@@ -1,0 +1,11 @@
+namespace iProfessionalLibrary
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// This matches OnTimer6, which passes no arguments, and it is not exposed to COM.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IiThreadTimersXEvents_OnTimer6EventHandler();
+}

@@ -1,0 +1,5 @@
+#pragma warning disable CS1591
+
+namespace iProfessionalLibrary;
+
+#pragma warning restore CS1591

@@ -1,0 +1,18 @@
+namespace ZenbeFen.GenericUI.Commands
+{
+	/// <summary>
+	/// Defines the menu display mode.
+	/// </summary>
+	public enum DisplayMode
+	{
+		/// <summary>
+		/// Display menu modal.
+		/// </summary>
+		Modal,
+
+		/// <summary>
+		/// Display menu as non-modal.
+		/// </summary>
+		NonModal
+	}
+}

@@ -1,0 +1,13 @@
+namespace ZenbeFen.GenericUI.EddDataTypes
+{
+    // ****************** Zugriffsarten auf die Parameter, wird von der DTM in die Bridge gestellt  ***************
+
+    public enum EddAccessType
+    {
+        /// <summary>
+        /// The device tool supplies this value to the bridge.
+        /// </summary>
+        Online,
+        Offline
+    }
+}

@@ -1,0 +1,15 @@
+namespace ZenbeFen.GenericUI.EddDataTypes {
+    // ************ mögliche Zustände von Parametern, wird als Teil der Renderregeln verwendet *************************
+
+    public enum EddEntityStatus {
+        /// <summary>
+        /// Insecure is 0, so an unset status defaults to Insecure, not Valid.
+        /// </summary>
+        Insecure,
+        Invalid,
+        Valid,
+        Modified,
+        Dynamic1, 
+        Dynamic2
+    }
+}

@@ -1,0 +1,22 @@
+namespace ZenbeFen.GenericUI.EddDataTypes
+{
+    // ************ EDD-Entity-Types *************************
+
+    public enum EddEntityType
+    {
+        /// <summary>
+        /// Used together with EntityName to identify an entity reference.
+        /// </summary>
+        Axis,
+        Chart,
+        EditDisplay,
+        Graph,
+        Grid,
+        Image,
+        Menu,
+        Method,
+        Source,
+        Variable,
+        WaveForm
+    }
+}

@@ -1,0 +1,13 @@
+namespace ZenbeFen.GenericUI.EddDataTypes
+{
+    // ****************** Ausrichtung von EDD-Grids **************************
+
+    public enum EddGridOrientation
+    {
+        /// <summary>
+        /// Chooses which way grid vectors are laid out.
+        /// </summary>
+        Horizontal,
+        Vertical
+    }
+}

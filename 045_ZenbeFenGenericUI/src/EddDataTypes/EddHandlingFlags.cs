@@ -1,0 +1,18 @@
+namespace ZenbeFen.GenericUI.EddDataTypes
+{
+    using System;
+
+    // ************************ Manipulationsflags von zusammengesetzten Objekten wie Wafeforms ***************
+
+    [Flags]
+    public enum EddHandlingFlags
+    {
+        /// <summary>
+        /// ReadWrite equals Read | Write, that is 0x01 | 0x02 = 0x03; Invalid is a separate bit.
+        /// </summary>
+        Read = 0x01,       //Lesen
+        Write = 0x02,      //Schreiben
+        ReadWrite = 0x03,  //Schreiben lesen,
+        Invalid = 0x04
+    }
+}

@@ -1,0 +1,18 @@
+namespace ZenbeFen.GenericUI.EddDataTypes
+{
+    // SUMMARY
+    /// <summary>
+    /// Describes the type of a line within an EDD-source.
+    /// </summary>
+    public enum EddLineKind {
+        /// <summary>
+        /// Data is the plotted line; the other members mark limit lines or a transparent line.
+        /// </summary>
+        Data,
+        LowLowLimit,
+        LowLimit,
+        HighLimit,
+        HighHighLimit,
+        Transparent
+    }
+}

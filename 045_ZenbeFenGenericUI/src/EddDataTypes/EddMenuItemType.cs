@@ -1,0 +1,20 @@
+namespace ZenbeFen.GenericUI.EddDataTypes
+{
+    // SUMMARY
+    /// <summary>
+    /// Describes the type of a EDD menu-item.
+    /// </summary>
+    public enum EddMenuItemType {
+        /// <summary>
+        /// Only EddEntity items carry an entity reference through IEddEntityMenuItem; StaticText
+        /// items use IEddStaticTextMenuItem, and breaks and separators carry no data.
+        /// </summary>
+        EddEntity,            ///< a reference to a EDDL entity (wrapping METHOD, VARIABLE, ...).
+        StaticText,           ///< a text shown inbetween user-modifiable menu items.
+        ColumnBreak,          ///< break after the current column. Continue beneath top of next column.
+        RowBreak,             ///< break after the current row. Continue left of bottom of next row.
+        Separator,            ///< separator line. "v" and "h" in EDDL.
+        VerticalSeparator,    ///< Vertical separator line.
+        HorizontalSeparator   ///< Horizontal separator line.
+    }
+}

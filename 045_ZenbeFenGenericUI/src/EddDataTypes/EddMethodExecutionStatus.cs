@@ -1,0 +1,25 @@
+namespace ZenbeFen.GenericUI.EddDataTypes
+{
+    // SUMMARY
+    /// <summary>
+    /// Describes the execution states of an entity of type 'EddMethod'.
+    /// </summary>
+    // execution status identifiers
+    public enum EddMethodExecutionStatus {
+        /// <summary>
+        /// Identifiers keep their upper-case names. A normal run goes BEGIN_METHOD_SEQUENCE, then
+        /// RUNNING or WAITING_*, then END_METHOD_SEQUENCE or ABORTING, then FINISHED. Of all these
+        /// states, only WAITING_USER_INPUT allows interruption.
+        /// </summary>
+        INACTIVE,             // no selected method is currently running
+        BEGIN_METHOD_SEQUENCE,// first step when method is started
+        END_METHOD_SEQUENCE,  // last step when method terminates
+        RUNNING,              // when method sends this signal, it is currently being executed and can't be interrupted
+        WAITING_USER_INPUT,   // method is ready to be interrupted
+        WAITING_IO,           // method is waiting for an IO function
+        WAITING_TIME,         // method is waiting for a time based event
+        ABORTING,             // method is aborting
+        FINISHED,             // method is completed
+        UNKNOWN               // status is unknown or no action is running
+    }
+}

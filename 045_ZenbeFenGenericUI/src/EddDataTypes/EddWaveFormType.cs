@@ -1,0 +1,15 @@
+namespace ZenbeFen.GenericUI.EddDataTypes
+{
+    // ****************** Wafeformtypen  ************************
+
+    public enum EddWaveFormType
+    {
+        /// <summary>
+        /// XY and YT plot point pairs; Horizontal and Vertical draw reference lines.
+        /// </summary>
+        XY,
+        YT,
+        Horizontal,
+        Vertical
+    }
+}

@@ -1,0 +1,34 @@
+using SDKFFPROTOCOLLib;
+
+namespace ZenbeFen.Communication.FFH1
+{
+	/// <summary>
+	/// This is the standard response for the SM transactions. The CWFFH1Sm* transaction
+	/// classes derive from this class. It is intentionally made concrete.
+	/// </summary>
+	public class CWFFH1SmStandardResponse : CWFFH1DataLink
+	{
+		////////////////////////////////////////////////////////////////////////////////
+		// Data Memebers
+		////////////////////////////////////////////////////////////////////////////////
+		private FF_REASON_CODE _ReasonCode;
+
+		////////////////////////////////////////////////////////////////////////////////
+		// Property Methods
+		////////////////////////////////////////////////////////////////////////////////
+		public FF_REASON_CODE ReasonCode
+		{
+			// ReasonCode holds its enum default until the response sets it.
+			get { return _ReasonCode; }
+			set { _ReasonCode = value; }
+		}
+
+		////////////////////////////////////////////////////////////////////////////////
+		// Construcror / Destructor
+		////////////////////////////////////////////////////////////////////////////////
+
+		public CWFFH1SmStandardResponse(ushort uiLinkId, ushort uiNodeId, ushort uiSelector) : base(uiLinkId, uiNodeId, uiSelector)
+		{
+		}
+	}
+}

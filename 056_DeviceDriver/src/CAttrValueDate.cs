@@ -1,0 +1,69 @@
+using System;
+using ZenbeFen.EddDataTypes;
+using SDKFFPROTOCOLLib;
+using Types;
+
+
+namespace DeviceDriver
+{
+
+public partial class CAttrValueDate:IParamValueDate
+{
+	public unsafe CAttrValueDate(EVAL_VAR_VALUE* var_value)
+	{
+		SetValueInternal(var_value);
+	}
+
+	public virtual ValueType GetValueAnyType()
+	{
+		return (ValueType)_Date.ToUInt32();
+	}
+
+
+	public virtual String GetValueString()
+	{
+		UInt32 i = _Date.ToUInt32();
+		return i.ToString();
+	}
+
+	public virtual DateTime GetDateValue()
+	{
+		DateTime value = _Date.Value;
+		return value;
+    }
+
+	public virtual Byte[] GetValueBytes()
+	{
+		// Only the low 24 bits are written, high byte first: day, then month, then year.
+		UInt32 int32 = _Date.ToUInt32();
+		Byte[] byte3 = new Byte[3];
+		byte3.Initialize();
+
+		byte3[0] = (Byte)(int32 >> 16 & 255);
+		byte3[1] = (Byte)(int32 >> 8 & 255);
+		byte3[2] = (Byte)(int32 & 255);
+
+		return byte3;
+	}
+
+	public virtual void GetValueParts(ref Byte byDayOfMonth, ref Byte byMonth, ref Byte byYearSince1900)
+	{
+		UInt32 int32 = _Date.ToUInt32();
+		// Day is bits 16-23, month is bits 8-15, and the year offset is bits 0-7. For example,
+		// 0x0F0764 gives day 15, month 7 and year offset 100.
+		byDayOfMonth = (Byte)(int32 >> 16 & 255);
+		byMonth = (Byte)(int32 >> 8 & 255);
+		byYearSince1900 = (Byte)(int32 & 255);
+	}
+
+	public virtual void SetValueParts(Byte byDayOfMonth, Byte byMonth, Byte byYearSince1900)
+	{
+		// EddDate takes the year first, which is the opposite order from the parameter list.
+		EddDate tmp_date = new EddDate(byYearSince1900, byMonth, byDayOfMonth);
+		_Date = tmp_date;
+	}
+
+	private EddDate _Date;
+}
+
+} // namespace DeviceDriver

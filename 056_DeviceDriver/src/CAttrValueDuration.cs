@@ -1,0 +1,73 @@
+using System;
+using ZenbeFen.EddDataTypes;
+using SDKFFPROTOCOLLib;
+using Types;
+
+
+namespace DeviceDriver
+{
+
+public partial class CAttrValueDuration:IParamValueDuration
+{
+	public unsafe CAttrValueDuration(EVAL_VAR_VALUE* var_value)
+	{
+		SetValueInternal(var_value);
+	}
+
+
+	public virtual ValueType GetValueAnyType()
+	{
+		return (ValueType)_Duration.ToUInt64();
+	}
+
+
+	public virtual String GetValueString()
+	{
+		UInt64 i = _Duration.ToUInt64();
+		return i.ToString();
+	}
+
+	public virtual Byte[] GetValueBytes()
+	{
+		// Only the low 48 bits are written, high byte first.
+		UInt64 int64 = _Duration.ToUInt64();
+		Byte[] byte6 = new Byte[6];
+		byte6.Initialize();
+
+		byte6[0] = (Byte)(int64 >> 40 & 255);
+		byte6[1] = (Byte)(int64 >> 32 & 255);
+		byte6[2] = (Byte)(int64 >> 24 & 255);
+		byte6[3] = (Byte)(int64 >> 16 & 255);
+		byte6[4] = (Byte)(int64 >> 8 & 255);
+		byte6[5] = (Byte)(int64 & 255);
+
+		return byte6;
+	}
+
+	public virtual void GetValueParts(ref UInt32 numberOfMillisecondsSinceMidnight, ref UInt16 numberOfDays)
+	{
+		TimeSpan tsInMidnightOld;
+
+		TimeSpan ts = _Duration.Value;
+		TimeSpan tsOld = ts;
+		// Only whole days go into the day count, and it is cut to 16 bits.
+		numberOfDays = (UInt16)tsOld.Days;
+		tsInMidnightOld = TimeSpan.FromDays(tsOld.Days);
+
+		// Removing the whole days leaves the time within the day. For example, 1 day and 90 s
+		// gives 90000 ms.
+		TimeSpan tmpTS = tsOld.Subtract(tsInMidnightOld);
+		tsOld = tmpTS;
+		numberOfMillisecondsSinceMidnight = (UInt32)tsOld.TotalMilliseconds;
+	}
+
+	public virtual void SetValueParts(UInt32 numberOfMillisecondsSinceMidnight, UInt16 numberOfDays)
+	{
+		EddDuration tmp_dur = new EddDuration(numberOfDays, numberOfMillisecondsSinceMidnight);
+		_Duration = tmp_dur;
+	}
+
+	private EddDuration _Duration;
+}
+
+} // namespace DeviceDriver

@@ -1,0 +1,73 @@
+using System;
+using ZenbeFen.EddDataTypes;
+using SDKFFPROTOCOLLib;
+using Types;
+
+
+namespace DeviceDriver
+{
+
+public partial class CAttrValueTime:IParamValueTime
+{
+	public unsafe CAttrValueTime(EVAL_VAR_VALUE* var_value)
+	{
+		SetValueInternal(var_value);
+	}
+
+
+	public virtual ValueType GetValueAnyType()
+	{
+		return (ValueType)_Time.ToUInt64();
+	}
+
+
+	public virtual String GetValueString()
+	{
+		UInt64 i = _Time.ToUInt64();
+		return i.ToString();
+	}
+
+	public virtual DateTime GetTimeValue()
+	{
+		DateTime value = _Time.Value;
+		return value;
+	}
+
+	public virtual Byte[] GetValueBytes()
+	{
+		// Only the low 48 bits are written, high byte first.
+		UInt64 int64 = _Time.ToUInt64();
+		Byte[] byte6 = new Byte[6];
+		byte6.Initialize();
+
+		byte6[0] = (Byte)(int64 >> 40 & 255);
+		byte6[1] = (Byte)(int64 >> 32 & 255);
+		byte6[2] = (Byte)(int64 >> 24 & 255);
+		byte6[3] = (Byte)(int64 >> 16 & 255);
+		byte6[4] = (Byte)(int64 >> 8 & 255);
+		byte6[5] = (Byte)(int64 & 255);
+
+		return byte6;
+	}
+
+	public virtual void GetValueParts(ref UInt32 msSinceMidnight, ref UInt16 numOfDaysSince1stJan84)
+	{
+		UInt64 value = _Time.ToUInt64();
+		// The day count is the low 16 bits of the packed value.
+		numOfDaysSince1stJan84 = (UInt16)value;
+		// The milliseconds are the 28 bits above the day count, so their most is 268435455.
+		msSinceMidnight = unchecked((UInt32)((value >> 16) & 268435455));
+	}
+
+	public virtual void SetValueParts(UInt32 msSinceMidnight, UInt16 numOfDaysSince1stJan84)
+	{
+		// The milliseconds are reinterpreted as signed, so values above Int32.MaxValue become
+		// negative.
+		EddTime tmp_time = new EddTime(numOfDaysSince1stJan84, unchecked((Int32)msSinceMidnight));
+		_Time = tmp_time;
+	}
+
+	private EddTime _Time;
+}
+
+} // namespace DeviceDriver

@@ -1,0 +1,13 @@
+namespace DeviceDriver
+{
+	/// <summary>
+	/// Device driver connection state.
+	/// </summary>
+	public enum ConnectionState
+	{
+		Aborted = 3,
+		Disconnecting = 2,
+		Connected = 1,
+		Disconnected = 0,
+	}
+}

@@ -1,0 +1,7 @@
+namespace DeviceDriver
+{
+	/// <summary>
+	/// Called when observation stops.
+	/// </summary>
+	public delegate void OnStopObserveCallback();
+}
