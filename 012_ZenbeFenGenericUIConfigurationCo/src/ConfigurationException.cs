@@ -282,6 +282,43 @@ namespace ZenbeFen.GenericUI.Configuration.Common
     #endregion
 
 
+    #region ConfigurationArgumentOutOfRangeException
+
+    /// <summary>
+    /// The configuration package argument out of range exception class.
+    /// </summary>
+    [Serializable()]
+    public class ConfigurationArgumentOutOfRangeException
+        : ConfigurationArgumentException
+    {
+        //*******************************************************************
+        #region CONSTRUCTORS
+
+        /// <summary>
+        /// Initializes new instance of the ConfigurationArgumentOutOfRangeException class.
+        /// </summary>
+        /// <param name="message">The exception message.</param>
+        /// <param name="paramName">The name of parameter that caused exception.</param>
+        public ConfigurationArgumentOutOfRangeException(string message, string paramName)
+            : base(message, paramName)
+        { }
+
+        /// <summary>
+        /// Initializes new instance of the ConfigurationArgumentOutOfRangeException class.
+        /// </summary>
+        /// <param name="info">Serialization information object.</param>
+        /// <param name="context">Stream context.</param>
+        protected ConfigurationArgumentOutOfRangeException(
+            SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        { }
+
+        #endregion
+    }
+
+    #endregion
+
+
     #region ConfigurationInvalidOperationException
 
     /// <summary>

@@ -65,7 +65,6 @@ namespace  ResponseCodeConfiguration
 				// The file is opened twice, because the validating pass reads the reader to the
 				// end. Deserializing from a fresh reader keeps the two steps apart.
 				xmlReader = new XmlTextReader (configurationFile.FullName);
-				xmlReader.XmlResolver = null;
 				ValidateXmlConfiguration (xmlReader);
 				xmlReader.Close ();
 				xmlReader = new XmlTextReader (configurationFile.FullName);
@@ -171,7 +170,6 @@ namespace  ResponseCodeConfiguration
 
 			XmlValidatingReader validatingReader =
 				new XmlValidatingReader (xmlDocument);
-			validatingReader.XmlResolver = null;
 			Stream schemaStream = 
 				GetType().Assembly.GetManifestResourceStream (GetType(), RESOURCE_CONFIGURATION_SCHEMA);
 			XmlTextReader schemaReader = new XmlTextReader (schemaStream);

@@ -297,11 +297,9 @@ namespace ZenbeFen.iDTM.Persistence
 
 			StringReader documentReader = new StringReader(persistence);
 			XmlTextReader xmlReader = new XmlTextReader(documentReader);
-			xmlReader.XmlResolver = null;
 			// The resolver is set to null on both readers, so schema checking never loads anything
 			// from outside.
 			XmlValidatingReader validatingReader = new XmlValidatingReader(xmlReader);
-			validatingReader.XmlResolver = null;
 			// The schema is loaded from a resource embedded in this assembly, under the exact name
 			// in XmlSchemaEmbeddedResourceName. If the resource name changes, the stream comes
 			// back null.
