@@ -467,9 +467,9 @@ namespace Utility
         {
             // The base is the parent of the roaming ApplicationData folder.
             string ad = Directory.GetParent(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData)).FullName;
-            // Major version 6 and above moves one more folder up from the parent of
+            // Windows major version 6 and above moves one more folder up from the parent of
             // ApplicationData before the temp folder is added.
-            if (System.Environment.OSVersion.Version.Major >= 6)
+            if (System.Environment.OSVersion.Platform == PlatformID.Win32NT && System.Environment.OSVersion.Version.Major >= 6)
             {
                 ad = Directory.GetParent(ad).ToString();
             }
