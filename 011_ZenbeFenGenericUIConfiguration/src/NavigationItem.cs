@@ -1,5 +1,4 @@
 using ZenbeFen.GenericUI.Configuration.Common;
-using CoDIA.Infrastructure.Factory;
 using CoDIA.Infrastructure.DesignByContract;
 
 namespace ZenbeFen.GenericUI.Configuration

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 
 using DevExpress.XtraTreeList.Nodes;
 
-using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Logging;
+using CoDIA.Infrastructure.DesignByContract;
+using CoDIA.Infrastructure.Logging;
 
 using ZenbeFen.GenericUI.EddDataTypes;
 using ZenbeFen.GenericUI.Logic.Components;

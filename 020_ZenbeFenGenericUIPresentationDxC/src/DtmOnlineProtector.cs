@@ -4,11 +4,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Errors;
-using BrinoLin.Infrastructure.Lifecycle;
-using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Types;
+using CoDIA.Infrastructure.Logging;
 
 using Size = System.Drawing.Size;
 

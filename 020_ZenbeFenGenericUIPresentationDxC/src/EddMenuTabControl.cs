@@ -12,8 +12,8 @@ using ZenbeFen.GenericUI.Presentation.Messages;
 using DevExpress.XtraTab;
 using DevExpress.XtraTab.ViewInfo;
 using ClientUtils = ZenbeFen.GenericUI.Presentation.DxControls.Controls.ClientUtils;
-using BrinoLin.Infrastructure.Logging;
-using DbC = BrinoLin.Infrastructure.DesignByContract.DbC;
+using CoDIA.Infrastructure.Logging;
+using DbC = CoDIA.Infrastructure.DesignByContract.DbC;
 
 namespace ZenbeFen.GenericUI.Presentation.DxControls
 {

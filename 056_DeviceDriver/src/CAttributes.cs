@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using CoDIA.Infrastructure.DesignByContract;
 
-using Types = SDKTYPELIBLib;
 
 namespace DeviceDriver
 {

@@ -16,7 +16,6 @@ using SDKTYPELIBLib.Extension.Methods.FF;
 using SDKTYPELIBLib.Extension.Capabilities.UploadDownload;
 using SDKTYPELIBLib.Extension.InterModuleCommunication;
 
-using Types = SDKTYPELIBLib.Extension.Common.Types;
 using ZenbeFen.DD.DDC.Common;
 using ZenbeFen.DeviceDriver.UploadDownload;
 
@@ -31,7 +30,6 @@ using eResponseCodeType = FFProtocol.eResponseCodeType;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 
-using CoDIA.Infrastructure.ExceptionHandling;
 
 // Namespace...
 
@@ -266,66 +264,67 @@ namespace DeviceDriver
 		//-------------------------------------------------------------------------
 		//
 		//  Interface: IDeviceDriver...
-		public virtual string get_DeviceTypeVersion()
+		public virtual string DeviceTypeVersion
 		{
-			return _DeviceTypeInformation.get_DeviceTypeVersion();
+			get { return _DeviceTypeInformation.DeviceTypeVersion; }
 		}
 
-		public virtual int get_ClassificationId()
+		public virtual int ClassificationId
 		{
-			return _DeviceTypeInformation.get_ClassificationId();
+			get { return _DeviceTypeInformation.ClassificationId; }
 		}
 
-		public virtual string get_ClassificationName()
+		public virtual string ClassificationName
 		{
-			return _DeviceTypeInformation.get_ClassificationName();
+			get { return _DeviceTypeInformation.ClassificationName; }
 		}
 
-		public virtual DateTime get_CompileDate()
+		public virtual DateTime CompileDate
 		{
+			get {
 			DateTime result;
-			result = _DeviceTypeInformation.get_CompileDate();
-			return result;
+			result = _DeviceTypeInformation.CompileDate;
+			return result; }
 		}
 
-		public virtual uint get_DDRevisionId()
+		public virtual uint DDRevisionId
 		{
-			return _DeviceTypeInformation.get_DDRevisionId();
+			get { return _DeviceTypeInformation.DDRevisionId; }
 		}
 
-		public virtual string get_DeviceName()
+		public virtual string DeviceName
 		{
-			return _DeviceTypeInformation.get_DeviceName();
+			get { return _DeviceTypeInformation.DeviceName; }
 		}
 
-		public virtual uint get_DeviceRevisionId()
+		public virtual uint DeviceRevisionId
 		{
-			return _DeviceTypeInformation.get_DeviceRevisionId();
+			get { return _DeviceTypeInformation.DeviceRevisionId; }
 		}
 
-		public virtual uint get_DeviceTypeId()
+		public virtual uint DeviceTypeId
 		{
-			return _DeviceTypeInformation.get_DeviceTypeId();
+			get { return _DeviceTypeInformation.DeviceTypeId; }
 		}
 
-		public virtual string get_Information()
+		public virtual string Information
 		{
-			return _DeviceTypeInformation.get_Information();
+			get { return _DeviceTypeInformation.Information; }
 		}
 
-		public virtual uint get_ManufacturerId()
+		public virtual uint ManufacturerId
 		{
-			return _DeviceTypeInformation.get_ManufacturerId();
+			get { return _DeviceTypeInformation.ManufacturerId; }
 		}
 
-		public virtual string get_SubDeviceType()
+		public virtual string SubDeviceType
 		{
-			return _DeviceTypeInformation.get_SubDeviceType();
+			get { return _DeviceTypeInformation.SubDeviceType; }
 		}
 
-		public virtual string get_VendorName()
+		public virtual string VendorName
 		{
-			return _DeviceTypeInformation.get_VendorName();
+			get { return _DeviceTypeInformation.VendorName; }
 		}
 
 		public virtual void CancelUpDownload()
@@ -376,12 +375,12 @@ namespace DeviceDriver
 			int attributeId,
 			Types.eOnOfflineIdx enOnOffline,
 			Types.tObserverCallBack pObserver,
-			ref Types.tAttributeFlags attrflags,
-			ref Types.tParamFlags paramflags)
+			out Types.tAttributeFlags attrflags,
+			out Types.tParamFlags paramflags)
 		{
 			Types.IAttributeValueBase result;
 
-			result = _TLODataset.StartObserve(attributeId, enOnOffline, pObserver, ref attrflags, ref paramflags);
+			result = _TLODataset.StartObserve(attributeId, enOnOffline, pObserver, out attrflags, out paramflags);
 
 			// The observer is registered in the dataset even when there are initialisation errors.
 			// Only the connection request and the offline initialisation depend on a clean start.
@@ -443,10 +442,10 @@ namespace DeviceDriver
 		public virtual unsafe Types.IAttributeValueBase TriggerObserve(
 			int attributeId,
 			Types.eOnOfflineIdx enOnOffline,
-			ref Types.tAttributeFlags attrflags,
-			ref Types.tParamFlags paramflags)
+			out Types.tAttributeFlags attrflags,
+			out Types.tParamFlags paramflags)
 		{
-			return _TLODataset.TriggerObserve(attributeId, enOnOffline, ref attrflags, ref paramflags);
+			return _TLODataset.TriggerObserve(attributeId, enOnOffline, out attrflags, out paramflags);
 		}
 
 
@@ -1419,7 +1418,7 @@ namespace DeviceDriver
 			// without registering an observer.
 			Types.tParamFlags paramflags = default(Types.tParamFlags);
 			Types.tAttributeFlags attrflags = default(Types.tAttributeFlags);
-			return TriggerObserve(attributeId, enOnOffline, ref attrflags, ref paramflags);
+			return TriggerObserve(attributeId, enOnOffline, out attrflags, out paramflags);
 		}
 
 		public unsafe Types.IAttributeValueBase GetTLOValue(string strTLOName)

@@ -1,6 +1,5 @@
 using System;
 
-using Types = SDKTYPELIBLib;
 
 namespace DeviceDriver
 {

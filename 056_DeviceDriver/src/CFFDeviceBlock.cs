@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using CoDIA.DataTypes;
-using CoDIA.Infrastructure.XmlSerialization;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 

@@ -8,7 +8,7 @@ using CoDIA.Infrastructure.Logging;
 
 using ZenbeFen.iDTM.Persistence;
 
-using DeviceDriver.Types;
+using Types;
 
 namespace DeviceDriver
 {

@@ -4,7 +4,7 @@ using System.Threading;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 
-using DeviceDriver.Types;
+using Types;
 
 using SDKFFPROTOCOLLib;
 

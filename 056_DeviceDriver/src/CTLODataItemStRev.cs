@@ -1,4 +1,3 @@
-using Types = SDKTYPELIBLib;
 using SDKTYPELIBLib;
 
 namespace DeviceDriver

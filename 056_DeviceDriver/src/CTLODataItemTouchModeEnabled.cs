@@ -1,6 +1,5 @@
 using SDKTYPELIBLib;
 
-using Types = SDKTYPELIBLib;
 
 namespace DeviceDriver
 {

@@ -7,7 +7,7 @@ using CoDIA.Infrastructure.Logging;
 using SDKFFPROTOCOLLib;
 
 using DeviceDriverAccess;
-using DeviceDriver.Types;
+using Types;
 
 using ZenbeFen.DeviceDriver.UploadDownload;
 

@@ -3,7 +3,7 @@ using System;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 
-using DeviceDriver.Types;
+using Types;
 
 using SDKFFPROTOCOLLib;
 

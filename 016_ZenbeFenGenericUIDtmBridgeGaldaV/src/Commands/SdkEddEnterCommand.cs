@@ -1,6 +1,5 @@
 using SDKTYPELIBLib;
 
-using CoDIA.Infrastructure.Settings;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.DesignByContract;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.Resources;
 using SDKTYPELIBLib;
 
 using ZenbeFen.GenericUI.Core;

@@ -3,7 +3,6 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
     using System;
     using System.Runtime.InteropServices;
 
-    using CoDIA.Infrastructure.Communication;
     using CoDIA.Infrastructure.DesignByContract;
 
     using SDKTYPELIBLib;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Resources;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.BaseTypes;
 using CoDIA.Infrastructure.Localization;
 using ZenbeFen.GenericUI.Configuration;
 using ZenbeFen.GenericUI.Core;

@@ -1,6 +1,6 @@
 using ZenbeFen.GenericUI.Presentation;
 using ZenbeFen.GenericUI.Presentation.Messages;
-using BrinoLin.Infrastructure.DesignByContract;
+using CoDIA.Infrastructure.DesignByContract;
 
 namespace ZenbeFen.GenericUI.Logic.Components
 {

@@ -1,7 +1,7 @@
 using System;
 using ZenbeFen.GenericUI.Commands;
-using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Logging;
+using CoDIA.Infrastructure.DesignByContract;
+using CoDIA.Infrastructure.Logging;
 using ZenbeFen.GenericUI.Configuration;
 using ZenbeFen.GenericUI.Data.Resources;
 using ZenbeFen.GenericUI.Presentation;

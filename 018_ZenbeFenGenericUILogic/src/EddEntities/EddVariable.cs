@@ -12,7 +12,6 @@ using ZenbeFen.GenericUI.Logic.StateMachines;
 
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.Trinity;
 
 namespace ZenbeFen.GenericUI.Logic.EddEntities
 {

@@ -13,7 +13,6 @@ using ZenbeFen.GenericUI.Presentation.Components;
 using ZenbeFen.GenericUI.Presentation.Controls;
 using DevExpress.XtraEditors;
 using Iocomp.Instrumentation.WF;
-using Utils = ZenbeFen.GenericUI.Core.Utils;
 
 namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
 {

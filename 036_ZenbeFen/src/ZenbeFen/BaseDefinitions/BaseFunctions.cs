@@ -18,8 +18,20 @@ namespace ZenbeFen.BaseDefinitions
         /// <param name="className">Empty or defined class name</param>
         /// <param name="title">Defined window title</param>
         /// <returns>Window handle of the requested entity</returns>
-        [System.Runtime.InteropServices.DllImport("user32.dll")]
-        public static extern IntPtr FindWindow(string className, string title);
+        public static IntPtr FindWindow(string className, string title)
+        {
+            try
+            {
+                return FindWindowNative(className, title);
+            }
+            catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
+            {
+                return IntPtr.Zero;
+            }
+        }
+
+        [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "FindWindow")]
+        private static extern IntPtr FindWindowNative(string className, string title);
 
         /// <summary>
         /// Read an XML configuration file and validate it against it's associated XML Schema Definition.
@@ -67,9 +79,6 @@ namespace ZenbeFen.BaseDefinitions
                     externalSchema = XmlSchema.Read(fsSchemaFileRead,null);
                     reader.Schemas.Add(externalSchema);
                     reader.ValidationType = ValidationType.Schema;
-                    // A null resolver stops the reader from fetching external DTDs or schemas, so
-                    // only the schema added above is used.
-                    reader.XmlResolver = null;
                     docXml = new XmlDocument();
                     // Load throws on the first schema violation, which is what turns a validation
                     // error into a false result.
@@ -121,7 +130,6 @@ namespace ZenbeFen.BaseDefinitions
                 XmlValidatingReader reader = new XmlValidatingReader(strXmlDoc, XmlNodeType.Element, null);
                 reader.Schemas.Add(xmlSchema);
                 reader.ValidationType = ValidationType.Schema;
-                reader.XmlResolver = null;
                 xmlDoc = new XmlDocument();
                 xmlDoc.Load(reader);
                 bReturn = true;

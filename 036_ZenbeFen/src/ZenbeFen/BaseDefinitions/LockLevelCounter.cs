@@ -4,11 +4,6 @@ using System.Collections;
 namespace ZenbeFen.BaseDefinitions
 {
     /// <summary>
-    /// A delegate used (indirectly) as a component of LockLevelCounter events.
-    /// </summary>
-    public delegate void LockLevelCounterEventHandler(object sender, string instanceId);
-
-    /// <summary>
     /// A thread-safe counter of nested lock levels, tracked per locker instance id, that raises events on its transitions.
     /// </summary>
     /// <remarks>

@@ -24,6 +24,18 @@ namespace ZenbeFen.BaseDefinitions
 		OFFLINEPARAMETERIZE			= 10,
 		ONLINECOMPARE				= 11,
 		ONLINEPARAMETERIZE			= 12,
+		APPLID_onlineComplete		= ONLINEPARAMETERIZE,
+		APPLID_offlineDownloaded	= OFFLINEPARAMETERIZE,
+		APPLID_onlineProcessView	= OBSERVE,
+		APPLID_onlineDiagnosis		= DIAGNOSIS,
+		APP_ID_DEVICE_PARALLELPARAMETRATION = ONLINEPARAMETERIZE,
+		APP_ID_CROSSMENU_COMPARE	= ONLINECOMPARE,
+		APP_ID_DEVICE_OFFLINEPARAMETRATION = OFFLINEPARAMETERIZE,
+		APP_ID_COMP_CONFIGURATION	= CONFIGURATION,
+		APP_ID_CROSSMENU_ONLINECONDITIONS = OBSERVE,
+		APP_ID_CROSSMENU_FORCE		= FORCE,
+		APP_ID_CROSSMENU_DIAGNOSIS	= DIAGNOSIS,
+		APP_ID_DEVICE_COMMAND		= ADJUSTSETVALUE,
 	}
 	#endregion channelDTM application IDs (APPLIDS)
 
@@ -40,14 +52,19 @@ namespace ZenbeFen.BaseDefinitions
 		/// <summary> AUDITTRAIL functionality for online (parameter) changes enabled </summary>
 		ONLINE				= 16,
 		/// <summary> AUDITTRAIL functionality for offline and online (parameter) changes enabled </summary>
-		ONOFFLINE			= 17
+		ONOFFLINE			= 17,
+		ATS_INTERPRETER_DTM	= 256,
+		ATS_SET				= ONOFFLINE,
+		ACTIVE				= ATS_SET,
+		ACTIVE_FUNCTION_ONLY = ATS_SET | ATS_INTERPRETER_DTM,
 	}
 	#endregion Audit Trail IDs (AUDITTRAIL_STATE)
 
 	#region running function IDs (CWFUNCTIONIDS)
 	public enum CWFUNCTIONIDS
 	{
-		PRINT	= 10
+		PRINT	= 10,
+		Menu_CreateDocumentation = PRINT,
 	}
 	#endregion IDs of supported running functions (CWFUNCTIONIDS)
 
@@ -68,7 +85,21 @@ namespace ZenbeFen.BaseDefinitions
 		Canceled				= 5,
 		Done					= 6,
 		DoneSynchronous			= 7,
-		max						= 7		/* used internally by SolriLix */	
+		max						= 7,		/* used internally by SolriLix */
+		CWSTS_PROCESSING		= 8,
+		CWSTS_RESULTVALID		= 9,
+		CWSTS_NORESPONSE		= 10,
+		CWSTS_TIMEOUT			= 11,
+		CWSTS_ERROR				= Error,
+		ERROR					= Error,
+		CWS_FAILURE_SERVER_INTERNAL = Error,
+		CWSTS_RUNNING			= Running,
+		CWSTS_ABORTED			= BreakByCaller,
+		CWSTS_REJECTED			= Canceled,
+		CWSTS_COMPLETED			= Done,
+		CWS_SUCCESS				= Done,
+		SUCCESS					= Done,
+		INFORMATION				= DoneSynchronous,
 	}
 	#endregion status of the runningTransaction (CWSTATUS)
 
@@ -79,7 +110,8 @@ namespace ZenbeFen.BaseDefinitions
 	public enum COMMTYPE
 	{
 		REQUIRED				= 0,
-		SUPPORTED				= 1	
+		SUPPORTED				= 1,
+		COMM_COM				= REQUIRED,
 	}
 	#endregion possible DTM activities (COMMTYPE)
 
@@ -95,7 +127,24 @@ namespace ZenbeFen.BaseDefinitions
 		NO_PENDING_REQUEST		= 5,
 		UNKNOWN_ERROR			= 6,
 		TIMEOUT					= 7,
-		DTM_SPECIFIC			= 8
+		DTM_SPECIFIC			= 8,
+		UNDEFINED				= NONE,
+		COMMERR_NO_ERROR		= NONE,
+		COMMERR_ABORT			= ABORT,
+		COMMERR_BUSY			= BUSY,
+		COMMERR_INVALID_COMMUNICATION_REF = INVALID_COMMREF,
+		INVALID_COMMUNICATION_REFERENCE = INVALID_COMMREF,
+		COMMERR_NO_CONNECTION	= NO_CONNECTION,
+		COMMERR_NO_PARALLEL_SERVICES = NO_PARALLEL_SERVICE,
+		NO_PARALLEL_SERVICES	= NO_PARALLEL_SERVICE,
+		COMMERR_NO_PENDING_REQUEST = NO_PENDING_REQUEST,
+		COMMERR_CW				= UNKNOWN_ERROR,
+		ERROR					= UNKNOWN_ERROR,
+		NO_VALID_RESPONSE		= UNKNOWN_ERROR,
+		COMMERR_RESPONSE_ERROR	= UNKNOWN_ERROR,
+		COMMERR_FORMAT_ERROR	= UNKNOWN_ERROR,
+		COMMERR_TIMEOUT			= TIMEOUT,
+		COMMERR_DTM_SPECIFIC	= DTM_SPECIFIC,
 	}
 	#endregion reasons for exceptions at channelDTM interface (COMMUNICATION_ERROR)
 
@@ -103,7 +152,12 @@ namespace ZenbeFen.BaseDefinitions
 	public enum DATASET
 	{
 		ONLINE					= 0,
-		OFFLINE					= 1
+		OFFLINE					= 1,
+		ONLINE_DS				= ONLINE,
+		DST_ONLINE				= ONLINE,
+		USER					= ONLINE,
+		OFFLINE_DS				= OFFLINE,
+		DST_OFFLINE				= OFFLINE,
 	}
 	#endregion datasets (DATASET)
 
@@ -151,7 +205,8 @@ namespace ZenbeFen.BaseDefinitions
 	{
 		READONLY				= 1, 
 		WRITEONLY				= 2,
-		READWRITE				= 3
+		READWRITE				= 3,
+		GLOBAL					= READWRITE,
 	}
 	#endregion
 
@@ -173,7 +228,10 @@ namespace ZenbeFen.BaseDefinitions
 		STANDARD		= 0,
 		DOWNLOAD		= 1,
 		UPLOAD			= 2,
-		VALIDATE		= 3
+		VALIDATE		= 3,
+		EXCLUSIVE		= 4,
+		TRANSCEIVE		= STANDARD,
+		TTYPE_COMMUNICATION = STANDARD,
 	}
 	#endregion type of transaction (TRANSACTION_TYPE)
 
@@ -199,7 +257,9 @@ namespace ZenbeFen.BaseDefinitions
 	public enum TBLOCK_ATTRIBUTES
 	{
 		NOTHING					= 0,
-		WAIT_UNTIL_FINISHED		= 1
+		WAIT_UNTIL_FINISHED		= 1,
+		SINGLE_TRANSACTION_ONLY	= 2,
+		NONE					= NOTHING,
 	}
 	#endregion attributes of transaction blocks (TBLOCK_ATTRIBUTES)
 
@@ -225,7 +285,8 @@ namespace ZenbeFen.BaseDefinitions
 		WAITING					= 0,
 		RUNNING					= 1,
 		FINISHED				= 2,
-		ZOMBIE					= 3
+		ZOMBIE					= 3,
+		ERROR					= -4,
 	}
 	#endregion states of runningTransaction (TBLOCK_STATE)
 
@@ -259,6 +320,10 @@ namespace ZenbeFen.BaseDefinitions
 		,FDT_HART_INFRARED			// HART over infrared
 		,FDT_MODBUS_SERIAL
 		,FDT_MODBUS_TCP
+		,HART = FDT_HART
+		,BUS_FOUNDATION_FIELDBUS = FDT_FF_H1
+		,fBUSCAT_Ethernet = FDT_FF_HSE
+		,MODBUS = FDT_MODBUS_SERIAL
 	}
 	#endregion BUSCATEGORIES
 	
@@ -287,7 +352,15 @@ namespace ZenbeFen.BaseDefinitions
 		OK						= 4,
 		CANCEL					= 5,
 		YES						= 6,
-		NO						= 7	
+		NO						= 7,
+		MSG_BTN_INVALID			= NONE,
+		MSG_BTN_ABORT			= ABORT,
+		MSG_BTN_RETRY			= RETRY,
+		MSG_BTN_CONTINUE		= IGNORE,
+		MSG_BTN_OK				= OK,
+		MSG_BTN_CANCEL			= CANCEL,
+		MSG_BTN_YES				= YES,
+		MSG_BTN_NO				= NO,	
 	}
 	#endregion radios of message box buttons
 
@@ -300,7 +373,14 @@ namespace ZenbeFen.BaseDefinitions
 		OK_CANCEL				= 3,
 		RETRY_CANCEL			= 4,
 		YES_NO					= 5,
-		YES_NO_CANCEL			= 6
+		YES_NO_CANCEL			= 6,
+		MSG_BTN_GROUP_INVALID	= UNKNOWN,
+		MSG_BTN_GROUP_CONTINUEABORT = ABORT_RETRY_IGNORE,
+		MSG_BTN_GROUP_OK		= OK,
+		MSG_BTN_GROUP_OKCANCEL	= OK_CANCEL,
+		MSG_BTN_GROUP_RETRYCANCEL = RETRY_CANCEL,
+		MSG_BTN_GROUP_YESNO		= YES_NO,
+		MSG_BTN_GROUP_YESNOCANCEL = YES_NO_CANCEL,
 	}
 	#endregion activity of message box (MSGBOXBTNGROUP)
 
@@ -311,7 +391,12 @@ namespace ZenbeFen.BaseDefinitions
 		EXCLAMATION				= 1,
 		INFORMATION				= 2,
 		QUESTION				= 3,
-		STOP					= 4
+		STOP					= 4,
+		MSG_BOX_TYPE_UNDEFINED	= UNKNOWN,
+		MSG_BOX_TYPE_ERROR		= EXCLAMATION,
+		MSG_BOX_TYPE_INFORMATION = INFORMATION,
+		MSG_BOX_TYPE_QUESTION	= QUESTION,
+		MSG_BOX_TYPE_STOP		= STOP,
 	}
 	#endregion tyeps of message boxes (MSGBOXTYPE)
 
@@ -370,7 +455,13 @@ namespace ZenbeFen.BaseDefinitions
 		/// Combined value 24: a test for ENABLE_PRINT must compare the masked bits with 24, since
 		/// one bit alone is not enough.
 		/// </summary>
-		ENABLE_PRINT			= ENABLE_PRINT_ONLINE | ENABLE_PRINT_OFFLINE
+		ENABLE_PRINT			= ENABLE_PRINT_ONLINE | ENABLE_PRINT_OFFLINE,
+		HOSTMENU				= 32,
+		DTMMENU					= 64,
+		FCT_FEATURE_PARAMETRATION = HASGUI,
+		FCT_FEATURE_PRINTALBLE	= PRINTABLE,
+		FCT_FEATURE_ONLINEPRINTALBLE = ENABLE_PRINT_ONLINE,
+		FCT_FEATURE_OFFLINEPRINTALBLE = ENABLE_PRINT_OFFLINE,
 	}
 	#endregion applicabilies (FEATURE)
 
@@ -388,7 +479,13 @@ namespace ZenbeFen.BaseDefinitions
 		/// </summary>
 		ENABLED					= ENABLED_OFFLINE | ENABLED_ONLINE,
 		SEPARATOR				= 8,
-		HIDDEN					= 16
+		HIDDEN					= 16,
+		FAVORITE				= 32,
+		FST_NONE				= NOTHING,
+		FST_OFFLINE				= ENABLED_OFFLINE,
+		FST_ONLINE				= ENABLED_ONLINE,
+		VISIBLE					= ENABLED,
+		FST_INTERNAL			= HIDDEN,
 	}
 	#endregion status of entries (STATUS)
 
@@ -446,7 +543,11 @@ namespace ZenbeFen.BaseDefinitions
         USER_LEVEL_OPERATOR = 1,
         USER_LEVEL_MAINTENANCE = 2,
         USER_LEVEL_PLANNING_ENGINEER = 3,
-        USER_LEVEL_ADMINISTRATOR = 4
+        USER_LEVEL_ADMINISTRATOR = 4,
+        USERLEVEL_GUEST = USER_LEVEL_OBSERVER,
+        USERLEVEL_USER = USER_LEVEL_OPERATOR,
+        USERLEVEL_MAINTENANCE = USER_LEVEL_MAINTENANCE,
+        USERLEVEL_EXPERT = USER_LEVEL_PLANNING_ENGINEER,
     }
 	#endregion user levels (USERLEVEL)
 
@@ -473,7 +574,29 @@ namespace ZenbeFen.BaseDefinitions
 		GOINGOFFLINE	= 9,
 		DESTROYED		= 10,
 		ZOMBIE			= 11,
-		ONLINE_VALIDATING = 12
+		ONLINE_VALIDATING = 12,
+		FDT_STATE_DOC_IN_PROGRESS = 13,
+		PROGRAMMING		= 14,
+		FDT_STATE_RUN	= RUNNING,
+		FDT_STATE_OPEN	= CONFIGURED,
+		PARAMETERIZED	= CONFIGURED,
+		MANUFACTURERPARAMETERIZED = CONFIGURED,
+		USERPARAMETERIZED = CONFIGURED,
+		FDT_STATE_OFFLINE = COMMUNICATIONSET,
+		LOADED			= COMMUNICATIONSET,
+		VERIFIED		= COMMUNICATIONSET,
+		FDT_STATE_GOING_ONLINE = GOINGONLINE,
+		CONNECTING		= GOINGONLINE,
+		CONDITIONS_REACHED = GOINGONLINE,
+		FDT_STATE_ONLINE = ONLINE,
+		ISS_HEALTHY		= ONLINE,
+		FDT_STATE_ONLINE_WITH_ACTIVE_X = ONLINE,
+		FDT_STATE_ONLINE_WITHOUT_ACTIVE_X = ONLINE,
+		FDT_STATE_RELEASING = GOINGOFFLINE,
+		DISCONNECTING	= GOINGOFFLINE,
+		CONNECTED		= ONLINE_VALIDATING,
+		ISS_UNHEALTHY	= ONLINE_VALIDATING,
+		ONLINE_IN_LIMITMODE = ONLINE_VALIDATING,
 	}
 	#endregion procedural status of connected devices (FDT_STATE)
 
@@ -550,7 +673,8 @@ namespace ZenbeFen.BaseDefinitions
 		VIETNAMESE				= 1066,
 		XHOSA					= 1076,
 		YIDDISH					= 1085,
-		ZULU					= 1077
+		ZULU					= 1077,
+		fLANG_EN				= ENGLISH_US,
 	}
 	#endregion language identifiers (LANGUAGE_ID)
 

@@ -34,8 +34,8 @@ namespace ZenbeFen.BaseDefinitions
 		/// <param name="protocolId">The protocol ID of the DTM</param>
 		public XmlSchemaResolver( string dtmDataPath, string frameSchemasPath, string protocolId)
 		{
-			// These fields are not validated. A null FrameSchemasPath, ProtocolId or DtmDataPath
-			// makes Path.Combine throw once a lookup gets past the first File.Exists check.
+			// These fields are not validated. A null FrameSchemasPath or DtmDataPath makes
+			// Path.Combine throw once a lookup gets past the first File.Exists check.
 			DtmDataPath = dtmDataPath;
 			FrameSchemasPath = frameSchemasPath;
 			ProtocolId = protocolId;
@@ -155,7 +155,7 @@ namespace ZenbeFen.BaseDefinitions
 				if (!(foundFile = File.Exists(tryPath)))
 				{
 					//Try standard path with protocol specific subpath
-					tryPath = Path.Combine(FrameSchemasPath, ProtocolId);
+					tryPath = Path.Combine(FrameSchemasPath, ProtocolId ?? string.Empty);
 					tryPath = Path.Combine(tryPath, fileName);
 					if (!(foundFile = File.Exists(tryPath)))
 					{
@@ -164,14 +164,14 @@ namespace ZenbeFen.BaseDefinitions
 						if (!(foundFile = File.Exists(tryPath)))
 						{
 							//Try DTM's data path with protocoll specific subpath
-							tryPath = Path.Combine(DtmDataPath, ProtocolId);
+							tryPath = Path.Combine(DtmDataPath, ProtocolId ?? string.Empty);
 							tryPath = Path.Combine(tryPath, fileName);
 							foundFile = File.Exists(tryPath);
 						}
 						else
 						{
 							// Write message into trace log, because this might be a bad path for DTMs schema files
-							_Tracer.Error( TRACE_MODULE.GENERAL, TRACE_LEVEL.WARNING, fileName );
+							_Tracer?.Error( TRACE_MODULE.GENERAL, TRACE_LEVEL.WARNING, fileName );
 						}
 					}
 				}

@@ -1045,7 +1045,7 @@ namespace ZenbeFen.GenericUI.Core
         /// </summary>
         /// <returns><see langword="True"/> if <see cref="ISynchronizeInvoke.BeginInvoke"/> has been called.</returns>
         /// <exception cref="InvalidOperationException">The caught <see cref="InvalidOperationException"/> was not a result of the race condition, e.g. <see cref="ISynchronizeInvoke.InvokeRequired"/> returns <see langword="false"/>.</exception>
-        public static bool SafeBeginInvoke(ISynchronizeInvoke synchronizingObject, Delegate method, object[] args)
+        public static bool SafeBeginInvoke(ISynchronizeInvoke synchronizingObject, Delegate method, params object[] args)
         {
             bool result = false;
 
@@ -1075,6 +1075,14 @@ namespace ZenbeFen.GenericUI.Core
             }
 
             return result;
+        }
+
+        /// <summary>
+        /// The id of the calling thread, as written in trace messages.
+        /// </summary>
+        public static int GetCurrentThreadId()
+        {
+            return System.Threading.Thread.CurrentThread.ManagedThreadId;
         }
 
         /// <summary>

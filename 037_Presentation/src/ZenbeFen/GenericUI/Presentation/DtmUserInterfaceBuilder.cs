@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.Infrastructure.ExceptionHandling;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Text;
 using ZenbeFen.GenericUI.Core;

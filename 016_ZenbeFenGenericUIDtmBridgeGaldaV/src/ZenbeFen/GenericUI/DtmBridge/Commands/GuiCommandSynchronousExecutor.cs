@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using ZenbeFen.GenericUI.Commands;
 using ZenbeFen.GenericUI.DtmBridge.Commands;
-using CoDIA.Infrastructure.Debuging;
 using CoDIA.Infrastructure.DesignByContract;
 
 namespace ZenbeFen.GenericUI.DtmBridge.Commands
