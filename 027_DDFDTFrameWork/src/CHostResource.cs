@@ -605,7 +605,7 @@ namespace DDFDTFrameWork
 									Types.IAttrValueEnumList iEnumListAttr = (Types.IAttrValueEnumList)iAttribute;
 									for (ushort idx = 0; idx < iEnumListAttr.GetItemCount(); idx++)
 									{
-										UInt32 ItemValue = iEnumListAttr.GetItem_Value(idx);
+										UInt32 ItemValue = (UInt32)iEnumListAttr.GetItem_Value(idx);
 										// iIndex is the enum value, not its position in the list;
 										// the first matching entry wins.
 										if (ItemValue == iIndex)

@@ -17,6 +17,7 @@ using SDKTYPELIBLib.Extension.Capabilities.UploadDownload;
 using SDKTYPELIBLib.Extension.InterModuleCommunication;
 
 using ZenbeFen.DD.DDC.Common;
+using DeviceDriverAccess;
 using ZenbeFen.DeviceDriver.UploadDownload;
 
 using FFDDControl;

@@ -1,5 +1,6 @@
 using SDKTYPELIBLib;
 using Types;
+using tTLOKind = Types.eTLOKind;
 using DeviceDriverAccess;
 using ZenbeFen.JobManager;
 

@@ -1,6 +1,5 @@
 using System;
 using SDKTYPELIBLib;
-using Types = SydaTec.DDSDK1Manager.XPDataTypes;
 
 
 namespace SydaTec.DDSDK1Manager

@@ -2,7 +2,6 @@ using System;
 using ZenbeFen.GenericDD;
 using ZenbeFen.JobManager;
 using SDKTYPELIBLib;
-using Types = SydaTec.DDSDK1Manager.XPDataTypes;
 
 
 namespace SydaTec.DDSDK1Manager

@@ -1,7 +1,6 @@
 using System;
 
 using DeviceDriverAccess;
-using Types = DeviceDriverAccess.Common.Types;
 
 using SDKTYPELIBLib;
 

@@ -1,4 +1,3 @@
-using Types = DeviceDriverAccess.Common.Types;
 
 namespace SydaTec.DDSDK1Manager
 {

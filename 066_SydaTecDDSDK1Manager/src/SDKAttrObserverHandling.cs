@@ -1,7 +1,6 @@
 using System;
 using ZenbeFen.JobManager;
 using SDKTYPELIBLib;
-using Types = SydaTec.DDSDK1Manager.XPDataTypes;
 
 namespace SydaTec.DDSDK1Manager
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using SDKTYPELIBLib;
-using SydaTec.DDSDK1Manager.XPDataTypes;
+using Types;
 
 
 namespace SydaTec.DDSDK1Manager

@@ -1,6 +1,6 @@
 using System;
 using SDKTYPELIBLib;
-using SydaTec.DDSDK1Manager.XPDataTypes;
+using Types;
 
 namespace SydaTec.DDSDK1Manager
 {

@@ -31,13 +31,13 @@ namespace SydaTec.DDSDK1Manager
         /// <summary>
         /// Only queues the work, so the calculation never runs on the caller's thread.
         /// </summary>
-        protected override void OnInitialUpdate(SDKAttrObserver.ModuleInfoType ModuleData, DeviceDriverAccess.Types.IAttributeValueBase newValue, DeviceDriverAccess.Types.tAttributeFlags byFlags, DeviceDriverAccess.Types.tParamFlags enFlags, int iAttributeId, DeviceDriverAccess.Types.eOnOfflineIdx bOnline)
+        protected override void OnInitialUpdate(SDKAttrObserver.ModuleInfoType ModuleData, Types.IAttributeValueBase newValue, Types.tAttributeFlags byFlags, Types.tParamFlags enFlags, int iAttributeId, Types.eOnOfflineIdx bOnline)
         {
             // must execute async in extra job, because this can lead into a deadlock
             DTMModule.JobManager.QueueJob(new SDKJobObserverCalculateUpdate(ModuleData, newValue, 0, "ObserverCalculateUpdate", _JobRangeExecuter));
         }
 
-        public override void OnUpdate(DeviceDriverAccess.Types.IAttributeValueBase newValue, DeviceDriverAccess.Types.tAttributeFlags byFlags, DeviceDriverAccess.Types.tParamFlags enFlags, int iAttributeId, DeviceDriverAccess.Types.eOnOfflineIdx bOnline)
+        public override void OnUpdate(Types.IAttributeValueBase newValue, Types.tAttributeFlags byFlags, Types.tParamFlags enFlags, int iAttributeId, Types.eOnOfflineIdx bOnline)
         {
             // must execute async in extra job, because this can lead into a deadlock
             DTMModule.JobManager.QueueJob(new SDKJobObserverCalculateUpdate(null, newValue, 0, "ObserverCalculateUpdate", _JobRangeExecuter));
@@ -47,7 +47,7 @@ namespace SydaTec.DDSDK1Manager
         /// Callback for the separately observed min/max attributes; it is also the handler passed
         /// to StartObserve and StopObserve, so it must stay this one method.
         /// </summary>
-        void OnRangeAttributeUpdate(DeviceDriverAccess.Types.IAttributeValueBase newValue, DeviceDriverAccess.Types.tAttributeFlags byFlags, DeviceDriverAccess.Types.tParamFlags enFlags, int iAttributeId, DeviceDriverAccess.Types.eOnOfflineIdx byOnline)
+        void OnRangeAttributeUpdate(Types.IAttributeValueBase newValue, Types.tAttributeFlags byFlags, Types.tParamFlags enFlags, int iAttributeId, Types.eOnOfflineIdx byOnline)
         {
             // must execute async in extra job, because this can lead into a deadlock
             DTMModule.JobManager.QueueJob(new SDKJobObserverCalculateSingleUpdate(newValue, byFlags, iAttributeId, 0, "ObserverCalculateSingleUpdate",_JobRangeExecuter));
@@ -70,9 +70,9 @@ namespace SydaTec.DDSDK1Manager
         /// every min/max value is read without an initial-update flag. Returns false if newValue is
         /// not a range.
         /// </summary>
-        bool calculateUpdateValue(DeviceDriverAccess.Types.IAttributeValueBase newValue)
+        bool calculateUpdateValue(Types.IAttributeValueBase newValue)
         {
-            DeviceDriverAccess.Types.IAttrValueRange range = newValue as DeviceDriverAccess.Types.IAttrValueRange;
+            Types.IAttrValueRange range = newValue as Types.IAttrValueRange;
             bool isOk = false;
 
             if (range != null)
@@ -87,7 +87,7 @@ namespace SydaTec.DDSDK1Manager
                     // The online or offline index follows AccessType, and only items flagged
                     // available count.
                     if ((range.GetItem_Flags(rangeCount, DDCDeviceDriver, AccessType == SDKTYPELIBLib.enumSDKAccessType.SDKACCESSTYPE_OFFLINE 
-                        ? DeviceDriverAccess.Types.eOnOfflineIdx.eOfflineIdx: DeviceDriverAccess.Types.eOnOfflineIdx.eOnlineIdx) & DeviceDriverAccess.Types.tParamFlags.eParamFlags_Available)
+                        ? Types.eOnOfflineIdx.eOfflineIdx: Types.eOnOfflineIdx.eOnlineIdx) & Types.tListItemFlags.ItemAvailable)
                         >0)
                         {
                             obsCount++;
@@ -110,7 +110,7 @@ namespace SydaTec.DDSDK1Manager
                     for (UInt16 rangeCount = 0; rangeCount < count; rangeCount++)
                     {
                         if ((range.GetItem_Flags(rangeCount, DDCDeviceDriver, AccessType == SDKTYPELIBLib.enumSDKAccessType.SDKACCESSTYPE_OFFLINE
-                            ? DeviceDriverAccess.Types.eOnOfflineIdx.eOfflineIdx : DeviceDriverAccess.Types.eOnOfflineIdx.eOnlineIdx) & DeviceDriverAccess.Types.tParamFlags.eParamFlags_Available)
+                            ? Types.eOnOfflineIdx.eOfflineIdx : Types.eOnOfflineIdx.eOnlineIdx) & Types.tListItemFlags.ItemAvailable)
                             > 0)
                         {
                             newObserve[obsCount * 2] = range.GetMinimumAttributeId(rangeCount);
@@ -132,7 +132,7 @@ namespace SydaTec.DDSDK1Manager
                         {
                             DDCDeviceDriver.StopObserve(id,
                                 AccessType == SDKTYPELIBLib.enumSDKAccessType.SDKACCESSTYPE_OFFLINE ?
-                                    DeviceDriverAccess.Types.eOnOfflineIdx.eOfflineIdx : DeviceDriverAccess.Types.eOnOfflineIdx.eOnlineIdx,
+                                    Types.eOnOfflineIdx.eOfflineIdx : Types.eOnOfflineIdx.eOnlineIdx,
                                 OnRangeAttributeUpdate);
                         }
                         _ObserveAttributes = null;
@@ -155,14 +155,14 @@ namespace SydaTec.DDSDK1Manager
                                 
                                 for (UInt16 rangeCount = 0; rangeCount < obsCount; rangeCount++)
                                 {
-                                    DeviceDriverAccess.Types.tAttributeFlags byFlags;
-                                    DeviceDriverAccess.Types.tParamFlags paramFlags;
+                                    Types.tAttributeFlags byFlags;
+                                    Types.tParamFlags paramFlags;
 
-                                    DeviceDriverAccess.Types.IAttrValueSingleValueBase value =
+                                    Types.IAttrValueSingleValueBase value =
                                         DDCDeviceDriver.StartObserve(_ObserveAttributes[rangeCount * 2],
                                             AccessType == SDKTYPELIBLib.enumSDKAccessType.SDKACCESSTYPE_OFFLINE ?
-                                                DeviceDriverAccess.Types.eOnOfflineIdx.eOfflineIdx : DeviceDriverAccess.Types.eOnOfflineIdx.eOnlineIdx,
-                                            OnRangeAttributeUpdate, out byFlags, out paramFlags) as DeviceDriverAccess.Types.IAttrValueSingleValueBase;
+                                                Types.eOnOfflineIdx.eOfflineIdx : Types.eOnOfflineIdx.eOnlineIdx,
+                                            OnRangeAttributeUpdate, out byFlags, out paramFlags) as Types.IAttrValueSingleValueBase;
 
                                     if (value != null)
                                     {
@@ -170,7 +170,7 @@ namespace SydaTec.DDSDK1Manager
                                         // stored here, and the whole call is marked not ok; the
                                         // real value is expected to come later through
                                         // OnRangeAttributeUpdate.
-                                        isOk &= (byFlags & DeviceDriverAccess.Types.tAttributeFlags.eAttrFlags_InitialUpdate) == 0;
+                                        isOk &= (byFlags & Types.tAttributeFlags.eAttrFlags_InitialUpdate) == 0;
                                         // After the first failure, later slots stay null because
                                         // isOk stays false.
                                         if (isOk) _Ranges[rangeCount * 2] = value.GetValueAnyType();
@@ -181,12 +181,12 @@ namespace SydaTec.DDSDK1Manager
                                     }
                                     value = DDCDeviceDriver.StartObserve(_ObserveAttributes[rangeCount * 2 + 1],
                                     AccessType == SDKTYPELIBLib.enumSDKAccessType.SDKACCESSTYPE_OFFLINE ?
-                                         DeviceDriverAccess.Types.eOnOfflineIdx.eOfflineIdx : DeviceDriverAccess.Types.eOnOfflineIdx.eOnlineIdx,
-                                         OnRangeAttributeUpdate, out byFlags, out paramFlags) as DeviceDriverAccess.Types.IAttrValueSingleValueBase;
+                                         Types.eOnOfflineIdx.eOfflineIdx : Types.eOnOfflineIdx.eOnlineIdx,
+                                         OnRangeAttributeUpdate, out byFlags, out paramFlags) as Types.IAttrValueSingleValueBase;
 
                                     if (value != null)
                                     {
-                                        isOk &= (byFlags & DeviceDriverAccess.Types.tAttributeFlags.eAttrFlags_InitialUpdate) == 0;
+                                        isOk &= (byFlags & Types.tAttributeFlags.eAttrFlags_InitialUpdate) == 0;
                                         if (isOk) _Ranges[rangeCount * 2 + 1] = value.GetValueAnyType();
                                     }
                                     else
@@ -241,9 +241,9 @@ namespace SydaTec.DDSDK1Manager
         /// Stores one min/max value at the slot whose id matches, then forwards the whole array. It
         /// relies on _Ranges having the same length as _ObserveAttributes.
         /// </summary>
-        void calculateSingleUpdateValue(DeviceDriverAccess.Types.IAttributeValueBase newValue, DeviceDriverAccess.Types.tAttributeFlags byFlags, int iAttributeId)
+        void calculateSingleUpdateValue(Types.IAttributeValueBase newValue, Types.tAttributeFlags byFlags, int iAttributeId)
         {
-            DeviceDriverAccess.Types.IAttrValueSingleValueBase value = newValue as DeviceDriverAccess.Types.IAttrValueSingleValueBase;
+            Types.IAttrValueSingleValueBase value = newValue as Types.IAttrValueSingleValueBase;
 
 
             if ((value != null) && (_ObserveAttributes != null))
@@ -264,7 +264,7 @@ namespace SydaTec.DDSDK1Manager
                 }
 
                // Initial updates only fill the slot; observers are notified only by later changes.
-               if ((byFlags & DeviceDriverAccess.Types.tAttributeFlags.eAttrFlags_InitialUpdate)==0)
+               if ((byFlags & Types.tAttributeFlags.eAttrFlags_InitialUpdate)==0)
                 {
                     Update(_Ranges);
                 }
@@ -283,7 +283,7 @@ namespace SydaTec.DDSDK1Manager
             {
                 SDKJobObserverCalculateUpdate j = Job as SDKJobObserverCalculateUpdate;
                 // Observers are not updated when the calculation is incomplete.
-                if (calculateUpdateValue(j.UpdateValue as DeviceDriverAccess.Types.IAttributeValueBase))
+                if (calculateUpdateValue(j.UpdateValue as Types.IAttributeValueBase))
                 {
                      // A job with a module comes from OnInitialUpdate and updates only that
                      // module; a job without one updates all observers.
@@ -301,7 +301,7 @@ namespace SydaTec.DDSDK1Manager
             else if (Job is SDKJobObserverCalculateSingleUpdate)
             {
                 SDKJobObserverCalculateSingleUpdate j = Job as SDKJobObserverCalculateSingleUpdate;
-                calculateSingleUpdateValue(j.UpdateValue as DeviceDriverAccess.Types.IAttributeValueBase, j.Flags, j.AttributeId);
+                calculateSingleUpdateValue(j.UpdateValue as Types.IAttributeValueBase, j.Flags, j.AttributeId);
                 ret = true;
             }
             else if (Job is CSDKJobOnEnableCommonAttribute)
@@ -324,7 +324,7 @@ namespace SydaTec.DDSDK1Manager
                         {
                             DDCDeviceDriver.StopObserve(id,
                                 AccessType == SDKTYPELIBLib.enumSDKAccessType.SDKACCESSTYPE_OFFLINE ?
-                                    DeviceDriverAccess.Types.eOnOfflineIdx.eOfflineIdx : DeviceDriverAccess.Types.eOnOfflineIdx.eOnlineIdx,
+                                    Types.eOnOfflineIdx.eOfflineIdx : Types.eOnOfflineIdx.eOnlineIdx,
                                 OnRangeAttributeUpdate);
                         }
                         _ObserveAttributes = null;

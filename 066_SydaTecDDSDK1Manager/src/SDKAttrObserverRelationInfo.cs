@@ -14,26 +14,26 @@ namespace SydaTec.DDSDK1Manager
         {
         }
 
-        protected override void OnInitialUpdate(SDKAttrObserver.ModuleInfoType ModuleData, DeviceDriverAccess.Types.IAttributeValueBase newValue, DeviceDriverAccess.Types.tAttributeFlags byFlags, DeviceDriverAccess.Types.tParamFlags enFlags, int iAttributeId, DeviceDriverAccess.Types.eOnOfflineIdx bOnline)
+        protected override void OnInitialUpdate(SDKAttrObserver.ModuleInfoType ModuleData, Types.IAttributeValueBase newValue, Types.tAttributeFlags byFlags, Types.tParamFlags enFlags, int iAttributeId, Types.eOnOfflineIdx bOnline)
         {
             // Values of any other attribute type are ignored, and no update is sent.
-            if (newValue is DeviceDriverAccess.Types.IAttrValueRelationInfo)
+            if (newValue is Types.IAttrValueRelationInfo)
             {
-                object o = this.CalculateUpdate((DeviceDriverAccess.Types.IAttrValueRelationInfo)newValue);
+                object o = this.CalculateUpdate((Types.IAttrValueRelationInfo)newValue);
                 Update(ModuleData, o);
             }
         }
 
-        public override void OnUpdate(DeviceDriverAccess.Types.IAttributeValueBase newValue, DeviceDriverAccess.Types.tAttributeFlags byFlags, DeviceDriverAccess.Types.tParamFlags enFlags, int iAttributeId, DeviceDriverAccess.Types.eOnOfflineIdx bOnline)
+        public override void OnUpdate(Types.IAttributeValueBase newValue, Types.tAttributeFlags byFlags, Types.tParamFlags enFlags, int iAttributeId, Types.eOnOfflineIdx bOnline)
         {
-            if (newValue is DeviceDriverAccess.Types.IAttrValueRelationInfo)
+            if (newValue is Types.IAttrValueRelationInfo)
             {
-                object o = this.CalculateUpdate((DeviceDriverAccess.Types.IAttrValueRelationInfo)newValue);
+                object o = this.CalculateUpdate((Types.IAttrValueRelationInfo)newValue);
                 Update(o);
             }
         }
 
-        private object CalculateUpdate(DeviceDriverAccess.Types.IAttrValueRelationInfo relationInfo)
+        private object CalculateUpdate(Types.IAttrValueRelationInfo relationInfo)
         {
             // A new wrapper is created on every update.
             object value = new SDKDDRelationInfo(relationInfo);

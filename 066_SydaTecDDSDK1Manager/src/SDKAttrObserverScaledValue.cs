@@ -2,7 +2,7 @@ using System;
 using SDKTYPELIBLib;
 using ZenbeFen.Tracer;
 
-using DeviceDriverAccess.Types;
+using Types;
 
 namespace SydaTec.DDSDK1Manager
 {
@@ -55,8 +55,8 @@ namespace SydaTec.DDSDK1Manager
         }
 
         protected override void OnInitialUpdate(SDKAttrObserver.ModuleInfoType ModuleData,
-            DeviceDriverAccess.Types.IAttributeValueBase newValue, DeviceDriverAccess.Types.tAttributeFlags byFlags,
-            DeviceDriverAccess.Types.tParamFlags enFlags, int iAttributeId, eOnOfflineIdx byOnline)
+            Types.IAttributeValueBase newValue, Types.tAttributeFlags byFlags,
+            Types.tParamFlags enFlags, int iAttributeId, eOnOfflineIdx byOnline)
         {
             object unscaledValue = GetUpdateValue(newValue);
 

@@ -3,7 +3,7 @@ using ZenbeFen.Tracer;
 
 using SDKTYPELIBLib;
 
-using DeviceDriverAccess.Types;
+using Types;
 
 namespace SydaTec.DDSDK1Manager
 {
@@ -17,22 +17,22 @@ namespace SydaTec.DDSDK1Manager
         }
 
         protected override void OnInitialUpdate(SDKAttrObserver.ModuleInfoType ModuleData,
-            DeviceDriverAccess.Types.IAttributeValueBase newValue, DeviceDriverAccess.Types.tAttributeFlags byFlags,
-            DeviceDriverAccess.Types.tParamFlags enFlags, int iAttributeId, DeviceDriverAccess.Types.eOnOfflineIdx bOnline)
+            Types.IAttributeValueBase newValue, Types.tAttributeFlags byFlags,
+            Types.tParamFlags enFlags, int iAttributeId, Types.eOnOfflineIdx bOnline)
         {
-            if (newValue is DeviceDriverAccess.Types.IAttrValueScaling)
+            if (newValue is Types.IAttrValueScaling)
             {
-                object o = this.CalculateUpdate((DeviceDriverAccess.Types.IAttrValueScaling)newValue);
+                object o = this.CalculateUpdate((Types.IAttrValueScaling)newValue);
                 Update(ModuleData, o);
             }
         }
 
-        public override void OnUpdate(DeviceDriverAccess.Types.IAttributeValueBase newValue, DeviceDriverAccess.Types.tAttributeFlags byFlags,
-            DeviceDriverAccess.Types.tParamFlags enFlags, int iAttributeId, DeviceDriverAccess.Types.eOnOfflineIdx bOnline)
+        public override void OnUpdate(Types.IAttributeValueBase newValue, Types.tAttributeFlags byFlags,
+            Types.tParamFlags enFlags, int iAttributeId, Types.eOnOfflineIdx bOnline)
         {
-            if (newValue is DeviceDriverAccess.Types.IAttrValueScaling)
+            if (newValue is Types.IAttrValueScaling)
             {
-                object o = this.CalculateUpdate((DeviceDriverAccess.Types.IAttrValueScaling)newValue);
+                object o = this.CalculateUpdate((Types.IAttrValueScaling)newValue);
                 Update(o);
             }
         }
@@ -43,7 +43,7 @@ namespace SydaTec.DDSDK1Manager
         /// <param name="scaling">Value of DD</param>
         /// <returns>Value which can be used in SDK</returns>
         
-        private object CalculateUpdate(DeviceDriverAccess.Types.IAttrValueScaling scaling)
+        private object CalculateUpdate(Types.IAttrValueScaling scaling)
         {
             object value = null;
 
@@ -53,10 +53,10 @@ namespace SydaTec.DDSDK1Manager
                 // still forwarded.
                 switch(scaling.GetValue())
                 {
-                    case DeviceDriverAccess.Types.eScaling.eScaling_Linear:
+                    case Types.eScaling.eScaling_Linear:
                         value = enumSDKDDScaling.SDKDD_SCALING_LINEAR;
                         break;
-                    case DeviceDriverAccess.Types.eScaling.eScaling_NonLinear:
+                    case Types.eScaling.eScaling_NonLinear:
                         value = enumSDKDDScaling.SDKDD_SCALING_NONLINEAR;
                         break;
                     default:

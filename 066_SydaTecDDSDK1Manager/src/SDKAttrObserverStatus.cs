@@ -3,7 +3,7 @@ using ZenbeFen.Tracer;
 
 using SDKTYPELIBLib;
 
-using DeviceDriverAccess.Types;
+using Types;
 
 namespace SydaTec.DDSDK1Manager
 {
@@ -19,36 +19,36 @@ namespace SydaTec.DDSDK1Manager
 
         /// <summary>The observed status value.</summary>
         protected override void OnInitialUpdate(SDKAttrObserver.ModuleInfoType ModuleData, 
-            DeviceDriverAccess.Types.IAttributeValueBase newValue, DeviceDriverAccess.Types.tAttributeFlags byFlags, 
-            DeviceDriverAccess.Types.tParamFlags enParamFlags, int iAttributeId,
-            DeviceDriverAccess.Types.eOnOfflineIdx bOnline)
+            Types.IAttributeValueBase newValue, Types.tAttributeFlags byFlags, 
+            Types.tParamFlags enParamFlags, int iAttributeId,
+            Types.eOnOfflineIdx bOnline)
         {            
             if (AccessType == SDKTYPELIBLib.enumSDKAccessType.SDKACCESSTYPE_OFFLINE)
             {
                 // Offline access drops the online flags so they cannot change the status.
-                enParamFlags = enParamFlags & ~DeviceDriverAccess.Types.tParamFlags.eParamFlags_Online;
-                enParamFlags = enParamFlags & ~DeviceDriverAccess.Types.tParamFlags.eParamFlags_OnlineDisabled;
+                enParamFlags = enParamFlags & ~Types.tParamFlags.eParamFlags_Online;
+                enParamFlags = enParamFlags & ~Types.tParamFlags.eParamFlags_OnlineDisabled;
             }
             else
             {
-                enParamFlags = enParamFlags & ~DeviceDriverAccess.Types.tParamFlags.eParamFlags_Offline;
+                enParamFlags = enParamFlags & ~Types.tParamFlags.eParamFlags_Offline;
             }
             Update(ModuleData, GetSDKStatusType(enParamFlags));
         }
 
         /// <summary>The observed status value.</summary>
-        public override void OnUpdate(DeviceDriverAccess.Types.IAttributeValueBase newValue, DeviceDriverAccess.Types.tAttributeFlags byFlags,
-            DeviceDriverAccess.Types.tParamFlags enParamFlags, int iAttributeId,
-            DeviceDriverAccess.Types.eOnOfflineIdx bOnline)
+        public override void OnUpdate(Types.IAttributeValueBase newValue, Types.tAttributeFlags byFlags,
+            Types.tParamFlags enParamFlags, int iAttributeId,
+            Types.eOnOfflineIdx bOnline)
         {
             if (AccessType == SDKTYPELIBLib.enumSDKAccessType.SDKACCESSTYPE_OFFLINE)
             {
-                enParamFlags = enParamFlags & ~DeviceDriverAccess.Types.tParamFlags.eParamFlags_Online;
-                enParamFlags = enParamFlags & ~DeviceDriverAccess.Types.tParamFlags.eParamFlags_OnlineDisabled;
+                enParamFlags = enParamFlags & ~Types.tParamFlags.eParamFlags_Online;
+                enParamFlags = enParamFlags & ~Types.tParamFlags.eParamFlags_OnlineDisabled;
             }
             else
             {
-                enParamFlags = enParamFlags & ~DeviceDriverAccess.Types.tParamFlags.eParamFlags_Offline;
+                enParamFlags = enParamFlags & ~Types.tParamFlags.eParamFlags_Offline;
             }
             Update(GetSDKStatusType(enParamFlags));
         }
@@ -58,36 +58,36 @@ namespace SydaTec.DDSDK1Manager
         /// </summary>
         /// <param name="iFlags">tDataFlags</param>
         /// <returns>SDK observer status type</returns>
-        private enumSDKObserverStatusType GetSDKStatusType(DeviceDriverAccess.Types.tParamFlags iFlags)
+        private enumSDKObserverStatusType GetSDKStatusType(Types.tParamFlags iFlags)
         {
             //Not Available: tParamFlags_GlobalAvailableDisabled
-            if ((iFlags & DeviceDriverAccess.Types.tParamFlags.eParamFlags_GlobalAvailableDisabled) != 0)
+            if ((iFlags & Types.tParamFlags.eParamFlags_GlobalAvailableDisabled) != 0)
             {
                 _enStatusType = enumSDKObserverStatusType.SDK_DD_STATUS_NOT_AVAILABLE;
             }
             //inactive: tParamFlags_Inactive, tParamFlags_InactiveWhenResponsibleForDownloadIsILAsubsystem
-            else if ((iFlags & DeviceDriverAccess.Types.tParamFlags.eParamFlags_Inactive) != 0)
+            else if ((iFlags & Types.tParamFlags.eParamFlags_Inactive) != 0)
             {
                 // In online mode, an inactive parameter that also carries the subsystem flag keeps
                 // its previous status.
-                if (((iFlags & DeviceDriverAccess.Types.tParamFlags.eParamFlags_InactiveWhenResponsibleForDownloadIsIDAsubsystem) == 0)
+                if (((iFlags & Types.tParamFlags.eParamFlags_InactiveWhenResponsibleForDownloadIsIDAsubsystem) == 0)
                 || (this.AccessType == SDKTYPELIBLib.enumSDKAccessType.SDKACCESSTYPE_OFFLINE))
                 {
                     _enStatusType = enumSDKObserverStatusType.SDK_DD_STATUS_INACTIVE;
                 }
             }
             // read/write protected: tParamFlags_WriteProtected, tParamFlags_ReadProtected
-            else if ((iFlags & DeviceDriverAccess.Types.tParamFlags.eParamFlags_WriteProtected) != 0 || (iFlags & DeviceDriverAccess.Types.tParamFlags.eParamFlags_ReadProtected) != 0)
+            else if ((iFlags & Types.tParamFlags.eParamFlags_WriteProtected) != 0 || (iFlags & Types.tParamFlags.eParamFlags_ReadProtected) != 0)
             {
                 _enStatusType = enumSDKObserverStatusType.SDK_DD_STATUS_READ_WRITE_PROTECTED;
             }
             //available: tParamFlags_Available
-            else if ((iFlags & DeviceDriverAccess.Types.tParamFlags.eParamFlags_Available) != 0)
+            else if ((iFlags & Types.tParamFlags.eParamFlags_Available) != 0)
             {
                 _enStatusType = enumSDKObserverStatusType.SDK_DD_STATUS_AVAILABLE;
             }
             //online disabled: tParamFlags_OnlineDisabled
-            else if ((iFlags & DeviceDriverAccess.Types.tParamFlags.eParamFlags_OnlineDisabled) != 0)
+            else if ((iFlags & Types.tParamFlags.eParamFlags_OnlineDisabled) != 0)
             {
                 // When the online-disabled flag comes in repeatedly, the status switches between
                 // disabled and enabled each time, so it depends on how many updates have arrived.
@@ -101,17 +101,17 @@ namespace SydaTec.DDSDK1Manager
                 }
             }
             //valid: tParamFlags_Valid, tParamFlags_InvalidData
-            else if ((iFlags & DeviceDriverAccess.Types.tParamFlags.eParamFlags_Valid) != 0 || (iFlags & DeviceDriverAccess.Types.tParamFlags.eParamFlags_InvalidData) != 0)
+            else if ((iFlags & Types.tParamFlags.eParamFlags_Valid) != 0 || (iFlags & Types.tParamFlags.eParamFlags_InvalidData) != 0)
             {
                 _enStatusType = enumSDKObserverStatusType.SDK_DD_STATUS_VALID;
             }
             //DefaultValue: tParamFlags_DefaultValue
-            else if ((iFlags & DeviceDriverAccess.Types.tParamFlags.eParamFlags_DefaultValue) != 0)
+            else if ((iFlags & Types.tParamFlags.eParamFlags_DefaultValue) != 0)
             {
                 _enStatusType = enumSDKObserverStatusType.SDK_DD_STATUS_DEVICE_DEFAULT;
             }
             //InvalidValue: tParamFlags_InvalidValue
-            else if ((iFlags & DeviceDriverAccess.Types.tParamFlags.eParamFlags_InvalidValue) != 0)
+            else if ((iFlags & Types.tParamFlags.eParamFlags_InvalidValue) != 0)
             {
                 _enStatusType = enumSDKObserverStatusType.SDK_DD_STATUS_INVALID_VALUE;
             }

@@ -1,6 +1,5 @@
 using System;
 
-using Types = DeviceDriverAccess.Common.Types;
 
 using SDKTYPELIBLib;
 

@@ -2,7 +2,7 @@ using System;
 using ZenbeFen.JobManager;
 using ZenbeFen.Tracer;
 using SDKTYPELIBLib;
-using DeviceDriverAccess.Types;
+using Types;
 
 
 namespace SydaTec.DDSDK1Manager

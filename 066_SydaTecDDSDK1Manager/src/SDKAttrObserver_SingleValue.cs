@@ -2,7 +2,7 @@ using System;
 using ZenbeFen.JobManager;
 using ZenbeFen.Tracer;
 using SDKTYPELIBLib;
-using DeviceDriverAccess.Types;
+using Types;
 
 namespace SydaTec.DDSDK1Manager
 {
@@ -16,7 +16,7 @@ namespace SydaTec.DDSDK1Manager
         {
         }
 
-        protected override void OnInitialUpdate(SDKAttrObserver.ModuleInfoType ModuleData, DeviceDriverAccess.Types.IAttributeValueBase newValue, DeviceDriverAccess.Types.tAttributeFlags byFlags, DeviceDriverAccess.Types.tParamFlags enFlags, int iAttributeId, eOnOfflineIdx bOnline)
+        protected override void OnInitialUpdate(SDKAttrObserver.ModuleInfoType ModuleData, Types.IAttributeValueBase newValue, Types.tAttributeFlags byFlags, Types.tParamFlags enFlags, int iAttributeId, eOnOfflineIdx bOnline)
         {
             bool calcSucceed;
             object value = CalculateUpdate(newValue, out calcSucceed);

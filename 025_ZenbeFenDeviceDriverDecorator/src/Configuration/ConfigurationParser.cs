@@ -11,7 +11,7 @@ using CoDIA.Infrastructure.Logging;
 using ZenbeFen.DeviceDriverDecorator.CustomAttributes;
 using ZenbeFen.DeviceDriverDecorator.Exceptions;
 using ZenbeFen.DeviceDriverDecorator.Interface;
-using ZenbeFen.DeviceDriverDecorator.Types;
+using Types;
 
 namespace ZenbeFen.DeviceDriverDecorator.Configuration
 {
