@@ -528,7 +528,7 @@ namespace AxiProfessionalLibrary
                 // held by the host control, which the setter keeps current.
                 if ((this.ocx != null) && this.PropsValid())
                 {
-                    return AxHost.GetFontFromIFont(this.ocx.Font);
+                    return AxHost.GetFontFromIFont(this.ocx.get_Font());
                 }
 
                 return base.Font;

@@ -8,7 +8,6 @@ namespace AxiProfessionalLibrary {
     using System.Windows.Forms.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using AxHost=System.Windows.Forms.AxHost;
     using iProfessionalLibrary;
     
     

@@ -1817,7 +1817,7 @@ namespace AxisAnalogLibrary
 		/// </summary>
 		public AxiKnobX() : base("c5412dc7-2e2f-11d3-85bf-00105ac8b715")
 		{
-			base.SetAboutBoxDelegate(new System.Windows.Forms.AxHost.AboutBoxDelegate(this.AboutBox));
+			base.SetAboutBoxDelegate(new AxHost.AboutBoxDelegate(this.AboutBox));
 		}
 
 		/// <summary>

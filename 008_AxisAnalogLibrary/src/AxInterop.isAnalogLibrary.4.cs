@@ -110,7 +110,7 @@ namespace AxisAnalogLibrary
 				eventMulticaster = new AxiAngularGaugeXEventMulticaster(this);
 				// The cookie is the only handle on this connection. DetachSink needs it to
 				// disconnect, so it must be kept in the field and not in a local.
-				cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(isAnalogLibrary.IiAngularGaugeXEvents));
+				cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(isAnalogLibrary.IiAngularGaugeXEvents));
 			}
 			catch (System.Exception)
 			{

@@ -15,7 +15,7 @@ namespace AxisAnalogLibrary
 	[ System.ComponentModel.DefaultEventAttribute("OnPositionChange")]
 	[ System.ComponentModel.DesignTimeVisibleAttribute(true)]
 	 [System.Windows.Forms.AxHost.ClsidAttribute("{c5412de7-2e2f-11d3-85bf-00105ac8b715}")]
-	public class AxiLinearGaugeX : System.Windows.Forms.AxHost
+	public class AxiLinearGaugeX : AxHost
 	{
 		
 		/// <summary>
@@ -35,7 +35,7 @@ namespace AxisAnalogLibrary
 		/// Handle for the event connection. DetachSink calls Disconnect on it, and a null cookie
 		/// there is tolerated only through the catch.
 		/// </summary>
-		private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+		private AxHost.ConnectionPointCookie cookie;
 		
 		/// <summary>
 		/// Each of these fields holds the combined delegate list for one event. Null means no
@@ -3412,7 +3412,7 @@ namespace AxisAnalogLibrary
 				// DetachSink can undo the same connection. This step relies on ocx already being
 				// set by AttachInterfaces. If ocx is null, this call fails, the catch absorbs the
 				// failure, and cookie is left without a connection.
-				cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(isAnalogLibrary.IiLinearGaugeXEvents));
+				cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(isAnalogLibrary.IiLinearGaugeXEvents));
 			}
 			catch (System.Exception )
 			{

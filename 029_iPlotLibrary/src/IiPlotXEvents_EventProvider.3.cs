@@ -4,7 +4,6 @@ namespace iPlotLibrary {
 using System;
 using System.Runtime.InteropServices;
 
-[ClassInterface(ClassInterfaceType.None)]
 internal sealed partial class IiPlotXEvents_EventProvider : IiPlotXEvents_Event, IDisposable {
     /// <summary>
     /// Ends the subscription of the first helper whose mouse-wheel data-view delegate equals

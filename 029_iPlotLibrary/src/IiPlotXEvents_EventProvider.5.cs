@@ -4,7 +4,6 @@ using System.Threading;
 
 namespace iPlotLibrary
 {
-	[ClassInterface(ClassInterfaceType.None)]
 	[ComVisible(false)]
 	internal sealed partial class IiPlotXEvents_EventProvider : IiPlotXEvents_Event, IDisposable
 	{

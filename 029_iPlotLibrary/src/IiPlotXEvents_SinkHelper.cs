@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 /// on the provider sets exactly one delegate field below and leaves the rest null.
 /// </summary>
 [StructLayout(LayoutKind.Sequential)]
-public sealed class IiPlotXEvents_SinkHelper {
+public sealed partial class IiPlotXEvents_SinkHelper {
     /// <summary>
     /// This is the cookie returned by Advise for this instance. The provider passes it back to
     /// Unadvise to end exactly this subscription, so it must not change after registration.

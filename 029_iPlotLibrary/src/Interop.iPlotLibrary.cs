@@ -206,7 +206,7 @@ namespace iPlotLibrary
     /// a method is harmless but changing its id is not.
     /// </summary>
     [ComImport, Guid("094E9180-A82A-4C91-A41A-FC0AE54041E7"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("iPlotLibrary.IiPlotToolBarXEvents\0\0")]
-    public class iPlotToolBarXClass : IiPlotToolBarX, iPlotToolBarX, IiPlotToolBarXEvents_Event
+    public partial class iPlotToolBarXClass : IiPlotToolBarX, iPlotToolBarX, IiPlotToolBarXEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(800)]
         public virtual extern bool HitTest([In] int X, [In] int Y);

@@ -7,7 +7,6 @@ namespace isAnalogLibrary
 	/// Hidden from the type library. The ref parameters let a handler change NewValue or veto the
 	/// change.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void IiAnalogOutputXEvents_OnBeforeChangeEventHandler([In] double OldValue, [In] [Out] ref double NewValue, [In] [Out] ref bool CanChange);
 }

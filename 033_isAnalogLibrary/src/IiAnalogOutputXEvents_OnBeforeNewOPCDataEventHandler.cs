@@ -8,6 +8,5 @@ namespace isAnalogLibrary
 	/// Hidden delegate. The ref Data parameter lets a handler substitute the incoming item data.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IiAnalogOutputXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object Data);
 }

@@ -7,6 +7,5 @@ namespace isAnalogLibrary
 	/// Hidden delegate. Assigning NewValue or CanChange changes what the user edit applies.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IiAnalogOutputXEvents_OnBeforeUserChangeEventHandler([In] double OldValue, [In] [Out] ref double NewValue, [In] [Out] ref bool CanChange);
 }

@@ -7,6 +7,5 @@ namespace isAnalogLibrary
 	/// Hidden delegate raised after the value changes, with no arguments.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IiAnalogOutputXEvents_OnChangeEventHandler();
 }

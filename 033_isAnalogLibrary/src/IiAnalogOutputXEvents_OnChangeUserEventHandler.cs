@@ -6,7 +6,6 @@ namespace isAnalogLibrary
 	/// <summary>
 	/// Hidden delegate raised after a change made by the user.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void IiAnalogOutputXEvents_OnChangeUserEventHandler();
 }

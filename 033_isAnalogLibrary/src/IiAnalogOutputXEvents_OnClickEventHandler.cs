@@ -7,6 +7,5 @@ namespace isAnalogLibrary
 	/// Hidden delegate raised when the control is clicked, with no arguments.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IiAnalogOutputXEvents_OnClickEventHandler();
 }

@@ -6,7 +6,6 @@ namespace isAnalogLibrary
 	/// <summary>
 	/// Hidden delegate. Key is by reference so the handler can alter it, and Shift is read-only.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void IiAnalogOutputXEvents_OnKeyDownEventHandler([In] [Out] ref short Key, [In] short Shift);
 }

@@ -7,6 +7,5 @@ namespace isAnalogLibrary
 	/// Hidden delegate. The handler may replace Key through the ref parameter.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IiAnalogOutputXEvents_OnKeyPressEventHandler([In] [Out] ref short Key);
 }

@@ -7,6 +7,5 @@ namespace isAnalogLibrary
 	/// Hidden delegate. Key is by reference so the handler can alter it, and Shift is read-only.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IiAnalogOutputXEvents_OnKeyUpEventHandler([In] [Out] ref short Key, [In] short Shift);
 }

@@ -10,7 +10,7 @@ namespace isAnalogLibrary
     /// binding silently at call time, not at compile time.
     /// </summary>
     [ComImport, ComSourceInterfaces("isAnalogLibrary.IiEditXEvents\x0\x0"), Guid("27E1C61A-7770-4D80-932A-93B7FC45008C"), TypeLibType((short) 38), ClassInterface((short) 0)]
-    public class iEditXClass : IiEditX, iEditX, IiEditXEvents_Event
+    public class iEditXClass : IiEditX, iEditX
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
         public virtual extern void SetValueNoEvent([In, MarshalAs(UnmanagedType.BStr)] string Value);
@@ -211,5 +211,9 @@ namespace isAnalogLibrary
         public virtual extern void SetOPCItemScalar([In] int Index, [In] double Value);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1027)]
         public virtual extern void SetOPCItemOffset([In] int Index, [In] double Value);
+        [DispId(0x1c)] public virtual extern string ErrorText { get; set; }
+        [DispId(0x19)] public virtual extern string Value { get; set; }
+        [DispId(0x1a)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint Color { get; set; }
+        [DispId(0x1b)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint FontColor { get; set; }
     }
 }

@@ -11,7 +11,7 @@ namespace isAnalogLibrary {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C5412DC7-2E2F-11D3-85BF-00105AC8B715")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
-    public class iKnobXClass : IiKnobX, iKnobX, IiKnobXEvents_Event {
+    public class iKnobXClass : IiKnobX, iKnobX {
         
         /// <summary>
         ///The ResetMinMax method 
@@ -414,5 +414,71 @@ namespace isAnalogLibrary {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(4135)]
         public virtual extern void SetOPCItemOffset([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] double Value);
+        [DispId(1)] public virtual extern stdole.IFontDisp PositionDisplayFont { get; set; }
+        [DispId(-514)] public virtual extern bool Enabled { get; set; }
+        [DispId(73)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint PositionDisplayFontColor { get; set; }
+        [DispId(74)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickLabelFontColor { get; set; }
+        [DispId(44)] public virtual extern stdole.IPictureDisp BackGroundPicture { get; set; }
+        [DispId(47)] public virtual extern bool MinMaxFixed { get; set; }
+        [DispId(48)] public virtual extern isAnalogLibrary.TxiPrecisionStyle PrecisionStyle { get; set; }
+        [DispId(49)] public virtual extern bool Transparent { get; set; }
+        [DispId(53)] public virtual extern int AutoScaleDesiredTicks { get; set; }
+        [DispId(54)] public virtual extern int AutoScaleMaxTicks { get; set; }
+        [DispId(56)] public virtual extern bool AutoScaleEnabled { get; set; }
+        [DispId(2)] public virtual extern int PositionDisplayPrecision { get; set; }
+        [DispId(57)] public virtual extern isAnalogLibrary.TxiAutoScaleStyle AutoScaleStyle { get; set; }
+        [DispId(59)] public virtual extern bool AutoSize { get; set; }
+        [DispId(60)] public virtual extern int OuterMargin { get; set; }
+        [DispId(61)] public virtual extern int UpdateFrameRate { get; set; }
+        [DispId(62)] public virtual extern int ComponentHandle { get; }
+        [DispId(66)] public virtual extern bool UseKeyboard { get; set; }
+        [DispId(67)] public virtual extern bool CachedDrawing { get; set; }
+        [DispId(4205)] public virtual extern bool OptionSaveAllProperties { get; set; }
+        [DispId(68)] public virtual extern double MouseWheelStepSize { get; set; }
+        [DispId(4206)] public virtual extern bool AutoFrameRate { get; set; }
+        [DispId(3)] public virtual extern string PositionDisplayUnits { get; set; }
+        [DispId(69)] public virtual extern int Width { get; set; }
+        [DispId(70)] public virtual extern int Height { get; set; }
+        [DispId(71)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint Color { get; set; }
+        [DispId(72)] public virtual extern bool ShowDisabledState { get; set; }
+        [DispId(4)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint IndicatorActiveColor { get; set; }
+        [DispId(5)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint IndicatorInactiveColor { get; set; }
+        [DispId(6)] public virtual extern int IndicatorMargin { get; set; }
+        [DispId(7)] public virtual extern int IndicatorSize { get; set; }
+        [DispId(8)] public virtual extern isAnalogLibrary.TxiKnobIndicatorStyle IndicatorStyle { get; set; }
+        [DispId(9)] public virtual extern double KeyArrowStepSize { get; set; }
+        [DispId(10)] public virtual extern double KeyPageStepSize { get; set; }
+        [DispId(11)] public virtual extern int KnobEdgeWidth { get; set; }
+        [DispId(12)] public virtual extern int KnobRadius { get; set; }
+        [DispId(13)] public virtual extern isAnalogLibrary.TxiKnobStyle KnobStyle { get; set; }
+        [DispId(14)] public virtual extern int RotationMaxDegrees { get; set; }
+        [DispId(15)] public virtual extern int RotationStartDegrees { get; set; }
+        [DispId(16)] public virtual extern bool ShowFocusRect { get; set; }
+        [DispId(17)] public virtual extern bool ShowPostionDisplay { get; set; }
+        [DispId(18)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint BackGroundColor { get; set; }
+        [DispId(19)] public virtual extern int OffsetX { get; set; }
+        [DispId(20)] public virtual extern int OffsetY { get; set; }
+        [DispId(21)] public virtual extern bool ShowTicksMajor { get; set; }
+        [DispId(22)] public virtual extern bool ShowTicksMinor { get; set; }
+        [DispId(23)] public virtual extern bool ShowTickLabels { get; set; }
+        [DispId(24)] public virtual extern int TickMajorCount { get; set; }
+        [DispId(25)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickMajorColor { get; set; }
+        [DispId(26)] public virtual extern int TickMajorLength { get; set; }
+        [DispId(27)] public virtual extern isAnalogLibrary.TxiTickMinorAlignment TickMinorAlignment { get; set; }
+        [DispId(28)] public virtual extern int TickMinorCount { get; set; }
+        [DispId(29)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickMinorColor { get; set; }
+        [DispId(30)] public virtual extern int TickMinorLength { get; set; }
+        [DispId(31)] public virtual extern int TickMargin { get; set; }
+        [DispId(32)] public virtual extern int TickLabelMargin { get; set; }
+        [DispId(33)] public virtual extern stdole.IFontDisp TickLabelFont { get; set; }
+        [DispId(34)] public virtual extern int TickLabelPrecision { get; set; }
+        [DispId(36)] public virtual extern double CurrentMax { get; set; }
+        [DispId(37)] public virtual extern double CurrentMin { get; set; }
+        [DispId(38)] public virtual extern double PositionPercent { get; set; }
+        [DispId(39)] public virtual extern double Position { get; set; }
+        [DispId(40)] public virtual extern double PositionMax { get; set; }
+        [DispId(41)] public virtual extern double PositionMin { get; set; }
+        [DispId(42)] public virtual extern isAnalogLibrary.TxiBevelStyle BorderStyle { get; set; }
+        [DispId(43)] public virtual extern bool Visible { get; set; }
     }
 }

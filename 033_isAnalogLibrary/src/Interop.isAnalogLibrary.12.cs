@@ -10,7 +10,7 @@ namespace isAnalogLibrary
     /// library exactly. FLicensed means creation needs a valid license for the control.
     /// </summary>
     [ComImport, Guid("EBF31E97-980B-4C2B-9645-8FEBD518356B"), ComSourceInterfaces(typeof(isAnalogLibrary.IiLabelXEvents)), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
-    public class iLabelXClass : IiLabelX, iLabelX, IiLabelXEvents_Event
+    public class iLabelXClass : IiLabelX, iLabelX
     {
         /// <summary>
         /// DISPID -512 is the standard Automation font property, so hosts that query stock

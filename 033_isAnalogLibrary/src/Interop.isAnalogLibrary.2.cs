@@ -672,7 +672,7 @@ namespace isAnalogLibrary
         {
             // After Finalize has run here, SuppressFinalize stops the garbage collector from
             // running it a second time.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

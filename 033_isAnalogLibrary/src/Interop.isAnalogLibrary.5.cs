@@ -464,5 +464,106 @@ namespace isAnalogLibrary
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4135)]
         void SetOPCItemOffset([In] int Index, [In] double Value);
+        [DispId(37)] double SectionEnd3 { get; set; }
+        [DispId(38)] double SectionEnd4 { get; set; }
+        [DispId(39)] [ComAliasName("stdole.OLE_COLOR")] uint BackGroundColor { get; set; }
+        [DispId(40)] isAnalogLibrary.TxiBevelStyle BorderStyle { get; set; }
+        [DispId(41)] bool ShowMaxPointer { get; set; }
+        [DispId(42)] bool ShowMinPointer { get; set; }
+        [DispId(43)] int MinMaxPointerSize { get; set; }
+        [DispId(44)] int MinMaxPointerMargin { get; set; }
+        [DispId(45)] [ComAliasName("stdole.OLE_COLOR")] uint MaxPointerColor { get; set; }
+        [DispId(46)] [ComAliasName("stdole.OLE_COLOR")] uint MinPointerColor { get; set; }
+        [DispId(47)] bool ShowTicksMajor { get; set; }
+        [DispId(48)] bool ShowTicksMinor { get; set; }
+        [DispId(49)] bool ShowTickLabels { get; set; }
+        [DispId(50)] int TickMajorCount { get; set; }
+        [DispId(51)] [ComAliasName("stdole.OLE_COLOR")] uint TickMajorColor { get; set; }
+        [DispId(52)] int TickMajorLength { get; set; }
+        [DispId(53)] isAnalogLibrary.TxiTickMinorAlignment TickMinorAlignment { get; set; }
+        [DispId(54)] int TickMinorCount { get; set; }
+        [DispId(55)] [ComAliasName("stdole.OLE_COLOR")] uint TickMinorColor { get; set; }
+        [DispId(56)] int TickMinorLength { get; set; }
+        [DispId(57)] int TickMargin { get; set; }
+        [DispId(58)] int TickLabelMargin { get; set; }
+        [DispId(59)] stdole.IFontDisp TickLabelFont { get; set; }
+        [DispId(60)] int TickLabelPrecision { get; set; }
+        [DispId(62)] double CurrentMax { get; set; }
+        [DispId(63)] double CurrentMin { get; set; }
+        [DispId(64)] double PositionPercent { get; set; }
+        [DispId(65)] double Position { get; set; }
+        [DispId(66)] double PositionMax { get; set; }
+        [DispId(67)] double PositionMin { get; set; }
+        [DispId(68)] bool Visible { get; set; }
+        [DispId(-514)] bool Enabled { get; set; }
+        [DispId(98)] [ComAliasName("stdole.OLE_COLOR")] uint TickLabelFontColor { get; set; }
+        [DispId(99)] [ComAliasName("stdole.OLE_COLOR")] uint Label1FontColor { get; set; }
+        [DispId(1)] int ArcRadius { get; set; }
+        [DispId(100)] [ComAliasName("stdole.OLE_COLOR")] uint Label2FontColor { get; set; }
+        [DispId(69)] stdole.IPictureDisp BackGroundPicture { get; set; }
+        [DispId(72)] bool MinMaxFixed { get; set; }
+        [DispId(73)] bool MinMaxUserCanMove { get; set; }
+        [DispId(74)] bool ReverseScale { get; set; }
+        [DispId(75)] [ComAliasName("stdole.OLE_COLOR")] uint HubColor { get; set; }
+        [DispId(76)] isAnalogLibrary.TxiPrecisionStyle PrecisionStyle { get; set; }
+        [DispId(77)] bool AutoScaleEnabled { get; set; }
+        [DispId(78)] int AutoScaleDesiredTicks { get; set; }
+        [DispId(2)] int ArcRangeDegrees { get; set; }
+        [DispId(79)] int AutoScaleMaxTicks { get; set; }
+        [DispId(80)] isAnalogLibrary.TxiAutoScaleStyle AutoScaleStyle { get; set; }
+        [DispId(81)] bool Transparent { get; set; }
+        [DispId(88)] int LimitCount { get; }
+        [DispId(112)] bool AutoCenter { get; set; }
+        [DispId(113)] int UpdateFrameRate { get; set; }
+        [DispId(114)] isAnalogLibrary.TxiLabelAlignment TickLabelAlignment { get; set; }
+        [DispId(115)] int ComponentHandle { get; }
+        [DispId(116)] bool AutoSize { get; set; }
+        [DispId(117)] int OuterMargin { get; set; }
+        [DispId(121)] bool CachedDrawing { get; set; }
+        [DispId(3)] int ArcStartDegrees { get; set; }
+        [DispId(125)] int PointerCount { get; }
+        [DispId(4205)] bool OptionSaveAllProperties { get; set; }
+        [DispId(4206)] bool AutoFrameRate { get; set; }
+        [DispId(131)] int Width { get; set; }
+        [DispId(132)] int Height { get; set; }
+        [DispId(140)] bool Hub3D { get; set; }
+        [DispId(141)] bool ShowFace { get; set; }
+        [DispId(142)] [ComAliasName("stdole.OLE_COLOR")] uint FaceColor { get; set; }
+        [DispId(143)] int FaceBevelSize { get; set; }
+        [DispId(144)] isAnalogLibrary.TxiDrawEdgeStyle FaceStyle { get; set; }
+        [DispId(4)] string Label1Text { get; set; }
+        [DispId(145)] isAnalogLibrary.TxiDrawEdgeStyle FaceBevelStyle { get; set; }
+        [DispId(5)] stdole.IFontDisp Label1Font { get; set; }
+        [DispId(6)] isAnalogLibrary.TxiAlignmentVertical Label1AlignVertical { get; set; }
+        [DispId(7)] isAnalogLibrary.TxiAlignmentHorizontal Label1AlignHorizontal { get; set; }
+        [DispId(8)] int Label1OffsetX { get; set; }
+        [DispId(9)] int Label1OffsetY { get; set; }
+        [DispId(10)] string Label2Text { get; set; }
+        [DispId(11)] stdole.IFontDisp Label2Font { get; set; }
+        [DispId(12)] isAnalogLibrary.TxiAlignmentVertical Label2AlignVertical { get; set; }
+        [DispId(13)] isAnalogLibrary.TxiAlignmentHorizontal Label2AlignHorizontal { get; set; }
+        [DispId(14)] int Label2OffsetX { get; set; }
+        [DispId(15)] int Label2OffsetY { get; set; }
+        [DispId(16)] int HubSize { get; set; }
+        [DispId(17)] isAnalogLibrary.TxiAngularGaugePointerStyle MinMaxPointerStyle { get; set; }
+        [DispId(18)] int PointerMargin { get; set; }
+        [DispId(19)] [ComAliasName("stdole.OLE_COLOR")] uint PointerColor { get; set; }
+        [DispId(20)] int PointerSize { get; set; }
+        [DispId(21)] isAnalogLibrary.TxiAngularGaugePointerStyle PointerStyle { get; set; }
+        [DispId(22)] bool ShowInnerArcRadius { get; set; }
+        [DispId(23)] bool ShowOuterArcRadius { get; set; }
+        [DispId(24)] bool ShowHub { get; set; }
+        [DispId(25)] bool ShowLabel1 { get; set; }
+        [DispId(26)] bool ShowLabel2 { get; set; }
+        [DispId(27)] int OffsetX { get; set; }
+        [DispId(28)] int OffsetY { get; set; }
+        [DispId(29)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor1 { get; set; }
+        [DispId(30)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor2 { get; set; }
+        [DispId(31)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor3 { get; set; }
+        [DispId(32)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor4 { get; set; }
+        [DispId(33)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor5 { get; set; }
+        [DispId(34)] int SectionCount { get; set; }
+        [DispId(35)] double SectionEnd1 { get; set; }
+        [DispId(36)] double SectionEnd2 { get; set; }
     }
 }

@@ -385,6 +385,19 @@ namespace isAnalogLibrary {
         void SetOPCItemOffset(
                         [System.Runtime.InteropServices.In()] int Index, 
                         [System.Runtime.InteropServices.In()] double Value);
+        [System.Runtime.InteropServices.DispId(3)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint ColorStart { get; set; }
+        [System.Runtime.InteropServices.DispId(4)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint ColorStop { get; set; }
+        [System.Runtime.InteropServices.DispId(5)] TxiBevelStyle BorderStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(6)] bool Visible { get; set; }
+        [System.Runtime.InteropServices.DispId(-514)] bool Enabled { get; set; }
+        [System.Runtime.InteropServices.DispId(12)] int UpdateFrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(13)] int ComponentHandle { get; }
+        [System.Runtime.InteropServices.DispId(17)] bool CachedDrawing { get; set; }
+        [System.Runtime.InteropServices.DispId(4205)] bool OptionSaveAllProperties { get; set; }
+        [System.Runtime.InteropServices.DispId(4206)] bool AutoFrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(18)] int Width { get; set; }
+        [System.Runtime.InteropServices.DispId(19)] int Height { get; set; }
+        [System.Runtime.InteropServices.DispId(2)] TxiFillDirection Direction { get; set; }
     }
     
     /// <summary>

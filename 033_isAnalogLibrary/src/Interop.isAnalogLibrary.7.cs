@@ -344,6 +344,45 @@ namespace isAnalogLibrary
         /// </summary>
         [DispId(4135)]
         void SetOPCItemOffset([In()] int Index, [In()] double Value);
+        [DispId(47)] double SectionEnd4 { get; set; }
+        [DispId(1)] int SegmentCount { get; set; }
+        [DispId(2)] int SegmentSize { get; set; }
+        [DispId(3)] int SegmentWidth { get; set; }
+        [DispId(4)] int OuterRadius { get; set; }
+        [DispId(5)] [ComAliasName("stdole.OLE_COLOR")] uint BackGroundColor { get; set; }
+        [DispId(6)] isAnalogLibrary.TxiBevelStyle BorderStyle { get; set; }
+        [DispId(7)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor1 { get; set; }
+        [DispId(8)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor2 { get; set; }
+        [DispId(9)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor3 { get; set; }
+        [DispId(10)] double SectionEnd1 { get; set; }
+        [DispId(11)] double SectionEnd2 { get; set; }
+        [DispId(12)] int SectionCount { get; set; }
+        [DispId(13)] bool ShowOffSegments { get; set; }
+        [DispId(15)] double CurrentMax { get; set; }
+        [DispId(16)] double CurrentMin { get; set; }
+        [DispId(17)] double PositionPercent { get; set; }
+        [DispId(18)] double Position { get; set; }
+        [DispId(19)] double PositionMax { get; set; }
+        [DispId(20)] double PositionMin { get; set; }
+        [DispId(21)] bool Visible { get; set; }
+        [DispId(-514)] bool Enabled { get; set; }
+        [DispId(22)] stdole.IPictureDisp BackGroundPicture { get; set; }
+        [DispId(25)] bool MinMaxFixed { get; set; }
+        [DispId(26)] bool Transparent { get; set; }
+        [DispId(32)] int RangeDegrees { get; set; }
+        [DispId(33)] int StartDegrees { get; set; }
+        [DispId(34)] bool AutoSize { get; set; }
+        [DispId(35)] int OuterMargin { get; set; }
+        [DispId(36)] int UpdateFrameRate { get; set; }
+        [DispId(37)] int ComponentHandle { get; }
+        [DispId(41)] isAnalogLibrary.TxiLedSpiralStyle Style { get; set; }
+        [DispId(4205)] bool OptionSaveAllProperties { get; set; }
+        [DispId(4206)] bool AutoFrameRate { get; set; }
+        [DispId(42)] int Width { get; set; }
+        [DispId(43)] int Height { get; set; }
+        [DispId(44)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor4 { get; set; }
+        [DispId(45)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor5 { get; set; }
+        [DispId(46)] double SectionEnd3 { get; set; }
     }
     
     [TypeLibType(((short)(4096)))]
@@ -465,71 +504,54 @@ namespace isAnalogLibrary
         void OnKeyUp([In()] [Out()] ref short Key, [In()] short Shift);
     }
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnPositionChangeEventHandler();
 
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnCurrentMaxChangeEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnCurrentMinChangeEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnClickEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnDblClickEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnMouseDownEventHandler([In()] short Button, [In()] short Shift, [In()] int X, [In()] int Y);
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnMouseMoveEventHandler([In()] short Shift, [In()] int X, [In()] int Y);
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnMouseUpEventHandler([In()] short Button, [In()] short Shift, [In()] int X, [In()] int Y);
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnPositionOverMaxEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnPositionUnderMinEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnPositionOverLimitEventHandler([In()] int LimitIndex);
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnPositionUnderLimitEventHandler([In()] int LimitIndex);
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnNewOPCDataEventHandler([In()] int Index);
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnBeforeNewOPCDataEventHandler([In()] int Index, [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object Data);
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnKeyDownEventHandler([In()] [Out()] ref short Key, [In()] short Shift);
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnKeyPressEventHandler([In()] [Out()] ref short Key);
     
-    [TypeLibType(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedSpiralXEvents_OnKeyUpEventHandler([In()] [Out()] ref short Key, [In()] short Shift);
 }

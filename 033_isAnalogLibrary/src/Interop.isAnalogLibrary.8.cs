@@ -575,5 +575,85 @@ namespace isAnalogLibrary
         [System.Runtime.InteropServices.DispIdAttribute(4135)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetOPCItemOffset([System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] double Value);
+        [DispId(40)] int TickLabelMargin { get; set; }
+        [DispId(41)] stdole.IFontDisp TickLabelFont { get; set; }
+        [DispId(42)] int TickLabelPrecision { get; set; }
+        [DispId(44)] double CurrentMax { get; set; }
+        [DispId(45)] double CurrentMin { get; set; }
+        [DispId(46)] double PositionPercent { get; set; }
+        [DispId(47)] double Position { get; set; }
+        [DispId(1)] int EndsMargin { get; set; }
+        [DispId(48)] double PositionMax { get; set; }
+        [DispId(49)] double PositionMin { get; set; }
+        [DispId(80)] [ComAliasName("stdole.OLE_COLOR")] uint TickLabelFontColor { get; set; }
+        [DispId(51)] stdole.IPictureDisp BackGroundPicture { get; set; }
+        [DispId(58)] bool MinMaxFixed { get; set; }
+        [DispId(59)] bool MinMaxUserCanMove { get; set; }
+        [DispId(60)] bool ReverseScale { get; set; }
+        [DispId(61)] bool Transparent { get; set; }
+        [DispId(54)] isAnalogLibrary.TxiPrecisionStyle PrecisionStyle { get; set; }
+        [DispId(2)] isAnalogLibrary.TxiOrientation Orientation { get; set; }
+        [DispId(62)] int AutoScaleDesiredTicks { get; set; }
+        [DispId(63)] int AutoScaleMaxTicks { get; set; }
+        [DispId(64)] bool AutoScaleEnabled { get; set; }
+        [DispId(65)] isAnalogLibrary.TxiAutoScaleStyle AutoScaleStyle { get; set; }
+        [DispId(69)] int LimitCount { get; }
+        [DispId(91)] int UpdateFrameRate { get; set; }
+        [DispId(50)] bool Visible { get; set; }
+        [DispId(92)] int ComponentHandle { get; }
+        [DispId(96)] bool CachedDrawing { get; set; }
+        [DispId(100)] int PointerCount { get; }
+        [DispId(3)] isAnalogLibrary.TxiOrientationSide OrientationTickMarks { get; set; }
+        [DispId(4205)] bool OptionSaveAllProperties { get; set; }
+        [DispId(4206)] bool AutoFrameRate { get; set; }
+        [DispId(111)] bool Enabled { get; set; }
+        [DispId(112)] int Width { get; set; }
+        [DispId(113)] int Height { get; set; }
+        [DispId(114)] bool AutoCenter { get; set; }
+        [DispId(115)] int OffsetX { get; set; }
+        [DispId(116)] int OffsetY { get; set; }
+        [DispId(119)] int PixelsMin { get; }
+        [DispId(120)] int PixelsMax { get; }
+        [DispId(135)] bool MinMaxStyle3D { get; set; }
+        [DispId(124)] bool AllowFocus { get; set; }
+        [DispId(136)] double KeyArrowStepSize { get; set; }
+        [DispId(137)] double KeyPageStepSize { get; set; }
+        [DispId(4)] [ComAliasName("stdole.OLE_COLOR")] uint PointerColor { get; set; }
+        [DispId(138)] double MouseWheelStepSize { get; set; }
+        [DispId(5)] int PointerOffSet { get; set; }
+        [DispId(6)] int PointerSize { get; set; }
+        [DispId(7)] isAnalogLibrary.TxiLinearGaugePointerStyle PointerStyle { get; set; }
+        [DispId(8)] bool ShowTicksAxis { get; set; }
+        [DispId(9)] isAnalogLibrary.TxiBevelStyle TickMajorStyle { get; set; }
+        [DispId(10)] isAnalogLibrary.TxiBevelStyle TickMinorStyle { get; set; }
+        [DispId(11)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor1 { get; set; }
+        [DispId(12)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor2 { get; set; }
+        [DispId(13)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor3 { get; set; }
+        [DispId(14)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor4 { get; set; }
+        [DispId(15)] [ComAliasName("stdole.OLE_COLOR")] uint SectionColor5 { get; set; }
+        [DispId(16)] int SectionCount { get; set; }
+        [DispId(17)] double SectionEnd1 { get; set; }
+        [DispId(18)] double SectionEnd2 { get; set; }
+        [DispId(19)] double SectionEnd3 { get; set; }
+        [DispId(20)] double SectionEnd4 { get; set; }
+        [DispId(21)] [ComAliasName("stdole.OLE_COLOR")] uint BackGroundColor { get; set; }
+        [DispId(22)] isAnalogLibrary.TxiBevelStyle BorderStyle { get; set; }
+        [DispId(23)] bool ShowMaxPointer { get; set; }
+        [DispId(24)] bool ShowMinPointer { get; set; }
+        [DispId(25)] int MinMaxPointerSize { get; set; }
+        [DispId(26)] int MinMaxPointerMargin { get; set; }
+        [DispId(27)] [ComAliasName("stdole.OLE_COLOR")] uint MaxPointerColor { get; set; }
+        [DispId(28)] [ComAliasName("stdole.OLE_COLOR")] uint MinPointerColor { get; set; }
+        [DispId(29)] bool ShowTicksMajor { get; set; }
+        [DispId(30)] bool ShowTicksMinor { get; set; }
+        [DispId(31)] bool ShowTickLabels { get; set; }
+        [DispId(32)] int TickMajorCount { get; set; }
+        [DispId(33)] [ComAliasName("stdole.OLE_COLOR")] uint TickMajorColor { get; set; }
+        [DispId(34)] int TickMajorLength { get; set; }
+        [DispId(35)] isAnalogLibrary.TxiTickMinorAlignment TickMinorAlignment { get; set; }
+        [DispId(36)] int TickMinorCount { get; set; }
+        [DispId(37)] [ComAliasName("stdole.OLE_COLOR")] uint TickMinorColor { get; set; }
+        [DispId(38)] int TickMinorLength { get; set; }
+        [DispId(39)] int TickMargin { get; set; }
     }
 }

@@ -237,6 +237,72 @@ namespace isAnalogLibrary
         [System.Runtime.InteropServices.DispIdAttribute(4135)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetOPCItemOffset([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] double Value);
+        [DispId(39)] bool Visible { get; set; }
+        [DispId(-514)] bool Enabled { get; set; }
+        [DispId(69)] [ComAliasName("stdole.OLE_COLOR")] uint TickLabelFontColor { get; set; }
+        [DispId(40)] stdole.IPictureDisp BackGroundPicture { get; set; }
+        [DispId(43)] bool MinMaxFixed { get; set; }
+        [DispId(44)] bool ReverseScale { get; set; }
+        [DispId(45)] bool Transparent { get; set; }
+        [DispId(2)] [ComAliasName("stdole.OLE_COLOR")] uint PointerIndicatorInactiveColor { get; set; }
+        [DispId(47)] isAnalogLibrary.TxiPrecisionStyle PrecisionStyle { get; set; }
+        [DispId(50)] int AutoScaleDesiredTicks { get; set; }
+        [DispId(51)] int AutoScaleMaxTicks { get; set; }
+        [DispId(52)] bool AutoScaleEnabled { get; set; }
+        [DispId(53)] isAnalogLibrary.TxiAutoScaleStyle AutoScaleStyle { get; set; }
+        [DispId(54)] isAnalogLibrary.TxiSliderMouseControlStyle MouseControlStyle { get; set; }
+        [DispId(57)] int UpdateFrameRate { get; set; }
+        [DispId(58)] int ComponentHandle { get; }
+        [DispId(4205)] bool OptionSaveAllProperties { get; set; }
+        [DispId(62)] double MouseWheelStepSize { get; set; }
+        [DispId(4206)] bool AutoFrameRate { get; set; }
+        [DispId(3)] [ComAliasName("stdole.OLE_COLOR")] uint PointerIndicatorActiveColor { get; set; }
+        [DispId(63)] int Width { get; set; }
+        [DispId(64)] int Height { get; set; }
+        [DispId(65)] bool AutoCenter { get; set; }
+        [DispId(66)] int OffsetX { get; set; }
+        [DispId(67)] int OffsetY { get; set; }
+        [DispId(68)] stdole.IPictureDisp PointerBitmap { get; set; }
+        [DispId(70)] int PixelsMin { get; }
+        [DispId(71)] int PixelsMax { get; }
+        [DispId(72)] bool ShowDisabledState { get; set; }
+        [DispId(73)] bool PointerFillEnabled { get; set; }
+        [DispId(74)] [ComAliasName("stdole.OLE_COLOR")] uint PointerFillColor { get; set; }
+        [DispId(4)] double KeyArrowStepSize { get; set; }
+        [DispId(5)] double KeyPageStepSize { get; set; }
+        [DispId(6)] isAnalogLibrary.TxiOrientation Orientation { get; set; }
+        [DispId(7)] isAnalogLibrary.TxiOrientationSide OrientationTickMarks { get; set; }
+        [DispId(8)] int PointerHeight { get; set; }
+        [DispId(9)] isAnalogLibrary.TxiSliderPointerStyle PointerStyle { get; set; }
+        [DispId(10)] int PointerWidth { get; set; }
+        [DispId(11)] bool ShowFocusRect { get; set; }
+        [DispId(12)] [ComAliasName("stdole.OLE_COLOR")] uint TrackColor { get; set; }
+        [DispId(13)] isAnalogLibrary.TxiSliderTrackStyle TrackStyle { get; set; }
+        [DispId(14)] isAnalogLibrary.TxiBevelStyle TickMajorStyle { get; set; }
+        [DispId(15)] isAnalogLibrary.TxiBevelStyle TickMinorStyle { get; set; }
+        [DispId(16)] [ComAliasName("stdole.OLE_COLOR")] uint BackGroundColor { get; set; }
+        [DispId(17)] bool ShowTicksMajor { get; set; }
+        [DispId(18)] bool ShowTicksMinor { get; set; }
+        [DispId(19)] bool ShowTickLabels { get; set; }
+        [DispId(20)] int TickMajorCount { get; set; }
+        [DispId(21)] [ComAliasName("stdole.OLE_COLOR")] uint TickMajorColor { get; set; }
+        [DispId(22)] int TickMajorLength { get; set; }
+        [DispId(23)] isAnalogLibrary.TxiTickMinorAlignment TickMinorAlignment { get; set; }
+        [DispId(24)] int TickMinorCount { get; set; }
+        [DispId(25)] [ComAliasName("stdole.OLE_COLOR")] uint TickMinorColor { get; set; }
+        [DispId(26)] int TickMinorLength { get; set; }
+        [DispId(27)] int TickMargin { get; set; }
+        [DispId(28)] int TickLabelMargin { get; set; }
+        [DispId(29)] stdole.IFontDisp TickLabelFont { get; set; }
+        [DispId(30)] int TickLabelPrecision { get; set; }
+        [DispId(32)] double CurrentMax { get; set; }
+        [DispId(33)] double CurrentMin { get; set; }
+        [DispId(34)] double PositionPercent { get; set; }
+        [DispId(1)] int EndsMargin { get; set; }
+        [DispId(35)] double Position { get; set; }
+        [DispId(36)] double PositionMax { get; set; }
+        [DispId(37)] double PositionMin { get; set; }
+        [DispId(38)] isAnalogLibrary.TxiBevelStyle BorderStyle { get; set; }
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -327,74 +393,56 @@ namespace isAnalogLibrary
         void OnBeforeNewOPCData([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Data);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSliderXEvents_OnBeforeNewOPCDataEventHandler([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Data);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSliderXEvents_OnClickEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSliderXEvents_OnCurrentMaxChangeEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSliderXEvents_OnCurrentMinChangeEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSliderXEvents_OnCustomizeTickLabelEventHandler([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string DisplayText);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSliderXEvents_OnDblClickEventHandler();
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSliderXEvents_OnKeyDownEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key, [System.Runtime.InteropServices.In()] short Shift);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSliderXEvents_OnKeyPressEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSliderXEvents_OnKeyUpEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key, [System.Runtime.InteropServices.In()] short Shift);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSliderXEvents_OnMouseDownEventHandler([System.Runtime.InteropServices.In()] short Button, [System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSevenSegmentAnalogXEvents_OnKeyDownEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key, [System.Runtime.InteropServices.In()] short Shift);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSevenSegmentAnalogXEvents_OnKeyPressEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSevenSegmentAnalogXEvents_OnKeyUpEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key, [System.Runtime.InteropServices.In()] short Shift);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSevenSegmentAnalogXEvents_OnMouseDownEventHandler([System.Runtime.InteropServices.In()] short Button, [System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSevenSegmentAnalogXEvents_OnMouseMoveEventHandler([System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSevenSegmentAnalogXEvents_OnMouseUpEventHandler([System.Runtime.InteropServices.In()] short Button, [System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSevenSegmentAnalogXEvents_OnNewOPCDataEventHandler([System.Runtime.InteropServices.In()] int Index);
      
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void IiSevenSegmentAnalogXEvents_OnValueChangeEventHandler();
 }

@@ -5,7 +5,7 @@ namespace isAnalogLibrary
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("isAnalogLibrary.IiSliderXEvents\0\0")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(38)))]
-    public partial class iSliderXClass : global::isAnalogLibrary.IiSliderX, global::isAnalogLibrary.iSliderX, global::isAnalogLibrary.IiSliderXEvents_Event
+    public partial class iSliderXClass : global::isAnalogLibrary.IiSliderX, global::isAnalogLibrary.iSliderX
     {
         
         // METHODS
@@ -341,5 +341,71 @@ namespace isAnalogLibrary
         [global::System.Runtime.InteropServices.DispIdAttribute(0x1027)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void SetOPCItemOffset([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] double Value);
+        [System.Runtime.InteropServices.DispId(39)] public virtual extern bool Visible { get; set; }
+        [System.Runtime.InteropServices.DispId(-514)] public virtual extern bool Enabled { get; set; }
+        [System.Runtime.InteropServices.DispId(69)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickLabelFontColor { get; set; }
+        [System.Runtime.InteropServices.DispId(40)] public virtual extern stdole.IPictureDisp BackGroundPicture { get; set; }
+        [System.Runtime.InteropServices.DispId(43)] public virtual extern bool MinMaxFixed { get; set; }
+        [System.Runtime.InteropServices.DispId(44)] public virtual extern bool ReverseScale { get; set; }
+        [System.Runtime.InteropServices.DispId(45)] public virtual extern bool Transparent { get; set; }
+        [System.Runtime.InteropServices.DispId(2)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint PointerIndicatorInactiveColor { get; set; }
+        [System.Runtime.InteropServices.DispId(47)] public virtual extern isAnalogLibrary.TxiPrecisionStyle PrecisionStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(50)] public virtual extern int AutoScaleDesiredTicks { get; set; }
+        [System.Runtime.InteropServices.DispId(51)] public virtual extern int AutoScaleMaxTicks { get; set; }
+        [System.Runtime.InteropServices.DispId(52)] public virtual extern bool AutoScaleEnabled { get; set; }
+        [System.Runtime.InteropServices.DispId(53)] public virtual extern isAnalogLibrary.TxiAutoScaleStyle AutoScaleStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(54)] public virtual extern isAnalogLibrary.TxiSliderMouseControlStyle MouseControlStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(57)] public virtual extern int UpdateFrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(58)] public virtual extern int ComponentHandle { get; }
+        [System.Runtime.InteropServices.DispId(4205)] public virtual extern bool OptionSaveAllProperties { get; set; }
+        [System.Runtime.InteropServices.DispId(62)] public virtual extern double MouseWheelStepSize { get; set; }
+        [System.Runtime.InteropServices.DispId(4206)] public virtual extern bool AutoFrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(3)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint PointerIndicatorActiveColor { get; set; }
+        [System.Runtime.InteropServices.DispId(63)] public virtual extern int Width { get; set; }
+        [System.Runtime.InteropServices.DispId(64)] public virtual extern int Height { get; set; }
+        [System.Runtime.InteropServices.DispId(65)] public virtual extern bool AutoCenter { get; set; }
+        [System.Runtime.InteropServices.DispId(66)] public virtual extern int OffsetX { get; set; }
+        [System.Runtime.InteropServices.DispId(67)] public virtual extern int OffsetY { get; set; }
+        [System.Runtime.InteropServices.DispId(68)] public virtual extern stdole.IPictureDisp PointerBitmap { get; set; }
+        [System.Runtime.InteropServices.DispId(70)] public virtual extern int PixelsMin { get; }
+        [System.Runtime.InteropServices.DispId(71)] public virtual extern int PixelsMax { get; }
+        [System.Runtime.InteropServices.DispId(72)] public virtual extern bool ShowDisabledState { get; set; }
+        [System.Runtime.InteropServices.DispId(73)] public virtual extern bool PointerFillEnabled { get; set; }
+        [System.Runtime.InteropServices.DispId(74)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint PointerFillColor { get; set; }
+        [System.Runtime.InteropServices.DispId(4)] public virtual extern double KeyArrowStepSize { get; set; }
+        [System.Runtime.InteropServices.DispId(5)] public virtual extern double KeyPageStepSize { get; set; }
+        [System.Runtime.InteropServices.DispId(6)] public virtual extern isAnalogLibrary.TxiOrientation Orientation { get; set; }
+        [System.Runtime.InteropServices.DispId(7)] public virtual extern isAnalogLibrary.TxiOrientationSide OrientationTickMarks { get; set; }
+        [System.Runtime.InteropServices.DispId(8)] public virtual extern int PointerHeight { get; set; }
+        [System.Runtime.InteropServices.DispId(9)] public virtual extern isAnalogLibrary.TxiSliderPointerStyle PointerStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(10)] public virtual extern int PointerWidth { get; set; }
+        [System.Runtime.InteropServices.DispId(11)] public virtual extern bool ShowFocusRect { get; set; }
+        [System.Runtime.InteropServices.DispId(12)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TrackColor { get; set; }
+        [System.Runtime.InteropServices.DispId(13)] public virtual extern isAnalogLibrary.TxiSliderTrackStyle TrackStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(14)] public virtual extern isAnalogLibrary.TxiBevelStyle TickMajorStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(15)] public virtual extern isAnalogLibrary.TxiBevelStyle TickMinorStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(16)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint BackGroundColor { get; set; }
+        [System.Runtime.InteropServices.DispId(17)] public virtual extern bool ShowTicksMajor { get; set; }
+        [System.Runtime.InteropServices.DispId(18)] public virtual extern bool ShowTicksMinor { get; set; }
+        [System.Runtime.InteropServices.DispId(19)] public virtual extern bool ShowTickLabels { get; set; }
+        [System.Runtime.InteropServices.DispId(20)] public virtual extern int TickMajorCount { get; set; }
+        [System.Runtime.InteropServices.DispId(21)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickMajorColor { get; set; }
+        [System.Runtime.InteropServices.DispId(22)] public virtual extern int TickMajorLength { get; set; }
+        [System.Runtime.InteropServices.DispId(23)] public virtual extern isAnalogLibrary.TxiTickMinorAlignment TickMinorAlignment { get; set; }
+        [System.Runtime.InteropServices.DispId(24)] public virtual extern int TickMinorCount { get; set; }
+        [System.Runtime.InteropServices.DispId(25)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickMinorColor { get; set; }
+        [System.Runtime.InteropServices.DispId(26)] public virtual extern int TickMinorLength { get; set; }
+        [System.Runtime.InteropServices.DispId(27)] public virtual extern int TickMargin { get; set; }
+        [System.Runtime.InteropServices.DispId(28)] public virtual extern int TickLabelMargin { get; set; }
+        [System.Runtime.InteropServices.DispId(29)] public virtual extern stdole.IFontDisp TickLabelFont { get; set; }
+        [System.Runtime.InteropServices.DispId(30)] public virtual extern int TickLabelPrecision { get; set; }
+        [System.Runtime.InteropServices.DispId(32)] public virtual extern double CurrentMax { get; set; }
+        [System.Runtime.InteropServices.DispId(33)] public virtual extern double CurrentMin { get; set; }
+        [System.Runtime.InteropServices.DispId(34)] public virtual extern double PositionPercent { get; set; }
+        [System.Runtime.InteropServices.DispId(1)] public virtual extern int EndsMargin { get; set; }
+        [System.Runtime.InteropServices.DispId(35)] public virtual extern double Position { get; set; }
+        [System.Runtime.InteropServices.DispId(36)] public virtual extern double PositionMax { get; set; }
+        [System.Runtime.InteropServices.DispId(37)] public virtual extern double PositionMin { get; set; }
+        [System.Runtime.InteropServices.DispId(38)] public virtual extern isAnalogLibrary.TxiBevelStyle BorderStyle { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace isAnalogLibrary {
     [Guid("C5412DD5-2E2F-11D3-85BF-00105AC8B715")]
     [ComSourceInterfaces("isAnalogLibrary.IiAngularGaugeXEvents\0\0")]
     [ComImport()]
-    public class iAngularGaugeXClass : IiAngularGaugeX, iAngularGaugeX, IiAngularGaugeXEvents_Event {
+    public class iAngularGaugeXClass : IiAngularGaugeX, iAngularGaugeX {
         
         /// <summary>
         /// Each DispId is the dispatch number the control expects for this member. Changing it
@@ -480,5 +480,106 @@ namespace isAnalogLibrary {
         [DispId(4135)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetOPCItemOffset([In] int Index, [In] double Value);
+        [DispId(37)] public virtual extern double SectionEnd3 { get; set; }
+        [DispId(38)] public virtual extern double SectionEnd4 { get; set; }
+        [DispId(39)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint BackGroundColor { get; set; }
+        [DispId(40)] public virtual extern isAnalogLibrary.TxiBevelStyle BorderStyle { get; set; }
+        [DispId(41)] public virtual extern bool ShowMaxPointer { get; set; }
+        [DispId(42)] public virtual extern bool ShowMinPointer { get; set; }
+        [DispId(43)] public virtual extern int MinMaxPointerSize { get; set; }
+        [DispId(44)] public virtual extern int MinMaxPointerMargin { get; set; }
+        [DispId(45)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint MaxPointerColor { get; set; }
+        [DispId(46)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint MinPointerColor { get; set; }
+        [DispId(47)] public virtual extern bool ShowTicksMajor { get; set; }
+        [DispId(48)] public virtual extern bool ShowTicksMinor { get; set; }
+        [DispId(49)] public virtual extern bool ShowTickLabels { get; set; }
+        [DispId(50)] public virtual extern int TickMajorCount { get; set; }
+        [DispId(51)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickMajorColor { get; set; }
+        [DispId(52)] public virtual extern int TickMajorLength { get; set; }
+        [DispId(53)] public virtual extern isAnalogLibrary.TxiTickMinorAlignment TickMinorAlignment { get; set; }
+        [DispId(54)] public virtual extern int TickMinorCount { get; set; }
+        [DispId(55)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickMinorColor { get; set; }
+        [DispId(56)] public virtual extern int TickMinorLength { get; set; }
+        [DispId(57)] public virtual extern int TickMargin { get; set; }
+        [DispId(58)] public virtual extern int TickLabelMargin { get; set; }
+        [DispId(59)] public virtual extern stdole.IFontDisp TickLabelFont { get; set; }
+        [DispId(60)] public virtual extern int TickLabelPrecision { get; set; }
+        [DispId(62)] public virtual extern double CurrentMax { get; set; }
+        [DispId(63)] public virtual extern double CurrentMin { get; set; }
+        [DispId(64)] public virtual extern double PositionPercent { get; set; }
+        [DispId(65)] public virtual extern double Position { get; set; }
+        [DispId(66)] public virtual extern double PositionMax { get; set; }
+        [DispId(67)] public virtual extern double PositionMin { get; set; }
+        [DispId(68)] public virtual extern bool Visible { get; set; }
+        [DispId(-514)] public virtual extern bool Enabled { get; set; }
+        [DispId(98)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickLabelFontColor { get; set; }
+        [DispId(99)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint Label1FontColor { get; set; }
+        [DispId(1)] public virtual extern int ArcRadius { get; set; }
+        [DispId(100)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint Label2FontColor { get; set; }
+        [DispId(69)] public virtual extern stdole.IPictureDisp BackGroundPicture { get; set; }
+        [DispId(72)] public virtual extern bool MinMaxFixed { get; set; }
+        [DispId(73)] public virtual extern bool MinMaxUserCanMove { get; set; }
+        [DispId(74)] public virtual extern bool ReverseScale { get; set; }
+        [DispId(75)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint HubColor { get; set; }
+        [DispId(76)] public virtual extern isAnalogLibrary.TxiPrecisionStyle PrecisionStyle { get; set; }
+        [DispId(77)] public virtual extern bool AutoScaleEnabled { get; set; }
+        [DispId(78)] public virtual extern int AutoScaleDesiredTicks { get; set; }
+        [DispId(2)] public virtual extern int ArcRangeDegrees { get; set; }
+        [DispId(79)] public virtual extern int AutoScaleMaxTicks { get; set; }
+        [DispId(80)] public virtual extern isAnalogLibrary.TxiAutoScaleStyle AutoScaleStyle { get; set; }
+        [DispId(81)] public virtual extern bool Transparent { get; set; }
+        [DispId(88)] public virtual extern int LimitCount { get; }
+        [DispId(112)] public virtual extern bool AutoCenter { get; set; }
+        [DispId(113)] public virtual extern int UpdateFrameRate { get; set; }
+        [DispId(114)] public virtual extern isAnalogLibrary.TxiLabelAlignment TickLabelAlignment { get; set; }
+        [DispId(115)] public virtual extern int ComponentHandle { get; }
+        [DispId(116)] public virtual extern bool AutoSize { get; set; }
+        [DispId(117)] public virtual extern int OuterMargin { get; set; }
+        [DispId(121)] public virtual extern bool CachedDrawing { get; set; }
+        [DispId(3)] public virtual extern int ArcStartDegrees { get; set; }
+        [DispId(125)] public virtual extern int PointerCount { get; }
+        [DispId(4205)] public virtual extern bool OptionSaveAllProperties { get; set; }
+        [DispId(4206)] public virtual extern bool AutoFrameRate { get; set; }
+        [DispId(131)] public virtual extern int Width { get; set; }
+        [DispId(132)] public virtual extern int Height { get; set; }
+        [DispId(140)] public virtual extern bool Hub3D { get; set; }
+        [DispId(141)] public virtual extern bool ShowFace { get; set; }
+        [DispId(142)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint FaceColor { get; set; }
+        [DispId(143)] public virtual extern int FaceBevelSize { get; set; }
+        [DispId(144)] public virtual extern isAnalogLibrary.TxiDrawEdgeStyle FaceStyle { get; set; }
+        [DispId(4)] public virtual extern string Label1Text { get; set; }
+        [DispId(145)] public virtual extern isAnalogLibrary.TxiDrawEdgeStyle FaceBevelStyle { get; set; }
+        [DispId(5)] public virtual extern stdole.IFontDisp Label1Font { get; set; }
+        [DispId(6)] public virtual extern isAnalogLibrary.TxiAlignmentVertical Label1AlignVertical { get; set; }
+        [DispId(7)] public virtual extern isAnalogLibrary.TxiAlignmentHorizontal Label1AlignHorizontal { get; set; }
+        [DispId(8)] public virtual extern int Label1OffsetX { get; set; }
+        [DispId(9)] public virtual extern int Label1OffsetY { get; set; }
+        [DispId(10)] public virtual extern string Label2Text { get; set; }
+        [DispId(11)] public virtual extern stdole.IFontDisp Label2Font { get; set; }
+        [DispId(12)] public virtual extern isAnalogLibrary.TxiAlignmentVertical Label2AlignVertical { get; set; }
+        [DispId(13)] public virtual extern isAnalogLibrary.TxiAlignmentHorizontal Label2AlignHorizontal { get; set; }
+        [DispId(14)] public virtual extern int Label2OffsetX { get; set; }
+        [DispId(15)] public virtual extern int Label2OffsetY { get; set; }
+        [DispId(16)] public virtual extern int HubSize { get; set; }
+        [DispId(17)] public virtual extern isAnalogLibrary.TxiAngularGaugePointerStyle MinMaxPointerStyle { get; set; }
+        [DispId(18)] public virtual extern int PointerMargin { get; set; }
+        [DispId(19)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint PointerColor { get; set; }
+        [DispId(20)] public virtual extern int PointerSize { get; set; }
+        [DispId(21)] public virtual extern isAnalogLibrary.TxiAngularGaugePointerStyle PointerStyle { get; set; }
+        [DispId(22)] public virtual extern bool ShowInnerArcRadius { get; set; }
+        [DispId(23)] public virtual extern bool ShowOuterArcRadius { get; set; }
+        [DispId(24)] public virtual extern bool ShowHub { get; set; }
+        [DispId(25)] public virtual extern bool ShowLabel1 { get; set; }
+        [DispId(26)] public virtual extern bool ShowLabel2 { get; set; }
+        [DispId(27)] public virtual extern int OffsetX { get; set; }
+        [DispId(28)] public virtual extern int OffsetY { get; set; }
+        [DispId(29)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint SectionColor1 { get; set; }
+        [DispId(30)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint SectionColor2 { get; set; }
+        [DispId(31)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint SectionColor3 { get; set; }
+        [DispId(32)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint SectionColor4 { get; set; }
+        [DispId(33)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint SectionColor5 { get; set; }
+        [DispId(34)] public virtual extern int SectionCount { get; set; }
+        [DispId(35)] public virtual extern double SectionEnd1 { get; set; }
+        [DispId(36)] public virtual extern double SectionEnd2 { get; set; }
     }
 }

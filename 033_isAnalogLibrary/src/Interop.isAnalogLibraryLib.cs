@@ -247,45 +247,103 @@ namespace isAnalogLibrary
         [DispId(0x1027)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetOPCItemOffset([In] int Index, [In] double Value);
+        [DispId(-514)] bool Enabled { get; set; }
+        [DispId(0x48)] [ComAliasName("stdole.OLE_COLOR")] uint TickLabelFontColor { get; set; }
+        [DispId(0x2b)] stdole.IPictureDisp BackGroundPicture { get; set; }
+        [DispId(2)] int IndicatorBulbSize { get; set; }
+        [DispId(0x2e)] bool MinMaxFixed { get; set; }
+        [DispId(0x2f)] bool MinMaxUserCanMove { get; set; }
+        [DispId(0x30)] TxiThermometerIndicatorStyle IndicatorStyle { get; set; }
+        [DispId(0x41)] bool Transparent { get; set; }
+        [DispId(60)] int LimitCount { get; }
+        [DispId(0x43)] bool AutoCenter { get; set; }
+        [DispId(3)] int EndsMargin { get; set; }
+        [DispId(0x4b)] TxiPrecisionStyle PrecisionStyle { get; set; }
+        [DispId(0x4e)] int AutoScaleDesiredTicks { get; set; }
+        [DispId(0x4f)] int AutoScaleMaxTicks { get; set; }
+        [DispId(80)] bool AutoScaleEnabled { get; set; }
+        [DispId(0x51)] TxiAutoScaleStyle AutoScaleStyle { get; set; }
+        [DispId(0x54)] int UpdateFrameRate { get; set; }
+        [DispId(0x55)] int ComponentHandle { get; }
+        [DispId(0x59)] bool CachedDrawing { get; set; }
+        [DispId(90)] bool ReverseScale { get; set; }
+        [DispId(0x5b)] TxiPointerFillReferenceStyle IndicatorFillReferenceStyle { get; set; }
+        [DispId(0x5c)] double IndicatorFillReferenceValue { get; set; }
+        [DispId(4)] [ComAliasName("stdole.OLE_COLOR")] uint IndicatorColor { get; set; }
+        [DispId(0x106d)] bool OptionSaveAllProperties { get; set; }
+        [DispId(0x106e)] bool AutoFrameRate { get; set; }
+        [DispId(0x5d)] int Width { get; set; }
+        [DispId(0x5e)] int Height { get; set; }
+        [DispId(0x5f)] int PixelsMin { get; }
+        [DispId(0x60)] int PixelsMax { get; }
+        [DispId(0x61)] bool IndicatorUserCanMove { get; set; }
+        [DispId(5)] [ComAliasName("stdole.OLE_COLOR")] uint IndicatorBackGroundColor { get; set; }
+        [DispId(6)] TxiOrientation Orientation { get; set; }
+        [DispId(7)] TxiOrientationSide OrientationTickMarks { get; set; }
+        [DispId(8)] bool ShowTicksMajorFirstLast { get; set; }
+        [DispId(9)] [ComAliasName("stdole.OLE_COLOR")] uint BackGroundColor { get; set; }
+        [DispId(10)] TxiBevelStyle BorderStyle { get; set; }
+        [DispId(11)] bool ShowMaxPointer { get; set; }
+        [DispId(12)] bool ShowMinPointer { get; set; }
+        [DispId(13)] int MinMaxPointerSize { get; set; }
+        [DispId(14)] int MinMaxPointerMargin { get; set; }
+        [DispId(15)] [ComAliasName("stdole.OLE_COLOR")] uint MaxPointerColor { get; set; }
+        [DispId(0x10)] [ComAliasName("stdole.OLE_COLOR")] uint MinPointerColor { get; set; }
+        [DispId(0x11)] int OffsetX { get; set; }
+        [DispId(0x12)] int OffsetY { get; set; }
+        [DispId(0x13)] TxiBevelStyle TickMajorStyle { get; set; }
+        [DispId(20)] TxiBevelStyle TickMinorStyle { get; set; }
+        [DispId(0x15)] bool ShowTicksMajor { get; set; }
+        [DispId(0x16)] bool ShowTicksMinor { get; set; }
+        [DispId(0x17)] bool ShowTickLabels { get; set; }
+        [DispId(0x18)] int TickMajorCount { get; set; }
+        [DispId(0x19)] [ComAliasName("stdole.OLE_COLOR")] uint TickMajorColor { get; set; }
+        [DispId(0x1a)] int TickMajorLength { get; set; }
+        [DispId(0x1b)] TxiTickMinorAlignment TickMinorAlignment { get; set; }
+        [DispId(0x1c)] int TickMinorCount { get; set; }
+        [DispId(0x1d)] [ComAliasName("stdole.OLE_COLOR")] uint TickMinorColor { get; set; }
+        [DispId(30)] int TickMinorLength { get; set; }
+        [DispId(0x1f)] int TickMargin { get; set; }
+        [DispId(0x20)] int TickLabelMargin { get; set; }
+        [DispId(1)] int IndicatorWidth { get; set; }
+        [DispId(0x21)] stdole.IFontDisp TickLabelFont { get; set; }
+        [DispId(0x22)] int TickLabelPrecision { get; set; }
+        [DispId(0x24)] double CurrentMax { get; set; }
+        [DispId(0x25)] double CurrentMin { get; set; }
+        [DispId(0x26)] double PositionPercent { get; set; }
+        [DispId(0x27)] double Position { get; set; }
+        [DispId(40)] double PositionMax { get; set; }
+        [DispId(0x29)] double PositionMin { get; set; }
+        [DispId(0x2a)] bool Visible { get; set; }
     }
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSliderXEvents_OnMouseMoveEventHandler([In] short Shift, [In] int X, [In] int Y);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSliderXEvents_OnMouseUpEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSliderXEvents_OnNewOPCDataEventHandler([In] int Index);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSliderXEvents_OnPositionChangeEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSliderXEvents_OnPositionChangeFinishedEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiSliderXEvents_OnPositionChangeUserEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiSliderXEvents_OnPositionOverLimitEventHandler([In] int LimitIndex);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiSliderXEvents_OnPositionOverMaxEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiSliderXEvents_OnPositionUnderLimitEventHandler([In] int LimitIndex);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiSliderXEvents_OnPositionUnderMinEventHandler();
 }

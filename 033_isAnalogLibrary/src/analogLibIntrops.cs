@@ -6,7 +6,6 @@ namespace isAnalogLibrary {
     ///IiAnalogOutputXEvents_OnMouseDownEventHandler
     ///</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiAnalogOutputXEvents_OnMouseDownEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] short Button, 
                 [System.Runtime.InteropServices.InAttribute()] short Shift, 
@@ -17,7 +16,6 @@ namespace isAnalogLibrary {
     ///IiAnalogOutputXEvents_OnMouseMoveEventHandler
     ///</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiAnalogOutputXEvents_OnMouseMoveEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] short Shift, 
                 [System.Runtime.InteropServices.InAttribute()] int X, 
@@ -27,7 +25,6 @@ namespace isAnalogLibrary {
     ///IiAnalogOutputXEvents_OnMouseUpEventHandler
     ///</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiAnalogOutputXEvents_OnMouseUpEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] short Button, 
                 [System.Runtime.InteropServices.InAttribute()] short Shift, 
@@ -38,7 +35,6 @@ namespace isAnalogLibrary {
     ///IiAnalogOutputXEvents_OnNewOPCDataEventHandler
     ///</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiAnalogOutputXEvents_OnNewOPCDataEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] int Index);
 }

@@ -102,83 +102,63 @@ namespace isAnalogLibrary
         void OnPointerPositionChanged([In()] int Index);
     }
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnBeforeNewOPCDataEventHandler([In()] int Index, [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object Data);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnClickEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnClickPointerEventHandler([In()] int Index);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnCurrentMaxChangeEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnCurrentMinChangeEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnCustomizeTickLabelEventHandler([In()] int Index, [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string DisplayText);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnDblClickEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnKeyDownEventHandler([In()] [Out()] ref short Key, [In()] short Shift);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnKeyPressEventHandler([In()] [Out()] ref short Key);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnKeyUpEventHandler([In()] [Out()] ref short Key, [In()] short Shift);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnMouseDownEventHandler([In()] short Button, [In()] short Shift, [In()] int X, [In()] int Y);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnMouseMoveEventHandler([In()] short Shift, [In()] int X, [In()] int Y);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnMouseUpEventHandler([In()] short Button, [In()] short Shift, [In()] int X, [In()] int Y);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnNewOPCDataEventHandler([In()] int Index);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnPointerPositionChangedEventHandler([In()] int Index);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnPositionChangeEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnPositionOverLimitEventHandler([In()] int LimitIndex);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnPositionOverMaxEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnPositionUnderLimitEventHandler([In()] int LimitIndex);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLinearGaugeXEvents_OnPositionUnderMinEventHandler();
 

@@ -11,7 +11,7 @@ namespace isAnalogLibrary
     [System.Runtime.InteropServices.Guid("6F367B64-2E71-11D3-85BF-00105AC8B715")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ComSourceInterfaces("isAnalogLibrary.IiGradientXEvents\0\0")]
-    public class iGradientXClass : IiGradientX, iGradientX, IiGradientXEvents_Event
+    public class iGradientXClass : IiGradientX, iGradientX
     {
         /// <summary>
         /// -552 is the standard automation dispatch id for an About box. It must keep this value
@@ -248,5 +248,18 @@ namespace isAnalogLibrary
         [System.Runtime.InteropServices.DispId(4135)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetOPCItemOffset([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] double Value);
+        [System.Runtime.InteropServices.DispId(3)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint ColorStart { get; set; }
+        [System.Runtime.InteropServices.DispId(4)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint ColorStop { get; set; }
+        [System.Runtime.InteropServices.DispId(5)] public virtual extern TxiBevelStyle BorderStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(6)] public virtual extern bool Visible { get; set; }
+        [System.Runtime.InteropServices.DispId(-514)] public virtual extern bool Enabled { get; set; }
+        [System.Runtime.InteropServices.DispId(12)] public virtual extern int UpdateFrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(13)] public virtual extern int ComponentHandle { get; }
+        [System.Runtime.InteropServices.DispId(17)] public virtual extern bool CachedDrawing { get; set; }
+        [System.Runtime.InteropServices.DispId(4205)] public virtual extern bool OptionSaveAllProperties { get; set; }
+        [System.Runtime.InteropServices.DispId(4206)] public virtual extern bool AutoFrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(18)] public virtual extern int Width { get; set; }
+        [System.Runtime.InteropServices.DispId(19)] public virtual extern int Height { get; set; }
+        [System.Runtime.InteropServices.DispId(2)] public virtual extern TxiFillDirection Direction { get; set; }
     }
 }

@@ -9,7 +9,7 @@ namespace isAnalogLibrary {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("isAnalogLibrary.IiLinearGaugeXEvents\0\0")]
-    public class iLinearGaugeXClass : IiLinearGaugeX, iLinearGaugeX, IiLinearGaugeXEvents_Event {
+    public class iLinearGaugeXClass : IiLinearGaugeX, iLinearGaugeX {
         /// <summary>
         /// Método DispId 43 de la interfaz COM  .
         /// </summary>
@@ -757,5 +757,85 @@ namespace isAnalogLibrary {
         [System.Runtime.InteropServices.DispIdAttribute(4135)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetOPCItemOffset([System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] double Value);
+        [DispId(40)] public virtual extern int TickLabelMargin { get; set; }
+        [DispId(41)] public virtual extern stdole.IFontDisp TickLabelFont { get; set; }
+        [DispId(42)] public virtual extern int TickLabelPrecision { get; set; }
+        [DispId(44)] public virtual extern double CurrentMax { get; set; }
+        [DispId(45)] public virtual extern double CurrentMin { get; set; }
+        [DispId(46)] public virtual extern double PositionPercent { get; set; }
+        [DispId(47)] public virtual extern double Position { get; set; }
+        [DispId(1)] public virtual extern int EndsMargin { get; set; }
+        [DispId(48)] public virtual extern double PositionMax { get; set; }
+        [DispId(49)] public virtual extern double PositionMin { get; set; }
+        [DispId(80)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickLabelFontColor { get; set; }
+        [DispId(51)] public virtual extern stdole.IPictureDisp BackGroundPicture { get; set; }
+        [DispId(58)] public virtual extern bool MinMaxFixed { get; set; }
+        [DispId(59)] public virtual extern bool MinMaxUserCanMove { get; set; }
+        [DispId(60)] public virtual extern bool ReverseScale { get; set; }
+        [DispId(61)] public virtual extern bool Transparent { get; set; }
+        [DispId(54)] public virtual extern isAnalogLibrary.TxiPrecisionStyle PrecisionStyle { get; set; }
+        [DispId(2)] public virtual extern isAnalogLibrary.TxiOrientation Orientation { get; set; }
+        [DispId(62)] public virtual extern int AutoScaleDesiredTicks { get; set; }
+        [DispId(63)] public virtual extern int AutoScaleMaxTicks { get; set; }
+        [DispId(64)] public virtual extern bool AutoScaleEnabled { get; set; }
+        [DispId(65)] public virtual extern isAnalogLibrary.TxiAutoScaleStyle AutoScaleStyle { get; set; }
+        [DispId(69)] public virtual extern int LimitCount { get; }
+        [DispId(91)] public virtual extern int UpdateFrameRate { get; set; }
+        [DispId(50)] public virtual extern bool Visible { get; set; }
+        [DispId(92)] public virtual extern int ComponentHandle { get; }
+        [DispId(96)] public virtual extern bool CachedDrawing { get; set; }
+        [DispId(100)] public virtual extern int PointerCount { get; }
+        [DispId(3)] public virtual extern isAnalogLibrary.TxiOrientationSide OrientationTickMarks { get; set; }
+        [DispId(4205)] public virtual extern bool OptionSaveAllProperties { get; set; }
+        [DispId(4206)] public virtual extern bool AutoFrameRate { get; set; }
+        [DispId(111)] public virtual extern bool Enabled { get; set; }
+        [DispId(112)] public virtual extern int Width { get; set; }
+        [DispId(113)] public virtual extern int Height { get; set; }
+        [DispId(114)] public virtual extern bool AutoCenter { get; set; }
+        [DispId(115)] public virtual extern int OffsetX { get; set; }
+        [DispId(116)] public virtual extern int OffsetY { get; set; }
+        [DispId(119)] public virtual extern int PixelsMin { get; }
+        [DispId(120)] public virtual extern int PixelsMax { get; }
+        [DispId(135)] public virtual extern bool MinMaxStyle3D { get; set; }
+        [DispId(124)] public virtual extern bool AllowFocus { get; set; }
+        [DispId(136)] public virtual extern double KeyArrowStepSize { get; set; }
+        [DispId(137)] public virtual extern double KeyPageStepSize { get; set; }
+        [DispId(4)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint PointerColor { get; set; }
+        [DispId(138)] public virtual extern double MouseWheelStepSize { get; set; }
+        [DispId(5)] public virtual extern int PointerOffSet { get; set; }
+        [DispId(6)] public virtual extern int PointerSize { get; set; }
+        [DispId(7)] public virtual extern isAnalogLibrary.TxiLinearGaugePointerStyle PointerStyle { get; set; }
+        [DispId(8)] public virtual extern bool ShowTicksAxis { get; set; }
+        [DispId(9)] public virtual extern isAnalogLibrary.TxiBevelStyle TickMajorStyle { get; set; }
+        [DispId(10)] public virtual extern isAnalogLibrary.TxiBevelStyle TickMinorStyle { get; set; }
+        [DispId(11)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint SectionColor1 { get; set; }
+        [DispId(12)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint SectionColor2 { get; set; }
+        [DispId(13)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint SectionColor3 { get; set; }
+        [DispId(14)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint SectionColor4 { get; set; }
+        [DispId(15)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint SectionColor5 { get; set; }
+        [DispId(16)] public virtual extern int SectionCount { get; set; }
+        [DispId(17)] public virtual extern double SectionEnd1 { get; set; }
+        [DispId(18)] public virtual extern double SectionEnd2 { get; set; }
+        [DispId(19)] public virtual extern double SectionEnd3 { get; set; }
+        [DispId(20)] public virtual extern double SectionEnd4 { get; set; }
+        [DispId(21)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint BackGroundColor { get; set; }
+        [DispId(22)] public virtual extern isAnalogLibrary.TxiBevelStyle BorderStyle { get; set; }
+        [DispId(23)] public virtual extern bool ShowMaxPointer { get; set; }
+        [DispId(24)] public virtual extern bool ShowMinPointer { get; set; }
+        [DispId(25)] public virtual extern int MinMaxPointerSize { get; set; }
+        [DispId(26)] public virtual extern int MinMaxPointerMargin { get; set; }
+        [DispId(27)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint MaxPointerColor { get; set; }
+        [DispId(28)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint MinPointerColor { get; set; }
+        [DispId(29)] public virtual extern bool ShowTicksMajor { get; set; }
+        [DispId(30)] public virtual extern bool ShowTicksMinor { get; set; }
+        [DispId(31)] public virtual extern bool ShowTickLabels { get; set; }
+        [DispId(32)] public virtual extern int TickMajorCount { get; set; }
+        [DispId(33)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickMajorColor { get; set; }
+        [DispId(34)] public virtual extern int TickMajorLength { get; set; }
+        [DispId(35)] public virtual extern isAnalogLibrary.TxiTickMinorAlignment TickMinorAlignment { get; set; }
+        [DispId(36)] public virtual extern int TickMinorCount { get; set; }
+        [DispId(37)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickMinorColor { get; set; }
+        [DispId(38)] public virtual extern int TickMinorLength { get; set; }
+        [DispId(39)] public virtual extern int TickMargin { get; set; }
     }
 }

@@ -11,7 +11,7 @@ namespace isAnalogLibrary
     /// without a compile error.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), Guid("C5412DF6-2E2F-11D3-85BF-00105AC8B715"), ComSourceInterfaces("isAnalogLibrary.IiThermometerXEvents\0\0")]
-    public class iThermometerXClass : IiThermometerX, iThermometerX, IiThermometerXEvents_Event
+    public class iThermometerXClass : IiThermometerX, iThermometerX
     {
         /// <summary>
         /// InternalCall with extern has no managed body; calls are dispatched to the COM object,
@@ -231,5 +231,73 @@ namespace isAnalogLibrary
         public virtual extern void ShowPropertyEditor();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x53)]
         public virtual extern void Unlock();
+        [DispId(-514)] public virtual extern bool Enabled { get; set; }
+        [DispId(0x48)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickLabelFontColor { get; set; }
+        [DispId(0x2b)] public virtual extern stdole.IPictureDisp BackGroundPicture { get; set; }
+        [DispId(2)] public virtual extern int IndicatorBulbSize { get; set; }
+        [DispId(0x2e)] public virtual extern bool MinMaxFixed { get; set; }
+        [DispId(0x2f)] public virtual extern bool MinMaxUserCanMove { get; set; }
+        [DispId(0x30)] public virtual extern TxiThermometerIndicatorStyle IndicatorStyle { get; set; }
+        [DispId(0x41)] public virtual extern bool Transparent { get; set; }
+        [DispId(60)] public virtual extern int LimitCount { get; }
+        [DispId(0x43)] public virtual extern bool AutoCenter { get; set; }
+        [DispId(3)] public virtual extern int EndsMargin { get; set; }
+        [DispId(0x4b)] public virtual extern TxiPrecisionStyle PrecisionStyle { get; set; }
+        [DispId(0x4e)] public virtual extern int AutoScaleDesiredTicks { get; set; }
+        [DispId(0x4f)] public virtual extern int AutoScaleMaxTicks { get; set; }
+        [DispId(80)] public virtual extern bool AutoScaleEnabled { get; set; }
+        [DispId(0x51)] public virtual extern TxiAutoScaleStyle AutoScaleStyle { get; set; }
+        [DispId(0x54)] public virtual extern int UpdateFrameRate { get; set; }
+        [DispId(0x55)] public virtual extern int ComponentHandle { get; }
+        [DispId(0x59)] public virtual extern bool CachedDrawing { get; set; }
+        [DispId(90)] public virtual extern bool ReverseScale { get; set; }
+        [DispId(0x5b)] public virtual extern TxiPointerFillReferenceStyle IndicatorFillReferenceStyle { get; set; }
+        [DispId(0x5c)] public virtual extern double IndicatorFillReferenceValue { get; set; }
+        [DispId(4)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint IndicatorColor { get; set; }
+        [DispId(0x106d)] public virtual extern bool OptionSaveAllProperties { get; set; }
+        [DispId(0x106e)] public virtual extern bool AutoFrameRate { get; set; }
+        [DispId(0x5d)] public virtual extern int Width { get; set; }
+        [DispId(0x5e)] public virtual extern int Height { get; set; }
+        [DispId(0x5f)] public virtual extern int PixelsMin { get; }
+        [DispId(0x60)] public virtual extern int PixelsMax { get; }
+        [DispId(0x61)] public virtual extern bool IndicatorUserCanMove { get; set; }
+        [DispId(5)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint IndicatorBackGroundColor { get; set; }
+        [DispId(6)] public virtual extern TxiOrientation Orientation { get; set; }
+        [DispId(7)] public virtual extern TxiOrientationSide OrientationTickMarks { get; set; }
+        [DispId(8)] public virtual extern bool ShowTicksMajorFirstLast { get; set; }
+        [DispId(9)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint BackGroundColor { get; set; }
+        [DispId(10)] public virtual extern TxiBevelStyle BorderStyle { get; set; }
+        [DispId(11)] public virtual extern bool ShowMaxPointer { get; set; }
+        [DispId(12)] public virtual extern bool ShowMinPointer { get; set; }
+        [DispId(13)] public virtual extern int MinMaxPointerSize { get; set; }
+        [DispId(14)] public virtual extern int MinMaxPointerMargin { get; set; }
+        [DispId(15)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint MaxPointerColor { get; set; }
+        [DispId(0x10)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint MinPointerColor { get; set; }
+        [DispId(0x11)] public virtual extern int OffsetX { get; set; }
+        [DispId(0x12)] public virtual extern int OffsetY { get; set; }
+        [DispId(0x13)] public virtual extern TxiBevelStyle TickMajorStyle { get; set; }
+        [DispId(20)] public virtual extern TxiBevelStyle TickMinorStyle { get; set; }
+        [DispId(0x15)] public virtual extern bool ShowTicksMajor { get; set; }
+        [DispId(0x16)] public virtual extern bool ShowTicksMinor { get; set; }
+        [DispId(0x17)] public virtual extern bool ShowTickLabels { get; set; }
+        [DispId(0x18)] public virtual extern int TickMajorCount { get; set; }
+        [DispId(0x19)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickMajorColor { get; set; }
+        [DispId(0x1a)] public virtual extern int TickMajorLength { get; set; }
+        [DispId(0x1b)] public virtual extern TxiTickMinorAlignment TickMinorAlignment { get; set; }
+        [DispId(0x1c)] public virtual extern int TickMinorCount { get; set; }
+        [DispId(0x1d)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint TickMinorColor { get; set; }
+        [DispId(30)] public virtual extern int TickMinorLength { get; set; }
+        [DispId(0x1f)] public virtual extern int TickMargin { get; set; }
+        [DispId(0x20)] public virtual extern int TickLabelMargin { get; set; }
+        [DispId(1)] public virtual extern int IndicatorWidth { get; set; }
+        [DispId(0x21)] public virtual extern stdole.IFontDisp TickLabelFont { get; set; }
+        [DispId(0x22)] public virtual extern int TickLabelPrecision { get; set; }
+        [DispId(0x24)] public virtual extern double CurrentMax { get; set; }
+        [DispId(0x25)] public virtual extern double CurrentMin { get; set; }
+        [DispId(0x26)] public virtual extern double PositionPercent { get; set; }
+        [DispId(0x27)] public virtual extern double Position { get; set; }
+        [DispId(40)] public virtual extern double PositionMax { get; set; }
+        [DispId(0x29)] public virtual extern double PositionMin { get; set; }
+        [DispId(0x2a)] public virtual extern bool Visible { get; set; }
     }
 }

@@ -125,6 +125,72 @@ namespace isAnalogLibrary
         void SetOPCItemScalar([In()] int Index, [In()] double Value);
         [DispId(4135)]
         void SetOPCItemOffset([In()] int Index, [In()] double Value);
+        [DispId(1)] stdole.IFontDisp PositionDisplayFont { get; set; }
+        [DispId(-514)] bool Enabled { get; set; }
+        [DispId(73)] [ComAliasName("stdole.OLE_COLOR")] uint PositionDisplayFontColor { get; set; }
+        [DispId(74)] [ComAliasName("stdole.OLE_COLOR")] uint TickLabelFontColor { get; set; }
+        [DispId(44)] stdole.IPictureDisp BackGroundPicture { get; set; }
+        [DispId(47)] bool MinMaxFixed { get; set; }
+        [DispId(48)] isAnalogLibrary.TxiPrecisionStyle PrecisionStyle { get; set; }
+        [DispId(49)] bool Transparent { get; set; }
+        [DispId(53)] int AutoScaleDesiredTicks { get; set; }
+        [DispId(54)] int AutoScaleMaxTicks { get; set; }
+        [DispId(56)] bool AutoScaleEnabled { get; set; }
+        [DispId(2)] int PositionDisplayPrecision { get; set; }
+        [DispId(57)] isAnalogLibrary.TxiAutoScaleStyle AutoScaleStyle { get; set; }
+        [DispId(59)] bool AutoSize { get; set; }
+        [DispId(60)] int OuterMargin { get; set; }
+        [DispId(61)] int UpdateFrameRate { get; set; }
+        [DispId(62)] int ComponentHandle { get; }
+        [DispId(66)] bool UseKeyboard { get; set; }
+        [DispId(67)] bool CachedDrawing { get; set; }
+        [DispId(4205)] bool OptionSaveAllProperties { get; set; }
+        [DispId(68)] double MouseWheelStepSize { get; set; }
+        [DispId(4206)] bool AutoFrameRate { get; set; }
+        [DispId(3)] string PositionDisplayUnits { get; set; }
+        [DispId(69)] int Width { get; set; }
+        [DispId(70)] int Height { get; set; }
+        [DispId(71)] [ComAliasName("stdole.OLE_COLOR")] uint Color { get; set; }
+        [DispId(72)] bool ShowDisabledState { get; set; }
+        [DispId(4)] [ComAliasName("stdole.OLE_COLOR")] uint IndicatorActiveColor { get; set; }
+        [DispId(5)] [ComAliasName("stdole.OLE_COLOR")] uint IndicatorInactiveColor { get; set; }
+        [DispId(6)] int IndicatorMargin { get; set; }
+        [DispId(7)] int IndicatorSize { get; set; }
+        [DispId(8)] isAnalogLibrary.TxiKnobIndicatorStyle IndicatorStyle { get; set; }
+        [DispId(9)] double KeyArrowStepSize { get; set; }
+        [DispId(10)] double KeyPageStepSize { get; set; }
+        [DispId(11)] int KnobEdgeWidth { get; set; }
+        [DispId(12)] int KnobRadius { get; set; }
+        [DispId(13)] isAnalogLibrary.TxiKnobStyle KnobStyle { get; set; }
+        [DispId(14)] int RotationMaxDegrees { get; set; }
+        [DispId(15)] int RotationStartDegrees { get; set; }
+        [DispId(16)] bool ShowFocusRect { get; set; }
+        [DispId(17)] bool ShowPostionDisplay { get; set; }
+        [DispId(18)] [ComAliasName("stdole.OLE_COLOR")] uint BackGroundColor { get; set; }
+        [DispId(19)] int OffsetX { get; set; }
+        [DispId(20)] int OffsetY { get; set; }
+        [DispId(21)] bool ShowTicksMajor { get; set; }
+        [DispId(22)] bool ShowTicksMinor { get; set; }
+        [DispId(23)] bool ShowTickLabels { get; set; }
+        [DispId(24)] int TickMajorCount { get; set; }
+        [DispId(25)] [ComAliasName("stdole.OLE_COLOR")] uint TickMajorColor { get; set; }
+        [DispId(26)] int TickMajorLength { get; set; }
+        [DispId(27)] isAnalogLibrary.TxiTickMinorAlignment TickMinorAlignment { get; set; }
+        [DispId(28)] int TickMinorCount { get; set; }
+        [DispId(29)] [ComAliasName("stdole.OLE_COLOR")] uint TickMinorColor { get; set; }
+        [DispId(30)] int TickMinorLength { get; set; }
+        [DispId(31)] int TickMargin { get; set; }
+        [DispId(32)] int TickLabelMargin { get; set; }
+        [DispId(33)] stdole.IFontDisp TickLabelFont { get; set; }
+        [DispId(34)] int TickLabelPrecision { get; set; }
+        [DispId(36)] double CurrentMax { get; set; }
+        [DispId(37)] double CurrentMin { get; set; }
+        [DispId(38)] double PositionPercent { get; set; }
+        [DispId(39)] double Position { get; set; }
+        [DispId(40)] double PositionMax { get; set; }
+        [DispId(41)] double PositionMin { get; set; }
+        [DispId(42)] isAnalogLibrary.TxiBevelStyle BorderStyle { get; set; }
+        [DispId(43)] bool Visible { get; set; }
     }
     
     [TypeLibType(((short)(4096)))]
@@ -184,83 +250,63 @@ namespace isAnalogLibrary
         void OnBeforeNewOPCData([In()] int Index, [In(), Out(), MarshalAs(UnmanagedType.Struct)] ref object Data);
     }
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnKeyPressEventHandler([In(), Out()] ref short Key);
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnPositionChangeEventHandler();
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnCurrentMaxChangeEventHandler();
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnCurrentMinChangeEventHandler();
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnClickEventHandler();
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnDblClickEventHandler();
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnMouseDownEventHandler([In()] short Button, [In()] short Shift, [In()] int X, [In()] int Y);
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnMouseMoveEventHandler([In()] short Shift, [In()] int X, [In()] int Y);
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnMouseUpEventHandler([In()] short Button, [In()] short Shift, [In()] int X, [In()] int Y);
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnPositionOverMaxEventHandler();
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnPositionUnderMinEventHandler();
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnCustomizeTickLabelEventHandler([In()] int Index, [In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string DisplayText);
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnPositionChangeFinishedEventHandler();
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnKeyDownEventHandler([In(), Out()] ref short Key, [In()] short Shift);
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnKeyUpEventHandler([In(), Out()] ref short Key, [In()] short Shift);
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnPositionOverLimitEventHandler([In()] int LimitIndex);
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnPositionUnderLimitEventHandler([In()] int LimitIndex);
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnPositionChangeUserEventHandler();
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnNewOPCDataEventHandler([In()] int Index);
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IiKnobXEvents_OnBeforeNewOPCDataEventHandler([In()] int Index, [In(), Out(), MarshalAs(UnmanagedType.Struct)] ref object Data);
     

@@ -87,126 +87,108 @@ namespace isAnalogLibrary
     /// <summary>
     /// IiThermometerXEvents_OnBeforeNewOPCDataEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnBeforeNewOPCDataEventHandler([global::System.Runtime.InteropServices.In()] int Index, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Out()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Data);
 
     /// <summary>
     /// IiThermometerXEvents_OnClickEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnClickEventHandler();
 
     /// <summary>
     /// IiThermometerXEvents_OnCurrentMaxChangeEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnCurrentMaxChangeEventHandler();
 
     /// <summary>
     /// IiThermometerXEvents_OnCurrentMinChangeEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnCurrentMinChangeEventHandler();
 
     /// <summary>
     /// IiThermometerXEvents_OnCustomizeTickLabelEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnCustomizeTickLabelEventHandler([global::System.Runtime.InteropServices.In()] int Index, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Out()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string DisplayText);
 
     /// <summary>
     /// IiThermometerXEvents_OnDblClickEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnDblClickEventHandler();
 
     /// <summary>
     /// IiThermometerXEvents_OnKeyDownEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnKeyDownEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Out()] ref short Key, [global::System.Runtime.InteropServices.In()] short Shift);
 
     /// <summary>
     /// IiThermometerXEvents_OnKeyPressEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnKeyPressEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Out()] ref short Key);
 
     /// <summary>
     /// IiThermometerXEvents_OnKeyUpEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnKeyUpEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Out()] ref short Key, [global::System.Runtime.InteropServices.In()] short Shift);
 
     /// <summary>
     /// IiThermometerXEvents_OnMouseDownEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnMouseDownEventHandler([global::System.Runtime.InteropServices.In()] short Button, [global::System.Runtime.InteropServices.In()] short Shift, [global::System.Runtime.InteropServices.In()] int X, [global::System.Runtime.InteropServices.In()] int Y);
 
     /// <summary>
     /// IiThermometerXEvents_OnMouseMoveEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnMouseMoveEventHandler([global::System.Runtime.InteropServices.In()] short Shift, [global::System.Runtime.InteropServices.In()] int X, [global::System.Runtime.InteropServices.In()] int Y);
 
     /// <summary>
     /// IiThermometerXEvents_OnMouseUpEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnMouseUpEventHandler([global::System.Runtime.InteropServices.In()] short Button, [global::System.Runtime.InteropServices.In()] short Shift, [global::System.Runtime.InteropServices.In()] int X, [global::System.Runtime.InteropServices.In()] int Y);
 
     /// <summary>
     /// IiThermometerXEvents_OnNewOPCDataEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnNewOPCDataEventHandler([global::System.Runtime.InteropServices.In()] int Index);
 
     /// <summary>
     /// IiThermometerXEvents_OnPositionChangeEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnPositionChangeEventHandler();
 
     /// <summary>
     /// IiThermometerXEvents_OnPositionOverLimitEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnPositionOverLimitEventHandler([global::System.Runtime.InteropServices.In()] int LimitIndex);
 
     /// <summary>
     /// IiThermometerXEvents_OnPositionOverMaxEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnPositionOverMaxEventHandler();
 
     /// <summary>
     /// IiThermometerXEvents_OnPositionUnderLimitEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnPositionUnderLimitEventHandler([global::System.Runtime.InteropServices.In()] int LimitIndex);
 
     /// <summary>
     /// IiThermometerXEvents_OnPositionUnderMinEventHandler
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiThermometerXEvents_OnPositionUnderMinEventHandler();
 
@@ -530,6 +512,8 @@ namespace isAnalogLibrary
         ilgpsColorBar = 3,
 
         ilgpsTube = 4,
+
+        gpsBarSliderRev = 5,
     }
 
     /// <summary>

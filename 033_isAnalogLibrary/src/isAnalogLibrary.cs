@@ -192,6 +192,10 @@ namespace isAnalogLibrary
         void SetOPCItemScalar([In] int Index, [In] double Value);
         [DispId(0x1027), MethodImpl(MethodImplOptions.InternalCall)]
         void SetOPCItemOffset([In] int Index, [In] double Value);
+        [DispId(0x1c)] string ErrorText { get; set; }
+        [DispId(0x19)] string Value { get; set; }
+        [DispId(0x1a)] [ComAliasName("stdole.OLE_COLOR")] uint Color { get; set; }
+        [DispId(0x1b)] [ComAliasName("stdole.OLE_COLOR")] uint FontColor { get; set; }
     }
 
     /// <summary>

@@ -17,7 +17,7 @@ namespace AxisDigitalLibrary
     [System.ComponentModel.DesignTimeVisibleAttribute(true)]
     [System.ComponentModel.DefaultEventAttribute("OnPositionChange")]
     [System.Windows.Forms.AxHost.ClsidAttribute("{8fb1df7e-747f-44ca-a5ae-6b0082f299b2}")]
-    public class AxiSwitchPanelX : System.Windows.Forms.AxHost
+    public class AxiSwitchPanelX : AxHost
     {
         private IiSwitchPanelX ocx;
         private AxiSwitchPanelXEventMulticaster eventMulticaster;

@@ -6,6 +6,5 @@ namespace isDigitalLibrary
     /// Delegate for the OnBeforeChange event. A handler may rewrite NewValue or clear CanChange.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IiIntegerOutputXEvents_OnBeforeChangeEventHandler([In] int OldValue, [In, Out] ref int NewValue, [In, Out] ref bool CanChange);
 }

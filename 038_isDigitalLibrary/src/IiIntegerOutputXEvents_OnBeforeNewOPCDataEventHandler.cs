@@ -6,6 +6,5 @@ namespace isDigitalLibrary
     /// Delegate for the before-new-data event. A handler can rewrite Data by reference.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IiIntegerOutputXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Data);
 }

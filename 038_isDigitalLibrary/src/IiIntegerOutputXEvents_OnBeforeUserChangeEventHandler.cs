@@ -7,6 +7,5 @@ namespace isDigitalLibrary
     /// CanChange both writable.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IiIntegerOutputXEvents_OnBeforeUserChangeEventHandler([In] int OldValue, [In, Out] ref int NewValue, [In, Out] ref bool CanChange);
 }

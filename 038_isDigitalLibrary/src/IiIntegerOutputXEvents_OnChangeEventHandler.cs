@@ -7,6 +7,5 @@ namespace isDigitalLibrary
     /// back from the control.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IiIntegerOutputXEvents_OnChangeEventHandler();
 }

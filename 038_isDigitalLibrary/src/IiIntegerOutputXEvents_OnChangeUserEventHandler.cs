@@ -7,6 +7,5 @@ namespace isDigitalLibrary
     /// control for the new value.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IiIntegerOutputXEvents_OnChangeUserEventHandler();
 }

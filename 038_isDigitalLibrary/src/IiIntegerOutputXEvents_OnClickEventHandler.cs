@@ -7,6 +7,5 @@ namespace isDigitalLibrary
     /// Y instead.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IiIntegerOutputXEvents_OnClickEventHandler();
 }

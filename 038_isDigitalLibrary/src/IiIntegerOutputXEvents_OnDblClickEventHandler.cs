@@ -7,6 +7,5 @@ namespace isDigitalLibrary
     /// control for any state it needs.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IiIntegerOutputXEvents_OnDblClickEventHandler();
 }

@@ -6,6 +6,5 @@ namespace isDigitalLibrary
     /// Delegate for the key-press event. Key is passed by reference so a handler can alter it.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IiIntegerOutputXEvents_OnKeyPressEventHandler([In, Out] ref short Key);
 }

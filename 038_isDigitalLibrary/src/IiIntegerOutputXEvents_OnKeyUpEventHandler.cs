@@ -6,6 +6,5 @@ namespace isDigitalLibrary
     /// Delegate for the key-up event. Key can be changed by reference, while Shift is input only.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IiIntegerOutputXEvents_OnKeyUpEventHandler([In, Out] ref short Key, [In] short Shift);
 }

@@ -7,6 +7,5 @@ namespace isDigitalLibrary
     /// 32-bit coordinates.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void IiIntegerOutputXEvents_OnMouseDownEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 }

@@ -678,7 +678,7 @@ using System.Runtime.InteropServices;
     /// not run a second time.
     /// </summary>
     public void Dispose() {
-      Finalize();
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
       GC.SuppressFinalize(this);
     }
   }

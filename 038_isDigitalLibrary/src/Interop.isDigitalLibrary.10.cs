@@ -14,7 +14,7 @@ namespace isDigitalLibrary
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("isDigitalLibrary.IiSwitchPanelXEvents\0\0")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(38)))]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class iSwitchPanelXClass : IiSwitchPanelX, iSwitchPanelX, IiSwitchPanelXEvents_Event
+    public class iSwitchPanelXClass : IiSwitchPanelX, iSwitchPanelX
     {
         
         /// <summary>
@@ -296,6 +296,38 @@ namespace isDigitalLibrary
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(4135)]
         public virtual extern void SetOPCItemOffset([System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] double Value);
+        [System.Runtime.InteropServices.DispId(3)] public virtual extern string PositionCaption3 { get; set; }
+        [System.Runtime.InteropServices.DispId(4)] public virtual extern stdole.IFontDisp PanelFontInactive { get; set; }
+        [System.Runtime.InteropServices.DispId(5)] public virtual extern stdole.IFontDisp PanelFontActive { get; set; }
+        [System.Runtime.InteropServices.DispId(6)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint PanelBackGroundColor { get; set; }
+        [System.Runtime.InteropServices.DispId(7)] public virtual extern double PanelMarginTop { get; set; }
+        [System.Runtime.InteropServices.DispId(8)] public virtual extern double PanelMarginRow { get; set; }
+        [System.Runtime.InteropServices.DispId(9)] public virtual extern double PanelMarginBottom { get; set; }
+        [System.Runtime.InteropServices.DispId(10)] public virtual extern int PositionCount { get; set; }
+        [System.Runtime.InteropServices.DispId(11)] public virtual extern int Position { get; set; }
+        [System.Runtime.InteropServices.DispId(12)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint KnobOuterColor { get; set; }
+        [System.Runtime.InteropServices.DispId(13)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint KnobInnerColor { get; set; }
+        [System.Runtime.InteropServices.DispId(14)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint KnobHandleColor { get; set; }
+        [System.Runtime.InteropServices.DispId(15)] public virtual extern int KnobHandleWidth { get; set; }
+        [System.Runtime.InteropServices.DispId(16)] public virtual extern int KnobRadius { get; set; }
+        [System.Runtime.InteropServices.DispId(17)] public virtual extern int KnobSideMargin { get; set; }
+        [System.Runtime.InteropServices.DispId(18)] public virtual extern bool KnobRadiusAutoSize { get; set; }
+        [System.Runtime.InteropServices.DispId(19)] public virtual extern isDigitalLibrary.TxiSwitchPanelMouseControlStyle MouseControlStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(20)] public virtual extern isDigitalLibrary.TxiSwitchPanelBorderStyle BorderStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(21)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint BackGroundColorTop { get; set; }
+        [System.Runtime.InteropServices.DispId(22)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint BackGroundColor { get; set; }
+        [System.Runtime.InteropServices.DispId(23)] public virtual extern int UpdateFrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(53)] public virtual extern bool Visible { get; set; }
+        [System.Runtime.InteropServices.DispId(-514)] public virtual extern bool Enabled { get; set; }
+        [System.Runtime.InteropServices.DispId(54)] public virtual extern bool OptionSaveAllProperties { get; set; }
+        [System.Runtime.InteropServices.DispId(55)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint PanelFontInactiveColor { get; set; }
+        [System.Runtime.InteropServices.DispId(1)] public virtual extern string PositionCaption1 { get; set; }
+        [System.Runtime.InteropServices.DispId(56)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint PanelFontActiveColor { get; set; }
+        [System.Runtime.InteropServices.DispId(57)] public virtual extern int ComponentHandle { get; }
+        [System.Runtime.InteropServices.DispId(4206)] public virtual extern bool AutoFrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(59)] public virtual extern int Width { get; set; }
+        [System.Runtime.InteropServices.DispId(60)] public virtual extern int Height { get; set; }
+        [System.Runtime.InteropServices.DispId(2)] public virtual extern string PositionCaption2 { get; set; }
     }
 }
 #pragma warning restore 1591

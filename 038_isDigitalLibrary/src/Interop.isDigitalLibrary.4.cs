@@ -223,61 +223,69 @@ namespace isDigitalLibrary
 
         [System.Runtime.InteropServices.DispIdAttribute(4135)]
         void SetOPCItemOffset([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] double Value);
+        [System.Runtime.InteropServices.DispId(3)] isDigitalLibrary.TxiBevelStyle BevelStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(4)] isDigitalLibrary.TxiBevelStyle BorderStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(5)] bool Visible { get; set; }
+        [System.Runtime.InteropServices.DispId(-514)] bool Enabled { get; set; }
+        [System.Runtime.InteropServices.DispId(7)] string CenterLabelText { get; set; }
+        [System.Runtime.InteropServices.DispId(8)] stdole.IFontDisp CenterLabelFont { get; set; }
+        [System.Runtime.InteropServices.DispId(9)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint CenterLabelFontActiveColor { get; set; }
+        [System.Runtime.InteropServices.DispId(10)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint CenterLabelFontInactiveColor { get; set; }
+        [System.Runtime.InteropServices.DispId(12)] bool ShowReflection { get; set; }
+        [System.Runtime.InteropServices.DispId(13)] bool AutoInactiveColor { get; set; }
+        [System.Runtime.InteropServices.DispId(14)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint InactiveColor { get; set; }
+        [System.Runtime.InteropServices.DispId(20)] bool CenterLabelWordWrap { get; set; }
+        [System.Runtime.InteropServices.DispId(21)] int CenterLabelEndsMargin { get; set; }
+        [System.Runtime.InteropServices.DispId(22)] isDigitalLibrary.TxiAlignmentHorizontal CenterLabelAlignment { get; set; }
+        [System.Runtime.InteropServices.DispId(23)] int UpdateFrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(24)] int ComponentHandle { get; }
+        [System.Runtime.InteropServices.DispId(4205)] bool OptionSaveAllProperties { get; set; }
+        [System.Runtime.InteropServices.DispId(4206)] bool AutoFrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(28)] int Width { get; set; }
+        [System.Runtime.InteropServices.DispId(29)] int Height { get; set; }
+        [System.Runtime.InteropServices.DispId(1)] bool Active { get; set; }
+        [System.Runtime.InteropServices.DispId(2)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint ActiveColor { get; set; }
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedRectangleXEvents_OnChangeEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedRectangleXEvents_OnClickEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedRectangleXEvents_OnDblClickEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedRectangleXEvents_OnMouseDownEventHandler([System.Runtime.InteropServices.In()] short Button, [System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedRectangleXEvents_OnMouseMoveEventHandler([System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedRectangleXEvents_OnMouseUpEventHandler([System.Runtime.InteropServices.In()] short Button, [System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedRectangleXEvents_OnNewOPCDataEventHandler([System.Runtime.InteropServices.In()] int Index);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedRectangleXEvents_OnBeforeNewOPCDataEventHandler([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Data);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedRectangleXEvents_OnKeyPressEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedRectangleXEvents_OnKeyDownEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key, [System.Runtime.InteropServices.In()] short Shift);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedRectangleXEvents_OnKeyUpEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key, [System.Runtime.InteropServices.In()] short Shift);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiIntegerOutputXEvents_OnMouseMoveEventHandler([System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiIntegerOutputXEvents_OnMouseUpEventHandler([System.Runtime.InteropServices.In()] short Button, [System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiIntegerOutputXEvents_OnNewOPCDataEventHandler([System.Runtime.InteropServices.In()] int Index);
 }

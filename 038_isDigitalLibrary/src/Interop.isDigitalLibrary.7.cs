@@ -234,55 +234,42 @@ namespace isDigitalLibrary
 		void OnPositionChangeFinished();
 	}
 
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void IiSwitchRotaryXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Data);
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IiSwitchRotaryXEvents_OnClickEventHandler();
 
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void IiSwitchRotaryXEvents_OnDblClickEventHandler();
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IiSwitchRotaryXEvents_OnKeyDownEventHandler([In, Out] ref short Key, [In] short Shift);
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IiSwitchRotaryXEvents_OnKeyPressEventHandler([In, Out] ref short Key);
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IiSwitchRotaryXEvents_OnKeyUpEventHandler([In, Out] ref short Key, [In] short Shift);
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IiSwitchRotaryXEvents_OnMouseDownEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IiSwitchRotaryXEvents_OnMouseMoveEventHandler([In] short Shift, [In] int X, [In] int Y);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void IiSwitchRotaryXEvents_OnMouseUpEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IiSwitchRotaryXEvents_OnNewOPCDataEventHandler([In] int Index);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void IiSwitchRotaryXEvents_OnPositionChangeEventHandler();
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IiSwitchRotaryXEvents_OnPositionChangeFinishedEventHandler();
 
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void IiSwitchRotaryXEvents_OnPositionChangeUserEventHandler();
 }

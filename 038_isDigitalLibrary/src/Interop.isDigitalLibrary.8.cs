@@ -303,7 +303,7 @@ namespace isDigitalLibrary {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FControl | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("isDigitalLibrary.IiIntegerOutputXEvents\0\0")]
-    public class iIntegerOutputXClass : IiIntegerOutputX, iIntegerOutputX, IiIntegerOutputXEvents_Event {
+    public class iIntegerOutputXClass : IiIntegerOutputX, iIntegerOutputX {
 
         /// <summary>
         /// Every extern here is dispatched by the DispId shown. The ID must keep matching the

@@ -10,7 +10,7 @@ namespace isDigitalLibrary
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComSourceInterfaces("isDigitalLibrary.IiSwitchLedXEvents\0\0")]
-	public class iSwitchLedXClass : IiSwitchLedX, iSwitchLedX, IiSwitchLedXEvents_Event
+	public class iSwitchLedXClass : IiSwitchLedX, iSwitchLedX
 	{
 		/// <summary>
 		/// DispId -552 is the standard COM dispatch id for an About box, so hosts that invoke it by

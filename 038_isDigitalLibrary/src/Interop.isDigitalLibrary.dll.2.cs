@@ -116,7 +116,7 @@ namespace isDigitalLibrary
         [DispId(-512)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [return: ComAliasName("stdole.IFontDisp")]
-        stdole.IFontDisp get_Font();
+        stdole.IFontDisp Font { get; }
 
         [DispId(-512)]
         void let_Font([In(), MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] stdole.IFontDisp Value);

@@ -682,7 +682,7 @@ this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnecti
 /// cleanup a second time.
 /// </summary>
 public void Dispose(){
-this.Finalize();
+typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
 System.GC.SuppressFinalize(this);
 }
     }

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 [ComImport, Guid("0A362345-2E5E-11D3-85BF-00105AC8B715"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("isDigitalLibrary.IiLedRectangleXEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
-public class iLedRectangleXClass : IiLedRectangleX, iLedRectangleX, IiLedRectangleXEvents_Event {
+public class iLedRectangleXClass : IiLedRectangleX, iLedRectangleX {
 
 	/// <summary>
 	/// - 552
@@ -363,6 +363,28 @@ public class iLedRectangleXClass : IiLedRectangleX, iLedRectangleX, IiLedRectang
 	public virtual extern void SetOPCItemOffset(
 		[In] int Index, 
 		[In] double Value);
+        [DispId(3)] public virtual extern isDigitalLibrary.TxiBevelStyle BevelStyle { get; set; }
+        [DispId(4)] public virtual extern isDigitalLibrary.TxiBevelStyle BorderStyle { get; set; }
+        [DispId(5)] public virtual extern bool Visible { get; set; }
+        [DispId(-514)] public virtual extern bool Enabled { get; set; }
+        [DispId(7)] public virtual extern string CenterLabelText { get; set; }
+        [DispId(8)] public virtual extern stdole.IFontDisp CenterLabelFont { get; set; }
+        [DispId(9)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint CenterLabelFontActiveColor { get; set; }
+        [DispId(10)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint CenterLabelFontInactiveColor { get; set; }
+        [DispId(12)] public virtual extern bool ShowReflection { get; set; }
+        [DispId(13)] public virtual extern bool AutoInactiveColor { get; set; }
+        [DispId(14)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint InactiveColor { get; set; }
+        [DispId(20)] public virtual extern bool CenterLabelWordWrap { get; set; }
+        [DispId(21)] public virtual extern int CenterLabelEndsMargin { get; set; }
+        [DispId(22)] public virtual extern isDigitalLibrary.TxiAlignmentHorizontal CenterLabelAlignment { get; set; }
+        [DispId(23)] public virtual extern int UpdateFrameRate { get; set; }
+        [DispId(24)] public virtual extern int ComponentHandle { get; }
+        [DispId(4205)] public virtual extern bool OptionSaveAllProperties { get; set; }
+        [DispId(4206)] public virtual extern bool AutoFrameRate { get; set; }
+        [DispId(28)] public virtual extern int Width { get; set; }
+        [DispId(29)] public virtual extern int Height { get; set; }
+        [DispId(1)] public virtual extern bool Active { get; set; }
+        [DispId(2)] [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint ActiveColor { get; set; }
 }
 
 }

@@ -8,7 +8,7 @@ namespace isDigitalLibrary
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("248AC558-E0C8-4B17-B5B8-2A328957D5D7")]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
-    public class iModeComboBoxXClass : IiModeComboBoxX, iModeComboBoxX, IiModeComboBoxXEvents_Event
+    public class iModeComboBoxXClass : IiModeComboBoxX, iModeComboBoxX
     {
         /// <summary>
         /// Sets the value of control

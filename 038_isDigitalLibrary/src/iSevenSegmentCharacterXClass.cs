@@ -18,7 +18,7 @@ namespace isDigitalLibrary
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("isDigitalLibrary.IiSevenSegmentCharacterXEvents\0\0")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public class iSevenSegmentCharacterXClass : IiSevenSegmentCharacterX, iSevenSegmentCharacterX, IiSevenSegmentCharacterXEvents_Event
+    public class iSevenSegmentCharacterXClass : IiSevenSegmentCharacterX, iSevenSegmentCharacterX
     {
         /// <summary>
         /// The DispId is the member's identity for late-bound dispatch, so a member may be renamed

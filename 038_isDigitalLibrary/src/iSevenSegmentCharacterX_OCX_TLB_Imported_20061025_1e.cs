@@ -225,46 +225,36 @@ namespace isDigitalLibrary
     /// being exported back to COM. They only exist to carry the events to .NET handlers.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiSevenSegmentCharacterXEvents_OnBeforeNewOPCDataEventHandler([In()]int Index, [In(), Out(), MarshalAs(UnmanagedType.Struct)]ref object Data);
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiSevenSegmentCharacterXEvents_OnClickEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiSevenSegmentCharacterXEvents_OnDblClickEventHandler();
 
     /// <summary>
     /// Key is by reference; a handler may change or clear it, and the control sees the new value.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiSevenSegmentCharacterXEvents_OnKeyDownEventHandler([In(), Out()]ref short Key, [In()]short Shift);
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiSevenSegmentCharacterXEvents_OnKeyPressEventHandler([In(), Out()]ref short Key);
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiSevenSegmentCharacterXEvents_OnKeyUpEventHandler([In(), Out()]ref short Key, [In()]short Shift);
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiSevenSegmentCharacterXEvents_OnMouseDownEventHandler([In()]short Button, [In()]short Shift, [In()]int X, [In()]int Y);
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiSevenSegmentCharacterXEvents_OnMouseMoveEventHandler([In()]short Shift, [In()]int X, [In()]int Y);
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiSevenSegmentCharacterXEvents_OnMouseUpEventHandler([In()]short Button, [In()]short Shift, [In()]int X, [In()]int Y);
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiSevenSegmentCharacterXEvents_OnNewOPCDataEventHandler([In()]int Index);
 
     /// <summary>

@@ -11,7 +11,7 @@ namespace isDigitalLibrary
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("isDigitalLibrary.IiSevenSegmentClockXEvents\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
-    public class iSevenSegmentClockXClass : IiSevenSegmentClockX, iSevenSegmentClockX, IiSevenSegmentClockXEvents_Event
+    public class iSevenSegmentClockXClass : IiSevenSegmentClockX, iSevenSegmentClockX
     {
         
         /// <summary>

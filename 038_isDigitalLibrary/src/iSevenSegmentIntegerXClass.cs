@@ -10,7 +10,7 @@ namespace isDigitalLibrary
 	/// match the type library exactly or calls fail or bind to the wrong member at run time.
 	/// </summary>
 	[ComSourceInterfaces("isDigitalLibrary.IiSevenSegmentIntegerXEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), ComImport, Guid("0A362383-2E5E-11D3-85BF-00105AC8B715")]
-	public class iSevenSegmentIntegerXClass : IiSevenSegmentIntegerX, iSevenSegmentIntegerX, IiSevenSegmentIntegerXEvents_Event
+	public class iSevenSegmentIntegerXClass : IiSevenSegmentIntegerX, iSevenSegmentIntegerX
 	{
 		// Methods
 		[DispId((int) -552), MethodImpl(MethodImplOptions.InternalCall)]

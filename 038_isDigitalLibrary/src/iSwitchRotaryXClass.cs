@@ -17,7 +17,7 @@ namespace isDigitalLibrary
     [System.Runtime.InteropServices.GuidAttribute("46B4AAA4-2E6B-11D3-85BF-00105AC8B715")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("isDigitalLibrary.IiSwitchRotaryXEvents\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class iSwitchRotaryXClass : IiSwitchRotaryX, iSwitchRotaryX, IiSwitchRotaryXEvents_Event
+    public class iSwitchRotaryXClass : IiSwitchRotaryX, iSwitchRotaryX
     {
         
         /// <summary>

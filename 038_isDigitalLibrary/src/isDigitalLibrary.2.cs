@@ -222,6 +222,38 @@ namespace isDigitalLibrary {
         [System.Runtime.InteropServices.DispIdAttribute(4135)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetOPCItemOffset([System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] double Value);
+        [System.Runtime.InteropServices.DispId(3)] string PositionCaption3 { get; set; }
+        [System.Runtime.InteropServices.DispId(4)] stdole.IFontDisp PanelFontInactive { get; set; }
+        [System.Runtime.InteropServices.DispId(5)] stdole.IFontDisp PanelFontActive { get; set; }
+        [System.Runtime.InteropServices.DispId(6)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint PanelBackGroundColor { get; set; }
+        [System.Runtime.InteropServices.DispId(7)] double PanelMarginTop { get; set; }
+        [System.Runtime.InteropServices.DispId(8)] double PanelMarginRow { get; set; }
+        [System.Runtime.InteropServices.DispId(9)] double PanelMarginBottom { get; set; }
+        [System.Runtime.InteropServices.DispId(10)] int PositionCount { get; set; }
+        [System.Runtime.InteropServices.DispId(11)] int Position { get; set; }
+        [System.Runtime.InteropServices.DispId(12)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint KnobOuterColor { get; set; }
+        [System.Runtime.InteropServices.DispId(13)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint KnobInnerColor { get; set; }
+        [System.Runtime.InteropServices.DispId(14)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint KnobHandleColor { get; set; }
+        [System.Runtime.InteropServices.DispId(15)] int KnobHandleWidth { get; set; }
+        [System.Runtime.InteropServices.DispId(16)] int KnobRadius { get; set; }
+        [System.Runtime.InteropServices.DispId(17)] int KnobSideMargin { get; set; }
+        [System.Runtime.InteropServices.DispId(18)] bool KnobRadiusAutoSize { get; set; }
+        [System.Runtime.InteropServices.DispId(19)] isDigitalLibrary.TxiSwitchPanelMouseControlStyle MouseControlStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(20)] isDigitalLibrary.TxiSwitchPanelBorderStyle BorderStyle { get; set; }
+        [System.Runtime.InteropServices.DispId(21)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint BackGroundColorTop { get; set; }
+        [System.Runtime.InteropServices.DispId(22)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint BackGroundColor { get; set; }
+        [System.Runtime.InteropServices.DispId(23)] int UpdateFrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(53)] bool Visible { get; set; }
+        [System.Runtime.InteropServices.DispId(-514)] bool Enabled { get; set; }
+        [System.Runtime.InteropServices.DispId(54)] bool OptionSaveAllProperties { get; set; }
+        [System.Runtime.InteropServices.DispId(55)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint PanelFontInactiveColor { get; set; }
+        [System.Runtime.InteropServices.DispId(1)] string PositionCaption1 { get; set; }
+        [System.Runtime.InteropServices.DispId(56)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint PanelFontActiveColor { get; set; }
+        [System.Runtime.InteropServices.DispId(57)] int ComponentHandle { get; }
+        [System.Runtime.InteropServices.DispId(4206)] bool AutoFrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(59)] int Width { get; set; }
+        [System.Runtime.InteropServices.DispId(60)] int Height { get; set; }
+        [System.Runtime.InteropServices.DispId(2)] string PositionCaption2 { get; set; }
     }
     
     [System.Runtime.InteropServices.GuidAttribute("6AA4219E-1B63-4BEC-A541-F467333AF157")]
@@ -283,55 +315,42 @@ namespace isDigitalLibrary {
         void OnPositionChangeFinished();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSwitchPanelXEvents_OnBeforeNewOPCDataEventHandler([System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.OutAttribute()] ref object Data);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSwitchPanelXEvents_OnClickEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSwitchPanelXEvents_OnDblClickEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSwitchPanelXEvents_OnKeyDownEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Key, [System.Runtime.InteropServices.InAttribute()] short Shift);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSwitchPanelXEvents_OnKeyPressEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Key);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSwitchPanelXEvents_OnKeyUpEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Key, [System.Runtime.InteropServices.InAttribute()] short Shift);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSwitchPanelXEvents_OnMouseDownEventHandler([System.Runtime.InteropServices.InAttribute()] short Button, [System.Runtime.InteropServices.InAttribute()] short Shift, [System.Runtime.InteropServices.InAttribute()] int X, [System.Runtime.InteropServices.InAttribute()] int Y);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSwitchPanelXEvents_OnMouseMoveEventHandler([System.Runtime.InteropServices.InAttribute()] short Shift, [System.Runtime.InteropServices.InAttribute()] int X, [System.Runtime.InteropServices.InAttribute()] int Y);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSwitchPanelXEvents_OnMouseUpEventHandler([System.Runtime.InteropServices.InAttribute()] short Button, [System.Runtime.InteropServices.InAttribute()] short Shift, [System.Runtime.InteropServices.InAttribute()] int X, [System.Runtime.InteropServices.InAttribute()] int Y);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSwitchPanelXEvents_OnNewOPCDataEventHandler([System.Runtime.InteropServices.InAttribute()] int Index);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSwitchPanelXEvents_OnPositionChangeEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSwitchPanelXEvents_OnPositionChangeFinishedEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiSwitchPanelXEvents_OnPositionChangeUserEventHandler();
 }

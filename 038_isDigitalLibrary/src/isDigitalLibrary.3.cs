@@ -297,55 +297,42 @@ namespace isDigitalLibrary
         void OnPositionChangeFinished();
     }
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSwitchSliderXEvents_OnBeforeNewOPCDataEventHandler([In()] int Index, [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object Data);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSwitchSliderXEvents_OnClickEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchSliderXEvents_OnDblClickEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchSliderXEvents_OnKeyDownEventHandler([In()] [Out()] ref short Key, [In()] short Shift);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSwitchSliderXEvents_OnKeyPressEventHandler([In()] [Out()] ref short Key);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSwitchSliderXEvents_OnKeyUpEventHandler([In()] [Out()] ref short Key, [In()] short Shift);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSwitchSliderXEvents_OnMouseDownEventHandler([In()] short Button, [In()] short Shift, [In()] int X, [In()] int Y);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchSliderXEvents_OnMouseMoveEventHandler([In()] short Shift, [In()] int X, [In()] int Y);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSwitchSliderXEvents_OnMouseUpEventHandler([In()] short Button, [In()] short Shift, [In()] int X, [In()] int Y);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSwitchSliderXEvents_OnNewOPCDataEventHandler([In()] int Index);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSwitchSliderXEvents_OnPositionChangeEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSwitchSliderXEvents_OnPositionChangeFinishedEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiSwitchSliderXEvents_OnPositionChangeUserEventHandler();
 }

@@ -233,6 +233,7 @@ namespace isDigitalLibrary
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(4135)]
         void SetOPCItemOffset([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] double Value);
+        [DispId(1)] bool Active { get; set; }
     }
     
     /// <summary>
@@ -299,7 +300,6 @@ namespace isDigitalLibrary
     /// This provides strongly-typed event handling for the OnChange event.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchToggleXEvents_OnChangeEventHandler();
     
     /// <summary>
@@ -307,7 +307,6 @@ namespace isDigitalLibrary
     /// This provides strongly-typed event handling for the OnKeyPress event.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchToggleXEvents_OnKeyPressEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key);
     
     /// <summary>
@@ -315,7 +314,6 @@ namespace isDigitalLibrary
     /// This provides strongly-typed event handling for the OnClick event.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchToggleXEvents_OnClickEventHandler();
     
     /// <summary>
@@ -323,7 +321,6 @@ namespace isDigitalLibrary
     /// This provides strongly-typed event handling for the OnDblClick event.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchToggleXEvents_OnDblClickEventHandler();
     
     /// <summary>
@@ -331,7 +328,6 @@ namespace isDigitalLibrary
     /// This provides strongly-typed event handling for the OnMouseDown event.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchToggleXEvents_OnMouseDownEventHandler([System.Runtime.InteropServices.In()] short Button, [System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
     
     /// <summary>
@@ -339,7 +335,6 @@ namespace isDigitalLibrary
     /// This provides strongly-typed event handling for the OnMouseMove event.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchToggleXEvents_OnMouseMoveEventHandler([System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
     
     /// <summary>
@@ -347,7 +342,6 @@ namespace isDigitalLibrary
     /// This provides strongly-typed event handling for the OnMouseUp event.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchToggleXEvents_OnMouseUpEventHandler([System.Runtime.InteropServices.In()] short Button, [System.Runtime.InteropServices.In()] short Shift, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
     
     /// <summary>
@@ -355,7 +349,6 @@ namespace isDigitalLibrary
     /// This provides strongly-typed event handling for the OnKeyDown event.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchToggleXEvents_OnKeyDownEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key, [System.Runtime.InteropServices.In()] short Shift);
     
     /// <summary>
@@ -363,7 +356,6 @@ namespace isDigitalLibrary
     /// This provides strongly-typed event handling for the OnKeyUp event.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchToggleXEvents_OnKeyUpEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref short Key, [System.Runtime.InteropServices.In()] short Shift);
     
     /// <summary>
@@ -371,7 +363,6 @@ namespace isDigitalLibrary
     /// This provides strongly-typed event handling for the OnChangeUser event.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchToggleXEvents_OnChangeUserEventHandler();
     
     /// <summary>
@@ -379,7 +370,6 @@ namespace isDigitalLibrary
     /// This provides strongly-typed event handling for the OnNewOPCData event.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchToggleXEvents_OnNewOPCDataEventHandler([System.Runtime.InteropServices.In()] int Index);
     
     /// <summary>
@@ -387,7 +377,6 @@ namespace isDigitalLibrary
     /// This provides strongly-typed event handling for the OnBeforeNewOPCData event.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchToggleXEvents_OnBeforeNewOPCDataEventHandler([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Data);
     
     /// <summary>

@@ -1226,7 +1226,7 @@ namespace iProfessionalLibrary
         public void Dispose()
         {
             // Runs Finalize directly on this object.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             // Keeps the GC from calling Finalize a second time once Dispose has already run it.
             GC.SuppressFinalize( this );
         }

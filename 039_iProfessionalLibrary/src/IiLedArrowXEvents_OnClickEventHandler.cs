@@ -4,6 +4,5 @@ namespace iProfessionalLibrary
     
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiLedArrowXEvents_OnClickEventHandler();
 }

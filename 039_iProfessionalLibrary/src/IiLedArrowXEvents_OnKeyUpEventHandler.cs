@@ -4,6 +4,5 @@ namespace iProfessionalLibrary
     
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiLedArrowXEvents_OnKeyUpEventHandler([In(), Out()] ref short Key, [In()] short Shift);
 }

@@ -3,7 +3,6 @@ namespace iProfessionalLibrary
     using System.Runtime.InteropServices;
     
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLedArrowXEvents_OnMouseUpEventHandler([In()] short Button, [In()] short Shift, [In()] int X, [In()] int Y);
 }

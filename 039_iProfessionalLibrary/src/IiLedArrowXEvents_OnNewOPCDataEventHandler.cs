@@ -3,7 +3,6 @@ namespace iProfessionalLibrary
     using System.Runtime.InteropServices;
     
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiLedArrowXEvents_OnNewOPCDataEventHandler([In()] int Index);
 }

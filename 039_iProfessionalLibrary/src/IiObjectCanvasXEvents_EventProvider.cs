@@ -970,7 +970,7 @@ namespace iProfessionalLibrary
         {
             // Finalize does the teardown here, and SuppressFinalize then keeps the garbage
             // collector from running it again for this object.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 

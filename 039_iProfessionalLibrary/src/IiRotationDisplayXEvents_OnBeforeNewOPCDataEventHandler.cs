@@ -7,6 +7,5 @@ namespace iProfessionalLibrary
   /// Data is a VARIANT passed by reference, so a handler may replace the incoming value.
   /// </summary>
   [ComVisible(false)]
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   public delegate void IiRotationDisplayXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [Out, In, MarshalAs(UnmanagedType.Struct)] ref object Data);
 }

@@ -5,7 +5,6 @@ namespace iProfessionalLibrary
   /// <summary>
   /// Handler for managed code only, taking no arguments, matching IiRotationDisplayXEvents.OnClick.
   /// </summary>
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void IiRotationDisplayXEvents_OnClickEventHandler();
 }

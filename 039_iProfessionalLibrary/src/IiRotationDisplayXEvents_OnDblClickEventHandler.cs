@@ -5,7 +5,6 @@ namespace iProfessionalLibrary
   /// <summary>
   /// Takes no arguments, so a handler gets no click position from this event.
   /// </summary>
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void IiRotationDisplayXEvents_OnDblClickEventHandler();
 }

@@ -6,6 +6,5 @@ namespace iProfessionalLibrary
   /// As with OnKeyUp, Key is passed by reference alongside Shift.
   /// </summary>
   [ComVisible(false)]
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   public delegate void IiRotationDisplayXEvents_OnKeyDownEventHandler([In, Out] ref short Key, [In] short Shift);
 }

@@ -6,6 +6,5 @@ namespace iProfessionalLibrary
   /// Handler for managed code only, with the same parameters as IiRotationDisplayXEvents.OnMouseUp.
   /// </summary>
   [ComVisible(false)]
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   public delegate void IiRotationDisplayXEvents_OnMouseUpEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 }

@@ -8,6 +8,5 @@ namespace iProfessionalLibrary
   /// OnNewOPCData.
   /// </summary>
   [ComVisible(false)]
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   public delegate void IiRotationDisplayXEvents_OnNewOPCDataEventHandler([In] int Index);
 }

@@ -75,50 +75,38 @@ public interface IiSwitchLeverXEvents
 /// Delegate types for the .NET-side event handlers, hidden from the type library and not exposed to
 /// COM. Each signature, including its ref parameters, must match its event method above exactly.
 /// </summary>
-[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public delegate void IiSwitchLeverXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object Data);
 
-[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public delegate void IiSwitchLeverXEvents_OnChangeEventHandler();
 
-[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public delegate void IiSwitchLeverXEvents_OnChangeUserEventHandler();
 
-[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public delegate void IiSwitchLeverXEvents_OnClickEventHandler();
 
-[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public delegate void IiSwitchLeverXEvents_OnDblClickEventHandler();
 
-[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public delegate void IiSwitchLeverXEvents_OnKeyDownEventHandler([In] [Out] ref short Key, [In] short Shift);
 
-[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public delegate void IiSwitchLeverXEvents_OnKeyPressEventHandler([In] [Out] ref short Key);
 
-[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public delegate void IiSwitchLeverXEvents_OnKeyUpEventHandler([In] [Out] ref short Key, [In] short Shift);
 
-[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public delegate void IiSwitchLeverXEvents_OnMouseDownEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
-[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public delegate void IiSwitchLeverXEvents_OnMouseMoveEventHandler([In] short Shift, [In] int X, [In] int Y);
 
-[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public delegate void IiSwitchLeverXEvents_OnMouseUpEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
-[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public delegate void IiSwitchLeverXEvents_OnNewOPCDataEventHandler([In] int Index);

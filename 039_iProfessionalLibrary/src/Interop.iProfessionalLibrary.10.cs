@@ -1428,7 +1428,7 @@ namespace iProfessionalLibrary
 		public void Dispose()
 		{
 			// Finalize runs its cleanup now, on the caller's thread.
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
 			// Once the cleanup has run, the garbage collector is told not to call Finalize a
 			// second time.
 			GC.SuppressFinalize(this);

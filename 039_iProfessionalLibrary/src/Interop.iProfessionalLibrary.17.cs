@@ -6,67 +6,54 @@ using stdole;
 namespace iProfessionalLibrary
 {
 	/// <summary>Delegate IiCompassXEvents_OnBeforeNewOPCDataEventHandler</summary>
-	[TypeLibType((short)16)]
 	[ComVisible(false)]
 	public delegate void IiCompassXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Data);
 
 	/// <summary>Delegate IiCompassXEvents_OnClickEventHandler</summary>
-	[TypeLibType((short)16)]
 	[ComVisible(false)]
 	public delegate void IiCompassXEvents_OnClickEventHandler();
 
 	/// <summary>Delegate IiCompassXEvents_OnCustomizeTickLabelEventHandler</summary>
-	[TypeLibType((short)16)]
 	[ComVisible(false)]
 	public delegate void IiCompassXEvents_OnCustomizeTickLabelEventHandler([In] int Index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string DisplayText);
 
 	/// <summary>Delegate IiCompassXEvents_OnDblClickEventHandler</summary>
-	[TypeLibType((short)16)]
 	[ComVisible(false)]
 	public delegate void IiCompassXEvents_OnDblClickEventHandler();
 
 	/// <summary>Delegate IiCompassXEvents_OnKeyDownEventHandler</summary>
-	[TypeLibType((short)16)]
 	[ComVisible(false)]
 	public delegate void IiCompassXEvents_OnKeyDownEventHandler([In, Out] ref short Key, [In] short Shift);
 
 	/// <summary>Delegate IiCompassXEvents_OnKeyPressEventHandler</summary>
-	[TypeLibType((short)16)]
 	[ComVisible(false)]
 	public delegate void IiCompassXEvents_OnKeyPressEventHandler([In, Out] ref short Key);
 
 	/// <summary>Delegate IiCompassXEvents_OnKeyUpEventHandler</summary>
-	[TypeLibType((short)16)]
 	[ComVisible(false)]
 	public delegate void IiCompassXEvents_OnKeyUpEventHandler([In, Out] ref short Key, [In] short Shift);
 
 	/// <summary>Delegate IiCompassXEvents_OnMouseDownEventHandler</summary>
-	[TypeLibType((short)16)]
 	[ComVisible(false)]
 	public delegate void IiCompassXEvents_OnMouseDownEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
 	/// <summary>Delegate IiCompassXEvents_OnMouseMoveEventHandler</summary>
-	[TypeLibType((short)16)]
 	[ComVisible(false)]
 	public delegate void IiCompassXEvents_OnMouseMoveEventHandler([In] short Shift, [In] int X, [In] int Y);
 
 	/// <summary>Delegate IiCompassXEvents_OnMouseUpEventHandler</summary>
-	[TypeLibType((short)16)]
 	[ComVisible(false)]
 	public delegate void IiCompassXEvents_OnMouseUpEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
 	/// <summary>Delegate IiCompassXEvents_OnNewOPCDataEventHandler</summary>
-	[TypeLibType((short)16)]
 	[ComVisible(false)]
 	public delegate void IiCompassXEvents_OnNewOPCDataEventHandler([In] int Index);
 
 	/// <summary>Delegate IiDualCompassXEvents_OnBeforeNewOPCDataEventHandler</summary>
-	[TypeLibType((short)16)]
 	[ComVisible(false)]
 	public delegate void IiDualCompassXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Data);
 
 	/// <summary>Delegate IiDualCompassXEvents_OnClickEventHandler</summary>
-	[TypeLibType((short)16)]
 	[ComVisible(false)]
 	public delegate void IiDualCompassXEvents_OnClickEventHandler();
 

@@ -297,42 +297,32 @@ namespace iProfessionalLibrary
     /// ComVisible(false) keeps these delegates out of any exported type library.
     /// </summary>
     [ComVisibleAttribute(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiLCDMatrixXEvents_OnNewOPCDataEventHandler([In()] int Index);
     
     [ComVisibleAttribute(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiLCDMatrixXEvents_OnBeforeNewOPCDataEventHandler([In()] int Index, [In(), Out(), MarshalAs(UnmanagedType.Struct)] ref object Data);
     
     [ComVisibleAttribute(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiLCDMatrixXEvents_OnClickEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiLCDMatrixXEvents_OnDblClickEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiLCDMatrixXEvents_OnKeyDownEventHandler([In(), Out()] ref short Key, [In()] short Shift);
     
     [ComVisibleAttribute(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiLCDMatrixXEvents_OnKeyPressEventHandler([In(), Out()] ref short Key);
     
     [ComVisibleAttribute(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiLCDMatrixXEvents_OnKeyUpEventHandler([In(), Out()] ref short Key, [In()] short Shift);
     
     [ComVisibleAttribute(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiLCDMatrixXEvents_OnMouseDownEventHandler([In()] short Button, [In()] short Shift, [In()] int X, [In()] int Y);
     
     [ComVisibleAttribute(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiLCDMatrixXEvents_OnMouseMoveEventHandler([In()] short Shift, [In()] int X, [In()] int Y);
     
     [ComVisibleAttribute(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiLCDMatrixXEvents_OnMouseUpEventHandler([In()] short Button, [In()] short Shift, [In()] int X, [In()] int Y);
 }

@@ -299,47 +299,36 @@ namespace iProfessionalLibrary
         void OnKeyUp([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute()] ref short Key, [System.Runtime.InteropServices.InAttribute()] short Shift);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedDiamondXEvents_OnBeforeNewOPCDataEventHandler([System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Data);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedDiamondXEvents_OnChangeEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedDiamondXEvents_OnClickEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedDiamondXEvents_OnDblClickEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedDiamondXEvents_OnKeyDownEventHandler([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute()] ref short Key, [System.Runtime.InteropServices.InAttribute()] short Shift);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedDiamondXEvents_OnKeyPressEventHandler([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute()] ref short Key);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedDiamondXEvents_OnKeyUpEventHandler([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute()] ref short Key, [System.Runtime.InteropServices.InAttribute()] short Shift);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedDiamondXEvents_OnMouseDownEventHandler([System.Runtime.InteropServices.InAttribute()] short Button, [System.Runtime.InteropServices.InAttribute()] short Shift, [System.Runtime.InteropServices.InAttribute()] int X, [System.Runtime.InteropServices.InAttribute()] int Y);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedDiamondXEvents_OnMouseMoveEventHandler([System.Runtime.InteropServices.InAttribute()] short Shift, [System.Runtime.InteropServices.InAttribute()] int X, [System.Runtime.InteropServices.InAttribute()] int Y);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedDiamondXEvents_OnMouseUpEventHandler([System.Runtime.InteropServices.InAttribute()] short Button, [System.Runtime.InteropServices.InAttribute()] short Shift, [System.Runtime.InteropServices.InAttribute()] int X, [System.Runtime.InteropServices.InAttribute()] int Y);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IiLedDiamondXEvents_OnNewOPCDataEventHandler([System.Runtime.InteropServices.InAttribute()] int Index);
 }

@@ -66,42 +66,32 @@ namespace iProfessionalLibrary {
     /// MarshalAs, for handlers to bind to these events.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiMotorXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object Data);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiMotorXEvents_OnClickEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiMotorXEvents_OnDblClickEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiMotorXEvents_OnKeyDownEventHandler([In] [Out] ref short Key, [In] short Shift);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiMotorXEvents_OnKeyPressEventHandler([In] [Out] ref short Key);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiMotorXEvents_OnKeyUpEventHandler([In] [Out] ref short Key, [In] short Shift);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiMotorXEvents_OnMouseDownEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiMotorXEvents_OnMouseMoveEventHandler([In] short Shift, [In] int X, [In] int Y);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiMotorXEvents_OnMouseUpEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
     
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiMotorXEvents_OnNewOPCDataEventHandler([In] int Index);
 }

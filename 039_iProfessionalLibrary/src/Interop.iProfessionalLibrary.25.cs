@@ -63,44 +63,34 @@ namespace iProfessionalLibrary
     /// Each delegate's parameters must mirror the matching sink method exactly, including the ref
     /// on Data and Key, or the written-back value is lost.
     /// </summary>
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void IiPercentBarXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Data);
 
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate void IiPercentBarXEvents_OnClickEventHandler();
 
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void IiPercentBarXEvents_OnDblClickEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate void IiPercentBarXEvents_OnKeyDownEventHandler([In, Out] ref short Key, [In] short Shift);
 
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void IiPercentBarXEvents_OnKeyPressEventHandler([In, Out] ref short Key);
 
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate void IiPercentBarXEvents_OnKeyUpEventHandler([In, Out] ref short Key, [In] short Shift);
 
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void IiPercentBarXEvents_OnMouseDownEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate void IiPercentBarXEvents_OnMouseMoveEventHandler([In] short Shift, [In] int X, [In] int Y);
 
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void IiPercentBarXEvents_OnMouseUpEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate void IiPercentBarXEvents_OnNewOPCDataEventHandler([In] int Index);
 
     /// <summary>
@@ -267,6 +257,123 @@ namespace iProfessionalLibrary
 
         [DispId(4135)]
         void SetOPCItemOffset([In] int Index, [In] double Value);
+
+        [DispId(-514)]
+        bool Enabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(1)]
+        double OuterMargin { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(2)]
+        double ButtonSpacing { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(3)]
+        bool ShowFocusRect { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(4)]
+        uint BackGroundColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(5)]
+        int UpdateFrameRate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(6)]
+        bool Transparent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(7)]
+        iProfessionalLibrary.TxiBevelStyle BorderStyle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(9)]
+        bool ButtonVisible0 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(10)]
+        bool ButtonVisible1 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(11)]
+        bool ButtonVisible2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(12)]
+        bool ButtonVisible3 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(13)]
+        bool Visible { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(14)]
+        bool ButtonVisible4 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(15)]
+        bool ButtonVisible5 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(16)]
+        bool ButtonVisible6 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(17)]
+        bool ButtonVisible7 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(18)]
+        bool ButtonVisible8 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(19)]
+        bool ButtonVisible9 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(20)]
+        bool ButtonVisibleStar { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(21)]
+        bool ButtonVisiblePound { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(22)]
+        string ButtonCaption0 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(23)]
+        string ButtonCaption1 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(24)]
+        string ButtonCaption2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(25)]
+        string ButtonCaption3 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(26)]
+        string ButtonCaption4 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(27)]
+        string ButtonCaption5 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(28)]
+        string ButtonCaption6 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(29)]
+        string ButtonCaption7 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(30)]
+        string ButtonCaption8 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(31)]
+        string ButtonCaption9 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(32)]
+        string ButtonCaptionStar { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(33)]
+        uint FontColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(39)]
+        string ButtonCaptionPound { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(40)]
+        int ComponentHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+
+        [DispId(44)]
+        int Width { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(45)]
+        int Height { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(4205)]
+        bool OptionSaveAllProperties { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(4206)]
+        bool AutoFrameRate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
     }
 
     /// <summary>
@@ -322,46 +429,35 @@ namespace iProfessionalLibrary
     }
 
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate void IiPhonePadXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [In, MarshalAs(UnmanagedType.Struct), Out] ref object Data);
 
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate void IiPhonePadXEvents_OnClickEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate void IiPhonePadXEvents_OnDblClickEventHandler();
 
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void IiPhonePadXEvents_OnKeyClickEventHandler([In] int KeyCode, [In] short AChar);
 
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void IiPhonePadXEvents_OnKeyDownEventHandler([In, Out] ref short Key, [In] short Shift);
 
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void IiPhonePadXEvents_OnKeyPressEventHandler([In, Out] ref short Key);
 
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate void IiPhonePadXEvents_OnKeyUpEventHandler([In, Out] ref short Key, [In] short Shift);
 
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void IiPhonePadXEvents_OnMouseDownEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate void IiPhonePadXEvents_OnMouseMoveEventHandler([In] short Shift, [In] int X, [In] int Y);
 
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void IiPhonePadXEvents_OnMouseUpEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate void IiPhonePadXEvents_OnNewOPCDataEventHandler([In] int Index);
 }

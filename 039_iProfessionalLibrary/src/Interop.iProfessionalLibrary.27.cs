@@ -779,7 +779,6 @@ namespace iProfessionalLibrary
 	///Parameter Data of type object.</para>
 	///</param>
 	[ComVisibleAttribute(false)]
-	[TypeLibType(((short)(16)))]
 	public delegate void IiPipeJointXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Data);
 	
 	/// <summary>
@@ -790,7 +789,6 @@ namespace iProfessionalLibrary
 	/// only managed code can use it.
 	/// </summary>
 	[ComVisibleAttribute(false)]
-	[TypeLibType(((short)(16)))]
 	public delegate void IiPipeJointXEvents_OnClickEventHandler();
 	
 	/// <summary>
@@ -799,7 +797,6 @@ namespace iProfessionalLibrary
 	/// order to the click delegate's, but C# gives attribute order no meaning, so the two delegates
 	/// are marked the same way.
 	/// </summary>
-	[TypeLibType(((short)(16)))]
 	[ComVisibleAttribute(false)]
 	public delegate void IiPipeJointXEvents_OnDblClickEventHandler();
 	
@@ -812,7 +809,6 @@ namespace iProfessionalLibrary
 	///Parameter Shift of type short.</para>
 	///</param>
 	[ComVisibleAttribute(false)]
-	[TypeLibType(((short)(16)))]
 	public delegate void IiPipeJointXEvents_OnKeyDownEventHandler([In, Out] ref short Key, [In] short Shift);
 	
 	/// <param name="Key" type="short" dir="in/out">
@@ -820,7 +816,6 @@ namespace iProfessionalLibrary
 	///Parameter Key of type short.</para>
 	///</param>
 	[ComVisibleAttribute(false)]
-	[TypeLibType(((short)(16)))]
 	public delegate void IiPipeJointXEvents_OnKeyPressEventHandler([In, Out] ref short Key);
 	
 	/// <param name="Key" type="short" dir="in/out">
@@ -831,7 +826,6 @@ namespace iProfessionalLibrary
 	///<para>
 	///Parameter Shift of type short.</para>
 	///</param>
-	[TypeLibType(((short)(16)))]
 	[ComVisibleAttribute(false)]
 	public delegate void IiPipeJointXEvents_OnKeyUpEventHandler([In, Out] ref short Key, [In] short Shift);
 	
@@ -851,7 +845,6 @@ namespace iProfessionalLibrary
 	///<para>
 	///Parameter Y of type int.</para>
 	///</param>
-	[TypeLibType(((short)(16)))]
 	[ComVisibleAttribute(false)]
 	public delegate void IiPipeJointXEvents_OnMouseDownEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 	
@@ -867,7 +860,6 @@ namespace iProfessionalLibrary
 	///<para>
 	///Parameter Y of type int.</para>
 	///</param>
-	[TypeLibType(((short)(16)))]
 	[ComVisibleAttribute(false)]
 	public delegate void IiPipeJointXEvents_OnMouseMoveEventHandler([In] short Shift, [In] int X, [In] int Y);
 	
@@ -887,7 +879,6 @@ namespace iProfessionalLibrary
 	///<para>
 	///Parameter Y of type int.</para>
 	///</param>
-	[TypeLibType(((short)(16)))]
 	[ComVisibleAttribute(false)]
 	public delegate void IiPipeJointXEvents_OnMouseUpEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 	
@@ -895,7 +886,6 @@ namespace iProfessionalLibrary
 	///<para>
 	///Parameter Index of type int.</para>
 	///</param>
-	[TypeLibType(((short)(16)))]
 	[ComVisibleAttribute(false)]
 	public delegate void IiPipeJointXEvents_OnNewOPCDataEventHandler([In] int Index);
 }

@@ -338,36 +338,31 @@ namespace iProfessionalLibrary
     /// of this type fits that member.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(0x10)]
     public delegate void IiSevenSegmentClockSMPTEXEvents_OnBeforeNewOPCDataEventHandler([In()] int Index, [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object Data);
 
-    [TypeLibType(0x10), ComVisible(false)]
     public delegate void IiSevenSegmentClockSMPTEXEvents_OnClickEventHandler();
 
-    [TypeLibType(0x10), ComVisible(false)]
     public delegate void IiSevenSegmentClockSMPTEXEvents_OnDblClickEventHandler();
 
-    [ComVisible(false), TypeLibType(0x10)]
+    [ComVisible(false)]
     public delegate void IiSevenSegmentClockSMPTEXEvents_OnKeyDownEventHandler([In()] [Out()] ref short Key, [In()] short Shift);
 
-    [ComVisible(false), TypeLibType(0x10)]
+    [ComVisible(false)]
     public delegate void IiSevenSegmentClockSMPTEXEvents_OnKeyPressEventHandler([In()] [Out()] ref short Key);
 
-    [ComVisible(false), TypeLibType(0x10)]
+    [ComVisible(false)]
     public delegate void IiSevenSegmentClockSMPTEXEvents_OnKeyUpEventHandler([In()] [Out()] ref short Key, [In()] short Shift);
 
-    [TypeLibType(0x10), ComVisible(false)]
     public delegate void IiSevenSegmentClockSMPTEXEvents_OnMouseDownEventHandler([In()] short Button, [In()] short Shift, [In()] int X, [In()] int Y);
 
-    [ComVisible(false), TypeLibType(0x10)]
+    [ComVisible(false)]
     public delegate void IiSevenSegmentClockSMPTEXEvents_OnMouseMoveEventHandler([In()] short Shift, [In()] int X, [In()] int Y);
 
-    [ComVisible(false), TypeLibType(0x10)]
+    [ComVisible(false)]
     public delegate void IiSevenSegmentClockSMPTEXEvents_OnMouseUpEventHandler([In()] short Button, [In()] short Shift, [In()] int X, [In()] int Y);
 
-    [TypeLibType(0x10), ComVisible(false)]
     public delegate void IiSevenSegmentClockSMPTEXEvents_OnNewOPCDataEventHandler([In()] int Index);
 
-    [ComVisible(false), TypeLibType(0x10)]
+    [ComVisible(false)]
     public delegate void IiSevenSegmentClockSMPTEXEvents_OnValueChangeEventHandler();
 }

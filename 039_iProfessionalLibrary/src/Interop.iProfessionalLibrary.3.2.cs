@@ -649,7 +649,6 @@ namespace iProfessionalLibrary
     ///    </para>
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiKeyBoardXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Data);
     
     /// <summary>
@@ -661,7 +660,6 @@ namespace iProfessionalLibrary
     ///    </para>
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiKeyBoardXEvents_OnClickEventHandler();
     
     /// <summary>
@@ -673,7 +671,6 @@ namespace iProfessionalLibrary
     ///    </para>
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiKeyBoardXEvents_OnDblClickEventHandler();
     
     /// <summary>
@@ -685,7 +682,6 @@ namespace iProfessionalLibrary
     ///    </para>
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiKeyBoardXEvents_OnKeyDownEventHandler([In, Out] ref short Key, [In] short Shift);
     
     /// <summary>
@@ -697,7 +693,6 @@ namespace iProfessionalLibrary
     ///    </para>
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiKeyBoardXEvents_OnKeyPressEventHandler([In, Out] ref short Key);
     
     /// <summary>
@@ -709,7 +704,6 @@ namespace iProfessionalLibrary
     ///    </para>
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiKeyBoardXEvents_OnKeyUpEventHandler([In, Out] ref short Key, [In] short Shift);
     
     /// <summary>
@@ -721,7 +715,6 @@ namespace iProfessionalLibrary
     ///    </para>
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiKeyBoardXEvents_OnMouseDownEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
     
     /// <summary>
@@ -733,7 +726,6 @@ namespace iProfessionalLibrary
     ///    </para>
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiKeyBoardXEvents_OnMouseMoveEventHandler([In] short Shift, [In] int X, [In] int Y);
     
     /// <summary>
@@ -745,7 +737,6 @@ namespace iProfessionalLibrary
     ///    </para>
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiKeyBoardXEvents_OnMouseUpEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
     
     /// <summary>
@@ -757,6 +748,5 @@ namespace iProfessionalLibrary
     ///    </para>
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IiKeyBoardXEvents_OnNewOPCDataEventHandler([In] int Index);
 }

@@ -400,70 +400,60 @@ namespace iProfessionalLibrary
     /// IiSwitchQuadXEvents_OnClickLeftEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnClickLeftEventHandler();
     
     /// <summary>
     /// IiSwitchQuadXEvents_OnClickUpEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnClickUpEventHandler();
     
     /// <summary>
     /// IiSwitchQuadXEvents_OnClickRightEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnClickRightEventHandler();
     
     /// <summary>
     /// IiSwitchQuadXEvents_OnClickDownEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnClickDownEventHandler();
     
     /// <summary>
     /// IiSwitchQuadXEvents_OnValueXChangeEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnValueXChangeEventHandler();
     
     /// <summary>
     /// IiSwitchQuadXEvents_OnValueYChangeEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnValueYChangeEventHandler();
     
     /// <summary>
     /// IiSwitchQuadXEvents_OnKeyPressEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnKeyPressEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short Key);
     
     /// <summary>
     /// IiSwitchQuadXEvents_OnClickEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnClickEventHandler();
     
     /// <summary>
     /// IiSwitchQuadXEvents_OnDblClickEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnDblClickEventHandler();
     
     /// <summary>
     /// IiSwitchQuadXEvents_OnMouseDownEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnMouseDownEventHandler(
         [System.Runtime.InteropServices.In()] short Button, 
         [System.Runtime.InteropServices.In()] short Shift, 
@@ -474,7 +464,6 @@ namespace iProfessionalLibrary
     /// IiSwitchQuadXEvents_OnMouseMoveEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnMouseMoveEventHandler(
         [System.Runtime.InteropServices.In()] short Shift, 
         [System.Runtime.InteropServices.In()] int X, 
@@ -484,7 +473,6 @@ namespace iProfessionalLibrary
     /// IiSwitchQuadXEvents_OnMouseUpEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnMouseUpEventHandler(
         [System.Runtime.InteropServices.In()] short Button, 
         [System.Runtime.InteropServices.In()] short Shift, 
@@ -495,7 +483,6 @@ namespace iProfessionalLibrary
     /// IiSwitchQuadXEvents_OnKeyDownEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnKeyDownEventHandler(
         [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short Key, 
         [System.Runtime.InteropServices.In()] short Shift);
@@ -504,7 +491,6 @@ namespace iProfessionalLibrary
     /// IiSwitchQuadXEvents_OnKeyUpEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnKeyUpEventHandler(
         [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short Key, 
         [System.Runtime.InteropServices.In()] short Shift);
@@ -513,28 +499,24 @@ namespace iProfessionalLibrary
     /// IiSwitchQuadXEvents_OnValueXChangeUserEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnValueXChangeUserEventHandler();
     
     /// <summary>
     /// IiSwitchQuadXEvents_OnValueYChangeUserEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnValueYChangeUserEventHandler();
     
     /// <summary>
     /// IiSwitchQuadXEvents_OnNewOPCDataEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnNewOPCDataEventHandler([System.Runtime.InteropServices.In()] int Index);
     
     /// <summary>
     /// IiSwitchQuadXEvents_OnBeforeNewOPCDataEventHandler Delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IiSwitchQuadXEvents_OnBeforeNewOPCDataEventHandler(
         [System.Runtime.InteropServices.In()] int Index, 
         [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Data);

@@ -27,6 +27,63 @@ namespace iProfessionalLibrary {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4200)]
         int GetObjectPointer();
+
+        [DispId(1)]
+        bool Enabled1 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(2)]
+        bool Enabled2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(3)]
+        bool Enabled3 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(4)]
+        bool Enabled4 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(5)]
+        bool Enabled5 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(6)]
+        bool Enabled6 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(7)]
+        bool Enabled7 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(8)]
+        bool Enabled8 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(9)]
+        bool Enabled9 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(10)]
+        int Interval1 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(11)]
+        int Interval2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(12)]
+        int Interval3 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(13)]
+        int Interval4 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(14)]
+        int Interval5 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(15)]
+        int Interval6 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(16)]
+        int Interval7 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(17)]
+        int Interval8 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(18)]
+        int Interval9 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(20)]
+        int ComponentHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
 
     /// <summary>
@@ -94,47 +151,36 @@ namespace iProfessionalLibrary {
     /// exported type library.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiTimersXEvents_OnTimer1EventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiTimersXEvents_OnTimer2EventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiTimersXEvents_OnTimer3EventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiTimersXEvents_OnTimer4EventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiTimersXEvents_OnTimer5EventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiTimersXEvents_OnTimer6EventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiTimersXEvents_OnTimer7EventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiTimersXEvents_OnTimer8EventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiTimersXEvents_OnTimer9EventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiThreadTimersXEvents_OnTimer8EventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiThreadTimersXEvents_OnTimer9EventHandler();
 
     /// <summary>
@@ -331,6 +377,51 @@ namespace iProfessionalLibrary {
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4135)]
         void SetOPCItemOffset([In] int Index, [In] double Value);
+
+        [DispId(-514)]
+        bool Enabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(1)]
+        bool Opened { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(2)]
+        uint OpenedColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(3)]
+        uint ClosedColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(4)]
+        bool ChangeBodyColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(5)]
+        uint BackGroundColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(6)]
+        iProfessionalLibrary.TxiOrientation Orientation { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(7)]
+        int UpdateFrameRate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(30)]
+        iProfessionalLibrary.TxiBevelStyle BorderStyle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(38)]
+        bool Visible { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(39)]
+        bool OptionSaveAllProperties { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(40)]
+        int Width { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(42)]
+        int Height { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(44)]
+        int ComponentHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+
+        [DispId(4206)]
+        bool AutoFrameRate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
     }
 
     /// <summary>
@@ -409,19 +500,15 @@ namespace iProfessionalLibrary {
     }
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiValveXEvents_OnClickEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiValveXEvents_OnDblClickEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiValveXEvents_OnChangeEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiValveXEvents_OnChangeUserEventHandler();
 
     /// <summary>
@@ -429,25 +516,20 @@ namespace iProfessionalLibrary {
     /// so handler changes to Data reach the control.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiValveXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [In][Out][MarshalAs(UnmanagedType.Struct)] ref object Data);
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiValveXEvents_OnMouseDownEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
     /// <summary>
     /// Keeps Key as ref so the handler's rewrite of the key flows back through the event sink.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiValveXEvents_OnKeyPressEventHandler([In][Out] ref short Key);
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiValveXEvents_OnKeyDownEventHandler([In][Out] ref short Key, [In] short Shift);
 
     [ComVisible(false)]
-    [TypeLibType(16)]    
     public delegate void IiValveXEvents_OnKeyUpEventHandler([In][Out] ref short Key, [In] short Shift);
 }

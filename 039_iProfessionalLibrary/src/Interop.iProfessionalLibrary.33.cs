@@ -7,7 +7,6 @@ namespace iProfessionalLibrary
     /// The parameter types must stay in step with the valve control's COM event arguments for the
     /// handler to bind. Shift stays a 16-bit short.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiValveXEvents_OnMouseMoveEventHandler([In] short Shift, [In] int X, [In] int Y);
 
@@ -16,13 +15,11 @@ namespace iProfessionalLibrary
     /// breaks the match with the event's arguments.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IiValveXEvents_OnMouseUpEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
     /// <summary>
     /// Index is handed through as the control raises it, and no range check is applied here.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IiValveXEvents_OnNewOPCDataEventHandler([In] int Index);
 

@@ -183,63 +183,48 @@ namespace iProfessionalLibrary
                     int Col);
     }
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedMatrixXEvents_OnClickEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void IiLedMatrixXEvents_OnDblClickEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void IiLedMatrixXEvents_OnMouseDownEventHandler([InAttribute()] short Button, [InAttribute()] short Shift, [InAttribute()] int X, [InAttribute()] int Y);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void IiLedMatrixXEvents_OnMouseMoveEventHandler([InAttribute()] short Shift, [InAttribute()] int X, [InAttribute()] int Y);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedMatrixXEvents_OnMouseUpEventHandler([InAttribute()] short Button, [InAttribute()] short Shift, [InAttribute()] int X, [InAttribute()] int Y);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void IiLedMatrixXEvents_OnClickIndicatorEventHandler([InAttribute()] int Row, [InAttribute()] int Col);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void IiLedMatrixXEvents_OnNewOPCDataEventHandler([InAttribute()] int Index);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedMatrixXEvents_OnBeforeNewOPCDataEventHandler([InAttribute()] int Index, [InAttribute(), OutAttribute(), MarshalAs(UnmanagedType.Struct)] ref object Data);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void IiLedMatrixXEvents_OnKeyPressEventHandler([InAttribute(), OutAttribute()] ref short Key);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void IiLedMatrixXEvents_OnKeyDownEventHandler([InAttribute(), OutAttribute()] ref short Key, [InAttribute()] short Shift);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedMatrixXEvents_OnKeyUpEventHandler([InAttribute(), OutAttribute()] ref short Key, [InAttribute()] short Shift);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedMatrixXEvents_OnDblClickIndicatorEventHandler([InAttribute()] int Row, [InAttribute()] int Col);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void IiLedMatrixXEvents_OnMouseDownIndicatorEventHandler([InAttribute()] int Row, [InAttribute()] int Col);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)(16)))]
     public delegate void IiLedMatrixXEvents_OnMouseMoveIndicatorEventHandler([InAttribute()] int Row, [InAttribute()] int Col);
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void IiLedMatrixXEvents_OnMouseUpIndicatorEventHandler([InAttribute()] int Row, [InAttribute()] int Col);
     
@@ -772,5 +757,89 @@ namespace iProfessionalLibrary
                     int Index, 
                     [InAttribute()] 
                     double Value);
+
+        [DispId(1)]
+        bool AutoSize { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(2)]
+        uint IndicatorActiveColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(3)]
+        int ColCount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(4)]
+        int RowCount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(5)]
+        TxiLedMatrixIndiatorStyle IndicatorStyle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(6)]
+        int IndicatorWidth { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(7)]
+        int IndicatorHeight { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(8)]
+        TxiBevelStyle IndicatorBevelStyle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(9)]
+        int OuterMargin { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(10)]
+        int SpacingHorizontal { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(11)]
+        int SpacingVertical { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(12)]
+        uint BackGroundColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(13)]
+        TxiBevelStyle BorderStyle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(17)]
+        stdole.IFontDisp IndicatorCaptionActiveFont { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(18)]
+        stdole.IFontDisp IndicatorCaptionInactiveFont { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(19)]
+        uint IndicatorCaptionActiveFontColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(20)]
+        uint IndicatorCaptionInactiveFontColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(23)]
+        bool Enabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(24)]
+        bool IndicatorShowReflection { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(25)]
+        bool Transparent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(31)]
+        int UpdateFrameRate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(34)]
+        int ComponentHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+
+        [DispId(38)]
+        bool CachedDrawing { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(39)]
+        bool Visible { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(40)]
+        int Width { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(41)]
+        int Height { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(4205)]
+        bool OptionSaveAllProperties { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        [DispId(4206)]
+        bool AutoFrameRate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
     }
 }

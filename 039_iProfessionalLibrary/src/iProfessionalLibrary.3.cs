@@ -294,44 +294,34 @@ namespace iProfessionalLibrary
     /// TypeLibType 0x10 hides the delegate in the type library. Its signature mirrors
     /// IiPipeXEvents.OnBeforeNewOPCData, so a change to either needs the same change in the other.
     /// </summary>
-    [TypeLibType(0x10)]
     [ComVisible(false)]
     public delegate void IiPipeXEvents_OnBeforeNewOPCDataEventHandler([In] int Index, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Data);
 
     [ComVisible(false)]
-    [TypeLibType(0x10)]
     public delegate void IiPipeXEvents_OnClickEventHandler();
 
-    [TypeLibType(0x10)]
     [ComVisible(false)]
     public delegate void IiPipeXEvents_OnDblClickEventHandler();
 
-    [TypeLibType(0x10)]
     [ComVisible(false)]
     public delegate void IiPipeXEvents_OnKeyDownEventHandler([In, Out] ref short Key, [In] short Shift);
 
-    [TypeLibType(0x10)]
     [ComVisible(false)]
     public delegate void IiPipeXEvents_OnKeyPressEventHandler([In, Out] ref short Key);
 
-    [TypeLibType(0x10)]
     [ComVisible(false)]
     public delegate void IiPipeXEvents_OnKeyUpEventHandler([In, Out] ref short Key, [In] short Shift);
 
     [ComVisible(false)]
-    [TypeLibType(0x10)]
     public delegate void IiPipeXEvents_OnMouseDownEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
-    [TypeLibType(0x10)]
     [ComVisible(false)]
     public delegate void IiPipeXEvents_OnMouseMoveEventHandler([In] short Shift, [In] int X, [In] int Y);
 
     [ComVisible(false)]
-    [TypeLibType(0x10)]
     public delegate void IiPipeXEvents_OnMouseUpEventHandler([In] short Button, [In] short Shift, [In] int X, [In] int Y);
 
     [ComVisible(false)]
-    [TypeLibType(0x10)]
     public delegate void IiPipeXEvents_OnNewOPCDataEventHandler([In] int Index);
 
     /// <summary>

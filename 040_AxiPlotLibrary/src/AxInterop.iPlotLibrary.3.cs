@@ -5,7 +5,7 @@ namespace AxiPlotLibrary
     using System.Windows.Forms;
     using iPlotLibrary;
     
-    public partial class AxiXYPlotX : System.Windows.Forms.AxHost
+    public partial class AxiXYPlotX : AxHost
     {
         
         /// <summary>
@@ -384,7 +384,7 @@ namespace AxiPlotLibrary
             // The IPictureDisp from the control is turned into a managed picture by
             // AxHost.GetPictureFromIPicture and then cast to Image. A caller gets a System.Drawing
             // type, not a COM interface.
-            return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(result)));
+            return ((System.Drawing.Image)(AxHost.GetPictureFromIPicture(result)));
         }
         
         public virtual void RepaintAll()
@@ -1018,7 +1018,7 @@ namespace AxiPlotLibrary
                 this.eventMulticaster = new AxiXYPlotXEventMulticaster(this);
                 // The cookie is the only reference kept to the connection, and DetachSink
                 // disconnects through it alone.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(IiXYPlotXEvents));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(IiXYPlotXEvents));
             }
             catch (System.Exception)
             {
@@ -1065,9 +1065,9 @@ namespace AxiPlotLibrary
         /// </summary>
         internal void RaiseOnOnMouseWheelChannel(object sender, IiXYPlotXEvents_OnMouseWheelChannelEvent e)
         {
-            if ((this.ey != null))
+            if ((this.OnMouseWheelChannel != null))
             {
-                this.ey(sender, e);
+                this.OnMouseWheelChannel(sender, e);
             }
         }
         
@@ -1077,9 +1077,9 @@ namespace AxiPlotLibrary
         /// </summary>
         internal void RaiseOnOnMouseWheelLimit(object sender, IiXYPlotXEvents_OnMouseWheelLimitEvent e)
         {
-            if ((this.ez != null))
+            if ((this.OnMouseWheelLimit != null))
             {
-                this.ez(sender, e);
+                this.OnMouseWheelLimit(sender, e);
             }
         }
         
@@ -1089,9 +1089,9 @@ namespace AxiPlotLibrary
         /// </summary>
         internal void RaiseOnOnMouseWheelDataCursor(object sender, IiXYPlotXEvents_OnMouseWheelDataCursorEvent e)
         {
-            if ((this.fa != null))
+            if ((this.OnMouseWheelDataCursor != null))
             {
-                this.fa(sender, e);
+                this.OnMouseWheelDataCursor(sender, e);
             }
         }
     }

@@ -135,422 +135,422 @@ namespace AxiPlotLibrary
 
 		internal void RaiseOnOnAddDataCursor(object sender, IiPlotXEvents_OnAddDataCursorEvent  e)
 		{
-			if (OnAddDataCursor != null) OnAddDataCursor( sender, e );
+			if (onAddDataCursor != null) onAddDataCursor( sender, e );
 		}
 
 		internal void RaiseOnOnAddDataView(object sender, IiPlotXEvents_OnAddDataViewEvent  e)
 		{
-			if (OnAddDataView != null) OnAddDataView( sender, e );
+			if (onAddDataView != null) onAddDataView( sender, e );
 		}
 
 		internal void RaiseOnOnAddLegend(object sender, IiPlotXEvents_OnAddLegendEvent  e)
 		{
-			if (OnAddLegend != null) OnAddLegend( sender, e );
+			if (onAddLegend != null) onAddLegend( sender, e );
 		}
 
 		internal void RaiseOnOnAddLimit(object sender, IiPlotXEvents_OnAddLimitEvent  e)
 		{
-			if (OnAddLimit != null) OnAddLimit( sender, e );
+			if (onAddLimit != null) onAddLimit( sender, e );
 		}
 
 		internal void RaiseOnOnAddTable(object sender, IiPlotXEvents_OnAddTableEvent  e)
 		{
-			if (OnAddTable != null) OnAddTable( sender, e );
+			if (onAddTable != null) onAddTable( sender, e );
 		}
 
 		internal void RaiseOnOnAddAnnotation(object sender, IiPlotXEvents_OnAddAnnotationEvent  e)
 		{
-			if (OnAddAnnotation != null) OnAddAnnotation( sender, e );
+			if (onAddAnnotation != null) onAddAnnotation( sender, e );
 		}
 
 		internal void RaiseOnOnRemoveChannel(object sender, IiPlotXEvents_OnRemoveChannelEvent  e)
 		{
-			if (OnRemoveChannel != null) OnRemoveChannel( sender, e );
+			if (onRemoveChannel != null) onRemoveChannel( sender, e );
 		}
 
 		internal void RaiseOnOnRemoveXAxis(object sender, IiPlotXEvents_OnRemoveXAxisEvent  e)
 		{
-			if (OnRemoveXAxis != null) OnRemoveXAxis( sender, e );
+			if (onRemoveXAxis != null) onRemoveXAxis( sender, e );
 		}
 
 		internal void RaiseOnOnRemoveYAxis(object sender, IiPlotXEvents_OnRemoveYAxisEvent  e)
 		{
-			if (OnRemoveYAxis != null) OnRemoveYAxis( sender, e );
+			if (onRemoveYAxis != null) onRemoveYAxis( sender, e );
 		}
 
 		internal void RaiseOnOnRemoveDataCursor(object sender, IiPlotXEvents_OnRemoveDataCursorEvent  e)
 		{
-			if (OnRemoveDataCursor != null) OnRemoveDataCursor( sender, e );
+			if (onRemoveDataCursor != null) onRemoveDataCursor( sender, e );
 		}
 
 		internal void RaiseOnOnRemoveDataView(object sender, IiPlotXEvents_OnRemoveDataViewEvent  e)
 		{
-			if (OnRemoveDataView != null) OnRemoveDataView( sender, e );
+			if (onRemoveDataView != null) onRemoveDataView( sender, e );
 		}
 
 		internal void RaiseOnOnRemoveLegend(object sender, IiPlotXEvents_OnRemoveLegendEvent  e)
 		{
-			if (OnRemoveLegend != null) OnRemoveLegend( sender, e );
+			if (onRemoveLegend != null) onRemoveLegend( sender, e );
 		}
 
 		internal void RaiseOnOnRemoveLimit(object sender, IiPlotXEvents_OnRemoveLimitEvent  e)
 		{
-			if (OnRemoveLimit != null) OnRemoveLimit( sender, e );
+			if (onRemoveLimit != null) onRemoveLimit( sender, e );
 		}
 
 		internal void RaiseOnOnRemoveTable(object sender, IiPlotXEvents_OnRemoveTableEvent  e)
 		{
-			if (OnRemoveTable != null) OnRemoveTable( sender, e );
+			if (onRemoveTable != null) onRemoveTable( sender, e );
 		}
 
 		internal void RaiseOnOnRemoveAnnotation(object sender, IiPlotXEvents_OnRemoveAnnotationEvent  e)
 		{
-			if (OnRemoveAnnotation != null) OnRemoveAnnotation( sender, e );
+			if (onRemoveAnnotation != null) onRemoveAnnotation( sender, e );
 		}
 
 		internal void RaiseOnOnDataPointMoved(object sender, IiPlotXEvents_OnDataPointMovedEvent  e)
 		{
-			if (OnDataPointMoved != null) OnDataPointMoved( sender, e );
+			if (onDataPointMoved != null) onDataPointMoved( sender, e );
 		}
 
 		internal void RaiseOnOnMouseWheelXAxis(object sender, IiPlotXEvents_OnMouseWheelXAxisEvent  e)
 		{
-			if (OnMouseWheelXAxis != null) OnMouseWheelXAxis( sender, e );
+			if (onMouseWheelXAxis != null) onMouseWheelXAxis( sender, e );
 		}
 
 		internal void RaiseOnOnMouseWheelYAxis(object sender, IiPlotXEvents_OnMouseWheelYAxisEvent  e)
 		{
-			if (OnMouseWheelYAxis != null) OnMouseWheelYAxis( sender, e );
+			if (onMouseWheelYAxis != null) onMouseWheelYAxis( sender, e );
 		}
 
 		internal void RaiseOnOnMouseWheelDataView(object sender, IiPlotXEvents_OnMouseWheelDataViewEvent  e)
 		{
-			if (OnMouseWheelDataView != null) OnMouseWheelDataView( sender, e );
+			if (onMouseWheelDataView != null) onMouseWheelDataView( sender, e );
 		}
 
 		internal void RaiseOnOnMouseWheelLegend(object sender, IiPlotXEvents_OnMouseWheelLegendEvent  e)
 		{
-			if (OnMouseWheelLegend != null) OnMouseWheelLegend( sender, e );
+			if (onMouseWheelLegend != null) onMouseWheelLegend( sender, e );
 		}
 
 		internal void RaiseOnOnDblClickAnnotation(object sender, IiPlotXEvents_OnDblClickAnnotationEvent  e)
 		{
-			if (OnDblClickAnnotation != null) OnDblClickAnnotation( sender, e );
+			if (onDblClickAnnotation != null) onDblClickAnnotation( sender, e );
 		}
 
 		internal void RaiseOnOnXAxisMinSpanChange(object sender, IiPlotXEvents_OnXAxisMinSpanChangeEvent  e)
 		{
-			if (OnXAxisMinSpanChange != null) OnXAxisMinSpanChange( sender, e );
+			if (onXAxisMinSpanChange != null) onXAxisMinSpanChange( sender, e );
 		}
 
 		internal void RaiseOnOnYAxisMinSpanChange(object sender, IiPlotXEvents_OnYAxisMinSpanChangeEvent  e)
 		{
-			if (OnYAxisMinSpanChange != null) OnYAxisMinSpanChange( sender, e );
+			if (onYAxisMinSpanChange != null) onYAxisMinSpanChange( sender, e );
 		}
 
 		internal void RaiseOnOnAfterSaveProperties(object sender, EventArgs e)
 		{
-			if (OnAfterSaveProperties != null) OnAfterSaveProperties( sender, e );
+			if (onAfterSaveProperties != null) onAfterSaveProperties( sender, e );
 		}
 
 		internal void RaiseOnOnAfterLoadData(object sender, EventArgs e)
 		{
-			if (OnAfterLoadData != null) OnAfterLoadData( sender, e );
+			if (onAfterLoadData != null) onAfterLoadData( sender, e );
 		}
 
 		internal void RaiseOnOnAfterSaveData(object sender, EventArgs e)
 		{
-			if (OnAfterSaveData != null) OnAfterSaveData( sender, e );
+			if (onAfterSaveData != null) onAfterSaveData( sender, e );
 		}
 
 		internal void RaiseOnOnAfterOpenEditor(object sender, EventArgs e)
 		{
-			if (OnAfterOpenEditor != null) OnAfterOpenEditor( sender, e );
+			if (onAfterOpenEditor != null) onAfterOpenEditor( sender, e );
 		}
 
 		internal void RaiseOnOnAfterCloseEditor(object sender, EventArgs e)
 		{
-			if (OnAfterCloseEditor != null) OnAfterCloseEditor( sender, e );
+			if (onAfterCloseEditor != null) onAfterCloseEditor( sender, e );
 		}
 
 		internal void RaiseOnOnBeforeDataCursorUpdate(object sender, IiPlotXEvents_OnBeforeDataCursorUpdateEvent  e)
 		{
-			if (OnBeforeDataCursorUpdate != null) OnBeforeDataCursorUpdate( sender, e );
+			if (onBeforeDataCursorUpdate != null) onBeforeDataCursorUpdate( sender, e );
 		}
 
 		internal void RaiseOnOnXAxisCustomizeHint(object sender, IiPlotXEvents_OnXAxisCustomizeHintEvent  e)
 		{
-			if (OnXAxisCustomizeHint != null) OnXAxisCustomizeHint( sender, e );
+			if (onXAxisCustomizeHint != null) onXAxisCustomizeHint( sender, e );
 		}
 
 		internal void RaiseOnOnYAxisCustomizeHint(object sender, IiPlotXEvents_OnYAxisCustomizeHintEvent  e)
 		{
-			if (OnYAxisCustomizeHint != null) OnYAxisCustomizeHint( sender, e );
+			if (onYAxisCustomizeHint != null) onYAxisCustomizeHint( sender, e );
 		}
 
 		internal void RaiseOnOnToolBarCustomizeHint(object sender, IiPlotXEvents_OnToolBarCustomizeHintEvent  e)
 		{
-			if (OnToolBarCustomizeHint != null) OnToolBarCustomizeHint( sender, e );
+			if (onToolBarCustomizeHint != null) onToolBarCustomizeHint( sender, e );
 		}
 
 		internal void RaiseOnOnToolBarButtonClick(object sender, IiPlotXEvents_OnToolBarButtonClickEvent  e)
 		{
-			if (OnToolBarButtonClick != null) OnToolBarButtonClick( sender, e );
+			if (onToolBarButtonClick != null) onToolBarButtonClick( sender, e );
 		}
 
 		internal void RaiseOnOnMouseDownXAxis(object sender, IiPlotXEvents_OnMouseDownXAxisEvent  e)
 		{
-			if (OnMouseDownXAxis != null) OnMouseDownXAxis( sender, e );
+			if (onMouseDownXAxis != null) onMouseDownXAxis( sender, e );
 		}
 
 		internal void RaiseOnOnMouseDownYAxis(object sender, IiPlotXEvents_OnMouseDownYAxisEvent  e)
 		{
-			if (OnMouseDownYAxis != null) OnMouseDownYAxis( sender, e );
+			if (onMouseDownYAxis != null) onMouseDownYAxis( sender, e );
 		}
 
 		internal void RaiseOnOnMouseDownDataView(object sender, IiPlotXEvents_OnMouseDownDataViewEvent  e)
 		{
-			if (OnMouseDownDataView != null) OnMouseDownDataView( sender, e );
+			if (onMouseDownDataView != null) onMouseDownDataView( sender, e );
 		}
 
 		internal void RaiseOnOnMouseDownLegend(object sender, IiPlotXEvents_OnMouseDownLegendEvent  e)
 		{
-			if (OnMouseDownLegend != null) OnMouseDownLegend( sender, e );
+			if (onMouseDownLegend != null) onMouseDownLegend( sender, e );
 		}
 
 		internal void RaiseOnOnMouseDownChannel(object sender, IiPlotXEvents_OnMouseDownChannelEvent  e)
 		{
-			if (OnMouseDownChannel != null) OnMouseDownChannel( sender, e );
+			if (onMouseDownChannel != null) onMouseDownChannel( sender, e );
 		}
 
 		internal void RaiseOnOnMouseDownLimit(object sender, IiPlotXEvents_OnMouseDownLimitEvent  e)
 		{
-			if (OnMouseDownLimit != null) OnMouseDownLimit( sender, e );
+			if (onMouseDownLimit != null) onMouseDownLimit( sender, e );
 		}
 
 		internal void RaiseOnOnMouseDownDataCursor(object sender, IiPlotXEvents_OnMouseDownDataCursorEvent  e)
 		{
-			if (OnMouseDownDataCursor != null) OnMouseDownDataCursor( sender, e );
+			if (onMouseDownDataCursor != null) onMouseDownDataCursor( sender, e );
 		}
 
 		internal void RaiseOnOnMouseDownAnnotation(object sender, IiPlotXEvents_OnMouseDownAnnotationEvent  e)
 		{
-			if (OnMouseDownAnnotation != null) OnMouseDownAnnotation( sender, e );
+			if (onMouseDownAnnotation != null) onMouseDownAnnotation( sender, e );
 		}
 
 		internal void RaiseOnOnMouseUpXAxis(object sender, IiPlotXEvents_OnMouseUpXAxisEvent  e)
 		{
-			if (OnMouseUpXAxis != null) OnMouseUpXAxis( sender, e );
+			if (onMouseUpXAxis != null) onMouseUpXAxis( sender, e );
 		}
 
 		internal void RaiseOnOnMouseUpYAxis(object sender, IiPlotXEvents_OnMouseUpYAxisEvent  e)
 		{
-			if (OnMouseUpYAxis != null) OnMouseUpYAxis( sender, e );
+			if (onMouseUpYAxis != null) onMouseUpYAxis( sender, e );
 		}
 
 		internal void RaiseOnOnMouseUpDataView(object sender, IiPlotXEvents_OnMouseUpDataViewEvent  e)
 		{
-			if (OnMouseUpDataView != null) OnMouseUpDataView( sender, e );
+			if (onMouseUpDataView != null) onMouseUpDataView( sender, e );
 		}
 
 		internal void RaiseOnOnMouseUpLegend(object sender, IiPlotXEvents_OnMouseUpLegendEvent  e)
 		{
-			if (OnMouseUpLegend != null) OnMouseUpLegend( sender, e );
+			if (onMouseUpLegend != null) onMouseUpLegend( sender, e );
 		}
 
 		internal void RaiseOnOnMouseUpChannel(object sender, IiPlotXEvents_OnMouseUpChannelEvent  e)
 		{
-			if (OnMouseUpChannel != null) OnMouseUpChannel( sender, e );
+			if (onMouseUpChannel != null) onMouseUpChannel( sender, e );
 		}
 
 		internal void RaiseOnOnMouseUpLimit(object sender, IiPlotXEvents_OnMouseUpLimitEvent  e)
 		{
-			if (OnMouseUpLimit != null) OnMouseUpLimit( sender, e );
+			if (onMouseUpLimit != null) onMouseUpLimit( sender, e );
 		}
 
 		internal void RaiseOnOnMouseUpDataCursor(object sender, IiPlotXEvents_OnMouseUpDataCursorEvent  e)
 		{
-			if (OnMouseUpDataCursor != null) OnMouseUpDataCursor( sender, e );
+			if (onMouseUpDataCursor != null) onMouseUpDataCursor( sender, e );
 		}
 
 		internal void RaiseOnOnMouseUpAnnotation(object sender, IiPlotXEvents_OnMouseUpAnnotationEvent  e)
 		{
-			if (OnMouseUpAnnotation != null) OnMouseUpAnnotation( sender, e );
+			if (onMouseUpAnnotation != null) onMouseUpAnnotation( sender, e );
 		}
 
 		internal void RaiseOnOnMouseMoveXAxis(object sender, IiPlotXEvents_OnMouseMoveXAxisEvent  e)
 		{
-			if (OnMouseMoveXAxis != null) OnMouseMoveXAxis( sender, e );
+			if (onMouseMoveXAxis != null) onMouseMoveXAxis( sender, e );
 		}
 
 		internal void RaiseOnOnMouseMoveYAxis(object sender, IiPlotXEvents_OnMouseMoveYAxisEvent  e)
 		{
-			if (OnMouseMoveYAxis != null) OnMouseMoveYAxis( sender, e );
+			if (onMouseMoveYAxis != null) onMouseMoveYAxis( sender, e );
 		}
 
 		internal void RaiseOnOnMouseMoveDataView(object sender, IiPlotXEvents_OnMouseMoveDataViewEvent  e)
 		{
-			if (OnMouseMoveDataView != null) OnMouseMoveDataView( sender, e );
+			if (onMouseMoveDataView != null) onMouseMoveDataView( sender, e );
 		}
 
 		internal void RaiseOnOnBeforeZoomBox(object sender, IiPlotXEvents_OnBeforeZoomBoxEvent  e)
 		{
-			if (OnBeforeZoomBox != null) OnBeforeZoomBox( sender, e );
+			if (onBeforeZoomBox != null) onBeforeZoomBox( sender, e );
 		}
 
 		internal void RaiseOnOnAnnotationCoordinatesChange(object sender, IiPlotXEvents_OnAnnotationCoordinatesChangeEvent  e)
 		{
-			if (OnAnnotationCoordinatesChange != null) OnAnnotationCoordinatesChange( sender, e );
+			if (onAnnotationCoordinatesChange != null) onAnnotationCoordinatesChange( sender, e );
 		}
 
 		internal void RaiseOnOnKeyPress(object sender, IiPlotXEvents_OnKeyPressEvent  e)
 		{
-			if (OnKeyPress != null) OnKeyPress( sender, e );
+			if (onKeyPress != null) onKeyPress( sender, e );
 		}
 
 		internal void RaiseOnOnKeyDown(object sender, IiPlotXEvents_OnKeyDownEvent  e)
 		{
-			if (OnKeyDown != null) OnKeyDown( sender, e );
+			if (onKeyDown != null) onKeyDown( sender, e );
 		}
 
 		internal void RaiseOnOnKeyUp(object sender, IiPlotXEvents_OnKeyUpEvent  e)
 		{
-			if (OnKeyUp != null) OnKeyUp( sender, e );
+			if (onKeyUp != null) onKeyUp( sender, e );
 		}
 
 		internal void RaiseOnOnAnnotationCoordinatesChangeFinished(object sender, IiPlotXEvents_OnAnnotationCoordinatesChangeFinishedEvent  e)
 		{
-			if (OnAnnotationCoordinatesChangeFinished != null) OnAnnotationCoordinatesChangeFinished( sender, e );
+			if (onAnnotationCoordinatesChangeFinished != null) onAnnotationCoordinatesChangeFinished( sender, e );
 		}
 
 		internal void RaiseOnOnGotFocusAnnotation(object sender, IiPlotXEvents_OnGotFocusAnnotationEvent  e)
 		{
-			if (OnGotFocusAnnotation != null) OnGotFocusAnnotation( sender, e );
+			if (onGotFocusAnnotation != null) onGotFocusAnnotation( sender, e );
 		}
 
 		internal void RaiseOnOnLostFocusAnnotation(object sender, IiPlotXEvents_OnLostFocusAnnotationEvent  e)
 		{
-			if (OnLostFocusAnnotation != null) OnLostFocusAnnotation( sender, e );
+			if (onLostFocusAnnotation != null) onLostFocusAnnotation( sender, e );
 		}
 
 		internal void RaiseOnOnPopupMenuChannel(object sender, IiPlotXEvents_OnPopupMenuChannelEvent  e)
 		{
-			if (OnPopupMenuChannel != null) OnPopupMenuChannel( sender, e );
+			if (onPopupMenuChannel != null) onPopupMenuChannel( sender, e );
 		}
 
 		internal void RaiseOnOnPopupMenuXAxis(object sender, IiPlotXEvents_OnPopupMenuXAxisEvent  e)
 		{
-			if (OnPopupMenuXAxis != null) OnPopupMenuXAxis( sender, e );
+			if (onPopupMenuXAxis != null) onPopupMenuXAxis( sender, e );
 		}
 
 		internal void RaiseOnOnPopupMenuYAxis(object sender, IiPlotXEvents_OnPopupMenuYAxisEvent  e)
 		{
-			if (OnPopupMenuYAxis != null) OnPopupMenuYAxis( sender, e );
+			if (onPopupMenuYAxis != null) onPopupMenuYAxis( sender, e );
 		}
 
 		internal void RaiseOnOnPopupMenuDataCursor(object sender, IiPlotXEvents_OnPopupMenuDataCursorEvent  e)
 		{
-			if (OnPopupMenuDataCursor != null) OnPopupMenuDataCursor( sender, e );
+			if (onPopupMenuDataCursor != null) onPopupMenuDataCursor( sender, e );
 		}
 
 		internal void RaiseOnOnPopupMenuDataView(object sender, IiPlotXEvents_OnPopupMenuDataViewEvent  e)
 		{
-			if (OnPopupMenuDataView != null) OnPopupMenuDataView( sender, e );
+			if (onPopupMenuDataView != null) onPopupMenuDataView( sender, e );
 		}
 
 		internal void RaiseOnOnPopupMenuLegend(object sender, IiPlotXEvents_OnPopupMenuLegendEvent  e)
 		{
-			if (OnPopupMenuLegend != null) OnPopupMenuLegend( sender, e );
+			if (onPopupMenuLegend != null) onPopupMenuLegend( sender, e );
 		}
 
 		internal void RaiseOnOnPopupMenuAnnotation(object sender, IiPlotXEvents_OnPopupMenuAnnotationEvent  e)
 		{
-			if (OnPopupMenuAnnotation != null) OnPopupMenuAnnotation( sender, e );
+			if (onPopupMenuAnnotation != null) onPopupMenuAnnotation( sender, e );
 		}
 
 		internal void RaiseOnOnPopupMenuLimit(object sender, IiPlotXEvents_OnPopupMenuLimitEvent  e)
 		{
-			if (OnPopupMenuLimit != null) OnPopupMenuLimit( sender, e );
+			if (onPopupMenuLimit != null) onPopupMenuLimit( sender, e );
 		}
 
 		internal void RaiseOnOnDataCursorCustomizeHint(object sender, IiPlotXEvents_OnDataCursorCustomizeHintEvent  e)
 		{
-			if (OnDataCursorCustomizeHint != null) OnDataCursorCustomizeHint( sender, e );
+			if (onDataCursorCustomizeHint != null) onDataCursorCustomizeHint( sender, e );
 		}
 
 		internal void RaiseOnOnClickXAxis(object sender, IiPlotXEvents_OnClickXAxisEvent  e)
 		{
-			if (OnClickXAxis != null) OnClickXAxis( sender, e );
+			if (onClickXAxis != null) onClickXAxis( sender, e );
 		}
 
 		internal void RaiseOnOnClickYAxis(object sender, IiPlotXEvents_OnClickYAxisEvent  e)
 		{
-			if (OnClickYAxis != null) OnClickYAxis( sender, e );
+			if (onClickYAxis != null) onClickYAxis( sender, e );
 		}
 
 		internal void RaiseOnOnClickDataView(object sender, IiPlotXEvents_OnClickDataViewEvent  e)
 		{
-			if (OnClickDataView != null) OnClickDataView( sender, e );
+			if (onClickDataView != null) onClickDataView( sender, e );
 		}
 
 		internal void RaiseOnOnClickLegend(object sender, IiPlotXEvents_OnClickLegendEvent  e)
 		{
-			if (OnClickLegend != null) OnClickLegend( sender, e );
+			if (onClickLegendEvent != null) onClickLegendEvent( sender, e );
 		}
 
 		internal void RaiseOnOnClickChannel(object sender, IiPlotXEvents_OnClickChannelEvent  e)
 		{
-			if (OnClickChannel != null) OnClickChannel( sender, e );
+			if (onClickChannelEvent != null) onClickChannelEvent( sender, e );
 		}
 
 		internal void RaiseOnOnClickLimit(object sender, IiPlotXEvents_OnClickLimitEvent  e)
 		{
-			if (OnClickLimit != null) OnClickLimit( sender, e );
+			if (onClickLimitEvent != null) onClickLimitEvent( sender, e );
 		}
 
 		internal void RaiseOnOnClickDataCursor(object sender, IiPlotXEvents_OnClickDataCursorEvent  e)
 		{
-			if (OnClickDataCursor != null) OnClickDataCursor( sender, e );
+			if (onClickDataCursorEvent != null) onClickDataCursorEvent( sender, e );
 		}
 
 		internal void RaiseOnOnDblClickXAxis(object sender, IiPlotXEvents_OnDblClickXAxisEvent  e)
 		{
-			if (OnDblClickXAxis != null) OnDblClickXAxis( sender, e );
+			if (onDblClickXAxisEvent != null) onDblClickXAxisEvent( sender, e );
 		}
 
 		internal void RaiseOnOnDblClickYAxis(object sender, IiPlotXEvents_OnDblClickYAxisEvent  e)
 		{
-			if (OnDblClickYAxis != null) OnDblClickYAxis( sender, e );
+			if (onDblClickYAxisEvent != null) onDblClickYAxisEvent( sender, e );
 		}
 
 		internal void RaiseOnOnDblClickDataView(object sender, IiPlotXEvents_OnDblClickDataViewEvent  e)
 		{
-			if (OnDblClickDataView != null) OnDblClickDataView( sender, e );
+			if (onDblClickDataViewEvent != null) onDblClickDataViewEvent( sender, e );
 		}
 
 		internal void RaiseOnOnDblClickLegend(object sender, IiPlotXEvents_OnDblClickLegendEvent  e)
 		{
-			if (OnDblClickLegend != null) OnDblClickLegend( sender, e );
+			if (onDblClickLegendEvent != null) onDblClickLegendEvent( sender, e );
 		}
 
 		internal void RaiseOnOnDblClickChannel(object sender, IiPlotXEvents_OnDblClickChannelEvent  e)
 		{
-			if (OnDblClickChannel != null) OnDblClickChannel( sender, e );
+			if (onDblClickChannelEvent != null) onDblClickChannelEvent( sender, e );
 		}
 
 		internal void RaiseOnOnDblClickLimit(object sender, IiPlotXEvents_OnDblClickLimitEvent  e)
 		{
-			if (OnDblClickLimit != null) OnDblClickLimit( sender, e );
+			if (onDblClickLimitEvent != null) onDblClickLimitEvent( sender, e );
 		}
 
 		internal void RaiseOnOnDblClickDataCursor(object sender, IiPlotXEvents_OnDblClickDataCursorEvent  e)
 		{
-			if (OnDblClickDataCursor != null) OnDblClickDataCursor( sender, e );
+			if (onDblClickDataCursorEvent != null) onDblClickDataCursorEvent( sender, e );
 		}
 
 		internal void RaiseOnOnDblClickDataPoint(object sender, IiPlotXEvents_OnDblClickDataPointEvent  e)
 		{
-			if (OnDblClickDataPoint != null) OnDblClickDataPoint( sender, e );
+			if (onDblClickDataPointEvent != null) onDblClickDataPointEvent( sender, e );
 		}
 
 		/// <summary>
@@ -560,62 +560,62 @@ namespace AxiPlotLibrary
 		/// </summary>
 		internal void RaiseOnOnClick(object sender, EventArgs e)
 		{
-			if (OnClick != null) OnClick( sender, e );
+			if (onClickEvent != null) onClickEvent( sender, e );
 		}
 
 		internal void RaiseOnOnDblClick(object sender, EventArgs e)
 		{
-			if (OnDblClick != null) OnDblClick( sender, e );
+			if (onDblClickEvent != null) onDblClickEvent( sender, e );
 		}
 
 		internal void RaiseOnOnMouseDown(object sender, IiPlotXEvents_OnMouseDownEvent  e)
 		{
-			if (OnMouseDown != null) OnMouseDown( sender, e );
+			if (onMouseDownEvent != null) onMouseDownEvent( sender, e );
 		}
 
 		internal void RaiseOnOnMouseMove(object sender, IiPlotXEvents_OnMouseMoveEvent  e)
 		{
-			if (OnMouseMove != null) OnMouseMove( sender, e );
+			if (onMouseMoveEvent != null) onMouseMoveEvent( sender, e );
 		}
 
 		internal void RaiseOnOnMouseUp(object sender, IiPlotXEvents_OnMouseUpEvent  e)
 		{
-			if (OnMouseUp != null) OnMouseUp( sender, e );
+			if (onMouseUpEvent != null) onMouseUpEvent( sender, e );
 		}
 
 		internal void RaiseOnOnDataCursorChange(object sender, IiPlotXEvents_OnDataCursorChangeEvent  e)
 		{
-			if (OnDataCursorChange != null) OnDataCursorChange( sender, e );
+			if (onDataCursorChangeEvent != null) onDataCursorChangeEvent( sender, e );
 		}
 
 		internal void RaiseOnOnXAxisSpanChange(object sender, IiPlotXEvents_OnXAxisSpanChangeEvent  e)
 		{
-			if (OnXAxisSpanChange != null) OnXAxisSpanChange( sender, e );
+			if (onXAxisSpanChangeEvent != null) onXAxisSpanChangeEvent( sender, e );
 		}
 
 		internal void RaiseOnOnXAxisMinChange(object sender, IiPlotXEvents_OnXAxisMinChangeEvent  e)
 		{
-			if (OnXAxisMinChange != null) OnXAxisMinChange( sender, e );
+			if (onXAxisMinChangeEvent != null) onXAxisMinChangeEvent( sender, e );
 		}
 
 		internal void RaiseOnOnYAxisSpanChange(object sender, IiPlotXEvents_OnYAxisSpanChangeEvent  e)
 		{
-			if (OnYAxisSpanChange != null) OnYAxisSpanChange( sender, e );
+			if (onYAxisSpanChangeEvent != null) onYAxisSpanChangeEvent( sender, e );
 		}
 
 		internal void RaiseOnOnYAxisMinChange(object sender, IiPlotXEvents_OnYAxisMinChangeEvent  e)
 		{
-			if (OnYAxisMinChange != null) OnYAxisMinChange( sender, e );
+			if (onYAxisMinChangeEvent != null) onYAxisMinChangeEvent( sender, e );
 		}
 
 		internal void RaiseOnOnXAxisCustomizeLabel(object sender, IiPlotXEvents_OnXAxisCustomizeLabelEvent  e)
 		{
-			if (OnXAxisCustomizeLabel != null) OnXAxisCustomizeLabel( sender, e );
+			if (onXAxisCustomizeLabelEvent != null) onXAxisCustomizeLabelEvent( sender, e );
 		}
 
 		internal void RaiseOnOnYAxisCustomizeLabel(object sender, IiPlotXEvents_OnYAxisCustomizeLabelEvent  e)
 		{
-			if (OnYAxisCustomizeLabel != null) OnYAxisCustomizeLabel( sender, e );
+			if (onYAxisCustomizeLabelEvent != null) onYAxisCustomizeLabelEvent( sender, e );
 		}
 		
 		/// <summary>
@@ -624,92 +624,92 @@ namespace AxiPlotLibrary
 		/// </summary>
 		internal void RaiseOnOnBeforePrint(object sender, EventArgs e)
 		{
-			if (OnBeforePrint != null) OnBeforePrint(sender, e);
+			if (onBeforePrintEvent != null) onBeforePrintEvent(sender, e);
 		}
 
 		internal void RaiseOnOnAfterPrint(object sender, EventArgs e)
 		{
-			if (OnAfterPrint != null) OnAfterPrint(sender, e);
+			if (onAfterPrintEvent != null) onAfterPrintEvent(sender, e);
 		}
 
 		internal void RaiseOnOnClickDataPoint(object sender, IiPlotXEvents_OnClickDataPointEvent  e)
 		{
-			if (OnClickDataPoint != null) OnClickDataPoint( sender, e );
+			if (onClickDataPointEvent != null) onClickDataPointEvent( sender, e );
 		}
 
 		internal void RaiseOnOnClickAnnotation(object sender, IiPlotXEvents_OnClickAnnotationEvent  e)
 		{
-			if (OnClickAnnotation != null) OnClickAnnotation( sender, e );
+			if (onClickAnnotationEvent != null) onClickAnnotationEvent( sender, e );
 		}
 
 		internal void RaiseOnOnGotFocusChannel(object sender, IiPlotXEvents_OnGotFocusChannelEvent  e)
 		{
-			if (OnGotFocusChannel != null) OnGotFocusChannel( sender, e );
+			if (onGotFocusChannelEvent != null) onGotFocusChannelEvent( sender, e );
 		}
 
 		internal void RaiseOnOnGotFocusXAxis(object sender, IiPlotXEvents_OnGotFocusXAxisEvent  e)
 		{
-			if (OnGotFocusXAxis != null) OnGotFocusXAxis( sender, e );
+			if (onGotFocusXAxisEvent != null) onGotFocusXAxisEvent( sender, e );
 		}
 
 		internal void RaiseOnOnGotFocusYAxis(object sender, IiPlotXEvents_OnGotFocusYAxisEvent  e)
 		{
-			if (OnGotFocusYAxis != null) OnGotFocusYAxis( sender, e );
+			if (onGotFocusYAxisEvent != null) onGotFocusYAxisEvent( sender, e );
 		}
 
 		internal void RaiseOnOnGotFocusDataCursor(object sender, IiPlotXEvents_OnGotFocusDataCursorEvent  e)
 		{
-			if (OnGotFocusDataCursor != null) OnGotFocusDataCursor( sender, e );
+			if (onGotFocusDataCursorEvent != null) onGotFocusDataCursorEvent( sender, e );
 		}
 
 		internal void RaiseOnOnGotFocusDataView(object sender, IiPlotXEvents_OnGotFocusDataViewEvent  e)
 		{
-			if (OnGotFocusDataView != null) OnGotFocusDataView( sender, e );
+			if (onGotFocusDataViewEvent != null) onGotFocusDataViewEvent( sender, e );
 		}
 
 		internal void RaiseOnOnGotFocusLegend(object sender, IiPlotXEvents_OnGotFocusLegendEvent  e)
 		{
-			if (OnGotFocusLegend != null) OnGotFocusLegend( sender, e );
+			if (onGotFocusLegendEvent != null) onGotFocusLegendEvent( sender, e );
 		}
 
 		internal void RaiseOnOnLostFocusChannel(object sender, IiPlotXEvents_OnLostFocusChannelEvent  e)
 		{
-			if (OnLostFocusChannel != null) OnLostFocusChannel( sender, e );
+			if (onLostFocusChannelEvent != null) onLostFocusChannelEvent( sender, e );
 		}
 
 		internal void RaiseOnOnLostFocusXAxis(object sender, IiPlotXEvents_OnLostFocusXAxisEvent  e)
 		{
-			if (OnLostFocusXAxis != null) OnLostFocusXAxis( sender, e );
+			if (onLostFocusXAxisEvent != null) onLostFocusXAxisEvent( sender, e );
 		}
 
 		internal void RaiseOnOnLostFocusYAxis(object sender, IiPlotXEvents_OnLostFocusYAxisEvent  e)
 		{
-			if (OnLostFocusYAxis != null) OnLostFocusYAxis( sender, e );
+			if (onLostFocusYAxisEvent != null) onLostFocusYAxisEvent( sender, e );
 		}
 
 		internal void RaiseOnOnLostFocusDataCursor(object sender, IiPlotXEvents_OnLostFocusDataCursorEvent  e)
 		{
-			if (OnLostFocusDataCursor != null) OnLostFocusDataCursor( sender, e );
+			if (onLostFocusDataCursorEvent != null) onLostFocusDataCursorEvent( sender, e );
 		}
 
 		internal void RaiseOnOnLostFocusDataView(object sender, IiPlotXEvents_OnLostFocusDataViewEvent  e)
 		{
-			if (OnLostFocusDataView != null) OnLostFocusDataView( sender, e );
+			if (onLostFocusDataViewEvent != null) onLostFocusDataViewEvent( sender, e );
 		}
 
 		internal void RaiseOnOnLostFocusLegend(object sender, IiPlotXEvents_OnLostFocusLegendEvent  e)
 		{
-			if (OnLostFocusLegend != null) OnLostFocusLegend( sender, e );
+			if (onLostFocusLegendEvent != null) onLostFocusLegendEvent( sender, e );
 		}
 
 		internal void RaiseOnOnLimitLine1PositionChange(object sender, IiPlotXEvents_OnLimitLine1PositionChangeEvent  e)
 		{
-			if (OnLimitLine1PositionChange != null) OnLimitLine1PositionChange( sender, e );
+			if (onLimitLine1PositionChangeEvent != null) onLimitLine1PositionChangeEvent( sender, e );
 		}
 
 		internal void RaiseOnOnLimitLine2PositionChange(object sender, IiPlotXEvents_OnLimitLine2PositionChangeEvent  e)
 		{
-			if (OnLimitLine2PositionChange != null) OnLimitLine2PositionChange( sender, e );
+			if (onLimitLine2PositionChangeEvent != null) onLimitLine2PositionChangeEvent( sender, e );
 		}
 
 		/// <summary>
@@ -718,12 +718,12 @@ namespace AxiPlotLibrary
 		/// </summary>
 		internal void RaiseOnOnBeforeLoadProperties(object sender, EventArgs e)
 		{
-			if (OnBeforeLoadProperties != null) OnBeforeLoadProperties( sender, e );
+			if (onBeforeLoadPropertiesEvent != null) onBeforeLoadPropertiesEvent( sender, e );
 		}
 
 		internal void RaiseOnOnAfterLoadProperties(object sender, EventArgs e)
 		{
-			if (OnAfterLoadProperties != null) OnAfterLoadProperties( sender, e );
+			if (onAfterLoadPropertiesEvent != null) onAfterLoadPropertiesEvent( sender, e );
 		}
 	}
 

@@ -3,7 +3,7 @@ namespace AxiPlotLibrary
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.ComponentModel.DefaultEvent("OnClick")]
     [System.Windows.Forms.AxHost.ClsidAttribute("{1791c036-8981-492a-bd28-f2331bc9b7c7}")]
-    public partial class AxiPlotX :System.Windows.Forms.AxHost
+    public partial class AxiPlotX :AxHost
     {
         /// <summary>
         /// Host wrapper for the ActiveX charting control. AxHost creates the COM object from the

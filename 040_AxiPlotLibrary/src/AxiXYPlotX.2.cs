@@ -1,10 +1,7 @@
 namespace AxiPlotLibrary
 {
 
-[System.ComponentModel.DesignTimeVisible(true)]
-[System.ComponentModel.DefaultEvent("OnClick")]
-[System.Windows.Forms.AxHost.Clsid("{d1cae8f4-6dff-4187-b1b8-ddcf91f98a8a}")]
-public partial class AxiXYPlotX : System.Windows.Forms.AxHost
+public partial class AxiXYPlotX : AxHost
 {
     /// <summary>
     /// Each event here is raised only from a handler on the control's event sink, so handlers
@@ -324,7 +321,7 @@ public partial class AxiXYPlotX : System.Windows.Forms.AxHost
         }
         // GetIPictureFromPicture returns null for a null image, so passing null hands the control
         // a null picture rather than failing here.
-        stdole.IPictureDisp ocxAPicture = ((stdole.IPictureDisp)(System.Windows.Forms.AxHost.GetIPictureFromPicture(aPicture)));
+        stdole.IPictureDisp ocxAPicture = ((stdole.IPictureDisp)(AxHost.GetIPictureFromPicture(aPicture)));
         ocx.ImageListAdd(imageListIndex, ocxAPicture);
     }
     /// <summary>

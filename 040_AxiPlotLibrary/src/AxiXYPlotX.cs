@@ -1,9 +1,6 @@
 namespace AxiPlotLibrary
 {
-  [global::System.ComponentModel.DesignTimeVisible(true)]
-  [global::System.ComponentModel.DefaultEvent("OnClick")]
-  [global::System.Windows.Forms.AxHost.ClsidAttribute("{d1cae8f4-6dff-4187-b1b8-ddcf91f98a8a}")]
-  public partial class AxiXYPlotX : global::System.Windows.Forms.AxHost
+  public partial class AxiXYPlotX : AxHost
   {
     /// <summary>
     /// Each event below has its own delegate type, named after the control's event interface. That

@@ -11,7 +11,7 @@ namespace VSFlex8L
     [ComImport]
     [Guid("619E6B8D-81FA-42F8-A859-9B06EF8D81D1")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-    public interface IVSFlexGrid
+    public partial interface IVSFlexGrid
     {
         /// <summary>
         /// Negative dispatch IDs are the standard OLE ones: -552 is the About box, -522 MouseIcon,

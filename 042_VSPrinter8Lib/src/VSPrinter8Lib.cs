@@ -2,7 +2,6 @@ namespace VSPrinter8Lib {
     using System.Runtime.InteropServices;
     
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_StartDocEventHandler();
     
@@ -312,143 +311,111 @@ namespace VSPrinter8Lib {
     /// These delegates mirror the interface methods one for one. Their parameter lists must match
     /// the sink's calls exactly. ComVisible(false) keeps them out of what COM sees.
     /// </summary>
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_ClickEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_DblClickEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_EndDocEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_EndPageEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_ErrorEventHandler();
     
     /// <summary>
     /// [In, Out] makes KeyCode travel both ways, so a handler's change reaches the control.
     /// </summary>
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_KeyDownEventHandler([In, Out] ref short @KeyCode, short @Shift);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_KeyPressEventHandler([In, Out] ref short @KeyAscii);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_KeyUpEventHandler([In, Out] ref short @KeyCode, short @Shift);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_LayoutThumbnailsEventHandler([In, Out] ref short @PagesX);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_LoadingDocEventHandler(short @Page, short @Of, [In, Out] ref bool @Cancel);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_MouseDownEventHandler(short @Button, short @Shift, float @X, float @Y);
     
     /// <summary>
     /// Link is marshaled as a BSTR. Being ref, a handler can hand a different string back.
     /// </summary>
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_MouseLinkEventHandler([MarshalAs(UnmanagedType.BStr)] ref string @Link, bool Clicked, [In, Out] ref short @Cancel);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_MouseMoveEventHandler(short @Button, short @Shift, float @X, float @Y);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_MouseUpEventHandler(short @Button, short @Shift, float @X, float @Y);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_NewColumnEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_NewLineEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_NewPageEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_ReadyStateChangeEventHandler(int @ReadyState);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_ResetDCEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_SavingDocEventHandler(short @Page, short @Of, [In, Out] ref bool @Cancel);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_BeforeHeaderEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_BeforeFooterEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_AfterHeaderEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_AfterFooterEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_BeforeUserZoomEventHandler([In, Out] ref short @NewZoom);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_AfterUserZoomEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_BeforeUserPageEventHandler([In, Out] ref short @NewPage);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_AfterUserPageEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_BeforeUserScrollEventHandler([In, Out] ref bool @Cancel);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_AfterUserScrollEventHandler();
     
     /// <summary>
     /// Text crosses as a BSTR in both directions. KeepFiring is returned as the handler leaves it.
     /// </summary>
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_BeforeTableCellEventHandler(int @Row, int @Col, [MarshalAs(UnmanagedType.BStr)] [In, Out] ref string @Text, [In, Out] ref bool @KeepFiring);
     
     /// <summary>
     /// The four edges arrive as doubles and are not sent back. Only Text and KeepFiring are.
     /// </summary>
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _IVSPrinterEvents_AfterTableCellEventHandler(int @Row, int @Col, double @Left, double @Top, double @Right, double @Bottom, [MarshalAs(UnmanagedType.BStr)] [In, Out] ref string @Text, [In, Out] ref bool @KeepFiring);
 }

@@ -469,7 +469,7 @@ namespace RzSpinEditXControl1 {
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(IRzSpinEditXEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -607,35 +607,27 @@ namespace RzSpinEditXControl1 {
     /// Delegates hidden from COM and from the type library. They exist only for .NET subscribers of
     /// the provider's events.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IRzSpinEditXEvents_OnChangingEventHandler([In()] [Out()] ref bool AllowChange);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IRzSpinEditXEvents_OnButtonClickEventHandler([In()] TxSpinButtonType Button);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IRzSpinEditXEvents_OnChangeEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IRzSpinEditXEvents_OnClickEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IRzSpinEditXEvents_OnDblClickEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IRzSpinEditXEvents_OnKeyPressEventHandler([In()] [Out()] ref short Key);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IRzSpinEditXEvents_OnMouseEnterEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IRzSpinEditXEvents_OnMouseLeaveEventHandler();
 }

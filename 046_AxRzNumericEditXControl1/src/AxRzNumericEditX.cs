@@ -440,7 +440,7 @@ namespace AxRzNumericEditXControl1
 			{
 				// Follows the same fallback as Enabled: with no live object, the base Font is
 				// returned instead of throwing.
-				return ((ocx == null) || (!PropsValid())) ? base.Font : GetFontFromIFont(ocx.Font);
+				return ((ocx == null) || (!PropsValid())) ? base.Font : GetFontFromIFont(ocx.get_Font());
 			}
 			set
 			{

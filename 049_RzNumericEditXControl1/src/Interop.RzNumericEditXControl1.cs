@@ -52,7 +52,7 @@ namespace RzNumericEditXControl1 {
     [System.Runtime.InteropServices.GuidAttribute("E5685309-7F9D-4E8B-A558-0ED5A39E4317")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
-    public interface IRzNumericEditX {
+    public partial interface IRzNumericEditX {
         
         /// <summary>
         /// DispId -512 is the standard OLE Font property. The three accessors share it: get reads
@@ -159,7 +159,7 @@ namespace RzNumericEditXControl1 {
     [System.Runtime.InteropServices.GuidAttribute("1BA969BA-5D81-4B95-8184-5BDE00D0B4EB")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public class RzNumericEditXClass : IRzNumericEditX, RzNumericEditX, RzNumericEditXControl1.IRzNumericEditXEvents_Event {
+    public partial class RzNumericEditXClass : IRzNumericEditX, RzNumericEditX, RzNumericEditXControl1.IRzNumericEditXEvents_Event {
         
         /// <summary>
         /// This class is imported, and each extern method is dispatched to the COM object through
@@ -437,30 +437,24 @@ namespace RzNumericEditXControl1 {
     /// They exist only for managed handlers.
     /// </summary>
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IRzNumericEditXEvents_OnMouseLeaveEventHandler();
     
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IRzNumericEditXEvents_OnMouseEnterEventHandler();
     
     /// <summary>
     /// The ref parameter lets a handler read and replace the key value that the control passes in.
     /// </summary>
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IRzNumericEditXEvents_OnKeyPressEventHandler([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref short Key);
     
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IRzNumericEditXEvents_OnDblClickEventHandler();
     
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IRzNumericEditXEvents_OnClickEventHandler();
     
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IRzNumericEditXEvents_OnChangeEventHandler();
     
     // Event provider for event interface IRzNumericEditXEvents
@@ -930,7 +924,7 @@ namespace RzNumericEditXControl1 {
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(IRzNumericEditXEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -1,0 +1,11 @@
+namespace iProfessionalLibrary
+{
+    using System.Runtime.InteropServices;
+
+
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface IiLogGaugeXEvents_Event
+    {
+    }
+}

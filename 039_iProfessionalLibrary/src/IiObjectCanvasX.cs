@@ -1,0 +1,12 @@
+namespace iProfessionalLibrary
+{
+    using System.Runtime.InteropServices;
+
+
+    [ComImport()]
+    [Guid("546FE960-B229-11D3-85C2-00105AC8B715")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IiObjectCanvasX
+    {
+    }
+}
