@@ -63,7 +63,7 @@ namespace ControlHealth
                 // The callback fires only on a set to Completed with a parent and an owner object
                 // of exactly SDKFFFmsReadIndexRequestObject; subclasses fail the exact type test.
                 // Every such set calls it again, even when the status was already Completed.
-                if (_Status == SDKTYPELIBLib.enumSDKAsyncStatus.SDKEnumAsyncStatus_Completed && _parent != null && _ownerData != null && _ownerData.GetType() == typeof(SDKFFPROTOCOLLib.SDKFFFmsReadIndexRequestObject))
+                if (_Status == SDKTYPELIBLib.enumSDKAsyncStatus.SDKEnumAsyncStatus_Completed && _parent != null && _ownerData != null && _ownerData.GetType() == typeof(SDKFFFmsReadIndexRequestObject))
                 {
                     // Any exception from updatedVariable is swallowed here, so the status change
                     // still stands and the setter never throws.
@@ -71,7 +71,7 @@ namespace ControlHealth
                     {
                         // WorkerData is handed over as the read value, so it must be set before
                         // Status becomes Completed.
-                        _parent.updatedVariable(_ownerData as SDKFFPROTOCOLLib.SDKFFFmsReadIndexRequestObject, _workerData);
+                        _parent.updatedVariable(_ownerData as SDKFFFmsReadIndexRequestObject, _workerData);
                     }
                     catch
                     {

@@ -92,9 +92,9 @@ namespace PartialStroke
                 // owner data are set, the parent is exactly PartialStroke and the owner data is
                 // exactly a read-index request. Exact type checks mean subclasses are skipped. The
                 // result is not passed; the screen receives WorkerData.
-                if ((_Status == SDKTYPELIBLib.enumSDKAsyncStatus.enumSDKAsyncStatusReturnOK) && (_parent != null) && (_ownerData != null) && _parent.GetType() == typeof(PartialStroke) && _ownerData.GetType() == typeof(SDKFFProtocolLib.SDKFFFmsReadIndexRequestObject))
+                if ((_Status == SDKTYPELIBLib.enumSDKAsyncStatus.enumSDKAsyncStatusReturnOK) && (_parent != null) && (_ownerData != null) && _parent.GetType() == typeof(PartialStroke) && _ownerData.GetType() == typeof(ValveSightModules.SDKFFFmsReadIndexRequestObject))
 				{
-                    ((PartialStroke)_parent).updatedVariable((SDKFFProtocolLib.SDKFFFmsReadIndexRequestObject)_ownerData, _workerData);
+                    ((PartialStroke)_parent).updatedVariable((ValveSightModules.SDKFFFmsReadIndexRequestObject)_ownerData, _workerData);
 				}
 			}
 		}
