@@ -103,7 +103,7 @@ namespace Utility
         /// <summary>
         /// The possible states o f the MD variable
         /// </summary>
-        public enum mdStates : int { Pro = 3, Advanced = 2, Standard = 0 };
+        public enum mdStates : int { Pro = 3, Advanced = 2, Standard = 0, off = Standard, withAlerts = Advanced, proOnly = Pro };
 
         /// <summary>
         /// Static constructor to initialize the variables we'll use on the HistoryLog

@@ -346,6 +346,10 @@ namespace isAnalogLibrary
         idesRaised = 1,
 
         idesFlat = 2,
+
+        dsRaised = idesRaised,
+
+        dsLowered = idesSunken,
     }
 
     /// <summary>

@@ -1,8 +1,7 @@
 using System;
 using System.Reflection;
 using Utility;
-using Utility.Config;
-using Utility.ModuleSDK;
+using static Utility.Config;
 using ZenbeFen.JobManager;
 using System.Timers;
 using AxisAnalogLibrary;

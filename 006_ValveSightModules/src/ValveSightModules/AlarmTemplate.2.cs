@@ -6,8 +6,6 @@ using SDKTYPELIBLib;
 using SDKFFPROTOCOLLib;
 
 using Utility;
-using ZenbeFen.Config;
-using Utility.ModuleSDK;
 using ZenbeFen.JobManager;
 using System.Timers;
 using StatusBits;

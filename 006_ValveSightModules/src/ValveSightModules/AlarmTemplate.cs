@@ -20,6 +20,7 @@ using AxisDigitalLibrary;
 namespace ValveSightModules
 {
     using StatusBit = StatusBits.StatusBit;
+    using License = Utility.License;
 
     public class AlarmTemplate : UserControl, ISDKModule, ISDKObserverCallback, ISDKCommClient
     {
@@ -383,8 +384,8 @@ namespace ValveSightModules
                     disableObservers();
                     break;
                 case enumSDKConnectionState.SDKConnectionState_Online:
-                    Utility.Config.bOnline = false;
-                    disableObservers();
+                    Utility.Config.bOnline = true;
+                    enableObservers();
                     break;
                 default:
                     log.Error("Invalid Enum");
