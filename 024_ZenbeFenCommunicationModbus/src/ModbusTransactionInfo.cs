@@ -1,7 +1,6 @@
 namespace ZenbeFen.Communication.Modbus
 {
 	using System;
-	using ZenbeFen.Communication.Base;
 	using SDKTYPELIBLib;
 
 	/// <summary>

@@ -2,7 +2,6 @@ namespace ZenbeFen.Communication.Modbus
 {
 	using ZenbeFen.BaseDefinitions;
 	using ZenbeFen.Tracer;
-	using ZenbeFen.Communication.Base;
 	using ZenbeFen.Communication.XmlProvider;
 
 	public class ModbusXmlProvider : BaseCommXmlProvider

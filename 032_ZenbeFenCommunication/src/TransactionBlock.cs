@@ -6,7 +6,8 @@ namespace ZenbeFen.Communication
   {
     FALSE = 0,
     TRUE,
-    UNKNOWN
+    UNKNOWN,
+    BRESULT_NOT_OK = FALSE,
   }
 
   /// <summary>

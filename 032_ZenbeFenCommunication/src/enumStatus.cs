@@ -27,6 +27,16 @@ namespace ZenbeFen.Communication
 
         DoneSynchronous = 7, //  ReturnF、UnLock
 
-        max = 7
+        max = 7,
+
+        Elapsed = Error,
+        PendingExecution = Queued,
+        MessageSent = Running,
+        WorkingMessageResponseReceived = Suspended,
+        ErrorMessageResponseReceived = BreakByCaller,
+        Ignored = Canceled,
+        MessageResponseReceived = Done,
+        NoMessageResponseReceived = Elapsed,
+        MessageNotSendable = Initialized,
     }
 }

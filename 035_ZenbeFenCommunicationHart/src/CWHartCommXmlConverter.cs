@@ -494,7 +494,7 @@ namespace ZenbeFen.Communication.Hart
 
 					// The -1 marker means the device answered, so its own response code, status
 					// and data go back to the SDK.
-					if (hartTransactionInfo.CommError == (COMMUNICATION_ERROR) -1)
+					if (hartTransactionInfo.CommError == (COMMUNICATION_ERROR)(-1))
 					{
 						// Communicationstatus available
 						// (Commandexecution success or typespecific error number in errorcode)
@@ -507,7 +507,7 @@ namespace ZenbeFen.Communication.Hart
 					{
 						// FDT comm error 
 						oHart.ErrorCode		= 
-							(hartTransactionInfo.CommError == (COMMUNICATION_ERROR) -1 ? 
+							(hartTransactionInfo.CommError == (COMMUNICATION_ERROR)(-1) ? 
 								0 : 
 								_ciHARTFieldDeviceSpecificeResponseCode);
 					}

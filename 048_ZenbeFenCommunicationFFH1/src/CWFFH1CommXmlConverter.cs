@@ -1526,12 +1526,12 @@ namespace ZenbeFen.Communication.FFH1
                 if(sdkRequest.Type == SDKFFPROTOCOLLib.enumSDKFFFmsOdAccessSpecificationType.enumSDKFFFmsIndex ||
                     sdkRequest.Type == SDKFFPROTOCOLLib.enumSDKFFFmsOdAccessSpecificationType.enumSDKFFFmsStartIndex) 
                 {
-                    TInfo = new CWFFH1FmsGetODTransaction(LastHandle, sdkRequest.Type, sdkRequest.Index, 
+                    TInfo = new CWFFH1FmsGetODTransaction(LastHandle, (enumFmsOdAccessSpecification)sdkRequest.Type, sdkRequest.Index, 
                         sdkRequest.AllAttributes, sdkRequest.StartFlag);
                 }
                 else
                 {
-                    TInfo = new CWFFH1FmsGetODTransaction(LastHandle, sdkRequest.Type, sdkRequest.Name, 
+                    TInfo = new CWFFH1FmsGetODTransaction(LastHandle, (enumFmsOdAccessSpecification)sdkRequest.Type, sdkRequest.Name, 
                         sdkRequest.AllAttributes, sdkRequest.StartFlag);
                 }
             }

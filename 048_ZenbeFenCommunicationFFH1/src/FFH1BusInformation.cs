@@ -355,6 +355,7 @@ namespace ZenbeFen.Communication.FFH1
 		/// </summary>
 		/// <remarks>This cmd cannot succeed before any of the NMA Access commands is executed.</remarks>
 		FBAP_CONNECT = 2,
+		FMS_CORRECT_OPTION_LOCATE_BY_PD_TAG = FBAP_CONNECT,
 	}
 
 	/// <summary>
@@ -683,7 +684,8 @@ namespace ZenbeFen.Communication.FFH1
 		REMOTEERRORPDTAGMATCH,
 		REMOTEERRORDEVIDMATCH,
 		REMOTEERRORSMIBWRITEFAILED,
-		REMOTEERRORSTARTINGSMOPERATIONAL	
+		REMOTEERRORSTARTINGSMOPERATIONAL,
+		SM_IDENTIFY_NO_ERROR = SUCCESS,
 	}
 
 	/// <summary>

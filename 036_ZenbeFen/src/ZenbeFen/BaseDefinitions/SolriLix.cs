@@ -145,6 +145,7 @@ namespace ZenbeFen.BaseDefinitions
 		COMMERR_FORMAT_ERROR	= UNKNOWN_ERROR,
 		COMMERR_TIMEOUT			= TIMEOUT,
 		COMMERR_DTM_SPECIFIC	= DTM_SPECIFIC,
+		CE_ERROR_OK				= NONE,
 	}
 	#endregion reasons for exceptions at channelDTM interface (COMMUNICATION_ERROR)
 
