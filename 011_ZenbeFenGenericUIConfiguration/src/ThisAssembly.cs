@@ -11,7 +11,7 @@ internal class ThisAssembly
 	/// Attribute arguments must be compile-time constants, so these stay const; all three feed the
 	/// assembly attributes above.
 	/// </summary>
-	internal const string Title = "ZenbeFen.GenericUI.Core.dll";
-	internal const string Description = "ZenbeFen.GenericUI.Core.dll";
-	internal const string DefaultAlias = "ZenbeFen.GenericUI.Core.dll";
+	internal const string Title = "ZenbeFen.GenericUI.Configuration.dll";
+	internal const string Description = "ZenbeFen.GenericUI.Configuration.dll";
+	internal const string DefaultAlias = "ZenbeFen.GenericUI.Configuration.dll";
 }

@@ -13,7 +13,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.Observers
     /// (Abstract) Base class for the observers, which are used to get notified, when 
     /// model parts change. It implements the Publish-Subscribe Pattern.
     /// </summary>
-    public abstract class ObserverBase : IObserver
+    public abstract class ObserverBase : IObserver, IDisposable
     {
         #region Private and protected members
         /// <summary>
@@ -56,6 +56,10 @@ namespace ZenbeFen.GenericUI.DtmBridge.Observers
         /// been assigned a property by VALUESOURCE clause.
         /// </summary>
         private Int32 _UpdatesCount;
+        /// <summary>
+        /// The number of holders of this observer.
+        /// </summary>
+        private Int32 _References;
 
         /// <summary>
         /// Flag indicating if the observer is already disposed.
@@ -300,6 +304,20 @@ namespace ZenbeFen.GenericUI.DtmBridge.Observers
                 }
                 return result;
             }
+        }
+        /// <summary>
+        /// Counts one more holder of this observer and returns the new count.
+        /// </summary>
+        public Int32 IncreaseObserverReferences()
+        {
+            return System.Threading.Interlocked.Increment(ref this._References);
+        }
+        /// <summary>
+        /// Counts one holder less and returns the count left; at zero the manager disposes the observer.
+        /// </summary>
+        public Int32 DecreaseObserverReferences()
+        {
+            return System.Threading.Interlocked.Decrement(ref this._References);
         }
         #endregion
 

@@ -8,12 +8,6 @@ using CoDIA.Infrastructure.DesignByContract;
 
 namespace ZenbeFen.GenericUI.Presentation.DxControls
 {
-  // Interfaces _______________________________________________________
-
-  public interface IEddEditDisplayButton : IEddEmbeddedPresentationElement, IGuiButton
-  {
-  }
-
   // Classes __________________________________________________________
 
   public class EddEditDisplayButton : GuiButton, IEddEditDisplayButton

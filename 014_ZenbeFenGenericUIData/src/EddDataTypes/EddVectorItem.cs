@@ -115,7 +115,7 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
             {
                 // The Write bit must be set in Handling; other handling bits do not matter here.
                 return _Variable == null ? /* This IEddVectorItem object prepared as fallback Value for 'IEddVariable' */ false :
-                                          (_Variable.Handling & EddVariableHandling.Write) == EddVariableHandling.Write;
+                                          (_Variable.Handling & EddHandlingFlags.Write) == EddHandlingFlags.Write;
             }
         }
 

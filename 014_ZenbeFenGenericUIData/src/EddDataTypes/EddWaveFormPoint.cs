@@ -130,7 +130,7 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
             get
             {
                 return _VariableX == null ? /* This IEddWaveFormPoint object prepared as fallback X for 'IEddVariable' */ false :
-                                            (_VariableX.Handling & EddVariableHandling.Write) == EddVariableHandling.Write;
+                                            (_VariableX.Handling & EddHandlingFlags.Write) == EddHandlingFlags.Write;
             }
         }
 
@@ -141,7 +141,7 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
             get
             {
                 return _VariableY == null ? /* This IEddWaveFormPoint object prepared as fallback Y for 'IEddVariable' */ false :
-                                            (_VariableY.Handling & EddVariableHandling.Write) == EddVariableHandling.Write;
+                                            (_VariableY.Handling & EddHandlingFlags.Write) == EddHandlingFlags.Write;
             }
         }
 

@@ -279,6 +279,11 @@ namespace ZenbeFen.GenericUI.Data.EddEntities
             }
         }
 
+        protected void InitializeObservableProperty(object property)
+        {
+            InitializeObservableProperty((IObservableProperty)property);
+        }
+
         protected void DeinitializeObservableProperty(IObservableProperty property)
         {
             DbC.RequireParameterNotNull(this, property);
@@ -300,6 +305,11 @@ namespace ZenbeFen.GenericUI.Data.EddEntities
                 // requests a fresh one.
                 property.Observer = null;
             }
+        }
+
+        protected void DeinitializeObservableProperty(object property)
+        {
+            DeinitializeObservableProperty((IObservableProperty)property);
         }
 
         protected abstract void OnInitialize();

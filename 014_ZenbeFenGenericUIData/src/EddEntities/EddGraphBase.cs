@@ -298,7 +298,7 @@ namespace ZenbeFen.GenericUI.Data.EddEntities
     /// <summary>
     /// Reference to the axis entity used by this graph.
     /// </summary>
-    public EddDataTypes.IEddEntityRef AxisRef
+    public GenericUI.EddDataTypes.IEddEntityRef AxisRef
     {
       get { return this.AxisRefProperty.AxisRef; }
       set { this.AxisRefProperty.AxisRef = value; }

@@ -207,7 +207,7 @@ namespace ZenbeFen.GenericUI.Data.EddEntities
     /// <summary>
     /// Reference to another entity linked from this image.
     /// </summary>
-    public EddDataTypes.IEddEntityRef ImageLink
+    public GenericUI.EddDataTypes.IEddEntityRef ImageLink
     {
       get { return this.ImageLinkProperty.ImageLink; }
       set { this.ImageLinkProperty.ImageLink = value; }

@@ -17,17 +17,17 @@ namespace ZenbeFen.GenericUI.Data.Resources
       /// <summary>
       /// Caption of the Label column in the NavigationTree control.
       /// </summary>
-      public static readonly LocalizedString LabelColumnCaption = new LocalizedString("ZenbeFen.GenericUI.Resources.Strings", "NavigationTree.LabelColumn.Caption", "07c5753b-d313-40b0-81f8-436bd74a2fcb", "Menu / Variable", "Caption of the Label column in the NavigationTree control.");
+      public static readonly LocalizedString LabelColumnCaption = new LocalizedString("Resources.ZenbeFen.GenericUI.Resources.Strings", "NavigationTree.LabelColumn.Caption", "07c5753b-d313-40b0-81f8-436bd74a2fcb", "Menu / Variable", "Caption of the Label column in the NavigationTree control.");
 
       /// <summary>
       /// Caption of the Value column in the NavigationTree control.
       /// </summary>
-      public static readonly LocalizedString ValueColumnCaption = new LocalizedString("ZenbeFen.GenericUI.Resources.Strings", "NavigationTree.ValueColumn.Caption", "3bf08ba4-d791-4b90-adb8-a6fea6710aa6", "Value", "Caption of the Value column in the NavigationTree control.");
+      public static readonly LocalizedString ValueColumnCaption = new LocalizedString("Resources.ZenbeFen.GenericUI.Resources.Strings", "NavigationTree.ValueColumn.Caption", "3bf08ba4-d791-4b90-adb8-a6fea6710aa6", "Value", "Caption of the Value column in the NavigationTree control.");
 
       /// <summary>
       /// Caption of the Unit column in the NavigationTree control.
       /// </summary>
-      public static readonly LocalizedString UnitColumnCaption = new LocalizedString("ZenbeFen.GenericUI.Resources.Strings", "NavigationTree.UnitColumn.Caption", "4954e551-85cd-4b4f-9245-97b7b4f4bf4b", "Unit", "Caption of the Unit column in the NavigationTree control.");
+      public static readonly LocalizedString UnitColumnCaption = new LocalizedString("Resources.ZenbeFen.GenericUI.Resources.Strings", "NavigationTree.UnitColumn.Caption", "4954e551-85cd-4b4f-9245-97b7b4f4bf4b", "Unit", "Caption of the Unit column in the NavigationTree control.");
     }
 
     /// <summary>

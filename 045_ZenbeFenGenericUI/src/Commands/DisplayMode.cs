@@ -13,6 +13,11 @@ namespace ZenbeFen.GenericUI.Commands
 		/// <summary>
 		/// Display menu as non-modal.
 		/// </summary>
-		NonModal
+		NonModal,
+		Normal = NonModal,
+		MODE_CLIENT_DISPLAY = NonModal,
+		InSubGrid = NonModal,
+		MODE_DIALOG_DISPLAY = Modal,
+		InDialog = Modal,
 	}
 }

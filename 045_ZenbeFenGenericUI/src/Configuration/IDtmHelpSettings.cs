@@ -18,7 +18,12 @@ namespace ZenbeFen.GenericUI.Configuration
 		/// <summary>
 		/// Context sensitive help context from resource.
 		/// </summary>
-		FromResource
+		FromResource,
+		Application,
+		TechnologyDisplay,
+		FieldCommunicationDisplay,
+		TOPIC = EqualToId,
+		None = Disabled,
 	}
 
 	/// <summary>
@@ -34,7 +39,15 @@ namespace ZenbeFen.GenericUI.Configuration
         /// <summary>
 		/// Context-sensitive help for User Interface of Device
 		/// </summary>
-        Device
+        Device,
+        Dtm = DTM,
+        DTM_HELP = DTM,
+        Default = DTM,
+        Logic = DTM,
+        Information = DTM,
+        DEVICE_HELP = Device,
+        DeviceSpecific = Device,
+        DeviceDDLink = Device,
 	}
 
 	/// <summary>

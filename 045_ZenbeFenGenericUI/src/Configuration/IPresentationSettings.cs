@@ -66,7 +66,9 @@ namespace ZenbeFen.GenericUI.Configuration
 		/// <summary>
 		/// Alternative EH layout.
 		/// </summary>
-		EH                 // visualisation of the old DTM
+		EH,                 // visualisation of the old DTM
+		OFF = Standard,
+		ChangedByManufacturer = EH,
 	}
 	#endregion IdentificationAreaStyle
 }

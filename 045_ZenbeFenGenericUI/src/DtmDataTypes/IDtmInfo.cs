@@ -48,7 +48,9 @@ namespace ZenbeFen.GenericUI.DtmDataTypes {
         /// </summary>
         Unknown,
         ValidModified,
-        InvalidModified
+        InvalidModified,
+        NotExist = Unknown,
+        None = Unknown,
     }
 
     // ***************************** die Productrolle, aus der CoDIA heraus abfragbar ************************
@@ -63,7 +65,13 @@ namespace ZenbeFen.GenericUI.DtmDataTypes {
         Operator,
         Maintenance,
 		PlanningEngineer,
-        Administrator
+        Administrator,
+        NotLogged = Unknown,
+        Service = Administrator,
+        Technician = Maintenance,
+        Viewer = Observer,
+        View = Observer,
+        DTM_USROLE_GUEST = Observer,
     }
 
     // ***************************** der Anwender, aus CoDIA ************************
@@ -97,7 +105,11 @@ namespace ZenbeFen.GenericUI.DtmDataTypes {
     public enum DtmDataSourceType {
         Unknown = 0,
         Dataset = 1,
-        Device = 2
+        Device = 2,
+        DatasetAndDevice,
+        PluginMmi,
+        Edd = Dataset,
+        User = Dataset,
     }
 
     /// <summary>
@@ -107,7 +119,18 @@ namespace ZenbeFen.GenericUI.DtmDataTypes {
     public enum DtmDataSourceState {
         Unlocked = 0,
         DatasetLocked = 1,
-        DeviceLocked = 2
+        DeviceLocked = 2,
+        Unknown = Unlocked,
+        DatasetLock = DatasetLocked,
+        DeviceLock = DeviceLocked,
+        IsLocked = DatasetLocked | DeviceLocked,
+        NotAvailable = DatasetLocked | DeviceLocked,
+        Available = Unlocked,
+        Online = Unlocked,
+        Default = Unlocked,
+        NotOpen = Unlocked,
+        Closed = Unlocked,
+        DTM_SOURCE_STATE_EDITING = Unlocked,
     }
 
     // ***************************** DIAGNOSE-STATUS **********************************
@@ -121,7 +144,8 @@ namespace ZenbeFen.GenericUI.DtmDataTypes {
         OffSpecification,
         MaintenanceRequired,
         OutputSignalValid,
-        DiagnosisDeactivated
+        DiagnosisDeactivated,
+        Unknown = DiagnosisDeactivated,
     }
 
     // ***************************** CONNECTION-STATUS **********************************
@@ -135,7 +159,13 @@ namespace ZenbeFen.GenericUI.DtmDataTypes {
         Connected,
         Disconnecting,
         Disconnected,
-		DisconnectedDisturbed
+		DisconnectedDisturbed,
+        DriverNotExist = Unknown,
+        None = Unknown,
+        Attempting = Connecting,
+        Established = Connected,
+        Online = Connected,
+        Offline = Disconnected,
     }
 
     public enum DtmCommunicationProgress {
@@ -146,11 +176,13 @@ namespace ZenbeFen.GenericUI.DtmDataTypes {
     // ***************************** EDIT-MODE **********************************
     public enum DtmEditMode {
         BlockMode,
-        DirectMode
+        DirectMode,
+        GLOBAL = BlockMode,
     }
 
     public enum DtmDirectEditModeType {
         DirectModeA,
-        DirectModeB
+        DirectModeB,
+        SEQUENTIAL = DirectModeA,
     }
 }

@@ -8,6 +8,13 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         /// The device tool supplies this value to the bridge.
         /// </summary>
         Online,
-        Offline
+        Offline,
+        READ_ONLY = Offline,
+        NotSelectable = Offline,
+        OnlineDictionary = Online,
+        OfflineDictionary = Offline,
+        EddAccessTypeOnline = Online,
+        EddAccessTypeOffline = Offline,
+        Read = Online,
     }
 }

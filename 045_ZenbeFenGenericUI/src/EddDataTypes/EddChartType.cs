@@ -11,6 +11,14 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         Scope,
         Strip,
         Sweep,
-        VerticalBar
+        VerticalBar,
+        Line = Strip,
+        YTofX = Strip,
+        Empty = Unknown,
+        ScopeGraph = Scope,
+        StripChart = Strip,
+        SweepGraph = Sweep,
+        HorizontalBarGraph = HorizontalBar,
+        VerticalBarGraph = VerticalBar,
     }
 }

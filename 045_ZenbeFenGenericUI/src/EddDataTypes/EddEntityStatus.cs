@@ -10,6 +10,9 @@ namespace ZenbeFen.GenericUI.EddDataTypes {
         Valid,
         Modified,
         Dynamic1, 
-        Dynamic2
+        Dynamic2,
+        OK = Valid,
+        Error = Invalid,
+        GoodButNeedRefresh = Insecure,
     }
 }

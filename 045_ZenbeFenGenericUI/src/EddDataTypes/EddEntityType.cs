@@ -17,6 +17,10 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         Method,
         Source,
         Variable,
-        WaveForm
+        WaveForm,
+        EddVariable = Variable,
+        EddMenu = Menu,
+        EddMethod = Method,
+        Waveform = WaveForm,
     }
 }

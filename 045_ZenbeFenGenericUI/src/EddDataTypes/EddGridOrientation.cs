@@ -8,6 +8,7 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         /// Chooses which way grid vectors are laid out.
         /// </summary>
         Horizontal,
-        Vertical
+        Vertical,
+        RowOriented = Horizontal,
     }
 }

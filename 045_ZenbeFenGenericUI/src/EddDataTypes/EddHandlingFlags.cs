@@ -13,6 +13,10 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         Read = 0x01,       //Lesen
         Write = 0x02,      //Schreiben
         ReadWrite = 0x03,  //Schreiben lesen,
-        Invalid = 0x04
+        Invalid = 0x04,
+        ReadAccess = Read,
+        WriteAccess = Write,
+        ReadOnly = Read,
+        ConverstionError = Invalid,
     }
 }

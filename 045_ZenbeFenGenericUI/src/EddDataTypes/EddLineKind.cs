@@ -13,6 +13,9 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         LowLimit,
         HighLimit,
         HighHighLimit,
-        Transparent
+        Transparent,
+        Normal = Data,
+        Line = Data,
+        Solid = Data,
     }
 }

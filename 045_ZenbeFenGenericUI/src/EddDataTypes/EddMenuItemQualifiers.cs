@@ -16,6 +16,8 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         NoLabel      = 0x0008,             // no label
         NoUnit       = 0x0010,             // no unit
         Review       = 0x0020,             // no changes can be made under this menu item
-        Inline       = 0x0040              // selection type menu
+        Inline       = 0x0040,              // selection type menu
+        Readonly = ReadOnly,
+        Invisible = Hidden,
     }
 }

@@ -15,6 +15,11 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         RowBreak,             ///< break after the current row. Continue left of bottom of next row.
         Separator,            ///< separator line. "v" and "h" in EDDL.
         VerticalSeparator,    ///< Vertical separator line.
-        HorizontalSeparator   ///< Horizontal separator line.
+        HorizontalSeparator,   ///< Horizontal separator line.
+        EddStaticText = StaticText,
+        EddColumnBreak = ColumnBreak,
+        EddRowBreak = RowBreak,
+        EddSeparator = Separator,
+        EddHorizontalSeparator = HorizontalSeparator,
     }
 }

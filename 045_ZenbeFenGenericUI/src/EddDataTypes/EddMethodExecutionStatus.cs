@@ -20,6 +20,15 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         WAITING_TIME,         // method is waiting for a time based event
         ABORTING,             // method is aborting
         FINISHED,             // method is completed
-        UNKNOWN               // status is unknown or no action is running
+        UNKNOWN,               // status is unknown or no action is running
+        Inactive = INACTIVE,
+        BeginSequence = BEGIN_METHOD_SEQUENCE,
+        EndSequence = END_METHOD_SEQUENCE,
+        Running = RUNNING,
+        WaitingUserInput = WAITING_USER_INPUT,
+        WaitingIO = WAITING_IO,
+        WaitingTime = WAITING_TIME,
+        Aborting = ABORTING,
+        Finished = FINISHED,
     }
 }

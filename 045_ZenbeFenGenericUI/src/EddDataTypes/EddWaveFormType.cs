@@ -10,6 +10,8 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         XY,
         YT,
         Horizontal,
-        Vertical
+        Vertical,
+        None = XY,
+        Line = XY,
     }
 }

@@ -9,6 +9,7 @@ namespace ZenbeFen.GenericUI.Presentation
 
         Advanced,
 
-        Tabbed
+        Tabbed,
+        TWO_COLUMNS = Standard,
     }
 }

@@ -7,11 +7,26 @@ namespace CoDIA.Infrastructure.Logging
 {
     /// <summary>
     /// Writes log messages through log4net. The owner names the logger: a <see cref="Type"/>,
-    /// a logger name, or the object whose type is used.
+    /// a logger name, or the object whose type is used. An instance logs for the type it was made
+    /// for, prefixed with the context values set on it.
     /// </summary>
-    public static class Log
+    public class Log
     {
         public static readonly LogEnabledQuery IsEnabledFor = new LogEnabledQuery();
+
+        private readonly Type _Owner;
+
+        public readonly LogContext context = new LogContext();
+
+        public Log(Type owner)
+        {
+            _Owner = owner;
+        }
+
+        public void Info(object message)
+        {
+            Write(_Owner, Level.Info, context.ToString() + message, null);
+        }
 
         public static void Trace(object owner, string message, params object[] args)
         {
@@ -90,6 +105,34 @@ namespace CoDIA.Infrastructure.Logging
             }
 
             return LogManager.GetLogger(owner != null ? owner.GetType() : typeof(Log)).Logger;
+        }
+    }
+
+    /// <summary>
+    /// Named values that an instance of <see cref="Log"/> puts in front of its messages.
+    /// </summary>
+    public sealed class LogContext
+    {
+        private readonly System.Collections.Specialized.OrderedDictionary _Values = new System.Collections.Specialized.OrderedDictionary();
+
+        public void SetInstanceContext(string key, string value)
+        {
+            lock (_Values)
+            {
+                if (string.IsNullOrEmpty(value)) _Values.Remove(key);
+                else _Values[key] = value;
+            }
+        }
+
+        public override string ToString()
+        {
+            System.Text.StringBuilder text = new System.Text.StringBuilder();
+            lock (_Values)
+            {
+                foreach (System.Collections.DictionaryEntry entry in _Values)
+                    text.AppendFormat("[{0}: {1}] ", entry.Key, entry.Value);
+            }
+            return text.ToString();
         }
     }
 

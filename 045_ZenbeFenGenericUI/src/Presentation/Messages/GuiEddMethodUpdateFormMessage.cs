@@ -124,7 +124,11 @@ namespace ZenbeFen.GenericUI.Presentation.Messages
 			/// <summary>
 			/// Unknown means the icon was not set, as opposed to None, which shows no icon.
 			/// </summary>
-			Unknown = 5
+			Unknown = 5,
+			Info = Information,
+			Query = Question,
+			Warning = Exclamation,
+			Undefined = Unknown,
 		}
 
 		public MethodIcon Icon
@@ -155,7 +159,11 @@ namespace ZenbeFen.GenericUI.Presentation.Messages
 			/// </summary>
 			AllButtonsDisabled = 2,
 			AbortButtonEnabled = 4,
-			DialogButtonEnabled = 8
+			DialogButtonEnabled = 8,
+			Undefined = Unknown,
+			MethodButtonsNone = AllButtonsDisabled,
+			MethodButtonsAbort = AbortButtonEnabled,
+			MethodButtonsOK = DialogButtonEnabled,
 		}
 
 		public MethodButtonsState ButtonsState

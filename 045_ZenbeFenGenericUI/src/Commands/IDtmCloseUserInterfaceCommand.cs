@@ -1,0 +1,6 @@
+namespace ZenbeFen.GenericUI.Commands
+{
+	public interface IDtmCloseUserInterfaceCommand : IGuiCommand
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using ZenbeFen.GenericUI.EddEntities.Properties;
+
+namespace ZenbeFen.GenericUI.EddEntities
+{
+	public interface IEddImage : IEddEntity, IEddLabelProperty, IEddHelpProperty, IEddValidityProperty, IEddImageLinkProperty, IEddImagePathProperty, IEddMenuQualifiersProperty
+	{
+	}
+}

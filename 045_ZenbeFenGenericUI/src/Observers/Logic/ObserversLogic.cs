@@ -1,0 +1,3 @@
+namespace ZenbeFen.GenericUI.Observers.Logic
+{
+}

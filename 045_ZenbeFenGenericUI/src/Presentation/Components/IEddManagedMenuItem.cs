@@ -1,0 +1,14 @@
+using System;
+
+namespace ZenbeFen.GenericUI.Presentation.Components
+{
+	public interface IEddManagedMenuItem : IEddManagedEntityItem
+	{
+		IEddManagedItem[] ChildItems { get; }
+		event EventHandler ChildItemsChanged;
+		void Expand();
+		void Select();
+		void SelectAndExpand();
+		void UnselectAndCollapse();
+	}
+}

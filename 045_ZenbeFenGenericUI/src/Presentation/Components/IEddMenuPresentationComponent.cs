@@ -1,0 +1,12 @@
+namespace ZenbeFen.GenericUI.Presentation.Components
+{
+	public interface IEddMenuPresentationComponent : IEddPresentationComponent
+	{
+		IEddMenuControl MenuControl { get; }
+		IEddPresentationComponent[] PresentationElements { get; }
+		bool UseLabelOverEditorLayout { get; }
+		bool CanRenderPresentationElements { get; }
+		int ColumnCount { get; }
+		IEddMenuLayout ParentLayoutContainer { get; }
+	}
+}

@@ -1,0 +1,11 @@
+namespace ZenbeFen.GenericUI.Presentation.Controls
+{
+	public enum GuiPictureBoxSizeMode
+	{
+		Normal,
+		StretchImage,
+		AutoSize,
+		CenterImage,
+		Zoom,
+	}
+}

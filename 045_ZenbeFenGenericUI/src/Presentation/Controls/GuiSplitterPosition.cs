@@ -1,0 +1,7 @@
+namespace ZenbeFen.GenericUI.Presentation.Controls
+{
+	public enum GuiSplitterPosition
+	{
+		None,
+	}
+}

@@ -1,0 +1,6 @@
+namespace ZenbeFen.GenericUI.Presentation.Controls
+{
+	public interface IGuiBarComboBoxItem : IGuiBarItem
+	{
+	}
+}

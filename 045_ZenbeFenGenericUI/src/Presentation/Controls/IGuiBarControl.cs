@@ -1,0 +1,8 @@
+namespace ZenbeFen.GenericUI.Presentation.Controls
+{
+	public interface IGuiBarControl : IGuiControl
+	{
+		GuiBarBehaviour BarBehaviour { get; }
+		GuiBarItemCollection Items { get; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace ZenbeFen.GenericUI.Presentation.Controls
+{
+	public interface IGuiBarProgressItem : IGuiBarItem
+	{
+		void ApplySettings(GuiBarProgressItemSettings settings);
+	}
+}

@@ -1,0 +1,9 @@
+using System.ComponentModel;
+using ZenbeFen.GenericUI.Core;
+
+namespace ZenbeFen.GenericUI.Presentation.Controls
+{
+	public interface IGuiComponent : IComponent, IDisposedProperty
+	{
+	}
+}

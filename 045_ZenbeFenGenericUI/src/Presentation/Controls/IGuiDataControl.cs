@@ -1,0 +1,6 @@
+namespace ZenbeFen.GenericUI.Presentation.Controls
+{
+	public interface IGuiDataControl : IGuiControl, IGuiDataComponent
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace ZenbeFen.GenericUI.Presentation.Controls
+{
+	public interface IGuiForm : IGuiContainer
+	{
+		event EventHandler Closed;
+	}
+}

@@ -1,0 +1,8 @@
+using ZenbeFen.GenericUI.Presentation.Controls;
+
+namespace ZenbeFen.GenericUI.Presentation
+{
+	public interface IDtmToolBarToggleNavigationAreaVisibilityItem : IGuiBarButtonItem
+	{
+	}
+}

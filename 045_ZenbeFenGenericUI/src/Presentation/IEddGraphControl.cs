@@ -1,0 +1,6 @@
+namespace ZenbeFen.GenericUI.Presentation
+{
+	public interface IEddGraphControl : IEddPresentationElement
+	{
+	}
+}
