@@ -491,10 +491,10 @@ namespace ZenbeFen.DeviceDriverDecorator
 		private bool CheckStatusofInputs()
 		{
 			// An input counts as valid only when its attrFlags equals IsAttributeValueOk exactly,
-			// so a value carrying extra flags counts as invalid. With no observed inputs the loop
-			// does not run and the result is true.
+			// so a value carrying extra flags counts as invalid. With no observed inputs the result
+			// is false.
 			bool result = true;
-			if((_ObservedInputs!=null) ||(_ObservedInputs.Count>0))
+			if((_ObservedInputs!=null) &&(_ObservedInputs.Count>0))
 			{
 				InputInformation inputInfo;
 				foreach ( DictionaryEntry attributeInfo in _ObservedInputs)

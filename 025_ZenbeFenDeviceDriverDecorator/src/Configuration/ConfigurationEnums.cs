@@ -39,6 +39,7 @@ namespace ZenbeFen.DeviceDriverDecorator.Configuration
 		RightAlign,
 		Button,
 		Spacer,
+		Rowbreak = RightAlign,
 	}
 
 	[XmlType(Namespace = "http://schemas.zenbefen.biz/2012/DeviceDriverDecoratorConfiguration")]

@@ -100,7 +100,7 @@ namespace ZenbeFen.DeviceDriverDecorator.Configuration
             XmlTextReader xml;
             try
             {
-                xml = new XmlTextReader(fileInfo.FullName);
+                xml = new XmlTextReader(fileInfo.OpenRead());
                 // Turning off the resolver stops external entities and DTDs from being fetched
                 // while the file is read.
                 xml.XmlResolver = null;
@@ -146,7 +146,7 @@ namespace ZenbeFen.DeviceDriverDecorator.Configuration
             XmlTextReader xmlTextReader = new XmlTextReader(schemaStream);
             xmlValidatingReader.Schemas.Add(CONFIGURATION_SCHEMA_NAMESPACE, xmlTextReader);
             xmlValidatingReader.ValidationType = ValidationType.Schema;
-            xmlValidatingReader.XmlResolver = null;
+            xmlValidatingReader.XmlResolver = new System.Xml.Resolvers.XmlPreloadedResolver();
             xmlValidatingReader.ValidationEventHandler += ValidationHandler;
 
             // The loop body is empty on purpose. Reading each node is what makes the validating

@@ -613,7 +613,8 @@ namespace ZenbeFen.DeviceDriverDecorator.Configuration
             if (module.ProgId != null)
             {
                 // A ProgID is provided. We check its availablity throug the COM but asking the Windows Registry.
-                Type type = Type.GetTypeFromProgID(module.ProgId);
+                Type type = null;
+                try { type = Type.GetTypeFromProgID(module.ProgId); } catch (NotImplementedException) { }
                 if (type != null)
                 {
                     // The ProgID exists and the module is considered available

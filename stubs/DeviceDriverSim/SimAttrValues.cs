@@ -1,0 +1,139 @@
+// Stands in for the attribute value objects of the native DD interpreter: the values of TLO attributes
+// (label, help, handling, unit, value, menu items) as the DeviceDriverAccess interfaces describe them.
+using System;
+using System.Globalization;
+using System.Text;
+using DeviceDriverAccess;
+using Types;
+
+namespace DeviceDriver
+{
+	internal class SimValue<T> : IAttrValueSingleValueBase
+	{
+		private readonly T _Value;
+
+		public SimValue(T value)
+		{
+			_Value = value;
+		}
+
+		public T GetValue()
+		{
+			return _Value;
+		}
+
+		public virtual ValueType GetValueAnyType()
+		{
+			return _Value as ValueType;
+		}
+
+		public virtual string GetValueString()
+		{
+			return System.Convert.ToString(_Value, CultureInfo.InvariantCulture);
+		}
+	}
+
+	internal class SimUnsignedInteger1 : SimValue<byte>, IAttrValueUnsignedInteger1 { public SimUnsignedInteger1(byte value) : base(value) { } }
+	internal class SimUnsignedInteger2 : SimValue<ushort>, IAttrValueUnsignedInteger2 { public SimUnsignedInteger2(ushort value) : base(value) { } }
+	internal class SimUnsignedInteger4 : SimValue<uint>, IAttrValueUnsignedInteger4 { public SimUnsignedInteger4(uint value) : base(value) { } }
+	internal class SimSignedInteger1 : SimValue<sbyte>, IAttrValueSignedInteger1 { public SimSignedInteger1(sbyte value) : base(value) { } }
+	internal class SimSignedInteger2 : SimValue<short>, IAttrValueSignedInteger2 { public SimSignedInteger2(short value) : base(value) { } }
+	internal class SimSignedInteger4 : SimValue<int>, IAttrValueSignedInteger4 { public SimSignedInteger4(int value) : base(value) { } }
+	internal class SimEnum1 : SimValue<byte>, IAttrValueEnum1 { public SimEnum1(byte value) : base(value) { } }
+	internal class SimEnum2 : SimValue<ushort>, IAttrValueEnum2 { public SimEnum2(ushort value) : base(value) { } }
+	internal class SimReal4 : SimValue<float>, IAttrValueReal4 { public SimReal4(float value) : base(value) { } }
+	internal class SimHandling : SimValue<eHandling>, IAttrValueHandling { public SimHandling(eHandling value) : base(value) { } }
+
+	internal class SimStringId : SimValue<string>, IAttrValueStringId
+	{
+		public SimStringId(string value) : base(value ?? string.Empty) { }
+	}
+
+	internal class SimBoolean : IAttrValueBoolean
+	{
+		private readonly bool _Value;
+
+		public SimBoolean(bool value)
+		{
+			_Value = value;
+		}
+
+		public bool GetValue()
+		{
+			return _Value;
+		}
+
+		public ValueType GetValueAnyType()
+		{
+			return _Value;
+		}
+	}
+
+	internal class SimStringVisible : IParamValueStringVisible
+	{
+		private readonly byte[] _Bytes;
+
+		public SimStringVisible(string value)
+		{
+			_Bytes = Encoding.ASCII.GetBytes(value);
+		}
+
+		public byte[] GetValue()
+		{
+			return _Bytes;
+		}
+
+		public int GetLength()
+		{
+			return _Bytes.Length;
+		}
+
+		public ValueType GetValueAnyType()
+		{
+			return null;
+		}
+
+		public string GetValueString()
+		{
+			return Encoding.ASCII.GetString(_Bytes);
+		}
+	}
+
+	internal class SimMenuItems : IAttrValueMenuItems
+	{
+		private readonly SimDescription _Description;
+		private readonly string[] _Items;
+
+		public SimMenuItems(SimDescription description, string[] items)
+		{
+			_Description = description;
+			_Items = items;
+		}
+
+		public ushort GetItemCount()
+		{
+			return (ushort)_Items.Length;
+		}
+
+		public string GetItemAttribute_Name(ushort ItemNo)
+		{
+			return _Items[ItemNo];
+		}
+
+		public eTLOKind GetItemAttribute_Kind(ushort ItemNo)
+		{
+			SimTLO tlo = (SimTLO)_Description.TLOsByName[_Items[ItemNo]];
+			return tlo == null ? eTLOKind.TLO_NONE : tlo.Kind;
+		}
+
+		public eMenuItemQualifier GetItemAttribute_Qualifier(ushort ItemNo)
+		{
+			return GetItemAttribute_Kind(ItemNo) == eTLOKind.TLO_MENU ? eMenuItemQualifier.eContainsMenu : eMenuItemQualifier.eNone;
+		}
+
+		public tListItemFlags GetItem_Flags(ushort ItemNo, IDeviceDriver me, eOnOfflineIdx Status)
+		{
+			return _Description.TLOsByName.Contains(_Items[ItemNo]) ? tListItemFlags.ItemAvailable : 0;
+		}
+	}
+}
