@@ -28,7 +28,7 @@ namespace DeviceDriver
     /// <br/><code>                  be stored in one line in the dictionary"</code>
     /// <br/>Allowed white space: ' ', '\t'.
 	/// </summary>
-	public class CCFFReader
+	public partial class CCFFReader
 	{
 		/// <summary>
 		/// An exception to report parsing problems.

@@ -14,7 +14,7 @@ namespace DeviceDriver
     /// CAttributeControl and the CAttributeParameter are used for non
     /// addressable devices (FF)!
     /// </summary>
-    public class CControlManagement
+    public partial class CControlManagement
     {
         /// <summary>
         /// Reference to the CDeviceDriver object.

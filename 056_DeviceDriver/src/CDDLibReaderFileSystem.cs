@@ -437,7 +437,7 @@ namespace DeviceDriver
         }
 
 
-    public class CSymbolicNames
+    public partial class CSymbolicNames
         {
 	    // Map of   ItemId       >   DDSymbol
         // or       SymbolName   >   DDSymbol
@@ -517,12 +517,12 @@ namespace DeviceDriver
             {
             CoDIA.Infrastructure.DesignByContract.DbC.RequireParameterNotNull( this, blockInfo );
 
-            DDSymbol sym = GetSymbol( blockInfo.DDItemId );
+            DDSymbol sym = GetSymbol( blockInfo.get_DDItemId() );
 
             //We should always have a symbol for the block refd by a blockinfo.
             if( sym == null )
                 {
-                uint id = blockInfo.DDItemId;
+                uint id = blockInfo.get_DDItemId();
                 CoDIA.Infrastructure.DesignByContract.DbC.Fail( this, string.Format( "Failed to find symbolic name of BLOCK: DDItemId=0x{0:x}.", id ));
                 }
 

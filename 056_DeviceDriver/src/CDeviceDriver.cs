@@ -7,27 +7,13 @@ using System.Windows.Forms;
 using System.Reflection;
 
 using SDKTYPELIBLib;
-using SDKTYPELIBLib.Extension.Protocols.FF;
-using SDKTYPELIBLib.Extension.Interfaces;
-using SDKTYPELIBLib.Extension.Interactions.FF;
-using SDKTYPELIBLib.Extension.Capabilities.FF;
-using SDKTYPELIBLib.Extension.Capabilities.Generic;
-using SDKTYPELIBLib.Extension.Methods.FF;
-using SDKTYPELIBLib.Extension.Capabilities.UploadDownload;
 using SDKTYPELIBLib.Extension.InterModuleCommunication;
 
-using ZenbeFen.DD.DDC.Common;
 using DeviceDriverAccess;
-using ZenbeFen.DeviceDriver.UploadDownload;
 
-using FFDDControl;
-using FFProtocol;
 
-using CDynamicUpdates = SDKTYPELIBLib.Extension.Common.CDynamicUpdates;
 
-using CFFDeviceBlockInfo = FFDDControl.CFFDeviceBlockInfo;
 
-using eResponseCodeType = FFProtocol.eResponseCodeType;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 

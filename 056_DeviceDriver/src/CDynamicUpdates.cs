@@ -3,7 +3,6 @@ using System.Threading;
 using CoDIA.Infrastructure.Logging;
 using Types;
 using System.Collections;
-using Common;
 
 
 namespace DeviceDriver
@@ -12,7 +11,7 @@ namespace DeviceDriver
   /// Schedules re-reads of observed data items from the device and picks the item whose next
   /// refresh is due first.
   /// </summary>
-  public class CDynamicUpdates
+  public partial class CDynamicUpdates
   {
     private Hashtable _htObservedTLOValues = new Hashtable();
     private CDeviceDriver _DeviceDriver;

@@ -53,7 +53,7 @@ namespace DeviceDriver
                 // StartObserve returns the value known now and fills the flags; later changes
                 // arrive through OnMenuItemsCallback.
                 valueBase = DeviceDriver.StartObserve(nAttributeID, Owner.DataAccessType, _MenuItemsAttributeObserverCallBack,
-                                                   ref attributeFlags, ref parameterFlags);
+                                                   out attributeFlags, out parameterFlags);
                 _MenuItemsAttributeValue = new CAttributeValueContainer(valueBase, attributeFlags, parameterFlags);
             }
         }

@@ -59,7 +59,7 @@ namespace DeviceDriver
                 Types.tParamFlags parameterFlags = (Types.tParamFlags)0;
                 Types.tAttributeFlags attributeFlags = (Types.tAttributeFlags)0;
                 valueBase = DeviceDriver.StartObserve(nAttributeID, Owner.DataAccessType, _HandlingAttributeObserverCallBack,
-                                                   ref attributeFlags, ref parameterFlags);
+                                                   out attributeFlags, out parameterFlags);
                 _HandlingAttributeValue = new CAttributeValueContainer(valueBase, attributeFlags, parameterFlags);
 
                 // nach my Value Parameter auf dem Gerät observen
@@ -68,7 +68,7 @@ namespace DeviceDriver
                 parameterFlags = (Types.tParamFlags)0;
                 attributeFlags = (Types.tAttributeFlags)0;
                 valueBase = DeviceDriver.StartObserve(nAttributeID, Owner.DataAccessType, _ValueAttributeObserverCallBack,
-                                                   ref attributeFlags, ref parameterFlags);
+                                                   out attributeFlags, out parameterFlags);
                 _ValueAttributeValue = new CAttributeValueContainer(valueBase, attributeFlags, parameterFlags);
 
                 // nach Einheit Parameter auf dem Gerät observen
@@ -77,7 +77,7 @@ namespace DeviceDriver
                 parameterFlags = (Types.tParamFlags)0;
                 attributeFlags = (Types.tAttributeFlags)0;
                 valueBase = DeviceDriver.StartObserve(nAttributeID, Owner.DataAccessType, _UnitAttributeObserverCallBack,
-                                                   ref attributeFlags, ref parameterFlags);
+                                                   out attributeFlags, out parameterFlags);
                 _UnitAttributeValue = new CAttributeValueContainer(valueBase, attributeFlags, parameterFlags);
             }
         }

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using CoDIA.DataTypes;
+using Thread = DDInterpreter.Thread;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 
@@ -130,7 +130,7 @@ namespace DeviceDriver
 
         public string GetBlockTag(Types.eOnOfflineIdx onOffline)
         {
-            return GetBlockInfo(onOffline).Tag;
+            return GetBlockInfo(onOffline).get_Tag();
         }
 
         /// <summary>
@@ -141,18 +141,18 @@ namespace DeviceDriver
         {
             if (_BlockInfoOnline != null)
             {
-                return (ushort)_BlockInfoOnline.StartIndex;
+                return (ushort)_BlockInfoOnline.get_StartIndex();
             }
-            return (ushort)_BlockInfoOffline.StartIndex;
+            return (ushort)_BlockInfoOffline.get_StartIndex();
         }
 
         public UInt32 GetBlockDDItemId()
         {
             if (_BlockInfoOnline != null)
             {
-                return _BlockInfoOnline.DDItemId;
+                return _BlockInfoOnline.get_DDItemId();
             }
-            return _BlockInfoOffline.DDItemId;
+            return _BlockInfoOffline.get_DDItemId();
         }
 
         public CFFDeviceBlock GetBlockByHandle(int blockHandle)
@@ -641,7 +641,7 @@ namespace DeviceDriver
                     Module.c2n_fm.Interpreter_Start(*_InterpreterDeviceImageOnline->working_interpreter);
                 }
             }
-            else if (enOnOffline == CoDIA.DataTypes.Types.eOnOfflineIdx.OFFLINE)
+            else if (enOnOffline == Types.eOnOfflineIdx.OFFLINE)
             {
                 if (_InterpreterDeviceImageOffline != null)
                 {
@@ -738,12 +738,12 @@ namespace DeviceDriver
             // supplied profile list, then by start index. A block whose profile is in the list
             // sorts before one whose profile is not. Two unlisted profiles fall back to numeric
             // profile order.
-            nResult = ffBlockFirst.GetBlockInfo(_enOnOffline).Type - ffBlockSecond.GetBlockInfo(_enOnOffline).Type;
+            nResult = ffBlockFirst.GetBlockInfo(_enOnOffline).get_Type() - ffBlockSecond.GetBlockInfo(_enOnOffline).get_Type();
             if (nResult == 0)
             {
                 // resultSent a secondary comparison based on the sent in "sort" list of profiles
-                UInt16 currProfile = ffBlockFirst.GetBlockInfo(_enOnOffline).Profile;
-                UInt16 profile = ffBlockSecond.GetBlockInfo(_enOnOffline).Profile;
+                UInt16 currProfile = ffBlockFirst.GetBlockInfo(_enOnOffline).get_Profile();
+                UInt16 profile = ffBlockSecond.GetBlockInfo(_enOnOffline).get_Profile();
                 // The list holds boxed ushort values, so the lookup casts to ushort to match them.
                 // A boxed int with the same number would never be found, and the block would be
                 // treated as unlisted.
@@ -778,10 +778,10 @@ namespace DeviceDriver
                 if (nResult == 0)
                 {
                     // resultSent a third level comparison based on instance
-                    UInt16 startIdxCurr = ffBlockFirst.GetBlockInfo(_enOnOffline).StartIndex;
+                    UInt16 startIdxCurr = ffBlockFirst.GetBlockInfo(_enOnOffline).get_StartIndex();
                     // UInt16 operands widen to int before subtracting, so start indexes 100 and
                     // 200 give -100 rather than wrapping.
-                    nResult = startIdxCurr - ffBlockSecond.GetBlockInfo(_enOnOffline).StartIndex;
+                    nResult = startIdxCurr - ffBlockSecond.GetBlockInfo(_enOnOffline).get_StartIndex();
                 }
             }
             return nResult;

@@ -5,11 +5,6 @@ using System.Threading;
 using System.Timers;
 using ZenbeFen.EddDataTypes;
 using CoDIA.Infrastructure.Logging;
-using DevDriver;
-using DeviceDriver.Extensions;
-using Microsoft.VisualC;
-using MiscConstants;
-using SDK_FFAP_API;
 using Types;
 
 namespace DeviceDriver
@@ -763,7 +758,7 @@ namespace DeviceDriver
 
             // Observation is registered on the VALUE attribute of the abort button, so a change
             // written by the user interface reaches the abort callback.
-            uint id = _DeviceDriver.GetTLOAttributeId(
+            int id = _DeviceDriver.GetTLOAttributeId(
                                             _MethodGUI_ButtonBarAbort.getTLOId(),
                                             (short)Attribute_Tags.VALUE);
 
@@ -771,8 +766,8 @@ namespace DeviceDriver
                            id,
                            eOnOfflineIdx.cOfflineItem,
                            _ButtonAbortAttributeUpdateCallBack,
-                           ref notUsed,
-                           ref flags);
+                           out notUsed,
+                           out flags);
 
             // The OK button is observed in the same way through the dialog button item.
             _DeviceDriver.StartObserve(
@@ -781,8 +776,8 @@ namespace DeviceDriver
                                      (short)Attribute_Tags.VALUE),
                            eOnOfflineIdx.cOfflineItem,
                            _ButtonOkAttributeUpdateCallBack,
-                           ref notUsed,
-                           ref flags);
+                           out notUsed,
+                           out flags);
         }
 
         /// <summary>

@@ -444,7 +444,7 @@ namespace DeviceDriver
 			DDDDBlock = _DeviceDriver.FindFFDeviceBlock(ObjectIndex ,BlockId ,enOnOffline );
 			if (DDDDBlock != null)
 			{
-				tloDataItemOFC = _DeviceDriver.GetDataItemOFC(DDDDBlock, DDDDBlock.GetVariableByDDSName(pVMVar->ddsName, enOnOffline));
+				tloDataItemOFC = _DeviceDriver.GetDataItemOFC(DDDDBlock, (VMBlockItem*)DDDDBlock.GetVariableByDDSName(pVMVar->ddsName, enOnOffline));
 				if (tloDataItemOFC != null)
 				{
 					CTLODataItemOFC DataItemOFC = tloDataItemOFC;

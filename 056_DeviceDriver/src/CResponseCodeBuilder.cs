@@ -14,7 +14,7 @@ namespace DeviceDriver
 	/// <summary>
 	/// Summary description for CResponseCodeBuilder.
 	/// </summary>
-	public unsafe class CResponseCodeBuilder
+	public unsafe partial class CResponseCodeBuilder
 	{
 		#region constants
 

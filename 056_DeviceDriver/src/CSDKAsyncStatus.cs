@@ -10,7 +10,7 @@ namespace DeviceDriver
   /// <summary>
   /// CSDKAsyncStatus provides an implementation for the SDKTYPELIB interface for asynchronous status notifications.
   /// </summary>
-  public class CSDKAsyncStatus : SDKTYPELIBLib.ISDKAsyncStatus
+  public partial class CSDKAsyncStatus : SDKTYPELIBLib.ISDKAsyncStatus
   {
     private string _strErrorInformation;
     private object _oResult;

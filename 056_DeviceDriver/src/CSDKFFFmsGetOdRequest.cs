@@ -7,7 +7,7 @@ namespace DeviceDriver
 /// A plain holder for the settings and reply of a get-object-description request. No setter checks
 /// its value.
 /// </summary>
-public class CSDKFFFmsGetOdRequest:CSDKFFFmsServiceError,ISDKFFFmsGetOdRequest
+public partial class CSDKFFFmsGetOdRequest:CSDKFFFmsServiceError,ISDKFFFmsGetOdRequest
 {
 	public CSDKFFFmsGetOdRequest()
 	{

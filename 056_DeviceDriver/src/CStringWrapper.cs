@@ -33,7 +33,7 @@ public partial class CStringWrapper
     {
         System.GC.SuppressFinalize(this);
         // The finalizer is suppressed first so that it does not run a second time.
-        Finalize();
+        typeof(CStringWrapper).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
     }
 
     // private data member

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Runtime.InteropServices;
 using CoDIA.Infrastructure.DesignByContract;
 using SDKFFPROTOCOLLib;
-using FFRC = FFResponseCodes.ResponseCodes;
 
 
 namespace DeviceDriver

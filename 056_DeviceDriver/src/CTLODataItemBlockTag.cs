@@ -38,7 +38,7 @@ namespace DeviceDriver
                     // The value must implement both IParamValueString and
                     // IAttrValueSingleValueBase. Trailing blanks are dropped, so "PB1   " is
                     // stored as "PB1".
-                    FFDeviceBlock.GetBlockInfo(enOnOffline).Tag = ((IAttrValueSingleValueBase)(attributeValue as IParamValueString)).GetValueString().TrimEnd();
+                    FFDeviceBlock.GetBlockInfo(enOnOffline).set_Tag(((IAttrValueSingleValueBase)(attributeValue as IParamValueString)).GetValueString().TrimEnd());
 
                     CTLODataItemOFC TLO_BlockMsgResult;
                     IAttributeValueBase Attr = null;

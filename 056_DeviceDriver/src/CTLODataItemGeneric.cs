@@ -2,7 +2,6 @@ using System;
 
 using CoDIA.Infrastructure.DesignByContract;
 using SDKFFPROTOCOLLib;
-using FFRC = FFResponseCodes.ResponseCodes;
 
 
 namespace DeviceDriver

@@ -7,7 +7,7 @@ using System.Threading;
 
 namespace DeviceDriver
 {
-    public class CTLODataItemOFC : CTLODataItem
+    public partial class CTLODataItemOFC : CTLODataItem
     {
         // Attribute mit gesetzten oberen Bits (0xE000) liegen außerhalb des Standards (EDD Extended Attributes)
         private const int EXTENDED_ATTRIBUTES_MASK = 0xE000;
@@ -539,7 +539,7 @@ namespace DeviceDriver
                             Types.tParamFlags pParamFlags = 0;
 
                             attribID = (_RefreshActionAttributeIdList[i] as CTLODataItemOFCRefreshObserverId)._attributeId;
-                            _DeviceDriver.StartObserve(attribID, Types.eOnOfflineIdx.DATA_ONLINE, _RefreshActionObserverCallBack, ref pAttrFlags, ref pParamFlags);
+                            _DeviceDriver.StartObserve(attribID, Types.eOnOfflineIdx.DATA_ONLINE, _RefreshActionObserverCallBack, out pAttrFlags, out pParamFlags);
                         }
                     }
                 }

@@ -9,7 +9,7 @@ namespace DeviceDriver
 /// The CTLODataItemProxy class replaces the original CTLODataItem objects. The 
 /// proxy class can be configured to modify the behaviour of the original data item. 
 /// </summary>
-public class CTLODataItemProxy:CTLODataItem
+public partial class CTLODataItemProxy:CTLODataItem
 {
 	public CTLODataItem GetOriginalDataItem()
 	{

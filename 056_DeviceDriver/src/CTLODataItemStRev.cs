@@ -5,7 +5,7 @@ namespace DeviceDriver
     /// <summary>
     /// Implementation of the CTLODataItemOFC interface for tags named "ST_REV".
     /// </summary>
-    public class CTLODataItemStRev : CTLODataItemOFC
+    public partial class CTLODataItemStRev : CTLODataItemOFC
     {
         /// <summary>
         /// Static refreshes stay off until ExecuteStaticRefresh(true) is called; revision changes

@@ -2,6 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Reflection;
+using DDInterpreter;
 
 internal partial class Module {
 	#region EXTERNAL METHODS

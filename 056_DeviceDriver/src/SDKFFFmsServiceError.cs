@@ -8,7 +8,7 @@ namespace DeviceDriver
   /// This interface is a super class for all error results returned by an FMS service.
   /// </summary>
   //lint -e1927
-  public class CSDKFFFmsServiceError : SDKFFPROTOCOLLib.ISDKFFFmsServiceError
+  public partial class CSDKFFFmsServiceError : SDKFFPROTOCOLLib.ISDKFFFmsServiceError
   {
     /// <summary>
     /// Error code of the service error.
@@ -260,7 +260,7 @@ namespace DeviceDriver
   /// This interface provides methods to read the values of an object.
   /// </summary>
   //lint -e1927
-  public class CSDKFFFmsReadIndexRequest
+  public partial class CSDKFFFmsReadIndexRequest
     : CSDKFFFmsServiceError,
     SDKFFPROTOCOLLib.ISDKFFFmsReadIndexRequest
   {
@@ -383,7 +383,7 @@ namespace DeviceDriver
   /// This implementation represents the interface ISDKFFFmsReadSubIndexRequest.
   /// </summary>
   //lint -e1927
-  public class CSDKFFFmsReadSubIndexRequest
+  public partial class CSDKFFFmsReadSubIndexRequest
     : CSDKFFFmsReadIndexRequest,
     SDKFFPROTOCOLLib.ISDKFFFmsReadSubIndexRequest
   {
@@ -426,7 +426,7 @@ namespace DeviceDriver
   /// This interface provides methods to write the values of an object.
   /// </summary>
   //lint -e1927
-  public class CSDKFFFmsWriteIndexRequest
+  public partial class CSDKFFFmsWriteIndexRequest
     : CSDKFFFmsServiceError,
     SDKFFPROTOCOLLib.ISDKFFFmsWriteIndexRequest
   {
@@ -513,7 +513,7 @@ namespace DeviceDriver
   /// This implementation represents the interface ISDKFFFmsWriteSubIndexRequest.
   /// </summary>
   //lint -e1927
-  public class CSDKFFFmsWriteSubIndexRequest
+  public partial class CSDKFFFmsWriteSubIndexRequest
     : CSDKFFFmsWriteIndexRequest,
     SDKFFPROTOCOLLib.ISDKFFFmsWriteSubIndexRequest
   {

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Threading;
 using DeviceDriverAccess;
+using CoDIA.Infrastructure.DesignByContract;
 
 namespace DeviceDriver
 {
@@ -10,7 +11,7 @@ namespace DeviceDriver
     /// Holds refresh callbacks and works out one common sleep period in milliseconds that fits all
     /// their intervals.
     /// </summary>
-    public class TLODatasetTimer
+    public partial class TLODatasetTimer
     {
         private Thread _RefreshThread;
         private ArrayList _RefreshCallBackList;

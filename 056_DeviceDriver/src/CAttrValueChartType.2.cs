@@ -1,0 +1,13 @@
+using System;
+using Types;
+
+namespace DeviceDriver
+{
+	public partial class CAttrValueChartType
+	{
+		public virtual string GetValueString()
+		{
+			return _Type.ToString();
+		}
+	}
+}

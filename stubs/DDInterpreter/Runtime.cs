@@ -1,0 +1,16 @@
+// Stands in for the native DD interpreter's types (the unmanaged engine behind 056's Module externs); that engine isn't rebuilt.
+
+namespace DDInterpreter
+{
+	public unsafe struct ArrayList
+	{
+	}
+
+	public unsafe struct Thread
+	{
+	}
+}
+
+public class CCallbackDispatcher
+{
+}
