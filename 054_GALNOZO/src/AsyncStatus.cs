@@ -3,8 +3,6 @@ using SDKTYPELIBLib;
 using SDKTYPELIBLib.Extension;
 using SDKFFPROTOCOLLib;
 using System.Windows.Forms;
-using AlarmTemplate;
-using C1.Win.C1Report;
 using System.IO.Ports;
 
 namespace GALNOZO

@@ -1,4 +1,5 @@
 using SDKTYPELIBLib;
+using ValveSightModules;
 
 namespace LicenseUpgrade
 {

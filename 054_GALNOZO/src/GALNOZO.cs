@@ -1,0 +1,57 @@
+using System;
+using System.Reflection;
+using log4net;
+using SDKTYPELIBLib;
+using Utility;
+
+namespace GALNOZO
+{
+    /// <summary>
+    /// GALNOZO test page, reached from the diagnostics page.
+    /// </summary>
+    public class GALNOZO : ValveSightModules.AlarmTemplate
+    {
+        private static ILog log;
+
+        static GALNOZO()
+        {
+            LogHelper.Helper.setUpLogging();
+            log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType.FullName);
+        }
+
+        public override void Initialize(string moduleID, int lFunctionId, string bstrInitialization, ISDKManager pSDKManager)
+        {
+            base.Initialize(moduleID, lFunctionId, bstrInitialization, pSDKManager);
+            if (Config.isDisabled("DiagnosticGALNOZOTest", "Page"))
+            {
+                this.Enabled = false;
+            }
+        }
+
+        internal void updatedVariable(SDKFFFmsReadSubIndexRequestObject readObject, object workerData)
+        {
+            updatedVariable((SDKFFPROTOCOLLib.ISDKFFFmsReadIndexRequest)readObject, workerData);
+        }
+
+        internal void updatedVariable(SDKFFFmsReadIndexRequestObject readObject, object workerData)
+        {
+            updatedVariable((SDKFFPROTOCOLLib.ISDKFFFmsReadIndexRequest)readObject, workerData);
+        }
+
+        private void updatedVariable(SDKFFPROTOCOLLib.ISDKFFFmsReadIndexRequest readObject, object workerData)
+        {
+            if (readObject.ErrorClass != 0)
+            {
+                log.Error("Read error = " + readObject.ErrorClass + " index = " + readObject.Index);
+                return;
+            }
+            byte[] value = readObject.ReplyData as byte[];
+            if (value == null)
+            {
+                log.Debug("Null data in updatedVariable");
+                return;
+            }
+            log.Debug("index = " + readObject.Index + " value = " + BitConverter.ToString(value));
+        }
+    }
+}
