@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using log4net;
-using AlarmTemplate;
 using SDKTYPELIBLib;
 using SDKFFPROTOCOLLib;
 using System.Timers;

@@ -9,6 +9,7 @@ using SDKTYPELIBLib.Extension.InterModuleCommunication;
 using SDKTYPELIBLib.Extension.InterModuleCommunication.CommonMessages;
 using log4net;
 using Utility;
+using License = Utility.License;
 
 namespace ActuatorHealth
 {
@@ -1854,13 +1855,13 @@ namespace ActuatorHealth
                     enumSDKStdAttributeObserver.STD_OBSERVER_ATTR_VALUE, AccessType));
                 observers.Add(new Observer(this,
                     _SDKManager,
-                    c_sVarPNEUMATICLEAKSTART,
-                    c_hObserverPNEUMATICLEAKSTART,
+                    c_sVarPNEUMATICLEAKEND,
+                    c_hObserverPNEUMATICLEAKEND,
                     enumSDKStdAttributeObserver.STD_OBSERVER_ATTR_VALUE, AccessType));
                 observers.Add(new Observer(this,
                     _SDKManager,
-                    c_sVarPNEUMATICLEAKEND,
-                    c_hObserverPNEUMATICLEAKEND,
+                    c_sVarPNEUMATICLEAKSTART,
+                    c_hObserverPNEUMATICLEAKSTART,
                     enumSDKStdAttributeObserver.STD_OBSERVER_ATTR_VALUE, AccessType));
                 observers.Add(new Observer(this,
                     _SDKManager,
@@ -1869,13 +1870,13 @@ namespace ActuatorHealth
                     enumSDKStdAttributeObserver.STD_OBSERVER_ATTR_VALUE, AccessType));
                 observers.Add(new Observer(this,
                     _SDKManager,
-                    c_sVarACTUATORRATIOHIGHSTARTLIMIT,
-                    c_hObserverACTUATORRATIOHIGHSTARTLIMIT,
+                    c_sVarPACTUATORRATIOHIGHENDLIMIT,
+                    c_hObserverACTUATORRATIOHIGHENDLIMIT,
                     enumSDKStdAttributeObserver.STD_OBSERVER_ATTR_VALUE, AccessType));
                 observers.Add(new Observer(this,
                     _SDKManager,
-                    c_sVarPACTUATORRATIOHIGHENDLIMIT,
-                    c_hObserverACTUATORRATIOHIGHENDLIMIT,
+                    c_sVarACTUATORRATIOHIGHSTARTLIMIT,
+                    c_hObserverACTUATORRATIOHIGHSTARTLIMIT,
                     enumSDKStdAttributeObserver.STD_OBSERVER_ATTR_VALUE, AccessType));
                 // This observer is registered before the unit-value observer at the next step, so
                 // the enum table can be filled first. Keep this order.

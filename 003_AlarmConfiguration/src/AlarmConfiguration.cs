@@ -3,13 +3,11 @@ using System.Drawing;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using AlarmTemplate;
 using System.Reflection;
 using SDKTYPELIBLib;
 using SDKTYPELIBLib.Extension.InterModuleCommunication;
 using SDKTYPELIBLib.Extension.InterModuleCommunication.CommonMessages;
 using log4net;
-using LogManager;
 
 namespace AlarmConfiguration
 {

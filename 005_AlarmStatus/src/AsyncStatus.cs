@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using SDKFFPROTOCOLLib;
 using SDKTYPELIBLib;
 using System.Timers;
-using AlarmTemplate;
-using LogManager;
 
 namespace AlarmStatus
 {

@@ -1,4 +1,3 @@
-using AlarmTemplate;
 using SDKFFPROTOCOLLib;
 using System;
 using System.IO.Ports;

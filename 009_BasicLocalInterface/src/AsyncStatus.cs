@@ -1,5 +1,6 @@
 using System;
 using SDKTYPELIBLib;
+using ValveSightModules;
 
 namespace BasicLocalInterface
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Reflection;
 using System.Diagnostics;
+using ValveSightModules;
 
 namespace BasicLocalInterface
 {
@@ -166,12 +167,18 @@ namespace BasicLocalInterface
         {
             if (iptrWinHandle != new IntPtr(0))
             {
+                try
+                {
                 int liExStyle = GetWindowLongA(iptrWinHandle, _ciGWL_EXSTYLE);
 
                 //Set the controlParent flag so Tab stops will accept the tab key
                 liExStyle = liExStyle | _ciWS_EX_CONTROLPARENT;
                 liExStyle = SetWindowLong(iptrWinHandle, _ciGWL_EXSTYLE, liExStyle);
 
+                }
+                catch (EntryPointNotFoundException)
+                {
+                }
             }
         }
 
@@ -534,6 +541,7 @@ namespace BasicLocalInterface
 
                     if (recievedIndex == ciUserInterfaceActive)
                     {
+                        local_DipSaved = DipBytes;
                         updateGenericParamUI_Saved(DipBytes);
                     }
                     if (recievedIndex == ciUserInterfaceInstant)
@@ -546,6 +554,7 @@ namespace BasicLocalInterface
                 if (ciControlConfig == recievedIndex)
                 {
                     readData[0] = SetBitOrder(readData[0]);
+                    local_Control_Config = readData[0];
 
                     axiSwitch_On_Off.Active = !((0 == (readData[0] & (0x01))) ? true : false);
                     // Re-arming happens only here. timerReadAll_Tick stops the timer before each

@@ -43,11 +43,17 @@ namespace ControlHealth
   {
    if (iptrWinHandle != IntPtr.Zero)
    {
+    try
+    {
     Int32 iExStyleHolder = GetWindowLongA(iptrWinHandle, _ciGWL_EXSTYLE);
     iExStyleHolder |= _ciWS_EX_CONTROLPARENT;
     // The return of SetWindowLong is the previous style, not the new one; it is stored but not
     // used further.
     iExStyleHolder = SetWindowLong(iptrWinHandle, _ciGWL_EXSTYLE, iExStyleHolder);
+    }
+    catch (EntryPointNotFoundException)
+    {
+    }
    }
   }
 
