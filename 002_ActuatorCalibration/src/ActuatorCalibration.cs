@@ -11,6 +11,7 @@ using Utility;
 using ValveSightModules;
 using SDKTYPELIBLib;
 using SDKTYPELIBLib.Extension.InterModuleCommunication;
+using CommonMessages = SDKTYPELIBLib.Extension.InterModuleCommunication.CommonMessages;
 
 namespace ActuatorCalibration {
     public class ActuatorCalibration : AlarmTemplate, ISDKCommClient, ISDKInteractionClient, ISDKInteractionMessageReceiver {
@@ -194,10 +195,13 @@ namespace ActuatorCalibration {
         /// </summary>
         public static void SetControlParent(IntPtr iptrWinHandle) {
             if (iptrWinHandle != IntPtr.Zero) {
+                try {
                 int styleIn = GetWindowLongA(iptrWinHandle, _ciGWL_EXSTYLE);
                 // Existing style bits are kept. Only WS_EX_CONTROLPARENT is added.
                 styleIn |= _ciWS_EX_CONTROLPARENT;
                 styleIn = SetWindowLong(iptrWinHandle, _ciGWL_EXSTYLE, styleIn);
+                } catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException) {
+                }
             }
         }
 

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using AlarmTemplate;
 using log4net;
 using log4net.Appender;
 using log4net.Config;

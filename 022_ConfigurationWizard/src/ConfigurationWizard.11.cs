@@ -2,7 +2,6 @@ using System;
 using ValveSightModules;
 using System.Windows.Forms;
 using C1.Win.C1Report;
-using LogManager;
 
 namespace ConfigurationWizard
 {

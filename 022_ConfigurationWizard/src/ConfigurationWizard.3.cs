@@ -4,15 +4,12 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using SDKTYPELIBLib;
 using SDKTYPELIBLib.Extension;
-using SDKTYPELIBLib.Extension.SDKIndexHelper;
-using SDKTYPELIBLib.Extension.SDKProtocol;
 using System.Runtime.InteropServices;
 using ValveSightModules;
 using Utility;
 using log4net;
 using log4net.Config;
 using log4net.Appender;
-using LogManager;
 
 namespace ConfigurationWizard
 {

@@ -394,10 +394,8 @@ namespace ConfigurationWizard
             observers.Add(new Observer(this, _SDKManager, c_sVarCONTROL_CONFIG, (ushort)e_ObserverVariable.CONTROL_CONFIG, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKOBSERVE_Value, AccessType));
             observers.Add(new Observer(this, _SDKManager, c_sVarActualMode, (ushort)e_ObserverVariable.ActualMode, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKOBSERVE_Value, AccessType));
             // The tag observer uses read access rather than the page's AccessType.
-            observers.Add(new Observer(this, _SDKManager, c_sVarTag, (ushort)e_ObserverVariable.Tag, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKOBSERVE_Value, ValveSightModules.AlarmTemplate.ReadTypeAccess));
-            // This observer reuses the CONTROL_CONFIG id, so its updates go through the control
-            // word case in Update and set the interface switch from this variable's value.
-            observers.Add(new Observer(this, _SDKManager, c_sVarACT_AREA, (ushort)e_ObserverVariable.CONTROL_CONFIG, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKOBSERVE_Value, AccessType));
+            observers.Add(new Observer(this, _SDKManager, c_sVarTag, (ushort)e_ObserverVariable.Tag, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKOBSERVE_Value, SDKTYPELIBLib.enumSDKAccessType.SDKACCESS_PrivateAccess));
+            observers.Add(new Observer(this, _SDKManager, c_sVarACT_AREA, (ushort)e_ObserverVariable.ACT_AREA, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKOBSERVE_Value, AccessType));
         }
 
         private void initCalibrationTab()

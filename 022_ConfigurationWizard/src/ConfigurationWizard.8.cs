@@ -5,7 +5,6 @@ using System.Diagnostics;
 using log4net;
 using System.Drawing;
 using SDKTYPELIBLib;
-using C1.C1Report;
 using SDKTYPELIBLib.Extension.InterModuleCommunication;
 
 using Utility;

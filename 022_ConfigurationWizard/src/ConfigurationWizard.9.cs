@@ -1,5 +1,4 @@
 using System;
-using MainModules;
 using System.ComponentModel;
 using System.Linq;
 using System.Text;
@@ -11,7 +10,6 @@ using ValveSightModules;
 using SDKFFPROTOCOLLib;
 using SDKTYPELIBLib;
 using SDKTYPELIBLib.Extension.InterModuleCommunication;
-using SDKTYPELIBLib.Extension.Type;
 
 namespace ConfigurationWizard
 {

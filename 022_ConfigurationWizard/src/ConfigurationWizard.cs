@@ -10,7 +10,6 @@ using SDKTYPELIBLib.Extension.InterModuleCommunication;
 using ValveSightModules;
 
 using SDKTYPELIBLib.Extension;
-using SDKTYPELIBLib.Extension.SDKWrapper;
 
 using C1.Win.C1Report;
 using SDKTYPELIBLib;
@@ -56,11 +55,17 @@ namespace ConfigurationWizard
         {
             if (iptrWinHandle != System.IntPtr.Zero)
             {
+                try
+                {
                 int a = GetWindowLongA(iptrWinHandle, _ciGWL_EXSTYLE);
                 a |= _ciWS_EX_CONTROLPARENT;
                 // The return value of SetWindowLong is the previous style, not the new one, so the
                 // reassigned value is not the style now in effect.
                 a = SetWindowLong(iptrWinHandle, _ciGWL_EXSTYLE, a);
+                }
+                catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
+                {
+                }
             }
         }
 

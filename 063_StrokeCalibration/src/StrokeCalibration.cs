@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SDKTYPELIBLib;
 using SDKTYPELIBLib.Extension.InterModuleCommunication;
+using CommonMessages = SDKTYPELIBLib.Extension.InterModuleCommunication.CommonMessages;
 using C1.Win.C1Report;
 using log4net;
 using System.Reflection;

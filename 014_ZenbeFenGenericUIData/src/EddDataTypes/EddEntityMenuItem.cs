@@ -19,6 +19,11 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
         /// <param name="entityRef">Reference to the EDD Entity.</param>
         /// <param name="menuQualifiers">Additional attributes of menu item.</param>
         /// <exception cref="ArgumentNullException">The parameter is null reference.</exception>
+        public EddEntityMenuItem(IEddEntityRef entityRef)
+            : this(entityRef, EddMenuItemQualifiers.None)
+        {
+        }
+
         public EddEntityMenuItem(IEddEntityRef entityRef, EddMenuItemQualifiers menuQualifiers)
         {
             // EntityRef is never null afterwards, so CompareTo, Equals and GetHashCode use it

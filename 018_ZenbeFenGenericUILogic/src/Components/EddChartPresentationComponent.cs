@@ -6,8 +6,6 @@ using System.Collections.Specialized;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 using ZenbeFen.GenericUI.Configuration;
-using ZenbeFen.GenericUI.Configuration.EddDataTypes;
-using ZenbeFen.GenericUI.Configuration.Styles;
 using ZenbeFen.GenericUI.Data.EddDataTypes;
 using ZenbeFen.GenericUI.Data.EddEntities;
 using ZenbeFen.GenericUI.Data.Presentation;

@@ -4,10 +4,7 @@ using ZenbeFen.GenericUI.Presentation.Components;
 using ZenbeFen.GenericUI.Presentation.Controls;
 using CoDIA.Infrastructure.DesignByContract;
 using ZenbeFen.GenericUI.EddEntities;
-using ZenbeFen.GenericUI.EddCollections;
-using ZenbeFen.GenericUI.Data.Collections;
 using ZenbeFen.GenericUI.Logic.EddEntities;
-using ZenbeFen.GenericUI.Logic.Collections;
 
 namespace ZenbeFen.GenericUI.Logic.Components
 {

@@ -4,12 +4,9 @@ namespace ZenbeFen.GenericUI.Logic.Components
     using ZenbeFen.GenericUI.EddEntities;
     using ZenbeFen.GenericUI.Logic.EddEntities;
     using ZenbeFen.GenericUI.Presentation.Components;
-    using ZenbeFen.GenericUI.Presentation.Components.Eddcharts;
-    using ZenbeFen.GenericUI.Presentation.EddGui;
     using CoDIA.Infrastructure.DesignByContract;
     using ZenbeFen.GenericUI.Data.EddEntities;
     using ZenbeFen.GenericUI.EddEntities.Properties;
-    using ZenbeFen.GenericUI.Logic.Components.Eddcharts;
 
     /// <summary>
     /// Represents a menu item referred to a chart entity.

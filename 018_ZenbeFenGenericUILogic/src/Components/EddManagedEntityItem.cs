@@ -268,7 +268,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
                 {
                     // A variable with the Subscribed handling flag always reports Pending and
                     // ignores its own EntityStatus.
-                    if ((eddVariable.Handling & EddVarHandling.Subscribed) != EddVarHandling.Subscribed)
+                    if ((eddVariable.Handling & EddHandlingFlags.Subscribed) != EddHandlingFlags.Subscribed)
                     { //It is not subscribed variable
                         status = (this._Entity as IEddEntityStatusProperty).EntityStatus;
                         name = eddVariable.Label;

@@ -4,8 +4,6 @@ namespace ZenbeFen.GenericUI.Logic.Components
     using ZenbeFen.GenericUI.EddEntities;
     using ZenbeFen.GenericUI.Logic.EddEntities;
     using ZenbeFen.GenericUI.Presentation.Components;
-    using ZenbeFen.GenericUI.Presentation.Components.Grid;
-    using ZenbeFen.GenericUI.Presentation.EddGui;
     using CoDIA.Infrastructure.DesignByContract;
 
     /// <summary>

@@ -5,7 +5,6 @@ namespace ZenbeFen.GenericUI.Logic.Components
     using ZenbeFen.GenericUI.Logic.EddEntities;
     using ZenbeFen.GenericUI.Presentation;
     using ZenbeFen.GenericUI.Presentation.Components;
-    using ZenbeFen.GenericUI.Presentation.EddGui;
     using CoDIA.Infrastructure.DesignByContract;
     using CoDIA.Infrastructure.Logging;
 

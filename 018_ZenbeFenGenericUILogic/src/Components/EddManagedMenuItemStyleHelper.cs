@@ -1,11 +1,8 @@
 using ZenbeFen.GenericUI.Configuration;
 using ZenbeFen.GenericUI.Data;
-using ZenbeFen.GenericUI.Data.Core;
 using ZenbeFen.GenericUI.Data.EddDataTypes;
-using ZenbeFen.EddDataTypes.Infrastructure;
 using ZenbeFen.GenericUI.Configuration.Common;
 using ZenbeFen.GenericUI.Logic.EddEntities;
-using ZenbeFen.GenericUI.Logic.Tools;
 using ZenbeFen.GenericUI.Presentation.Components;
 using ZenbeFen.GenericUI.Logic.Components;
 using ZenbeFen.EddCustomStyle;

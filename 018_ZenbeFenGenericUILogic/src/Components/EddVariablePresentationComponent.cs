@@ -1213,7 +1213,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
 
                         // Items with Management handling show a blank or neutral value instead of
                         // the variable's value.
-                        if ((Entity.Handling & EddEntityHandling.HandlingMask) == EddEntityHandling.Management)
+                        if ((Entity.Handling & EddHandlingFlags.HandlingMask) == EddHandlingFlags.Management)
                         {
                             // Currently this is used - 30.07.2012 - for the Method status in the DD Basic menu Method menu items
                             Editor.Value = String.Empty;
@@ -1226,7 +1226,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
                     }
                     else if ((Editor is IEddVariableBitEnumeratedValueEditor) || (Editor is IEddVariableEnumeratedValueEditor))
                     {
-                        if ((Entity.Handling & EddEntityHandling.HandlingMask) == EddEntityHandling.Management)
+                        if ((Entity.Handling & EddHandlingFlags.HandlingMask) == EddHandlingFlags.Management)
                         {
                             // Currently this is used - 30.07.2012 - for the Method status in the DD Basic menu Method menu items
                             if (Editor is IEddVariableBitEnumeratedValueEditor)
@@ -1249,7 +1249,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
                     }
                     else if (Editor is IEddVariableValueEditorPlugin)
                     {
-                        if ((Entity.Handling & EddEntityHandling.HandlingMask) == EddEntityHandling.Management)
+                        if ((Entity.Handling & EddHandlingFlags.HandlingMask) == EddHandlingFlags.Management)
                         {
                             // Currently this is used - 30.07.2012 - for the Method status in the DD Basic menu Method menu items
                             Editor.Value = String.Empty;
@@ -1261,7 +1261,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
                     }
                     else if (Editor is IEddVariableUnknownValuePresenter)
                     {
-                        if ((Entity.Handling & EddEntityHandling.HandlingMask) == EddEntityHandling.Management)
+                        if ((Entity.Handling & EddHandlingFlags.HandlingMask) == EddHandlingFlags.Management)
                         {
                             // Currently this is used - 30.07.2012 - for the Method status in the DD Basic menu Method menu items
                             Editor.Value = String.Empty;
@@ -1291,7 +1291,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
                             var readOnly = (Editor.ReadOnly || Settings.UseEditFormatValidation);
                             var format = EddVariableFormat.Select(Entity, readOnly);
 
-                            if ((Entity.Handling & EddEntityHandling.HandlingMask) == EddEntityHandling.Management)
+                            if ((Entity.Handling & EddHandlingFlags.HandlingMask) == EddHandlingFlags.Management)
                             {
                                 // Currently this is used - 30.07.2012 - for the Method status in the DD Basic menu Method menu items
                                 Editor.Value = String.Empty;
@@ -1421,7 +1421,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
 
                     // Method-handled variables show an entity status only when it is Invalid. Any
                     // other status leaves the icon as it is.
-                    var methodHandling = ((Entity.Handling & EddEntityHandling.Method) == EddEntityHandling.Method);
+                    var methodHandling = ((Entity.Handling & EddHandlingFlags.Method) == EddHandlingFlags.Method);
 
                     if ((!methodHandling) || (Entity.EntityStatus == EddEntityStatus.Invalid))
                     {

@@ -2,7 +2,6 @@ using System;
 
 using CoDIA.Infrastructure.DesignByContract;
 
-using ZenbeFen.GenericUI.Configuration.Settings;
 using ZenbeFen.GenericUI.Logic.Components;
 using ZenbeFen.GenericUI.Logic.Messages;
 using ZenbeFen.GenericUI.Presentation;

@@ -4,6 +4,7 @@ using ZenbeFen.GenericUI.Data;
 using CoDIA.Infrastructure.DesignByContract;
 
 namespace ZenbeFen.GenericUI.Logic.EddEntities {
+  using EddEntities = ZenbeFen.GenericUI.Logic;
   /// <summary>
   /// Keeps the entity's Visible and Readonly parallel states in step with its menu qualifiers,
   /// validity, write access and parent menu. It does this by sending signals to the entity's own
@@ -112,7 +113,7 @@ namespace ZenbeFen.GenericUI.Logic.EddEntities {
 
         // Read-only whenever the Write bit is absent, whatever other bits are set. An entity with
         // no handling property counts as writable.
-        return !((HandlingProperty.Handling & EddDataTypes.EddHandling.Write) == EddDataTypes.EddHandling.Write);
+        return !((HandlingProperty.Handling & EddDataTypes.EddHandlingFlags.Write) == EddDataTypes.EddHandlingFlags.Write);
       }
     }
 

@@ -6,6 +6,7 @@ using ZenbeFen.GenericUI.Logic.StateMachines;
 using CoDIA.Infrastructure.DesignByContract;
 
 namespace ZenbeFen.GenericUI.Logic.EddEntities {
+  using EddEntities = ZenbeFen.GenericUI.Logic;
   /// <summary>
   /// A grid entity whose visibility and read-only state are driven by a state controller. Its state
   /// machine accepts no transition actions.

@@ -6,6 +6,7 @@ using ZenbeFen.GenericUI.Logic.StateMachines;
 using CoDIA.Infrastructure.DesignByContract;
 
 namespace ZenbeFen.GenericUI.Logic.EddEntities {
+  using EddEntities = ZenbeFen.GenericUI.Logic;
   /// <summary>
   /// An image entity whose controller can also hide it when display area images are switched off.
   /// Its state machine accepts no transition actions.

@@ -8,6 +8,7 @@ using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.GenericUI.Logic.EddEntities {
+  using EddEntities = ZenbeFen.GenericUI.Logic;
   /// <summary>
   /// A menu entity whose entering and leaving run through its state machine. Enter and Leave only
   /// send the Begin signals, and the state machine calls back for the commands.

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using ZenbeFen.GenericUI.EddEntities;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
-using ZenbeFen.GenericUI.Logic.Actions;
 
 namespace ZenbeFen.GenericUI.Logic.StateMachines
 {
@@ -594,22 +593,4 @@ namespace ZenbeFen.GenericUI.Logic.StateMachines
         }
 #endregion
     }
-
-    #region EddEntityStateMachine Inner Types
-
-    /// <summary>
-    /// The values are distinct single bits, so they can be combined as flags.
-    /// </summary>
-    public enum EddEntityParallelState
-    {
-        /// <summary>
-        /// Readonly is the only negative flag: Writable clears it and Readonly sets it.
-        /// </summary>
-        Enabled = 0x1,
-        Valid = 0x2,
-        Visible = 0x4,
-        Readonly = 0x8
-    }
-
-    #endregion
 }

@@ -72,6 +72,7 @@ namespace ZenbeFen.GenericUI.DtmDataTypes {
         Viewer = Observer,
         View = Observer,
         DTM_USROLE_GUEST = Observer,
+        LocalEngineerRole = PlanningEngineer,
     }
 
     // ***************************** der Anwender, aus CoDIA ************************
@@ -178,6 +179,7 @@ namespace ZenbeFen.GenericUI.DtmDataTypes {
         BlockMode,
         DirectMode,
         GLOBAL = BlockMode,
+        Test = DirectMode,
     }
 
     public enum DtmDirectEditModeType {

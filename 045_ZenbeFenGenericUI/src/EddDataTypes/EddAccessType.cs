@@ -16,5 +16,6 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         EddAccessTypeOnline = Online,
         EddAccessTypeOffline = Offline,
         Read = Online,
+        None = Online,
     }
 }

@@ -20,5 +20,12 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         SweepGraph = Sweep,
         HorizontalBarGraph = HorizontalBar,
         VerticalBarGraph = VerticalBar,
+        BarChart = VerticalBar,
+        TrendGraph = Strip,
+        TableGraph = Unknown,
+        ChronologicalList = Scope,
+        Histogram = HorizontalBar,
+        CvOkChart = Gauge,
+        Scatter = Unknown,
     }
 }

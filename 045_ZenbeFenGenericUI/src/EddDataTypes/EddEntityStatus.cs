@@ -14,5 +14,17 @@ namespace ZenbeFen.GenericUI.EddDataTypes {
         OK = Valid,
         Error = Invalid,
         GoodButNeedRefresh = Insecure,
+        IsOK = Valid,
+        Static = Dynamic1,
+        Dynamic = Dynamic2,
+        Processed = Valid,
+        Pending = Insecure,
+        Warning = Insecure,
+        Information = Valid,
+        Ok = Valid,
+        Aborted = Invalid,
+        Failure = Invalid,
+        Unchecked = Insecure,
+        Normal = Valid,
     }
 }

@@ -22,5 +22,16 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         EddMenu = Menu,
         EddMethod = Method,
         Waveform = WaveForm,
+        Items = Menu,
+        None = -1,
+        Alert = 11,
+        Command = Method,
+        DynamicCommand = Method,
+        CallbackCommand = Method,
+        ActivatedCheckBox = Variable,
+        ActivatedPassiveCheckBox = Variable,
+        PassiveCheckBox = Variable,
+        PassiveActivatedCheckBox = Variable,
+        Bitenum = Variable,
     }
 }

@@ -18,5 +18,10 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         WriteAccess = Write,
         ReadOnly = Read,
         ConverstionError = Invalid,
+        Omitted = Invalid,
+        Subscribed = 0x08,
+        Management = 0x10,
+        Method = 0x20,
+        HandlingMask = 0xFF,
     }
 }

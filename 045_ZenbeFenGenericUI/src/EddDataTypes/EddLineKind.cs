@@ -17,5 +17,11 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         Normal = Data,
         Line = Data,
         Solid = Data,
+        NoLine = Transparent,
+        DataOriented1 = Data,
+        DataOriented2 = Data,
+        DataOriented3 = Data,
+        DataOriented4 = Data,
+        Cyclic = Data,
     }
 }

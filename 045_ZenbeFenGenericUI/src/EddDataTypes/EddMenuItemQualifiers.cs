@@ -19,5 +19,13 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         Inline       = 0x0040,              // selection type menu
         Readonly = ReadOnly,
         Invisible = Hidden,
+        Obsolete = Hidden,
+        Checked = None,
+        Disabled = ReadOnly,
+        Protected = ReadOnly,
+        ClosingDialog = None,
+        ForceRefresh = None,
+        SavingPolicy = None,
+        EddMenuNo = None,
     }
 }

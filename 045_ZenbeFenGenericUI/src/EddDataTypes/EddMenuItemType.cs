@@ -21,5 +21,17 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         EddRowBreak = RowBreak,
         EddSeparator = Separator,
         EddHorizontalSeparator = HorizontalSeparator,
+        EntityType = EddEntity,
+        UserItem1 = ColumnBreak,
+        UserItem2 = RowBreak,
+        UserItem3 = VerticalSeparator,
+        Invalid = HorizontalSeparator,
+        Column = ColumnBreak,
+        Row = RowBreak,
+        RowSeparator = Separator,
+        ColumnSeparator = VerticalSeparator,
+        FrameSeparator = HorizontalSeparator,
+        EDD_MENUITEM_ROWBREAK = RowBreak,
+        ROWBREAK_3 = RowBreak,
     }
 }

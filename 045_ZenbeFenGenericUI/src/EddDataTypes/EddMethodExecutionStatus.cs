@@ -30,5 +30,14 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         WaitingTime = WAITING_TIME,
         Aborting = ABORTING,
         Finished = FINISHED,
+        EddMethodUnknown = INACTIVE,
+        EddMethodNormalCallStarted = BEGIN_METHOD_SEQUENCE,
+        EddMethodNormalCallTerminated = END_METHOD_SEQUENCE,
+        EddMethodAbortionFinished = FINISHED,
+        EddMethodComplexDlgVisible = RUNNING,
+        EddMethodQuestionDlgVisible = WAITING_USER_INPUT,
+        EddMethodMenuActionDlgVisible = WAITING_IO,
+        EddMethodProgressDlgVisible = WAITING_TIME,
+        EddMethodEditVariableVisible = ABORTING,
     }
 }

@@ -13,6 +13,9 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         Medium,    // 12 Zeichen
         Large,     // 20 Zeichen
         XLarge,    // 28 Zeichen
-        XXLarge    // 36 Zeichen
+        XXLarge,    // 36 Zeichen
+        XXXXLarge = XXLarge,
+        NumSizes = XXLarge,
+        All = Medium,
     }
 }

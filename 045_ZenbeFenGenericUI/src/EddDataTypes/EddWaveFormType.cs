@@ -13,5 +13,10 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         Vertical,
         None = XY,
         Line = XY,
+        SingleBit = XY,
+        DoubleBit = XY,
+        MultiBit = XY,
+        Undefined = XY,
+        ThinLine = XY,
     }
 }

@@ -20,6 +20,15 @@ namespace ZenbeFen.GenericUI.Logic {
         EndEdit,
         PrepareExecute,
         Execute,
-        FinishExecute
+        FinishExecute,
+        BeginEditValue = BeginEdit,
+        EndEditValue = StoreOriginalValue,
+        CancelEditValue = RestoreOriginalValue,
+        StopEditValue = EndEdit,
+        BeginExecute = PrepareExecute,
+        ExecExecuteCommand = Execute,
+        EndExecute = FinishExecute,
+        SendOnUpdated = PrepareExecute,
+        SendOnDataChangedProcessFinished = FinishExecute,
     }
 }

@@ -27,5 +27,11 @@ namespace ZenbeFen.GenericUI.Logic {
         PreparingExecute,
         Executing,
         FinishingExecute,
+        Observing = Entered,
+        Modified = Entered,
+        PreModified = EndingEdit,
+        WrongValue = Editing,
+        WriteFailed = Editing,
+        WritingValue = Writing,
     }
 }

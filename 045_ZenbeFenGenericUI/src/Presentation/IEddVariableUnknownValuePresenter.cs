@@ -2,7 +2,7 @@ using ZenbeFen.GenericUI.Presentation.Controls;
 
 namespace ZenbeFen.GenericUI.Presentation
 {
-	public interface IEddVariableUnknownValuePresenter : IGuiControl
+	public interface IEddVariableUnknownValuePresenter : IGuiControl, IEddVariableValueEditor
 	{
 	}
 }

@@ -14,5 +14,6 @@ namespace ZenbeFen.GenericUI.Presentation.Components
 		IEddManagedMenuItem GetParentManagedMenuItem(bool onlyNavigationTreeParent);
 		IDtmNavigationTreeNode RelatedTreeNode { get; set; }
 		IEddPresentationComponent CreatePresentation();
+		event EventHandler MenuItemChanged;
 	}
 }

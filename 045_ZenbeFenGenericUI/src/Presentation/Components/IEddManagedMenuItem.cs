@@ -10,5 +10,7 @@ namespace ZenbeFen.GenericUI.Presentation.Components
 		void Select();
 		void SelectAndExpand();
 		void UnselectAndCollapse();
+		IEddManagedMenuItemStyleInfo StyleInfo { get; }
+		bool DisplayVariablesInNavigationArea { get; set; }
 	}
 }

@@ -9,5 +9,6 @@ namespace ZenbeFen.GenericUI.Presentation.Components
 		IEddManagedMenuItem RootMenuItem { get; }
 		event EventHandler RootMenuItemChanged;
 		bool UseLabelOverEditorLayout { get; set; }
+		void Initialize(IGuiInteractionManager manager);
 	}
 }

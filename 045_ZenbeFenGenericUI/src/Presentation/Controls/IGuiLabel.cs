@@ -9,5 +9,6 @@ namespace ZenbeFen.GenericUI.Presentation.Controls
 		string ToolTip { get; set; }
 		bool LinkEnabled { get; set; }
 		event EventHandler LinkClicked;
+		bool AutoSize { get; set; }
 	}
 }

@@ -93,7 +93,12 @@ namespace ZenbeFen.GenericUI.Presentation.Messages
 			/// Sign bit only, outside all the other flags, so it cannot come from combining them;
 			/// it means leave visibility as it is rather than hide everything, which Empty does.
 			/// </summary>
-			NotChanged = Int32.MinValue
+			NotChanged = Int32.MinValue,
+			MethodElementNone = Empty,
+			MethodElementChoice = MenuDisplay,
+			MethodElementChoice_Enum = Choice,
+			MethodElementMulti_Enum = MultiChoice,
+			MethodElementsMessageBox = PromptMessage | Icon | Button,
 		}
 
 		public MethodElements VisibleElements
@@ -164,6 +169,7 @@ namespace ZenbeFen.GenericUI.Presentation.Messages
 			MethodButtonsNone = AllButtonsDisabled,
 			MethodButtonsAbort = AbortButtonEnabled,
 			MethodButtonsOK = DialogButtonEnabled,
+			MethodButtonsCancel = DialogButtonEnabled,
 		}
 
 		public MethodButtonsState ButtonsState

@@ -1,0 +1,11 @@
+using ZenbeFen.GenericUI.Presentation.Components;
+using ZenbeFen.GenericUI.Presentation;
+
+namespace ZenbeFen.GenericUI.Presentation.Messages
+{
+	public interface IGuiDtmNavigationAreaSelectedItemMessage : IGuiMessage
+	{
+		IDtmNavigationTree SelectedNavigationTree { get; }
+		IEddManagedItem SelectedItem { get; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace ZenbeFen.GenericUI.Presentation.Components
+{
+	public interface IEddManagedSeparatorItem : IEddManagedItem
+	{
+		bool IsVertical { get; }
+	}
+}

@@ -1,0 +1,8 @@
+namespace ZenbeFen.GenericUI.Presentation.Components
+{
+	public interface IEddSeparatorPresentationComponent : IEddPresentationComponent
+	{
+		IEddManagedSeparatorItem Separator { get; }
+		bool IsRowBreak { get; }
+	}
+}

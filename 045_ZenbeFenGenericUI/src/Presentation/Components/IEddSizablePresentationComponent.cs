@@ -1,0 +1,6 @@
+namespace ZenbeFen.GenericUI.Presentation.Components
+{
+	public interface IEddSizablePresentationComponent : IEddPresentationComponent
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace ZenbeFen.GenericUI.Presentation.Messages
+{
+	public interface IGuiDtmIdentificationAreaToggleVisibilityMessage : IGuiMessage
+	{
+		bool Visible { get; }
+	}
+}
