@@ -6,6 +6,7 @@ namespace SDKTYPELIBLib
         object OwnerData { get; set; }
         string ErrorInformation { get; set; }
         enumSDKAsyncStatus Status { get; set; }
+        object WorkerData { get; set; }
     }
 
     public interface ISDKModule

@@ -28,7 +28,12 @@ namespace ZenbeFen.GenericUI.DtmBridge.Observers
 
         public void Dispose()
         {
-            if (this._Observer is IDisposable)
+            this.Dispose(true);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing && this._Observer is IDisposable)
             {
                 ((IDisposable)this._Observer).Dispose();
             }

@@ -1159,11 +1159,11 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo
 
 		// Internal Param. Strings Definition:
 		// * Undocumented Param.: __DDC_ADDONS.0.PD_TAG						[String] The Dialog Box title. This parameter is a string of max length 60 (not counting the \0 terminator).
-		private static readonly string _cstrMethodGUI_PDTAG										= "__DDC_ADDONS.0.PD_TAG";
+		private static readonly string _cstrMethodGUI_PDTAG										= "MethodGUI.PDTAG";
 		// UP: *MethodStatus				[DD_VAR_Enum]	- Asynchronous notification for module update
-		private static readonly string _cstrMethodGUI_MethodStatus_Enum							= "__DDC_ADDONS.0.__DDC__METHODGUI_METHODSTATUS_ENUM";
+		private static readonly string _cstrMethodGUI_MethodStatus_Enum							= "MethodGUI.MethodStatus";
 		// ?: MethodVisibleDialogElements	[unsigned short] - Defines which dialog elements are visible and cause the GUI to show itself on the display (cause immediately even if ShowGUITimer = 0!).
-		private static readonly string _cstrMethodGUI_VisibleDialogElements						= "__DDC_ADDONS.0.__DDC__METHODGUI_VISIBLEDIALOGELEMENTS";
+		private static readonly string _cstrMethodGUI_VisibleDialogElements						= "MethodGUI.VisibleDialogElements";
 		// RO: *GUIStatus					[unsigned short] - Replaces GUIVisible element
 		//	0	The MethodGUI is not running. 
 		//	1	The MethodGUI is running but no method is executed. 
@@ -1172,7 +1172,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo
 		//		be shown if MethodTimerInterval has elapsed. After the method dialog closes the state switches back t o GUIStatus = 2. 
 		//	4	A method is running, and the MethodGUI is visible. The status resets to 2 when the cancel button is pressed. 
 		//		If the method sends a new dialog , MethodStatus = 4 again and GUIStatus = 4.
-		private static readonly string _cstrMethodGUI_GUIStatus									= "__DDC_ADDONS.0.__DDC__METHODGUI_GUISTATUS_ENUM";
+		private static readonly string _cstrMethodGUI_GUIStatus									= "MethodGUI.GUIStatus";
 		// RO: *MethodTimerInterval			[unsigned short] - In ms before the method message box is shown. This because in the "fast case" there is no need to show the message box. 
 		//		If MethodTimerInterval is 0, the message box is shown immediately when the method status is DevMethodQuestionDlgVisible. 
 		private static readonly string _cstrMethodGUI_GUITimerInterval							= "__DDC_ADDONS.0.__DDC__METHODGUI_GUITIMERINTERVAL";
@@ -1182,50 +1182,50 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo
 		// for user input.
 		//		0x0 – offline
 		//		0x1 – online
-		private static readonly string _cstrMethodGUI_MethodAccessMode_Enum						= "__DDC_ADDONS.0.__DDC__METHODGUI_METHOD_ACCESSMODE_ENUM";
+		private static readonly string _cstrMethodGUI_MethodAccessMode_Enum						= "MethodGUI.MethodAccessMode";
 			private static readonly int _ciMethodGUI_MethodAccessMode_Enum_Offline							= 0;
 		// A string containing the menus’s name, if the user selected a ddl menu.
-		public static readonly string _cstrMethodGUI_MainMenu											= "__DDC_ADDONS.0.__DDC__METHODGUI_MENU";
+		public static readonly string _cstrMethodGUI_MainMenu											= "MethodGUI.Menu";
 
 		// *MethodName						[String]
-		private static readonly string _cstrMethodGUI_MethodName								= "__DDC_ADDONS.0.__DDC__METHODGUI_METHODNAME";
+		private static readonly string _cstrMethodGUI_MethodName								= "MethodGUI.MethodName";
 		// *Icon							[enum Icon]0 - Method supports NO icons
 		//									1 - Method supports the Question icon
 		//									2 - Method supports the Information icon
 		//									3 - Method supports the Warning icon
 		//									4 - Method supports the Error icon
-		private static readonly string _cstrMethodGUI_Icon_Enum									= "__DDC_ADDONS.0.__DDC__METHODGUI_ICON_ENUM";
+		private static readonly string _cstrMethodGUI_Icon_Enum									= "MethodGUI.Icon";
 		// *PromptMessage					[String]  Text of the dialog box. This parameter is a string of max length 600 (not counting the \0 terminator).
-		private static readonly string _cstrMethodGUI_PromptMessage								= "__DDC_ADDONS.0.__DDC__METHODGUI_PROMPTMESSAGE";
+		private static readonly string _cstrMethodGUI_PromptMessage								= "MethodGUI.PromptMessage";
 
 		// Choices							[String] A List of strings display to the method operator for choosing in a dropdown box for each selection. 
 		//		The entries are separated by semicolons. If a single entry is too long to fit in the Method GUI Dialog Window, it is truncated. 
 		//		250 chars max ( A display line (selection) should not exceed 30 charactes. )
-		private static readonly string _cstrMethodGUI_Choices									= "__DDC_ADDONS.0.__DDC__METHODGUI_CHOICES";
+		private static readonly string _cstrMethodGUI_Choices									= "MethodGUI.Choices";
 		// *  ChoicesResult					[unsigned integer] Index of the selection box element (starting at 1) that was last selected by the Method operator. 
 		// 		WIN32 returns _ciDefaultChoiseResult when the selection box modes fires from a menu.
-		private static readonly string _cstrMethodGUI_ChoicesResult								= "__DDC_ADDONS.0.__DDC__METHODGUI_CHOICESRESULT";
+		private static readonly string _cstrMethodGUI_ChoicesResult								= "MethodGUI.ChoicesResult";
 		// EditField_VarName				[String] The name of the variable/parameter to be edited.
-		private static readonly string _cstrMethodGUI_EditField_VarName							= "__DDC_ADDONS.0.__DDC__METHODGUI_EDITFIELD_VARNAME";
+		private static readonly string _cstrMethodGUI_EditField_VarName							= "MethodGUI.EditFieldVarName";
 		// MultiChoices						[String] A List of integer/string pair. Integer is displayed to the method operator for choosing 
 		//		in dropdown box for each selection. The entries are separated by semicolons. If a single entry is too long to fit in the Method GUI Dialog 
 		//		Window, it is truncated. 250 chars max ( A display line (selection) should not exceed 30 charactes. )
 		// For example:
 		//     1;aaa 2;bbb 3;ccc 
 		//		 1;WF825_ENABL;OFF 8;WF825_ENABL;ON
-		private static readonly string _cstrMethodGUI_MultiChoices								= "__DDC_ADDONS.0.__DDC__METHODGUI_MULTI_CHOICES";
+		private static readonly string _cstrMethodGUI_MultiChoices								= "MethodGUI.MultiChoices";
 		
 		// *MultiChoicesResult				[unsigned integer] The last selection that was made by the method operator, based on the integer pair above.
-		private static readonly string _cstrMethodGUI_MultiChoicesResult						= "__DDC_ADDONS.0.__DDC__METHODGUI_MULTI_CHOICESRESULT";
+		private static readonly string _cstrMethodGUI_MultiChoicesResult						= "MethodGUI.MultiChoicesResult";
 
 		// ButtonBarAbort_Enum				Controls the Abort button. Possible values:
 		//									0: Abort button disabled (but not hidden)
 		//									1: Abort button enabled
-		private static readonly string _cstrMethodGUI_ButtonBarAbort_Enum						= "__DDC_ADDONS.0.__DDC__METHODGUI_BUTTONBARABORT_ENUM";
+		private static readonly string _cstrMethodGUI_ButtonBarAbort_Enum						= "MethodGUI.ButtonbarAbort";
 		// DialogButton1_Enum				Controls the OK button. Possible values:
 		//									0: OK button disabled (but not hidden) Yes button disabled (but not hidden)
 		//									1: OK button enabled Yes button enabled
-		private static readonly string _cstrMethodGUI_DialogButton1_Enum						= "__DDC_ADDONS.0.__DDC__METHODGUI_DIALOGBUTTON1_ENUM";
+		private static readonly string _cstrMethodGUI_DialogButton1_Enum						= "MethodGUI.DialogButton1";
 
 //		Value of MethodButtonBarAbort_Enum or MethodDialogButton1_Enum is 3 (disabled)
 		private static readonly int _ciMethodButtonDisabled										= 3;

@@ -18,6 +18,8 @@ namespace ZenbeFen.Communication
         /// down from one that cannot communicate.
         /// </summary>
         ShuttingDown,
+
+        NO_COMM_CHANNEL = CommunicationNotPossible,
     }
 
     /// <summary>

@@ -55,5 +55,6 @@ namespace DeviceDriver
 		object SDKTYPELIBLib.ISDKAsyncStatus.OwnerData { get { return get_OwnerData(); } set { set_OwnerData(value); } }
 		string SDKTYPELIBLib.ISDKAsyncStatus.ErrorInformation { get { return get_ErrorInformation(); } set { set_ErrorInformation(value); } }
 		SDKTYPELIBLib.enumSDKAsyncStatus SDKTYPELIBLib.ISDKAsyncStatus.Status { get { return get_Status(); } set { set_Status(value); } }
+		object SDKTYPELIBLib.ISDKAsyncStatus.WorkerData { get { return get_WorkerData(); } set { set_WorkerData(value); } }
 	}
 }

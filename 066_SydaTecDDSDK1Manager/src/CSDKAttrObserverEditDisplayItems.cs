@@ -85,10 +85,8 @@ namespace SydaTec.DDSDK1Manager
                 int nCount = this._EditableItems.GetItemCount();
 
                 for (ushort i = 0; i < nCount; i++) {
-                    // This lookup uses the opposite on/offline index from the one used when
-                    // observing.
                     tListItemFlags enFlags = this._EditableItems.GetItem_Flags(i, DDCDeviceDriver
-                        , this.AccessType == enumSDKAccessType.enSDKAccessOffline ? eOnOfflineIdx.cOnOfflineOnline : eOnOfflineIdx.cOnOfflineOffline);
+                        , this.AccessType == enumSDKAccessType.enSDKAccessOffline ? eOnOfflineIdx.cOnOfflineOffline : eOnOfflineIdx.cOnOfflineOnline);
                     
                     if ((enFlags & tListItemFlags.cVALID) > 0) {
                         nItems++;
@@ -98,7 +96,7 @@ namespace SydaTec.DDSDK1Manager
                 nCount = this._DisplayItems.GetItemCount();
                 for (ushort i = 0; i < nCount; i++) {
                     tListItemFlags enFlags = this._DisplayItems.GetItem_Flags(i, DDCDeviceDriver
-                        , this.AccessType == enumSDKAccessType.enSDKAccessOffline ? eOnOfflineIdx.cOnOfflineOnline : eOnOfflineIdx.cOnOfflineOffline);
+                        , this.AccessType == enumSDKAccessType.enSDKAccessOffline ? eOnOfflineIdx.cOnOfflineOffline : eOnOfflineIdx.cOnOfflineOnline);
 
                     if ((enFlags & tListItemFlags.cVALID) > 0) {
                         nItems++;
@@ -113,10 +111,10 @@ namespace SydaTec.DDSDK1Manager
                 nCount = this._EditableItems.GetItemCount();
                 for (ushort i = 0; i < nCount; i++) {
                     tListItemFlags enFlags = this._EditableItems.GetItem_Flags(i, DDCDeviceDriver
-                                            , this.AccessType == enumSDKAccessType.enSDKAccessOffline ? eOnOfflineIdx.cOnOfflineOnline : eOnOfflineIdx.cOnOfflineOffline);
-                    tTLOKind enTLOKind = SDKAttrObserver.GetEnTLOKind(this._EditableItems.GetItemAttribute_Kind(i));
+                                            , this.AccessType == enumSDKAccessType.enSDKAccessOffline ? eOnOfflineIdx.cOnOfflineOffline : eOnOfflineIdx.cOnOfflineOnline);
+                    tTLOKind enTLOKind = this._EditableItems.GetItemAttribute_Kind(i);
 
-                    enumSDKDDMenuItemType enType = this.GetMenuItemType(enTLOKind);
+                    enumSDKDDMenuItemType enType = GetMenuItemType(enTLOKind);
                     // Items with a valid flag but an invalid menu type are counted but not filled,
                     // leaving trailing rows null.
                     if ((enFlags & tListItemFlags.cVALID) > 0 && enType != enumSDKDDMenuItemType.enumMenuItemInvalid) {
@@ -131,9 +129,9 @@ namespace SydaTec.DDSDK1Manager
                 nCount = this._DisplayItems.GetItemCount();
                 for (ushort i = 0; i < nCount; i++) {
                     tListItemFlags enFlags = this._DisplayItems.GetItem_Flags(i, DDCDeviceDriver,
-                        this.AccessType == enumSDKAccessType.enSDKAccessOffline ? eOnOfflineIdx.cOnOfflineOnline : eOnOfflineIdx.cOnOfflineOffline);
-                    tTLOKind enTLOKind = SDKAttrObserver.GetEnTLOKind(this._DisplayItems.GetItemAttribute_Kind(i));
-                    enumSDKDDMenuItemType enType = this.GetMenuItemType(enTLOKind);
+                        this.AccessType == enumSDKAccessType.enSDKAccessOffline ? eOnOfflineIdx.cOnOfflineOffline : eOnOfflineIdx.cOnOfflineOnline);
+                    tTLOKind enTLOKind = this._DisplayItems.GetItemAttribute_Kind(i);
+                    enumSDKDDMenuItemType enType = GetMenuItemType(enTLOKind);
 
                     if ((enFlags & tListItemFlags.cVALID) > 0 && enType != enumSDKDDMenuItemType.enumMenuItemInvalid) {
                         string sName = this._DisplayItems.GetItemAttribute_Name(i);

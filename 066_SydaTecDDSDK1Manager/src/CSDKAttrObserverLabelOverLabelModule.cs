@@ -39,7 +39,7 @@ namespace SydaTec.DDSDK1Manager
             {
                 if (_bUpdated == false)
                 {
-                    ((SDKObjectObserver)ObjectObserver).ObserverManager.SDKManager.RequestModule("LabelModule", new LabelModuleAsyncStatus(this));
+                    ((SDKObjectObserver)ObjectObserver).ObserverManager.SDKManager.ISDKManager.RequestModule("LabelModule", new LabelModuleAsyncStatus(this));
                 }
                 else
                 {
@@ -60,7 +60,7 @@ namespace SydaTec.DDSDK1Manager
             {
                 if (_bUpdated == false)
                 {
-                    ((SDKObjectObserver)ObjectObserver).ObserverManager.SDKManager.RequestModule("LabelModule", new LabelModuleAsyncStatus(this));
+                    ((SDKObjectObserver)ObjectObserver).ObserverManager.SDKManager.ISDKManager.RequestModule("LabelModule", new LabelModuleAsyncStatus(this));
                 }
                 else
                 {

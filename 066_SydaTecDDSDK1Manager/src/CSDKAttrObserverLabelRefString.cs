@@ -1,5 +1,4 @@
 using System;
-using ZenbeFen.GenericDD;
 using SDKTYPELIBLib;
 
 

@@ -1,9 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 
-using ZenbeFen.Base;
-using ZenbeFen.DDBase;
-using ZenbeFen.Job;
 using ZenbeFen.Communication;
 using DeviceDriverAccess;
 using SDKTYPELIBLib;

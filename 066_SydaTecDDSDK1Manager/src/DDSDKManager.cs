@@ -1,6 +1,5 @@
 namespace SydaTec.DDSDK1Manager {
     using ZenbeFen.JobManager;
-    using ZenbeFen.FDTDataAccess;
     using ZenbeFen.Tracer;
     using ZenbeFen.BaseDefinitions;
     using CWGenericBase;
@@ -834,6 +833,9 @@ namespace SydaTec.DDSDK1Manager {
         /// Returns null when the variable is unknown. An id of 0 or an exception from the lookup
         /// both count as "unknown", and the exception is traced rather than thrown.
         /// </summary>
+        // No device-communication object (ISDKDeviceComm2/3) is offered by this SDK manager.
+        object SDKTYPELIBLib.ISDKManager.DeviceComm { get { return null; } }
+
         SDKTYPELIBLib.ISDKDDObjectID SDKTYPELIBLib.ISDKManager.GetObjectID(SDKTYPELIBLib.enumSDKAccessType enAccessType, string bstrVarName) {
             SolriLix.CallContext _callCtxt = null;
             if ((this.Tracer != null) && this.Tracer.CheckTraceLevel (ZenbeFen.Tracer.TRACE_MODULE.CWTRACE_MODULE_CP, ZenbeFen.Tracer.TRACE_LEVEL.CWTRACE_LEVEL_DATAEXCHANGE)) {

@@ -1,6 +1,5 @@
 using ZenbeFen.BaseDefinitions;
 using SDKTYPELIBLib;
-using CWCommunicationBase;
 
 namespace SydaTec.DDSDK1Manager
 {

@@ -5,7 +5,6 @@ using ZenbeFen.JobManager;
 using ZenbeFen.Tracer;
 using SolriLix;
 using CWGenericBase;
-using CWCommunicationBase;
 using DeviceDriverAccess;
 using SDKTYPELIBLib;
 using Types;
@@ -30,6 +29,15 @@ namespace SydaTec.DDSDK1Manager
             READ = 0x01,
             WRITE = 0x02,
             READ_AND_WRITE = (READ|WRITE)
+        }
+
+        /// <summary>
+        /// Attribute indexes inside a TLO, passed to GetTLOAttributeId.
+        /// </summary>
+        public enum TLOAttribT
+        {
+            DisplayItems = 3,
+            Value = eTLOAttribute.VALUE
         }
 
         // Definition of device driver system.

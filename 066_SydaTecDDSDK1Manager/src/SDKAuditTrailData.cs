@@ -118,7 +118,7 @@ namespace SydaTec.DDSDK1Manager
 
 			if (_pParent != null)
 			{
-				if (_pParent.IsTraceEnabled)
+				if (_pParent.DTMModule.Tracer.IsEnabled)
 				{
 					_pParent.DTMModule.Tracer.Trace(TRACE_MODULE.TRC_MOD_SDK, TRACE_LEVEL.TRC_LVL_NORMAL, string.Format("EventData [{0}]: SetState [{1}], Current State: [{2}], strKey [{3}], strMenuKey: [{4}]", _strDisplay, newState.ToString(), _enState.ToString(), _strKey, _strMenuKey));
 				}

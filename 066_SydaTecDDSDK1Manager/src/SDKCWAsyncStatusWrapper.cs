@@ -102,6 +102,7 @@ namespace SydaTec.DDSDK1Manager
                 }
                 if (specialCase)
                 {
+                    _SDKAsyncStatus.ErrorInformation = ErrorInformation;
                     _SDKAsyncStatus.Status = toSet;
                 }
       

@@ -152,9 +152,8 @@ namespace SydaTec.DDSDK1Manager
         {
             get
             {
-                // This is the data path up to its last backslash, so "C:\a\b" gives "C:\a". A path
-                // with no backslash makes Substring throw.
-                return _DTMModule.DtmDataPath.Substring(0, _DTMModule.DtmDataPath.LastIndexOf('\\'));
+                // This is the data path up to its last separator, so "C:\a\b" gives "C:\a".
+                return System.IO.Path.GetDirectoryName(_DTMModule.DtmDataPath);
             }
         }
 

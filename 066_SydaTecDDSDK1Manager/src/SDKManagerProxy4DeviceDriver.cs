@@ -115,6 +115,9 @@ namespace SydaTec.DDSDK1Manager
         /// Unlike the guarded members, this forwards without a null check and throws once the proxy
         /// is released.
         /// </summary>
+        // No device-communication object (ISDKDeviceComm2/3) is offered by this SDK manager.
+        object SDKTYPELIBLib.ISDKManager.DeviceComm { get { return null; } }
+
         public SDKTYPELIBLib.ISDKDDObjectID GetObjectID(SDKTYPELIBLib.enumSDKAccessType enAccessType, string bstrVarName)
         {
             return this._SDKManager.GetObjectID(enAccessType, bstrVarName);

@@ -132,6 +132,9 @@ namespace SydaTec.DDSDK1Manager
             return _SDKManager.GetInstanceRelatedPath();
         }
 
+        // No device-communication object (ISDKDeviceComm2/3) is offered by this SDK manager.
+        object SDKTYPELIBLib.ISDKManager.DeviceComm { get { return null; } }
+
         public ISDKDDObjectID GetObjectID(enumSDKAccessType enAccessType, string bstrVarName)
         {
             return _SDKManager.GetObjectID(enAccessType, bstrVarName);

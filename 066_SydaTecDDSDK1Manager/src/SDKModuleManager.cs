@@ -759,6 +759,7 @@ namespace SydaTec.DDSDK1Manager
 
 				if (instanceData != null)
 				{
+					_waitCounter++;
 					_DTMModule.JobManager.QueueJob(new SDKJobInitializeModule(instanceData, request, 0, "InitializeSDKModule", _JobExecuter));
 				}
 			}
@@ -1039,7 +1040,18 @@ namespace SydaTec.DDSDK1Manager
 			object result = null;
 			try
 			{					
-				Type tVbAcControlNetType = Type.GetTypeFromProgID(strProgId);
+				Type tVbAcControlNetType = null;
+				try
+				{
+					tVbAcControlNetType = Type.GetTypeFromProgID(strProgId);
+				}
+				catch (NotImplementedException)
+				{
+				}
+				if (tVbAcControlNetType == null)
+				{
+					tVbAcControlNetType = FindTypeByProgId(strProgId);
+				}
 				result = Activator.CreateInstance(tVbAcControlNetType);
 			}
 			catch (Exception ex)
@@ -1048,6 +1060,38 @@ namespace SydaTec.DDSDK1Manager
 				result = null;		
 			}
 			return result;
+		}
+
+		/// <summary>
+		/// Without COM registration a ProgId names the loaded class whose ProgId attribute, or else
+		/// full name, fits.
+		/// </summary>
+		private static Type FindTypeByProgId(string strProgId)
+		{
+			foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				Type[] types;
+				try
+				{
+					types = assembly.GetTypes();
+				}
+				catch (System.Reflection.ReflectionTypeLoadException ex)
+				{
+					types = ex.Types;
+				}
+				foreach (Type type in types)
+				{
+					if (type != null)
+					{
+						ProgIdAttribute progId = (ProgIdAttribute)Attribute.GetCustomAttribute(type, typeof(ProgIdAttribute), false);
+						if (progId != null ? progId.Value == strProgId : type.FullName == strProgId)
+						{
+							return type;
+						}
+					}
+				}
+			}
+			return null;
 		}
 
 		private object CreateAssemblyInstance(string strAssemblyRelPath, string strAssemblyClassName, Object[] objArray)
@@ -2441,8 +2485,7 @@ namespace SydaTec.DDSDK1Manager
 		private void DecrementWaitCounter()
 		{
 			// The license status is set up only when every queued InitializeSDKModule job has
-			// finished. Only CreateSDKModuleInstance increments the counter while every init job
-			// decrements it, so the jobs queued by StartActiveXModule can take it below zero.
+			// finished.
 			_waitCounter--;
 			if (_waitCounter == 0)
 			{

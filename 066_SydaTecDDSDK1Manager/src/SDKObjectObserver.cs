@@ -9,8 +9,6 @@ using DeviceDriverAccess;
 using SolriLix;
 using CWGenericBase;
 using ZenbeFen.Tracer;
-using XPDM;
-using EDDLibrary;
 
 
 namespace SydaTec.DDSDK1Manager

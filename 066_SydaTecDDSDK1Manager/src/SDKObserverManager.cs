@@ -6,7 +6,6 @@ using DeviceDriverAccess;
 
 
 using CWGenericBase;
-using CWCommunicationBase.Enums;
 using SDKTYPELIBLib;
 
 namespace SydaTec.DDSDK1Manager

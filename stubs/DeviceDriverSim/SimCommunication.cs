@@ -96,6 +96,7 @@ namespace DeviceDriver
 		public object Result { get; set; }
 		public object OwnerData { get; set; }
 		public string ErrorInformation { get; set; }
+		public object WorkerData { get; set; }
 
 		public enumSDKAsyncStatus Status
 		{

@@ -8,7 +8,6 @@ using SDKTYPELIBLib;
 
 using ZenbeFen.EddDataTypes;
 using ZenbeFen.GenericUI;
-using ZenbeFen.GenericUI.Administration;
 using ZenbeFen.GenericUI.Core;
 using ZenbeFen.GenericUI.Commands;
 using ZenbeFen.GenericUI.Configuration;
@@ -16,11 +15,7 @@ using ZenbeFen.GenericUI.DtmBridge;
 using ZenbeFen.GenericUI.DtmBridge.Commands;
 using ZenbeFen.GenericUI.DtmBridge.GaldaVo;
 using ZenbeFen.GenericUI.DtmBridge.GaldaVo.SdkLayer;
-using ZenbeFen.GenericUI.DtmBridge.DdProcessor;
 using ZenbeFen.GenericUI.EddEntities;
-using ZenbeFen.GenericUI.GenericInterfaces.Configuration;
-using ZenbeFen.GenericUI.GenericInterfaces.Data;
-using ZenbeFen.GenericUI.GenericInterfaces.Functions;
 using ZenbeFen.GenericUI.GenericInterfaces.Common;
 
 namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Commands

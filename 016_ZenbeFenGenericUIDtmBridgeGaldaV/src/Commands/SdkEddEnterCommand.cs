@@ -71,7 +71,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Commands
 
       // Variables and methods are entered relative to their nearest menu or edit display; without
       // one the command fails.
-      IEddEntity parent = this.Context.FilterParent(typeof(IEddMenu), typeof(IEddEditDisplay));
+      IEddEntity parent = this.Context.FilterParent(new System.Type[] { typeof(IEddMenu), typeof(IEddEditDisplay) });
       if (parent != null)
       {
         sdkParentObjectID = this.GetSdkObjectID(parent);

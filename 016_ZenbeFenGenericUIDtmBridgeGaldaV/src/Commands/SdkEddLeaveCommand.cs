@@ -85,7 +85,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Commands
 			SDKTYPELIBLib.ISDKDDObjectID sdkParentObjectId = null;
 			// The nearest menu or edit display ancestor decides which SDK exit call is used below.
 			IEddEntity filteredParent =
-				Context.FilterParent(typeof(IEddMenu), typeof(IEddEditDisplay));
+				Context.FilterParent(new System.Type[] { typeof(IEddMenu), typeof(IEddEditDisplay) });
 
 			if (filteredParent != null)
 			{

@@ -83,7 +83,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Commands
 				// Get parent SDK object ID.
 				SDKTYPELIBLib.ISDKDDObjectID sdkParentObjectId = null;
 				IEddEntity filteredParent =
-					Context.FilterParent(typeof(IEddMenu), typeof(IEddEditDisplay));
+					Context.FilterParent(new System.Type[] { typeof(IEddMenu), typeof(IEddEditDisplay) });
 
 				if (filteredParent != null)
 				{

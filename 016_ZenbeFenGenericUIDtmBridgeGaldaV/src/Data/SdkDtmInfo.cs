@@ -7,7 +7,6 @@ using ZenbeFen.GenericUI.Core;
 using ZenbeFen.GenericUI.Data.DtmDataTypes;
 using ZenbeFen.GenericUI.DtmDataTypes;
 using ZenbeFen.GenericUI.EddDataTypes;
-using ZenbeFen.GenericUI.GenericInterfaces.ObserverManagement;
 using ZenbeFen.GenericUI.Observers;
 using ZenbeFen.GenericUI.Presentation;
 using ZenbeFen.GenericUI.Presentation.Controls;

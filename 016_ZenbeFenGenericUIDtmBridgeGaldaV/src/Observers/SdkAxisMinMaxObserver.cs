@@ -2,7 +2,6 @@ using System;
 
 using ZenbeFen.GenericUI.Data.EddDataTypes;
 using ZenbeFen.GenericUI.DtmBridge.Observers;
-using ZenbeFen.GenericUI.GenericInterfaces.ObserverManagement;
 using ZenbeFen.GenericUI.Logic;
 
 using CoDIA.Infrastructure.DesignByContract;

@@ -193,6 +193,11 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
             case enumSDKStdAttributeObserver.EMPHASIS:
             case enumSDKStdAttributeObserver.CYCLE_TIME:
             case enumSDKStdAttributeObserver.KEY_POINTS:
+            // Parsed by their own observer classes.
+            case enumSDKStdAttributeObserver.SDK_STD_OBSV_TYPE:
+            case enumSDKStdAttributeObserver.SDK_STD_OBSV_MENU_ITEMS:
+            case enumSDKStdAttributeObserver.SDK_DD_ATTR_OBSERVER_GRID_VECTORS:
+            case enumSDKStdAttributeObserver.SDK_STD_OBSV_IMAGE_DATA:
                 break;
 
             default:

@@ -22,8 +22,6 @@ using ZenbeFen.GenericUI.DtmBridge.Observers;
 using ZenbeFen.GenericUI.DtmBridge.GaldaVo.SdkLayer;
 
 using SDKTYPELIBLib;
-using SdkEddMethodModule = SDKTYPELIBLib.Extension.EddMethodModule;
-using SdkEddModules = SDKTYPELIBLib.Extension.EddModules;
 
 namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
 {
@@ -307,9 +305,9 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
             {
                 // The bounds carry no default value (null), so until the SDK reports them the
                 // range has no value.
-                IObserver observerMin = new SdkNumericValueObserver(this, sdkObjectObserver.AccessType,
+                SdkNumericValueObserver observerMin = new SdkNumericValueObserver(this, sdkObjectObserver.AccessType,
                     enumSDKStdAttributeObserver.SDK_STD_OBSV_RANGE_MIN_ID_REF, sdkObserverMin, null, _SynchronizeInvokeProvider);
-                IObserver observerMax = new SdkNumericValueObserver(this, sdkObjectObserver.AccessType,
+                SdkNumericValueObserver observerMax = new SdkNumericValueObserver(this, sdkObjectObserver.AccessType,
                     enumSDKStdAttributeObserver.SDK_STD_OBSV_RANGE_MAX_ID_REF, sdkObserverMax, null, _SynchronizeInvokeProvider);
                 observer = new SdkAxisMinMaxObserver(this, observerMin, observerMax);
 
@@ -728,11 +726,11 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
             {
                 // One default is shared by both dimensions.
                 EddSizeType defaultValue = EddSizeType.All;
-                IObserver observerHeight = new SdkObserver(this, enumSDKStdAttributeObserver.SDK_STD_OBSV_HEIGHT, 
+                SdkObserver observerHeight = new SdkObserver(this, enumSDKStdAttributeObserver.SDK_STD_OBSV_HEIGHT, 
                     sdkObserverHeight, defaultValue, _SynchronizeInvokeProvider);
-                IObserver observerWidth = new SdkObserver(this, enumSDKStdAttributeObserver.SDK_STD_OBSV_WIDTH, 
+                SdkObserver observerWidth = new SdkObserver(this, enumSDKStdAttributeObserver.SDK_STD_OBSV_WIDTH, 
                     sdkObserverWidth, defaultValue, _SynchronizeInvokeProvider);
-                observer = new SdkSizeObserver(this, observerHeight, observerWidth);
+                observer = new SdkSizeObserver(this, observerWidth, observerHeight);
 
                 observer = new EddSizeObserver(observer);
             }

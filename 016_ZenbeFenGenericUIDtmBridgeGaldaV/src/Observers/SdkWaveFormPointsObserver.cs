@@ -14,8 +14,6 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
     using ZenbeFen.GenericUI.Data.EddDataTypes;
     using ZenbeFen.GenericUI.Data.EddEntities;
     using ZenbeFen.GenericUI.Data.EddEntities.Properties;
-    using ZenbeFen.GenericUI.DataAccess;
-    using ZenbeFen.GenericUI.Logic.ErrorHandling;
     using ZenbeFen.GenericUI.Observers;
     using ZenbeFen.GenericUI.Core;
     using ZenbeFen.GenericUI.DtmBridge.Observers;
@@ -901,10 +899,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                     // Types in this group observe format and range information but never enum
                     // items.
                     case EddVariableTypeCode.BitEnumerated:
-                    case EddVariableTypeCode.IndexedString:
                     case EddVariableTypeCode.Enumerated:
-                    case EddVariableTypeCode.ArithmeticEnum:
-                    case EddVariableTypeCode.Flags:
                     case EddVariableTypeCode.TimeValue:
                         {
                             EnumItemsObserver = null;
@@ -921,7 +916,6 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
 
                     // String types only observe ranges.
                     case EddVariableTypeCode.String:
-                    case EddVariableTypeCode.Text:
                         {
                             DisplayFormatObserver = null;
                             EditFormatObserver = null;
@@ -952,7 +946,6 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
 
                     // An unknown or missing type code is logged as critical. Every type-dependent
                     // observer is turned off so that no observer from an earlier type remains.
-                    case EddVariableTypeCode.None:
                     case EddVariableTypeCode.Unknown:
                     default:
                         {

@@ -17,7 +17,6 @@ using ZenbeFen.GenericUI.DtmBridge;
 using ZenbeFen.GenericUI.Commands;
 using ZenbeFen.GenericUI.DtmDataTypes;
 using ZenbeFen.GenericUI.Observers;
-using ZenbeFen.GenericUI.Messaging;
 using SDKTYPELIBLib;
 using SDKTYPELIBLib.Extension.InterModuleCommunication;
 using SDKTYPELIBLib.Extension.InterModuleCommunication.CommonMessages;
@@ -471,7 +470,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.SdkLayer
 		{
 			base.Dispose();
 
-			return enumSDKQueryDisconnectResult.sdkQDRCannotDisconnect;
+			return enumSDKQueryDisconnectResult.sdkQDRCanDisconnect;
 		}
 
 		/// <summary>
@@ -555,7 +554,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.SdkLayer
 			try
 			{
 				// Be sure we call Initialize as execution thread related operation.
-				if (!GuiHelper.SafeBeginInvoke(DtmUserInterface, new GuiMethodInvoker(InitializeInternal), null))
+				if (!GuiHelper.SafeBeginInvoke(DtmUserInterface as ISynchronizeInvoke, new GuiMethodInvoker(InitializeInternal), null))
 				{
 					// Force host DtmUserInterface handle creation.
 					EnsureDtmUserInterfaceControlHandleIsCreated();
@@ -598,7 +597,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.SdkLayer
 			try
 			{
 				// Be sure we call OnSdkConnectionStateChanged as execution thread related operation.
-				if (!GuiHelper.SafeBeginInvoke(DtmUserInterface, new GuiMethodInvoker(OnSdkConnectionStateChangedInternal), null))
+				if (!GuiHelper.SafeBeginInvoke(DtmUserInterface as ISynchronizeInvoke, new GuiMethodInvoker(OnSdkConnectionStateChangedInternal), null))
 				{
 					OnSdkConnectionStateChanged();
 				}
@@ -618,7 +617,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.SdkLayer
 			try
 			{
 				// Be sure we call OnSdkLanguageIdentifierChanged as execution thread related operation.
-				if (!GuiHelper.SafeBeginInvoke(DtmUserInterface, new GuiMethodInvoker(OnSdkLanguageIdentifierChangedInternal), null))
+				if (!GuiHelper.SafeBeginInvoke(DtmUserInterface as ISynchronizeInvoke, new GuiMethodInvoker(OnSdkLanguageIdentifierChangedInternal), null))
 				{
 					OnSdkLanguageIdentifierChanged();
 				}
@@ -653,7 +652,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.SdkLayer
 
 					// The iSDK call is received not on the GUI thread.
 					_DisconnectResult = enumSDKQueryDisconnectResult.sdkQDRCannotDisconnectNow;
-					inovked = GuiHelper.SafeBeginInvoke(DtmUserInterface, new GuiMethodInvoker(SdkModuleQueryDisconnectInternal), null);
+					inovked = GuiHelper.SafeBeginInvoke(DtmUserInterface as ISynchronizeInvoke, new GuiMethodInvoker(SdkModuleQueryDisconnectInternal), null);
 				}
 				
 				// Runs directly when already on the GUI thread, when no ISynchronizeInvoke is
@@ -662,7 +661,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.SdkLayer
 				{
 					// Be sure we call SdkModuleQueryDisconnect as execution thread related operation.
 					_DisconnectResult = SdkModuleQueryDisconnect();
-					DbC.Ensure(this, _DisconnectResult != enumSDKQueryDisconnectResult.sdkQDRCanDisconnect, "The 'sdkQDRCannotDisconnect' isn't allowed.");
+					DbC.Ensure(this, _DisconnectResult != enumSDKQueryDisconnectResult.sdkQDRCannotDisconnect, "The 'sdkQDRCannotDisconnect' isn't allowed.");
 				}
 			}
 			catch (Exception x)
@@ -685,7 +684,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.SdkLayer
 			try
 			{
 				// Be sure we call SdkModuleDisconnect as execution thread related operation.
-				if (!GuiHelper.SafeBeginInvoke(DtmUserInterface, new GuiMethodInvoker(SdkModuleDisconnectInternal), null))
+				if (!GuiHelper.SafeBeginInvoke(DtmUserInterface as ISynchronizeInvoke, new GuiMethodInvoker(SdkModuleDisconnectInternal), null))
 				{
 					SdkModuleDisconnect();
 				}
@@ -701,7 +700,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.SdkLayer
 			try
 			{
 				// Be sure we call LockGui as execution thread related operation.
-				if (!GuiHelper.SafeBeginInvoke(DtmUserInterface, new GuiMethodInvoker(SdkLockGuiInternal), null))
+				if (!GuiHelper.SafeBeginInvoke(DtmUserInterface as ISynchronizeInvoke, new GuiMethodInvoker(SdkLockGuiInternal), null))
 				{
 					// BeginGuiLock and EndGuiLock run only on the GUI thread, in the order the SDK
 					// calls arrive.
@@ -719,7 +718,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.SdkLayer
 			try
 			{
 				// Be sure we call UnlockGui as execution thread related operation.
-				if (!GuiHelper.SafeBeginInvoke(DtmUserInterface, new GuiMethodInvoker(SdkUnlockGuiInternal), null))
+				if (!GuiHelper.SafeBeginInvoke(DtmUserInterface as ISynchronizeInvoke, new GuiMethodInvoker(SdkUnlockGuiInternal), null))
 				{
 					DtmUserInterface.EndGuiLock();
 				}

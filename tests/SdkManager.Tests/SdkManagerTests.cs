@@ -1,0 +1,215 @@
+using System.Collections.Generic;
+using CWGenericBase;
+using SDKTYPELIBLib;
+using SydaTec.DDSDK1Manager;
+using Types;
+using Xunit;
+using ZenbeFen.BaseDefinitions;
+
+namespace SdkManager.Tests
+{
+    public class SdkManagerTests
+    {
+        private class Callback : ISDKObserverCallback
+        {
+            internal readonly List<object> Values = new List<object>();
+            public void Update(int hObserver, object varNewValue) { lock (Values) Values.Add(varNewValue); }
+            internal bool Got(object value) { lock (Values) return Values.Contains(value); }
+        }
+
+        [Fact]
+        public void RunStateStartsTheSdkEnvironment()
+        {
+            TestDtm dtm = new TestDtm();
+            dtm.InitNew(null);
+
+            Assert.NotNull(dtm.Manager.DDInformation);
+            Assert.NotNull(dtm.Manager.DDProcessing);
+            Assert.Contains("StartDeviceDriver", dtm.Driver.Calls);
+            Assert.NotNull(dtm.Driver.Manager);
+            Assert.StartsWith("ManufacturerId=291|DeviceTypeId=69|", dtm.Driver.InitString);
+            dtm.RecalculateFunctions(false);
+            Assert.Equal("HealthMainPage.HealthMainPage", dtm.Functions.GetFunctionEntry(101).ProgID);
+            Assert.Empty(dtm.Sdk.ICompResource.GetRootMenus("Positioner", DATASET.OFFLINE));
+        }
+
+        [Fact]
+        public void RequestedScreenOpensThroughTheFrameAndIsDestroyed()
+        {
+            TestDtm dtm = new TestDtm();
+            FakeContainer frame = new FakeContainer { Dtm = dtm };
+            dtm.Environment("tag", frame);
+            dtm.InitNew(null);
+            SDKAsyncStatus status = new SDKAsyncStatus();
+
+            dtm.Manager.RequestModule("MenuHealth", status);
+
+            Assert.True(TestDtm.WaitFor(() => status.Status == enumSDKAsyncStatus.eSDKSts_Completed));
+            FakeModule screen = frame.Opened[0];
+            Assert.Same(screen, status.Result);
+            Assert.Equal("MenuHealth-001", screen.ModuleId);
+            Assert.Equal(101, screen.FunctionId);
+            Assert.True(TestDtm.WaitFor(() => dtm.LicenseStatus == enumLicenseStatus.DefaultLicense));
+            Assert.Equal(enumSDKQueryDisconnectResult.SDK_QD_DISCONNECT_PREPARED, screen.Manager.DestroyModule("MenuHealth-001"));
+            Assert.Contains(frame.Closed, id => id != null);
+        }
+
+        [Fact]
+        public void UnknownModuleRequestReportsItsError()
+        {
+            TestDtm dtm = new TestDtm();
+            dtm.InitNew(null);
+            SDKAsyncStatus status = new SDKAsyncStatus();
+
+            dtm.Manager.RequestModule("NoSuchModule", status);
+
+            Assert.True(TestDtm.WaitFor(() => status.Status == enumSDKAsyncStatus.eSDKSts_Error));
+            Assert.Contains("NoSuchModule", status.ErrorInformation);
+        }
+
+        [Fact]
+        public void SavedModuleDataReachesTheDeviceDriverOfTheNextSession()
+        {
+            TestDtm first = new TestDtm();
+            first.InitNew(null);
+            first.Driver.PersistentData = new byte[] { 1, 2, 3 };
+            byte[] saved = first.Sdk.ICompPersistency.GetPersistentData();
+
+            TestDtm second = new TestDtm();
+            second.Sdk.ICompPersistency.SetPersistentData(saved);
+            second.InitNew(null);
+
+            Assert.Equal(new byte[] { 1, 2, 3 }, second.Driver.PersistentData);
+        }
+
+        [Fact]
+        public void AttributeObserverDeliversTheValueAndItsUpdates()
+        {
+            TestDtm dtm = new TestDtm();
+            dtm.Driver.AddTlo("PV", eTLOKind.TLO_ITEM);
+            dtm.Driver.SetValue("PV", 0, new StringIdValue("Process value"));
+            dtm.InitNew(null);
+            ISDKDDObjectID id = dtm.Manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_ONLINE, "PV");
+            ISDKObserver observer = dtm.Manager.GetObjectObserver(id).GetStdAttributeObserver(enumSDKStdAttributeObserver.enumSDKStdAttributeObserverLabel);
+            Callback callback = new Callback();
+
+            observer.Enable(observer.Attach(1, callback));
+            Assert.True(TestDtm.WaitFor(() => callback.Got("Process value")));
+            dtm.Driver.SetValue("PV", 0, new StringIdValue("Position"));
+
+            Assert.True(TestDtm.WaitFor(() => callback.Got("Position")));
+        }
+
+        [Fact]
+        public void EditDisplayItemsObserverListsTheItemsValidInItsAccessMode()
+        {
+            TestDtm dtm = new TestDtm();
+            dtm.Driver.AddTlo("DISPLAY", eTLOKind.TLO_EDIT_DISPLAY);
+            dtm.Driver.SetValue("DISPLAY", 2, new OnlineReferenceList("PV"));
+            dtm.Driver.SetValue("DISPLAY", 3, new OnlineReferenceList("SP"));
+            dtm.InitNew(null);
+            ISDKDDObjectID id = dtm.Manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_ONLINE, "DISPLAY");
+            ISDKObserver observer = dtm.Manager.GetObjectObserver(id).GetStdAttributeObserver(enumSDKStdAttributeObserver.enumSDKStdAttributeObserverEditDisplayItems);
+            Callback callback = new Callback();
+
+            observer.Enable(observer.Attach(1, callback));
+
+            Assert.True(TestDtm.WaitFor(() => callback.Values.Count > 0));
+            object[,] items = (object[,])callback.Values[0];
+            Assert.Equal(2, items.GetLength(0));
+            Assert.Equal("PV", items[0, 0]);
+            Assert.Equal("SP", items[1, 0]);
+        }
+
+        [Fact]
+        public void DDProcessingEntersMenusWritesEditDisplaysAndRunsMethods()
+        {
+            TestDtm dtm = new TestDtm();
+            short menuTlo = dtm.Driver.AddTlo("MENU", eTLOKind.TLO_MENU);
+            short displayTlo = dtm.Driver.AddTlo("DISPLAY", eTLOKind.TLO_EDIT_DISPLAY);
+            short pvTlo = dtm.Driver.AddTlo("PV", eTLOKind.TLO_ITEM);
+            short methodTlo = dtm.Driver.AddTlo("RESET", eTLOKind.TLO_METHOD);
+            dtm.InitNew(null);
+            ISDKDDProcessing processing = dtm.Manager.DDProcessing;
+            ISDKDDObjectID menu = dtm.Manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_ONLINE, "MENU");
+            ISDKDDObjectID display = dtm.Manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_ONLINE, "DISPLAY");
+            ISDKDDObjectID pv = dtm.Manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_ONLINE, "PV");
+            SDKAsyncStatus entered = new SDKAsyncStatus(), ran = new SDKAsyncStatus(), opened = new SDKAsyncStatus(), written = new SDKAsyncStatus();
+
+            processing.StartMenu(menu, entered);
+            processing.ExecuteMenuObject(menu, dtm.Manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_ONLINE, "RESET"), null, ran);
+            processing.StartEditDisplay(display, opened);
+            processing.ExecuteEditDisplayObject(display, pv, 42, written);
+
+            Assert.True(TestDtm.WaitFor(() => entered.Status == enumSDKAsyncStatus.eSDKSts_Completed && ran.Status == enumSDKAsyncStatus.eSDKSts_Completed
+                && opened.Status == enumSDKAsyncStatus.eSDKSts_Completed && written.Status == enumSDKAsyncStatus.eSDKSts_Completed));
+            Assert.Contains("Enter " + menuTlo, dtm.Driver.Calls);
+            Assert.Contains("Execute " + (methodTlo * 100 + 7), dtm.Driver.Calls);
+            Assert.Contains("Enter " + displayTlo, dtm.Driver.Calls);
+            Assert.Equal(42, dtm.Driver.Written[pvTlo * 100 + 7]);
+        }
+
+        private static TestDtm ConfiguredDtm(FakeChannel channel)
+        {
+            TestDtm dtm = new TestDtm();
+            dtm.Driver.AddTlo(FakeDeviceDriver.IdentCheck, eTLOKind.TLO_ITEM);
+            dtm.InitNew(null);
+            dtm.Config(null);
+            dtm.SetCommunication(channel);
+            return dtm;
+        }
+
+        [Fact]
+        public void CommServerSendsTransactionsOnlyWhenOnlineAndIdentified()
+        {
+            FakeChannel channel = new FakeChannel();
+            TestDtm dtm = ConfiguredDtm(channel);
+            ISDKCommServer server = dtm.Manager.CreateCommunicationObject();
+            SDKAsyncStatus offline = new SDKAsyncStatus(), unidentified = new SDKAsyncStatus(), identified = new SDKAsyncStatus();
+
+            server.AsynchronousTransaction(offline, new FmsReadRequest { Index = 1000 });
+            Assert.True(TestDtm.WaitFor(() => offline.Status == enumSDKAsyncStatus.eSDKSts_NoResponse));
+            dtm.GoOnline();
+            Assert.True(TestDtm.WaitFor(() => dtm.CurrentState == FDT_STATE.ONLINE));
+            server.AsynchronousTransaction(unidentified, new FmsReadRequest { Index = 1000 });
+            Assert.True(TestDtm.WaitFor(() => unidentified.Status == enumSDKAsyncStatus.eSDKSts_NoResponse));
+            dtm.Driver.SetValue(FakeDeviceDriver.IdentCheck, 7, new Enum1Value(1));
+            identified.Status = enumSDKAsyncStatus.eSDKSts_StillRunning;
+            server.AsynchronousTransaction(identified, new FmsReadRequest { Index = 1000 });
+
+            Assert.True(TestDtm.WaitFor(() => identified.Status != enumSDKAsyncStatus.eSDKSts_StillRunning));
+            Assert.NotEqual(enumSDKAsyncStatus.eSDKSts_NoResponse, identified.Status);
+        }
+
+        [Fact]
+        public void OnlineRequestOfAModuleConnectsAndReconnectsAfterALostConnection()
+        {
+            FakeChannel channel = new FakeChannel();
+            TestDtm dtm = ConfiguredDtm(channel);
+            FakeModule screen = new FakeModule();
+            dtm.StartActiveXModule(101, "invoke-1", screen);
+            Assert.True(TestDtm.WaitFor(() => screen.Manager != null));
+
+            ((ISDKOnlineRequest)screen.Manager).RequestOnlineConnection(screen.ModuleId, true, null);
+            Assert.True(TestDtm.WaitFor(() => dtm.CurrentState == FDT_STATE.ONLINE));
+            ((Jigfdt.Fdt100.IFdtCommunicationEvents)dtm.CommModule).OnAbort(FakeChannel.CommRef);
+
+            Assert.True(TestDtm.WaitFor(() => channel.Connects == 2 && dtm.CurrentState == FDT_STATE.ONLINE));
+        }
+
+        [Fact]
+        public void AuditTrailRecordsFunctionEventsWithTheirLabels()
+        {
+            TestDtm dtm = new TestDtm();
+            dtm.Configuration.AuditTrailEnabled = true;
+            dtm.Driver.AddTlo("RESET", eTLOKind.TLO_METHOD);
+            dtm.Driver.SetValue("RESET", 0, new StringIdValue("Reset"));
+            dtm.InitNew(null);
+            dtm.Config(null);
+
+            dtm.Sdk.ISDKAuditTrail.AuditTrailFunctionEvent(new FakeModule(), "RESET", "", "RESET executed");
+
+            Assert.True(TestDtm.WaitFor(() => dtm.AuditTrail.Entries.Contains("Reset executed")));
+        }
+    }
+}
