@@ -66,7 +66,10 @@ namespace CWGenericSDKModule
 		public void OnLanguageIDChange(string bstrNewLanguageID)
 		{
 			_CurrentLanguageID = bstrNewLanguageID;
-			OnLangIDChange(bstrNewLanguageID);
+			if (_SDKManager != null)
+			{
+				OnLangIDChange(bstrNewLanguageID);
+			}
 		}
 
 		public virtual enumSDKQueryDisconnectResult QueryDisconnect()

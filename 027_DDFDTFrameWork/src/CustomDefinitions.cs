@@ -1,6 +1,5 @@
 using System;
 using ZenbeFen.BaseDefinitions;
-using ZenbeFen.Dtm;
 using ZenbeFen.Communication;
 using DeviceDriverAccess;
 using System.Runtime.InteropServices;

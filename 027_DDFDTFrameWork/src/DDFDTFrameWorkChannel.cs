@@ -94,7 +94,7 @@ namespace DDFDTFrameWork
         {
             if (DTMModule.CurrentState == FDT_STATE.FDT_STATE_ONLINE_WITHOUT_ACTIVE_X)
             {
-                BOEntry [] BOData = this.DTMModule.Functions.GetFunctionEntry(functionId).DataSet;
+                DATASET BOData = this.DTMModule.Functions.GetFunctionEntry(functionId).DataSet;
             }
         }
 

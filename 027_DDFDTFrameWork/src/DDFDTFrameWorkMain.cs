@@ -768,7 +768,7 @@ namespace DDFDTFrameWork
 
             if (callExport != null)
             {
-                IDriverManagement iDriverMngmt = DDFDTFrameWorkComm.GetDeviceDriver(callExport.m_DTMModule);
+                IDeviceDriver iDriverMngmt = DDFDTFrameWorkComm.GetDeviceDriver(callExport.m_DTMModule);
                 // get online data from device memory
                 iDriverMngmt.PerformUploadFromDevice(false);
 
@@ -1042,9 +1042,7 @@ namespace DDFDTFrameWork
 
 					if (String.Empty != @"config")
 					{
-                        // This path names the config folder itself, so File.Exists below is false
-                        // and this fallback returns null.
-                        configfile = Path.Combine(withoutDev, @"config");
+                        configfile = Path.Combine(withoutDev, @"DTM-Configuration.xml");
 					}
 					if (String.Empty != @"DTM-Configuration.xsd")
 					{

@@ -1,5 +1,4 @@
 using System;
-using ZenbeFen.TextModule;
 using System.IO;
 using System.Runtime.InteropServices;
 using CWGenericBase;

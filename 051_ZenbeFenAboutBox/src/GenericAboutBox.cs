@@ -797,7 +797,7 @@ namespace ZenbeFen.AboutBox
 			bool Result = false;
 			imageTop = null;
 			// The bitmap for the top image is expected in the data path of the current DD
-			string imageName = SDKManager.DDInformation.DataPath + "\\" + ImageTopName;
+			string imageName = Path.Combine( SDKManager.DDInformation.DataPath, ImageTopName );
 			if( File.Exists( imageName ) )
 			{
 				imageTop = Image.FromFile( imageName );
@@ -815,7 +815,7 @@ namespace ZenbeFen.AboutBox
 			bool Result = false;
 			imageBottomLeft = null;
 			// The bitmap for the left image is expected in the data path of the current DD
-			string imageName = SDKManager.DDInformation.DataPath + "\\" + ImageLeftName;
+			string imageName = Path.Combine( SDKManager.DDInformation.DataPath, ImageLeftName );
 			if( File.Exists( imageName ) )
 			{
 				imageBottomLeft = Image.FromFile( imageName );
@@ -833,7 +833,7 @@ namespace ZenbeFen.AboutBox
 			bool Result = false;
 			imageBottomRight = null;
 			// The bitmap for the right image is expected in the data path of the current DD
-			string imageName = SDKManager.DDInformation.DataPath + "\\"+ ImageRightName;
+			string imageName = Path.Combine( SDKManager.DDInformation.DataPath, ImageRightName );
 			if( File.Exists( imageName ) )
 			{
 				imageBottomRight = Image.FromFile( imageName );

@@ -63,11 +63,17 @@ namespace Dashboard
 		{
 			if(iptrWinHandle != IntPtr.Zero ) 
 			{
+				try
+				{
 				Int32 iWinStyle = GetWindowLongA(iptrWinHandle,_ciGWL_EXSTYLE);
 				// Example: an extended style of 0x00000200 becomes 0x00010200, so the existing
 				// bits survive.
 				iWinStyle |=_ciWS_EX_CONTROLPARENT;
 				iWinStyle = SetWindowLong(iptrWinHandle,_ciGWL_EXSTYLE,iWinStyle);
+				}
+				catch (EntryPointNotFoundException)
+				{
+				}
 			}
 		}
 
@@ -604,11 +610,11 @@ public override void Update( int hObserver, object varNewValue )
         return;
 
     case c_hObserverPOSALERT_HIGH:
-        axiLinearGaugeXFinalValue.CurrentMin = Convert.ToSingle( varNewValue );
+        axiLinearGaugeXFinalValue.CurrentMax = Convert.ToSingle( varNewValue );
         return;
 
     case c_hObserverPOSALERT_LOW:
-        axiLinearGaugeXFinalValue.CurrentMax = Convert.ToSingle( varNewValue );
+        axiLinearGaugeXFinalValue.CurrentMin = Convert.ToSingle( varNewValue );
         return;
 
     case c_hObserverERROR:

@@ -186,8 +186,6 @@ namespace RampTest
             }
         }
 
-        private const uint ciSigStart = 2056;
-        private const uint ciSigStop = 2057;
 
         /// <summary>
         /// String to check for which position/thrust array is being populated

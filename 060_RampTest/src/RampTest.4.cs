@@ -5,9 +5,7 @@ using SDKTYPELIBLib;
 using SDKTYPELIBLib.Extension.InterModuleCommunication;
 using SDKFFPROTOCOLLib;
 using C1.Win.C1Report;
-using CWJobManager;
 using iPlotLibrary;
-using C1.Win.C1Report.Imaging;
 
 namespace RampTest
 {

@@ -11,74 +11,6 @@ namespace RampTest
 {
 	public partial class RampTest : ValveSightModules.AlarmTemplate, ISDKCommClient, ISDKObserverCallback, SDKTYPELIBLib.Extension.InterModuleCommunication.ISDKInteractionClient, ISDKInteractionMessageReceiver
 	{
-        private int _totalTestTime;
-        private System.Windows.Forms.ToolTip toolTip1;
-		private System.Windows.Forms.TabControl tabControl1;
-		private System.Windows.Forms.CheckBox cbBiDirectional;
-		private System.Windows.Forms.CheckBox cbPositionDelta;
-		private System.Windows.Forms.CheckBox cbCammand2;
-		private System.Windows.Forms.CheckBox cbPosition2;
-        private System.Windows.Forms.CheckBox cbCammand1;
-        private System.Windows.Forms.CheckBox cbPosition1;
-        private System.Windows.Forms.Button btnFrictionThrustComapre;
-		private System.Windows.Forms.CheckBox cbILPositionDelta;
-		private System.Windows.Forms.CheckBox cbILCommandDelta;
-		private System.Windows.Forms.CheckBox cbPort2_Delta;
-		private System.Windows.Forms.CheckBox cbPort1_Delta;
-		private System.Windows.Forms.CheckBox cbCammandDelta;
-		private System.Windows.Forms.Button btnSignalCommCompare;
-		private System.Windows.Forms.Button btnPresPosCompare;
-		private System.Windows.Forms.Button btnRampTestCompare;
-		private System.Windows.Forms.Label lblActuatorSizeCompare;
-		private System.Windows.Forms.Label lblStrokeLengthComapre;
-		private System.Windows.Forms.Label lblTestDurationCompare;
-		private System.Windows.Forms.Label lblHoldTimeCompare;
-		private System.Windows.Forms.Label lblStopPositionCompare;
-		private System.Windows.Forms.Label lblStartPositionCompare;
-		private System.Windows.Forms.Label lblSingActingCompare;
-		private System.Windows.Forms.Label lblSensorAvaCompare;
-		private System.Windows.Forms.Label lblBiDirCompare;
-		private System.Windows.Forms.Button btnPrintCompare;
-		private System.Windows.Forms.CheckBox cbILPosition2;
-		private System.Windows.Forms.CheckBox cbILCommand2;
-		private System.Windows.Forms.CheckBox cbPort2_2;
-		private System.Windows.Forms.CheckBox cbPort1_2;
-		private System.Windows.Forms.CheckBox cbILPosition1;
-		private System.Windows.Forms.CheckBox cbILCommand1;
-		private System.Windows.Forms.CheckBox cbPort2_1;
-        private System.Windows.Forms.CheckBox cbPort1_1;
-        private AxiPlotLibrary.AxiXYPlotX axiXYPlotXCompare;
-        private System.Windows.Forms.Label txtFileName1;
-        private System.Windows.Forms.Label txtTagName1;
-        private System.Windows.Forms.Label txtFileName2;
-        private System.Windows.Forms.Label txtTagName2;
-		private System.Windows.Forms.Label txtFileDate2;
-		private System.Windows.Forms.Label txtStartPosition1Compare;
-		private System.Windows.Forms.Label txtStopPosition1Compare;
-		private System.Windows.Forms.Label txtHolTimeCompare1;
-		private System.Windows.Forms.Label txtDurationCompare1;
-		private System.Windows.Forms.Label txtStrokeLengthCompare1;
-		private System.Windows.Forms.Label txtActSizeCompare1;
-		private System.Windows.Forms.Label txtSensorsAvaCompare1;
-		private System.Windows.Forms.Label txBiDirCompare1;
-		private System.Windows.Forms.Label txtSingleActingComapre1;
-		private System.Windows.Forms.Label txtSensorsAvaCompare2;
-		private System.Windows.Forms.Label txBiDirCompare2;
-		private System.Windows.Forms.Label txtSingleActingComapre2;
-		private System.Windows.Forms.Label txtActSizeCompare2;
-		private System.Windows.Forms.Label txtStrokeLengthCompare2;
-		private System.Windows.Forms.Label txtDurationCompare2;
-		private System.Windows.Forms.Label txtHolTimeCompare2;
-		private System.Windows.Forms.Label txtStopPosition2Compare;
-		private System.Windows.Forms.Label txtStartPosition2Compare;
-		private System.Windows.Forms.Label lblSpringRateCompare2;
-		private System.Windows.Forms.Label lblSpringInitialCompare2;
-		private System.Windows.Forms.Label lblSpringFinalCompare2;
-        private AxiPlotLibrary.AxiXYPlotX axiXYPlotXTemp;
-		private System.Windows.Forms.Label lblUnitsSI;
-		private System.Windows.Forms.Label lblUnitsSF;
-		private System.Windows.Forms.Label lblUnitsSL;
-		private System.Windows.Forms.Label lblUnitsAS;
 		
 		/// <summary>
 		/// Returns true when any recorded setting of the second file differs from the first. Each
@@ -235,9 +167,6 @@ namespace RampTest
 			
 			return CompareDifferences;
 		}
-		
-        private static ILog log;
-		string s_CalibrationDate = null;
 
 		/// <summary>
 		/// Loads a second .sig file, shows its recorded settings, and copies its curves into the
@@ -290,7 +219,7 @@ namespace RampTest
                     lblSpringFinalCompare2.Text = Convert.ToDecimal(axiXYPlotXTemp.get_Channel(24).get_DataY(13)).ToString("0.00");
                     lblSpringRateCompare2.Text = Convert.ToDecimal(axiXYPlotXTemp.get_Channel(24).get_DataY(14)).ToString("0.00");
                     txtTagName2.Text = axiXYPlotXTemp.get_Channel(24).TitleText;
-                    toolTip1.SetToolTip(txtTagName2, GetLanguageVersion(txtTagName1.Text));
+                    toolTip1.SetToolTip(txtTagName2, GetLanguageVersion(txtTagName2.Text));
                     toolTip1.SetToolTip(txtFileName2, GetLanguageVersion(szFileName));
                     // Only the part after the last backslash is shown. The full path stays
                     // available in the tooltip.
@@ -355,7 +284,6 @@ namespace RampTest
 				log.Error("Load Signature Data 1 to compare Graph from file .", ex);
 			}
 		}
-        private string cstrAutoCompareMismatch;
 
         /// <summary>
         /// Shows the ramp test view. All channels are hidden first so curves from another view do

@@ -835,9 +835,15 @@ namespace RampTest
     {
       if (iptrWinHandle != IntPtr.Zero)
       {
+        try
+        {
         Int32 i32WinStyle = GetWindowLongA(iptrWinHandle, _ciGWL_EXSTYLE);
         i32WinStyle |= _ciWS_EX_CONTROLPARENT;
         i32WinStyle = SetWindowLong(iptrWinHandle, _ciGWL_EXSTYLE, i32WinStyle);
+        }
+        catch (EntryPointNotFoundException)
+        {
+        }
       }
     }
 

@@ -1,10 +1,8 @@
 #region
 
-using AlarmTemplate;
 
 using log4net;
 
-using RampTest.Properties;
 
 using System;
 using System.Windows.Forms;

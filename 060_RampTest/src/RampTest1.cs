@@ -13,6 +13,7 @@ using SDKTYPELIBLib.Extension.InterModuleCommunication;
 using System.Threading;
 using System.Reflection;
 using AxiPlotLibrary;
+using ValveSightModules;
 
 namespace RampTest
 {

@@ -23,44 +23,13 @@ namespace StepTest
     {
         // Members
         private const uint ciPressureReference = 2040;
-        private const uint ciSigStart = 2056;
-        private const uint ciSigStop = 2057;
-        private const uint ciRampRate = 2058;
         private const uint ciSampleTime = 2059;
         private const uint ciPressUnits = 2063;
-        private const uint ciValveModel = 2072;
-        private const uint ciValveDirection = 2079;
         private const uint ciActManufacturer = 2089;
         private const uint ciFailPosition = 2090;
-        private const uint ciActType = 2093;
         private const uint ciActuatorModel = 2094;
         private const uint ciActuatorArea = 2095;
-        private const uint ciSpringType = 2096;
 
-        private const uint ciSigData2 = 2239;
-        private const uint ciSigData3 = 2240;
-        private const uint ciSigData4 = 2241;
-        private const uint ciSigData5 = 2242;
-        private const uint ciSigData6 = 2243;
-        private const uint ciSigData7 = 2244;
-        private const uint ciSigData8 = 2245;
-        private const uint ciSigData9 = 2246;
-        private const uint ciSigData10 = 2247;
-        private const uint ciSigData11 = 2248;
-        private const uint ciSigData12 = 2249;
-        private const uint ciSigData13 = 2250;
-        private const uint ciSigData14 = 2251;
-        private const uint ciSigData15 = 2252;
-        private const uint ciSigData16 = 2253;
-        private const uint ciSigData17 = 2254;
-        private const uint ciSigData18 = 2255;
-        private const uint ciSigData19 = 2256;
-        private const uint ciSigData20 = 2257;
-        private const uint ciSigData21 = 2258;
-        private const uint ciSigData22 = 2259;
-        private const uint ciSigData23 = 2260;
-        private const uint ciSigData24 = 2261;
-        private const uint ciSigData25 = 2262;
         /// <summary>
         /// 2269 - 6 is 2263, so ciSigData26 to ciSigData32 continue directly after ciSigData25 at
         /// 2262.

@@ -13,12 +13,9 @@ namespace StepTest
 	using SDKTYPELIBLib;
 	using SDKFFPROTOCOLLib;
 	using iPlotLibrary;
-	using AxiPlotDataObjects;
 	using Utility;
-	using Utility.SDKTransactionHelper;
 
 
-	using SDKTYPELIBLib.Extension.Interop.SDKTransactionHelper;
 	using SDKTYPELIBLib.Extension.InterModuleCommunication;
 	/// <summary>
 	/// Summary description for StepTest.
@@ -45,7 +42,8 @@ namespace StepTest
 					//Disable Auto Mode
 					bytData[0] = AlarmTemplate.SetBitOrder((byte)enumBlockingModeFlags.MANUAL_ONLY);
 
-					startWriteTransaction(ciTBBlockMode,(uint)1,bytData);
+					if (dialogResult == enumSDKMessageBoxButton.sdkMsgButton4)
+						startWriteTransaction(ciTBBlockMode,(uint)1,bytData);
 				}
 
 				// The OOS answer overwrites the Auto answer, so when both bits are set only the
@@ -325,17 +323,17 @@ namespace StepTest
 				if (AccessType == enumSDKAccessType.sdkAccessOff)
 				{
 					//Start the get407 reads running.
-					startReadTransaction(this.ciActManuf);
-					startReadTransaction(this.ciActModel);
-					startReadTransaction(this.ciActArea);
+					startReadTransaction(ciActManuf);
+					startReadTransaction(ciActModel);
+					startReadTransaction(ciActArea);
 
-					startReadTransaction(this.ciActType);
-					startReadTransaction(this.ciSpringType);
-					startReadTransaction(this.ciValveModel);
+					startReadTransaction(ciActType);
+					startReadTransaction(ciSpringType);
+					startReadTransaction(ciValveModel);
 
-					startReadTransaction(this.ciValveSize);
-					startReadTransaction(this.ciValveDirection);
-					startReadTransaction(this.ciActFailAction);
+					startReadTransaction(ciValveSize);
+					startReadTransaction(ciValveDirection);
+					startReadTransaction(ciActFailAction);
 				}
 
 				// Queued after the actuator reads, so those transactions are issued first.

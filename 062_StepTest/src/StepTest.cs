@@ -70,7 +70,6 @@ public partial class StepTest :
     private const uint ciSigData23 = 2260;
     private const uint ciSigData24 = 2261;
     private const uint ciSigData25 = 2262;
-    private const uint ciSigData26 = 2263;
     private int _sig_index;
     private int ElapsedTime;
 

@@ -7,14 +7,12 @@ using System.Resources;
 using System.Reflection;
 
 using SDKTYPELIBLib;
-using SDKTYPELIBLib.Extension.ButtonCommunication;
 using SDKTYPELIBLib.Extension.InterModuleCommunication;
 using SDKFFPROTOCOLLib;
 using C1.Win.C1Report;
 using ValveSightModules;
 using AxiPlotLibrary;
 using iPlotLibrary;
-using LogManager;
 using System.Drawing.Printing;
 
 namespace StepTest
@@ -29,9 +27,15 @@ namespace StepTest
         {
             if (iptrWinHandle != IntPtr.Zero)
             {
+                try
+                {
                 int ai32Style = GetWindowLongA(iptrWinHandle, _ciGWL_EXSTYLE);
                 ai32Style = ai32Style | _ciWS_EX_CONTROLPARENT;
                 ai32Style = SetWindowLong(iptrWinHandle, _ciGWL_EXSTYLE, ai32Style);
+                }
+                catch (EntryPointNotFoundException)
+                {
+                }
             }
         }
         /// <summary>

@@ -17,7 +17,7 @@ namespace StrokeCharacterization
         private SDKTYPELIBLib.enumSDKAsyncStatus _Status = SDKTYPELIBLib.enumSDKAsyncStatus.enumSDKAsyncStateBusy;
 
         /// <summary>
-        /// The parent is kept so that an error status can be handed back to the form that issued
+        /// The parent is kept so that a completed read can be handed back to the form that issued
         /// the request.
         /// </summary>
         public AsyncStatus(object parent)
@@ -56,10 +56,10 @@ namespace StrokeCharacterization
             {
                 _Status = value;
 
-                // Only an error on a read request owned by a StrokeCharacterization parent is
+                // Only a completed read request owned by a StrokeCharacterization parent is
                 // forwarded. Exact type checks are used, so subclasses of either type are not
-                // forwarded, and success and busy states are only stored.
-                if(_Status == SDKTYPELIBLib.enumSDKAsyncStatus.enumSDKAsyncStateError &&
+                // forwarded, and error and busy states are only stored.
+                if(_Status == SDKTYPELIBLib.enumSDKAsyncStatus.eSDKSts_Completed &&
                     _parent != null && _ownerData != null && 
                     _parent.GetType() == typeof(StrokeCharacterization) && _ownerData.GetType() == typeof(SDKFFFmsReadIndexRequestObject) )
                     ((StrokeCharacterization)_parent).updatedVariable((SDKFFFmsReadIndexRequestObject)_ownerData, _workerData);

@@ -210,7 +210,7 @@ namespace DeviceDriver
 						tlo.OnlineValue = value;
 					}
 				}
-				FinishSetValue(tlo, item, idx, callback, tParamFlags.eParamFlags_Valid);
+				FinishSetValue(tlo, item, idx, callback, tParamFlags.eParamFlags_Valid | tParamFlags.eParamFlags_NewValue);
 				return;
 			}
 			ThreadPool.QueueUserWorkItem(delegate
@@ -227,7 +227,7 @@ namespace DeviceDriver
 						tlo.OnlineValue = value;
 						tlo.OnlineValid = true;
 					}
-					result = tParamFlags.eParamFlags_Valid;
+					result = tParamFlags.eParamFlags_Valid | tParamFlags.eParamFlags_NewValue;
 				}
 				FinishSetValue(tlo, item, idx, callback, result);
 			});
@@ -582,7 +582,7 @@ namespace DeviceDriver
 			{
 				callback(value, result, attr, idx);
 			}
-			if (result == tParamFlags.eParamFlags_Valid)
+			if ((result & tParamFlags.eParamFlags_Valid) != 0)
 			{
 				Notify(tlo, idx, tAttributeFlags.eAttribute_IsAttributeValueOk, result);
 				if (!tlo.InDevice)

@@ -12,7 +12,7 @@ namespace Communication.Tests
         public void CommunicationBlockTakesAddedTransactionsOneAtATime()
         {
             TransactionQueue queue = new TransactionQueue(new CWFFH1SmIdentifyTransaction(0, 0x20, 0));
-            TransactionBlock block = new TransactionBlock(queue, null, TRANSACTION_TYPE.TTYPE_COMMUNICATION, TRANSACTION_PRIORITY.HIGH, TBLOCK_ATTRIBUTES.NONE, "id", null);
+            TransactionBlock block = new TransactionBlock(queue, null, TRANSACTION_TYPE.TRANSCEIVE, TRANSACTION_PRIORITY.HIGH, TBLOCK_ATTRIBUTES.NONE, "id", null);
             BaseTransactionInfo initiate = new CWFFH1FmsInitiateTransaction(FF_CONNECT_OPTION.FBAP_CONNECT, "PD1", 0, 0x20, 0, "VFD1");
             block.AddTransaction(initiate);
 

@@ -325,7 +325,7 @@ namespace ValveSightModules {
     /// </summary>
     private bool _bEnableJobManager = false;
     private clsJobManager _JobManager;
-    internal clsJobManager JobManager {
+    public clsJobManager JobManager {
       // Assigning sets the flag even for null, so a null manager makes every later Update throw
       // and be swallowed.
       set {

@@ -232,7 +232,7 @@ namespace ZenbeFen.BaseDefinitions
 		VALIDATE		= 3,
 		EXCLUSIVE		= 4,
 		TRANSCEIVE		= STANDARD,
-		TTYPE_COMMUNICATION = STANDARD,
+		TTYPE_COMMUNICATION = VALIDATE,
 	}
 	#endregion type of transaction (TRANSACTION_TYPE)
 

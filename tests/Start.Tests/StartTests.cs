@@ -1,0 +1,163 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using CWGenericBase;
+using DDFDTFrameWork;
+using FFH1Device;
+using FrameExample;
+using Xunit;
+using ZenbeFen.BaseDefinitions;
+
+namespace Start.Tests
+{
+	/// <summary>
+	/// The start as the example frame runs it: the DTM created by its ProgId with the simulated positioner behind the channel.
+	/// </summary>
+	public class StartTests : IDisposable
+	{
+		private readonly FFH1Channel _Channel = new FFH1Channel(new FFH1Positioner());
+		private readonly Frame _Frame;
+
+		public StartTests()
+		{
+			_Frame = new Frame(_Channel);
+		}
+
+		public void Dispose()
+		{
+			if (_Frame.Dtm != null)
+			{
+				_Frame.Release();
+			}
+		}
+
+		private CWBaseDTM Dtm { get { return (CWBaseDTM)_Frame.Dtm; } }
+
+		[Fact]
+		public void FrameCreatesTheDtmByItsProgIdAndListsItsInformationAndFunctions()
+		{
+			_Frame.Start();
+
+			Assert.IsType<DDFDTFrameWorkMain>(_Frame.Dtm);
+			Assert.Equal(FDT_STATE.COMMUNICATIONSET, Dtm.CurrentState);
+			string information = _Frame.GetInformation();
+			Assert.Contains("<DtmInfo name=\"DTM FF JALTELIN_ME_001\" vendor=\"Talvetix\" version=\"1.00.00.00\" date=\"2012-01-01\"", information);
+			Assert.Contains("error:Dtm not licensed", _Frame.Reports);
+			Assert.DoesNotContain("<DtmDeviceType ", information);
+			string functions = _Frame.GetFunctions();
+			Assert.Contains("functionId=\"20002\" name=\"AboutBox\"", functions);
+			Assert.Contains("functionId=\"101\" name=\"MenuHealth\" label=\"Health\"", functions);
+			Assert.Contains("applicationId=\"ONLINEPARAMETERIZE\"", functions);
+		}
+
+		[Fact]
+		public void GoesOnlineThroughTheChannelAndOfflineAgain()
+		{
+			_Frame.Start();
+
+			Assert.True(_Frame.GoOnline());
+			Assert.Equal(FDT_STATE.ONLINE, Dtm.CurrentState);
+			Assert.True(_Frame.GoOffline());
+
+			Assert.Equal(FDT_STATE.COMMUNICATIONSET, Dtm.CurrentState);
+			Assert.Equal(new[] { "Connect", "SmIdentify 248", "FmsInitiate FV-101", "Disconnect" }, Array.FindAll(_Channel.Services, s => !s.StartsWith("FmsRead")));
+		}
+
+		[Fact]
+		public void UploadsAndDownloadsTheParameters()
+		{
+			_Frame.Start();
+			_Frame.GoOnline();
+
+			Assert.True(_Frame.Upload());
+			Assert.True(_Frame.Download());
+
+			Assert.Contains("FmsRead 2005.1", _Channel.Services);
+			Assert.Contains("FmsWrite 2005.1", _Channel.Services);
+			Assert.DoesNotContain("FmsWrite 2313", _Channel.Services);
+		}
+
+		[Fact]
+		public void DataSetSavedByTheFrameIsLoadedAgain()
+		{
+			_Frame.Start();
+			_Frame.GoOnline();
+			_Frame.GoOffline();
+			byte[] dataSet = _Frame.Save();
+			Frame frame = new Frame(new FFH1Channel(new FFH1Positioner()));
+
+			frame.Start(dataSet);
+
+			Assert.Equal(FDT_STATE.COMMUNICATIONSET, ((CWBaseDTM)frame.Dtm).CurrentState);
+			Assert.Equal(dataSet, frame.Save());
+			frame.Release();
+		}
+
+		[Fact]
+		public void ExportsOfflineAndOnlineDataAsTextAndPrints()
+		{
+			_Frame.Start();
+			_Frame.GoOnline();
+			string file = Path.Combine(Path.GetTempPath(), "start-tests-export.txt");
+
+			foreach (string module in new[] { "standardModuleOfflinePrint", "standardModuleOnlinePrint" })
+			{
+				TextExport export = new TextExport(file, Dtm);
+				Dtm.BOModule.BrowseModule(module, module.Contains("Offline") ? DATASET.OFFLINE_DS : DATASET.ONLINE_DS, export);
+				export.Release();
+				Assert.StartsWith("--- " + module + "---", File.ReadAllText(file));
+			}
+			Assert.True(_Frame.InvokeFunction(7003));
+			Assert.True(_Frame.InvokeFunction(7004));
+
+			Assert.Contains("print:4", _Frame.Reports);
+			Assert.Contains("print:2", _Frame.Reports);
+		}
+
+		private static Control Find(Control parent, string text)
+		{
+			foreach (Control control in parent.Controls)
+			{
+				Control found = control.Text == text ? control : Find(control, text);
+				if (found != null)
+				{
+					return found;
+				}
+			}
+			return null;
+		}
+
+		[Fact]
+		public void AboutBoxShowsTheDeviceAndItsVersions()
+		{
+			_Frame.Start();
+
+			Form window = _Frame.OpenFunction((int)USERFUNCTIONS.FN_C_ABOUTBOX);
+			window.Show();
+			for (int i = 0; i < 100 && Find(window, "Valve Positioner FF") == null; i++)
+			{
+				System.Threading.Thread.Sleep(100);
+				Application.DoEvents();
+			}
+
+			Assert.NotNull(Find(window, "Valve Positioner FF"));
+			Assert.NotNull(Find(window, "0x0001"));
+			Assert.NotNull(Find(window, "0x01/0x01"));
+			window.Close();
+		}
+
+		[Fact]
+		public void OpensAValveScreenInAWindow()
+		{
+			_Frame.Start();
+			_Frame.GoOnline();
+
+			Form window = _Frame.OpenFunction(101);
+			window.Show();
+
+			Assert.IsType<HealthMainPage.HealthMainPage>(window.Controls[0]);
+			Assert.Contains("opened 101: CWGUICONTAINER.iDTMGUIContainer / HealthMainPage.HealthMainPage", _Frame.Reports);
+			window.Close();
+		}
+	}
+}
