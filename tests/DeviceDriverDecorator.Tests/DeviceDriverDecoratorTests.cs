@@ -159,7 +159,7 @@ namespace DeviceDriverDecorator.Tests
             _Decorator.ValueMenuItemSetValue(valueId, eOnOfflineIdx.eOnline, 2.25,
                 (value, pf, id, onOffline) => { writeResult = pf; written.Set(); });
             Assert.True(written.WaitOne(5000));
-            Assert.Equal(tParamFlags.eParamFlags_Valid, writeResult);
+            Assert.Equal(tParamFlags.eParamFlags_Valid | tParamFlags.eParamFlags_NewValue, writeResult);
             Assert.Equal(new byte[] { 0x40, 0x10, 0x00, 0x00 }, _Manager.Indexes[2050]);
         }
     }
