@@ -227,10 +227,8 @@ namespace FrameExample
 				lock (_Windows) _Windows.Remove(invokeId);
 				dtm.CloseActiveXModule(functionId, invokeId);
 			};
-			if (!dtm.StartActiveXModule(functionId, invokeId, control))
-			{
-				Report("cannot open " + functionId + ": " + progId + " not started");
-			}
+			// 066 starts a module through a queued job and answers false for it; the module reports itself once initialised.
+			dtm.StartActiveXModule(functionId, invokeId, control);
 			Report("opened " + functionId + ": " + containerProgId + " / " + progId);
 			return window;
 		}
