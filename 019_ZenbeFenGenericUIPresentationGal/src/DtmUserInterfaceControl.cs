@@ -127,7 +127,7 @@ namespace ZenbeFen.GenericUI.Presentation.GaldaVo
 				IDtmSettings	settings	= this.DtmBridge.GuiConfiguration.DtmSettings;
 
 				// Set the root menu
-					this.DtmRootMenuManager.SetRootMenuByName(settings.RootMenu, settings.RootMenuAccess);
+					((ZenbeFen.GenericUI.Logic.Components.EddMenuManager)this.DtmRootMenuManager).SetRootMenuByName(settings.RootMenu, settings.RootMenuAccess);
 					// The root menu must be set first, since RootMenuItem is read right after
 					// SetRootMenuByName.
 					this.SendMessage(new GuiDtmNavigationAreaAddNavigationTreeMessage(this.DtmRootMenuManager.RootMenuItem, true, null, null));

@@ -9,7 +9,6 @@ using ZenbeFen.GenericUI.Core;
 using ZenbeFen.GenericUI.DtmBridge;
 using ZenbeFen.GenericUI.Presentation.Controls;
 using ZenbeFen.GenericUI.Presentation.DxControls.Controls;
-using ZenbeFen.GenericUI.Presentation.DxControls.Utils;
 using ZenbeFen.EddCustomStyle;
 
 namespace ZenbeFen.GenericUI.Presentation.DxControls
@@ -395,7 +394,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
                     Guid classIdentifier = Guid.Empty;
                     if (!_PluginInfo.IsClassIdEmpty)
                     {
-                        classIdentifier = _PluginInfo.CLASS_ID;
+                        classIdentifier = new Guid(_PluginInfo.CLASS_ID);
                     }
                     else if (!_PluginInfo.IsProgIdEmpty && pluginType != null)
                     {

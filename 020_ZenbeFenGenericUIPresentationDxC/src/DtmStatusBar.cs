@@ -4,7 +4,6 @@ using CoDIA.Infrastructure.DesignByContract;
 using ZenbeFen.GenericUI.Core;
 using ZenbeFen.GenericUI.DtmBridge;
 using ZenbeFen.GenericUI.Logic.Controls;
-using ZenbeFen.GenericUI.Logic.Presenters;
 using ZenbeFen.GenericUI.Presentation.Controls;
 using ZenbeFen.GenericUI.Presentation.DxControls.Controls;
 using ZenbeFen.GenericUI.Presentation.Messages;

@@ -4,12 +4,9 @@ using ZenbeFen.GenericUI.Core;
 using ZenbeFen.GenericUI.Data;
 using ZenbeFen.GenericUI.DtmBridge;
 using ZenbeFen.GenericUI.EddDataTypes;
-using ZenbeFen.GenericUI.GenericInterfaces.EddUserInteractionInterfaces;
 using ZenbeFen.GenericUI.Logic.Controls;
-using ZenbeFen.GenericUI.Logic.Models;
 using ZenbeFen.GenericUI.Presentation.Components;
 using ZenbeFen.GenericUI.Presentation.Messages;
-using ZenbeFen.GenericUI.Presentation.Models;
 using DevExpress.XtraTab;
 
 namespace ZenbeFen.GenericUI.Presentation.DxControls

@@ -5,7 +5,6 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
 	using CoDIA.Infrastructure.DesignByContract;
 	
 	using ZenbeFen.GenericUI.Data;
-	using ZenbeFen.GenericUI.Data.Entities;
 	using ZenbeFen.GenericUI.Data.EddEntities;
 	using ZenbeFen.GenericUI.Logic.Controls;
 	using ZenbeFen.GenericUI.Presentation.DxControls.Controls;

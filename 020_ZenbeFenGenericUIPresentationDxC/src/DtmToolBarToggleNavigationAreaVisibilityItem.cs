@@ -4,7 +4,6 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
    using ZenbeFen.GenericUI.Configuration.Common;
    using ZenbeFen.GenericUI.Data.Resources;
    using ZenbeFen.GenericUI.DtmBridge;
-   using ZenbeFen.GenericUI.Exceptions;
    using ZenbeFen.GenericUI.Logic.Messages;
    using ZenbeFen.GenericUI.Presentation.Controls;
    using ZenbeFen.GenericUI.Presentation.DxControls.Controls;

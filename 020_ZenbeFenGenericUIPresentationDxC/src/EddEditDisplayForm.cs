@@ -21,12 +21,6 @@ using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.GenericUI.Presentation.DxControls
 {
-  // Interfaces _______________________________________________________
-
-  public interface IEddEditDisplayForm : IGuiForm
-  {
-  }
-
   // Classes __________________________________________________________
 
   public class EddEditDisplayForm : GuiEmbeddedForm, IEddEditDisplayForm

@@ -8,6 +8,7 @@ using CoDIA.Infrastructure.Logging;
 using ZenbeFen.EddCustomStyle;
 using ZenbeFen.GenericUI.Core;
 using ZenbeFen.GenericUI.EddDataTypes;
+using EddMenuQualifiers = ZenbeFen.GenericUI.EddDataTypes.EddMenuItemQualifiers;
 using ZenbeFen.GenericUI.Presentation.Controls;
 using ZenbeFen.GenericUI.Presentation.Components;
 using ZenbeFen.GenericUI.Presentation.DxControls.Controls;

@@ -10,12 +10,8 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
 	using ZenbeFen.GenericUI.Logic;
 	
 	using ZenbeFen.GenericUI.Logic.Controls;
-	using ZenbeFen.GenericUI.Logic.Entities;
 	using ZenbeFen.GenericUI.Logic.EddEntities;
-	using ZenbeFen.GenericUI.Logic.Visitors;
-	using ZenbeFen.GenericUI.Logic.Implementation;
 	
-	using ZenbeFen.GenericUI.Data.Entities;
 	using ZenbeFen.GenericUI.Data.EddEntities;
 	
 	using ZenbeFen.GenericUI.Presentation.Components;
@@ -25,7 +21,6 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
 	using ZenbeFen.GenericUI.Presentation.Controls;
 	using ZenbeFen.GenericUI.Presentation.DxControls.Controls;
 	
-	using Layout = ZenbeFen.GenericUI.Data.Entities.Layout;
 
 	/// <summary>
 	/// Tab page that hosts one embedded menu panel and forwards layout, tooltip and presentation

@@ -6,7 +6,6 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
 	using ZenbeFen.GenericUI.Presentation.Components;
 	using ZenbeFen.GenericUI.Presentation.DxControls.Controls;
 	using ZenbeFen.GenericUI.Configuration.Common;
-	using ZenbeFen.GenericUI.Presentation.DxControls.Utilities;
 	using ZenbeFen.GenericUI.Core;
 	using CoDIA.Infrastructure.DesignByContract;
 

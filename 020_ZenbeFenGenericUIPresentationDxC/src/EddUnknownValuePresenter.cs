@@ -4,7 +4,6 @@ using ZenbeFen.GenericUI.Data;
 using ZenbeFen.GenericUI.Logic;
 using ZenbeFen.GenericUI.Presentation.Controls;
 using ZenbeFen.GenericUI.Presentation.DxControls.Controls;
-using ZenbeFen.GenericUI.Presentation.DxControls.Operations;
 using System;
 using System.Drawing;
 using CoDIA.Infrastructure.Logging;

@@ -2,6 +2,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
 {
     using System;
     using ZenbeFen.GenericUI.Presentation.Controls;
+    using ZenbeFen.GenericUI.Presentation.DxControls.Controls;
     using CoDIA.Infrastructure.Logging;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors.Controls;

@@ -68,7 +68,7 @@ namespace DevExpress.Utils
         {
             if (Options.UseFont && font != null) control.Font = font;
             if (Options.UseForeColor && !foreColor.IsEmpty) control.ForeColor = foreColor;
-            if (Options.UseBackColor && !backColor.IsEmpty) control.BackColor = backColor;
+            if (Options.UseBackColor && !backColor.IsEmpty) control.BackColor = backColor.A < 255 ? Color.Empty : backColor;
         }
 
         protected void OnChanged() { if (lockCount == 0 && Changed != null) Changed(this, EventArgs.Empty); }

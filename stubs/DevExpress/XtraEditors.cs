@@ -554,6 +554,7 @@ namespace DevExpress.XtraEditors
         public ToolTipController ToolTipController { get; set; }
         public string ToolTip { get { return toolTip; } set { toolTip = value; if (ToolTipController != null) ToolTipController.SetToolTip(this, value); } }
         private string toolTip;
+        public bool FocusOnMouseDown { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
         protected bool IsLayoutLocked { get { return layoutLock > 0; } }
         protected BaseControlViewInfo ViewInfo { get { return viewInfo ?? (viewInfo = new BaseControlViewInfo(this)); } }
 

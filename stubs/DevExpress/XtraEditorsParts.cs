@@ -143,7 +143,7 @@ namespace DevExpress.XtraEditors.Repository
     using DevExpress.XtraEditors.Registrator;
 
     /// <summary>The settings of an editor; EndUpdate (or a change outside an update) tells the editor.</summary>
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, System.ComponentModel.ISupportInitialize
     {
         private readonly AppearanceObject appearance = new AppearanceObject();
         private int lockCount;

@@ -78,7 +78,7 @@ namespace DevExpress.XtraTab
     }
 
     /// <summary>Tab control on a TabControl.</summary>
-    public class XtraTabControl : TabControl, ISupportLookAndFeel
+    public class XtraTabControl : TabControl, ISupportLookAndFeel, ISupportInitialize
     {
         private readonly XtraTabPageCollection pages;
         private readonly AppearanceObject appearance = new AppearanceObject();
@@ -113,6 +113,8 @@ namespace DevExpress.XtraTab
 
         public void BeginUpdate() { SuspendLayout(); }
         public void EndUpdate() { ResumeLayout(true); }
+        void ISupportInitialize.BeginInit() { BeginUpdate(); }
+        void ISupportInitialize.EndInit() { EndUpdate(); }
 
         /// <summary>The size of the whole control whose page client area has the given size.</summary>
         public Size CalcSizeByPageClient(Size clientSize)

@@ -38,9 +38,13 @@ namespace ZenbeFen.GenericUI.Logic.Components
             DbC.RequireParameterNotNull(this, menuName);
             DbC.RequireMemberNotNull(this, DtmBridge);
 
+            // An empty name (e.g. no toolbar menu in the init string) leaves the manager without a root item.
             EddManagedMenuItem previous = _RootMenuItem;
-            _RootMenuItem = new EddManagedMenuItem(new EddEntityMenuItem(new EddEntityRef(menuName, EddEntityType.Menu), 0), accessType, this);
-            _RootMenuItem.Initialize(DtmBridge);
+            _RootMenuItem = menuName.Length == 0 ? null : new EddManagedMenuItem(new EddEntityMenuItem(new EddEntityRef(menuName, EddEntityType.Menu), 0), accessType, this);
+            if (_RootMenuItem != null)
+            {
+                _RootMenuItem.Initialize(DtmBridge);
+            }
             OnRootMenuItemChanged();
             if (previous != null)
             {

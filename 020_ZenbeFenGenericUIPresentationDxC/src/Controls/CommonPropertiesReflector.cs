@@ -18,6 +18,8 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
         static CommonPropertiesReflector()
         {
             _CommonPropertiesType = typeof(Control).Assembly.GetType( "System.Windows.Forms.Layout.CommonProperties" );
+            if (_CommonPropertiesType == null && Type.GetType("Mono.Runtime") != null)
+                return; // Mono's Windows Forms keeps no such cache.
             DbCEnsureNotNull(_CommonPropertiesType);
 
             _xClearPreferredSizeCacheMethodInfo = _CommonPropertiesType.GetMethod("xClearPreferredSizeCache", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
@@ -28,7 +30,8 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
         {
             // The method is static, so the target is null. An exception thrown inside it arrives
             // wrapped in TargetInvocationException.
-            _xClearPreferredSizeCacheMethodInfo.Invoke(null, new object[] { element });
+            if (_xClearPreferredSizeCacheMethodInfo != null)
+                _xClearPreferredSizeCacheMethodInfo.Invoke(null, new object[] { element });
         }
 
         static void DbCEnsureNotNull(object param)

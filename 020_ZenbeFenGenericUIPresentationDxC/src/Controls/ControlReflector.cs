@@ -18,7 +18,8 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
         {
             _ControlType = typeof(Control);
 
-            FieldInfo fieldInfo = _ControlType.GetField("EventText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+            // Mono's Windows Forms keys the TextChanged handlers under another field name.
+            FieldInfo fieldInfo = _ControlType.GetField(Type.GetType("Mono.Runtime") != null ? "TextChangedEvent" : "EventText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
             DbCEnsureNotNull(fieldInfo);
             _EventText = fieldInfo.GetValue(null);
             DbCEnsureNotNull(_EventText);

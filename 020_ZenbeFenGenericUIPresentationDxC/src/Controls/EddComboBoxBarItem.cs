@@ -8,7 +8,6 @@ using ZenbeFen.GenericUI.DtmBridge;
 using ZenbeFen.GenericUI.EddDataTypes;
 using ZenbeFen.GenericUI.Logic.EddEntities;
 using ZenbeFen.GenericUI.Presentation.Controls;
-using ZenbeFen.GenericUI.Presentation.DxControls.Controls.Helper;
 using DevExpress.Utils;
 
 using GenericUI = ZenbeFen.GenericUI;

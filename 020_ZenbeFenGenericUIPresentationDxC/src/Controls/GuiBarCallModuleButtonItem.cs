@@ -5,7 +5,6 @@ using ZenbeFen.GenericUI.Presentation.Components;
 using DevExpress.XtraBars;
 using ZenbeFen.GenericUI.Commands;
 using ZenbeFen.GenericUI.GenericInterfaces.Common;
-using ZenbeFen.GenericUI.GenericInterfaces.Configuration;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 using ZenbeFen.GenericUI.DtmBridge;
@@ -170,6 +169,15 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
         /// </summary>
         private Bitmap GetScreenshot()
         {
+                    if (Type.GetType("Mono.Runtime") != null)
+                    {
+                        // Mono has no gdi32/user32: the active form draws itself instead.
+                        Form form = Form.ActiveForm ?? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null);
+                        Bitmap shot = new Bitmap(form.Width, form.Height);
+                        form.DrawToBitmap(shot, new Rectangle(Point.Empty, form.Size));
+                        return shot;
+                    }
+
                     IntPtr hwnd = GetForegroundWindow();
 
                     IntPtr windowDC = GetWindowDC(hwnd);

@@ -8,11 +8,9 @@ using ZenbeFen.GenericUI.Core;
 using ZenbeFen.GenericUI.Data.EddDataTypes;
 using ZenbeFen.GenericUI.Data.Presentation;
 using ZenbeFen.GenericUI.EddDataTypes;
-using ZenbeFen.GenericUI.GenericInterfaces.Configuration;
 using ZenbeFen.GenericUI.Presentation.Components;
 using ZenbeFen.GenericUI.Presentation.Controls;
 using DevExpress.XtraEditors;
-using Iocomp.Instrumentation.WF;
 
 namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
 {

@@ -331,6 +331,14 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
                 // focus.
                 if (barManagerForm != null && barManagerForm.IsHandleCreated)
                 {
+                    if (Type.GetType("Mono.Runtime") != null)
+                    {
+                        // Mono has no user32, and its Windows Forms runs every window on one thread.
+                        if (System.Windows.Forms.Form.ActiveForm != null)
+                            Activate();
+                        return;
+                    }
+
                     // NOTE: Check whether something has already been focused; otherwise, do nothing if no widget has been focused.
                     IntPtr focusedHandle = GuiUnsafeNativeMethods.GetFocus();
 

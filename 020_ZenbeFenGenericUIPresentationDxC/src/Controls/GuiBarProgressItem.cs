@@ -11,7 +11,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
    /// <summary>
    /// This class implements the <see cref="IGuiBarProgressItem"/> interface.
    /// </summary>
-   public class GuiBarProgressItem : BarEditItem, IGuiBarProgressItem
+   public class GuiBarProgressItem : BarEditItem, IGuiBarProgressItem, IGuiBarItemLink
    {
       #region Fields
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ZenbeFen.GenericUI.Core;
 using ZenbeFen.GenericUI.EddDataTypes;
 using ZenbeFen.GenericUI.Presentation.Controls;
-using ZenbeFen.GenericUI.Presentation.DxControls.Controls.Abstract;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ZenbeFen.GenericUI.Core;
-using ZenbeFen.GenericUI.Presentation.Components.Misc;
 using ZenbeFen.GenericUI.Presentation.Controls;
-using ZenbeFen.GenericUI.Presentation.Services;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 

@@ -20,6 +20,14 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
         static PropertyNamesReflector()
         {
             _PropertyNamesType = typeof(Control).Assembly.GetType( "System.Windows.Forms.Layout.PropertyNames" );
+            if (_PropertyNamesType == null && Type.GetType("Mono.Runtime") != null)
+            {
+                // Mono's Windows Forms has no such type; its layout takes the same property names.
+                _Text = "Text";
+                _Bounds = "Bounds";
+                _PreferredSize = "PreferredSize";
+                return;
+            }
             DbCEnsureNotNull(_PropertyNamesType);
 
             FieldInfo textFieldInfo = _PropertyNamesType.GetField("Text", BindingFlags.Static | BindingFlags.Public | BindingFlags.DeclaredOnly);

@@ -1,5 +1,4 @@
 using System;
-using ZenbeFen.GenericUI.Infrastructure;
 using ZenbeFen.GenericUI.Presentation.Controls;
 using ZenbeFen.GenericUI.EddDataTypes;
 using ZenbeFen.GenericUI.Logic.EddEntities;

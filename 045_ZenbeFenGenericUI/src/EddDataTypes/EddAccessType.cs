@@ -17,5 +17,6 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         EddAccessTypeOffline = Offline,
         Read = Online,
         None = Online,
+        Enabled = Online,
     }
 }

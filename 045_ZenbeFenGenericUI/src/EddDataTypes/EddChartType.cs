@@ -27,5 +27,8 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         Histogram = HorizontalBar,
         CvOkChart = Gauge,
         Scatter = Unknown,
+        Plot = Scope,
+        Plot3D = Sweep,
+        PrimePlot = Strip,
     }
 }

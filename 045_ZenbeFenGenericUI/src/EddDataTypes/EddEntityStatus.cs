@@ -26,5 +26,9 @@ namespace ZenbeFen.GenericUI.EddDataTypes {
         Failure = Invalid,
         Unchecked = Insecure,
         Normal = Valid,
+        EddEntityOk = Valid,
+        EddEntityNotValid = Invalid,
+        EddEntityNotValidYet = Insecure,
+        EddEntityAccessDenied = Modified,
     }
 }

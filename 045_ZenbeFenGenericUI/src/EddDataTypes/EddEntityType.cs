@@ -33,5 +33,6 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         PassiveCheckBox = Variable,
         PassiveActivatedCheckBox = Variable,
         Bitenum = Variable,
+        Many = Menu,
     }
 }

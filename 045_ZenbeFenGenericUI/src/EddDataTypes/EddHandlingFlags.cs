@@ -23,5 +23,10 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         Management = 0x10,
         Method = 0x20,
         HandlingMask = 0xFF,
+        VisibleWritable = ReadWrite,
+        DataHandlingWrite = ReadWrite,
+        Protected = Read,
+        View = Read,
+        AutoRefresh = Subscribed,
     }
 }

@@ -23,5 +23,14 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         DataOriented3 = Data,
         DataOriented4 = Data,
         Cyclic = Data,
+        SolidThick50Percent = Transparent,
+        HorizontalMin = LowLimit,
+        HorizontalMax = HighLimit,
+        VerticalMin = LowLowLimit,
+        VerticalMax = HighHighLimit,
+        LowerLowLimit = LowLowLimit,
+        LowerLimit = LowLimit,
+        UpperLimit = HighLimit,
+        UpperUpperLimit = HighHighLimit,
     }
 }

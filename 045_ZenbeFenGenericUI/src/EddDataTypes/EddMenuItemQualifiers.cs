@@ -27,5 +27,6 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         ForceRefresh = None,
         SavingPolicy = None,
         EddMenuNo = None,
+        Child = Inline,
     }
 }

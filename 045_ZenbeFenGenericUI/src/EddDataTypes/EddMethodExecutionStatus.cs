@@ -39,5 +39,6 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         EddMethodMenuActionDlgVisible = WAITING_IO,
         EddMethodProgressDlgVisible = WAITING_TIME,
         EddMethodEditVariableVisible = ABORTING,
+        None = INACTIVE,
     }
 }

@@ -17,5 +17,8 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         XXXXLarge = XXLarge,
         NumSizes = XXLarge,
         All = Medium,
+        AutoSizeByOwnLabels = 7,
+        AutoSizeByAllChildren = 8,
+        AutoSizeByChildrenLabelsOnly = 9,
     }
 }

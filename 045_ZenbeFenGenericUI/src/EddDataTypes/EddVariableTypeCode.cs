@@ -143,5 +143,6 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         DD_ITEM_INDEX = Index,
         DD_ITEM_REF = TYPE_OBJECT_REFERENCE,
         OctetString = EddOctetString,
+        MethodRotary = 33,
     }
 }

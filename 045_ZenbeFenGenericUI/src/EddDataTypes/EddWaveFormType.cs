@@ -18,5 +18,6 @@ namespace ZenbeFen.GenericUI.EddDataTypes
         MultiBit = XY,
         Undefined = XY,
         ThinLine = XY,
+        Argument = YT,
     }
 }

@@ -33,5 +33,6 @@ namespace ZenbeFen.GenericUI.Logic {
         WrongValue = Editing,
         WriteFailed = Editing,
         WritingValue = Writing,
+        Defined = Editable,
     }
 }

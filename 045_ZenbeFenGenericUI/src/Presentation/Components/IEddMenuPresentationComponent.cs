@@ -5,8 +5,9 @@ namespace ZenbeFen.GenericUI.Presentation.Components
 		IEddMenuControl MenuControl { get; }
 		IEddPresentationComponent[] PresentationElements { get; }
 		bool UseLabelOverEditorLayout { get; }
-		bool CanRenderPresentationElements { get; }
+		bool CanRenderPresentationElements { get; set; }
 		int ColumnCount { get; }
-		IEddMenuLayout ParentLayoutContainer { get; }
+		IEddMenuLayout ParentLayoutContainer { get; set; }
+		event System.EventHandler StyleChanged;
 	}
 }

@@ -6,11 +6,11 @@ namespace ZenbeFen.GenericUI.Presentation.Controls
 	public enum GuiBarBehaviour
 	{
 		None = 0,
-		ToolBar = 1,
+		ToolBar = SideBar,
 		MainMenu = 2,
 		StatusBar = 4,
 		SideBar = 8,
-		DefaultVisibleOnStartup = 16,
-		UseParentToRender = 32,
+		DefaultVisibleOnStartup = StatusBar,
+		UseParentToRender = StatusBar,
 	}
 }

@@ -99,6 +99,13 @@ namespace ZenbeFen.GenericUI.Presentation.Messages
 			MethodElementChoice_Enum = Choice,
 			MethodElementMulti_Enum = MultiChoice,
 			MethodElementsMessageBox = PromptMessage | Icon | Button,
+			None = Empty,
+			SingleChoise = Choice,
+			MultipleChoise = MultiChoice,
+			MethodPromptMessage = PromptMessage,
+			DialogButton = Button,
+			EditVariable = Edit,
+			CustomChoise = MenuDisplay,
 		}
 
 		public MethodElements VisibleElements
@@ -170,6 +177,7 @@ namespace ZenbeFen.GenericUI.Presentation.Messages
 			MethodButtonsAbort = AbortButtonEnabled,
 			MethodButtonsOK = DialogButtonEnabled,
 			MethodButtonsCancel = DialogButtonEnabled,
+			Hidden = AllButtonsDisabled,
 		}
 
 		public MethodButtonsState ButtonsState

@@ -25,7 +25,7 @@ namespace ZenbeFen.GenericUI.Presentation
     /// </summary>
     [ToolboxItem(false)]
     public abstract class DtmUserInterfaceBase
-        : UserControl, IDtmUserInterface
+        : UserControl, IDtmUserInterface, IDtmBridgeProvider
     {
         #region Constants
 

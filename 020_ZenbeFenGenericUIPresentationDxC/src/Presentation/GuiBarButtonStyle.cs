@@ -1,0 +1,9 @@
+namespace ZenbeFen.GenericUI.Presentation.Controls
+{
+	public enum GuiBarButtonStyle
+	{
+		Normal,
+		TrueFalse,
+		Check = TrueFalse,
+	}
+}

@@ -1,0 +1,10 @@
+namespace ZenbeFen.GenericUI.Presentation.Controls
+{
+	public enum GuiTabAlignment
+	{
+		Top,
+		Bottom,
+		Left,
+		Right,
+	}
+}

@@ -1,0 +1,243 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using ZenbeFen.EddDataTypes;
+using ZenbeFen.GenericUI.Data.EddDataTypes;
+using ZenbeFen.GenericUI.EddDataTypes;
+using ZenbeFen.GenericUI.Logic.Components;
+using ZenbeFen.GenericUI.Logic.EddEntities;
+using ZenbeFen.GenericUI.Logic.Messages;
+using ZenbeFen.GenericUI.Presentation;
+using ZenbeFen.GenericUI.Presentation.Components;
+using ZenbeFen.GenericUI.Presentation.Controls;
+using ZenbeFen.GenericUI.DtmBridge;
+using ZenbeFen.GenericUI.Presentation.Messages;
+using ZenbeFen.GenericUI.Presentation.DxControls;
+using ZenbeFen.GenericUI.Presentation.DxControls.Controls;
+
+namespace Presentation.Tests
+{
+    public class PresentationTests
+    {
+        private static EddManagedMenuItem CreateRoot(FakeBridge bridge, EddMenuManager manager, params IEddMenuItem[] items)
+        {
+            manager.Initialize(bridge);
+            manager.SetRootMenuByName("root_menu", EddAccessType.Online);
+            EddManagedMenuItem root = (EddManagedMenuItem)manager.RootMenuItem;
+            root.Entity.MenuItems = items;
+            root.Select();
+            return root;
+        }
+
+        private static IEddMenuItem Item(string name, EddEntityType type)
+        {
+            return new EddEntityMenuItem(new EddEntityRef(name, type));
+        }
+
+        private static Control Area(Form form, FakeBridge bridge, object area, DockStyle dock)
+        {
+            ((IGuiInteractionClient)area).Initialize(bridge.DtmUserInterface);
+            ((IGuiInteractionClient)area).ReceiveMessage(new GuiInitializeDataControlMessage(bridge));
+            Control control = (Control)area;
+            control.Dock = dock;
+            form.Controls.Add(control);
+            return control;
+        }
+
+        /// <summary>
+        /// The display area beside the navigation area, whose tree opens the root menu.
+        /// </summary>
+        private static Control Show(Form form, FakeBridge bridge, IEddManagedMenuItem root)
+        {
+            Control display = Area(form, bridge, bridge.GuiControlFactory.CreateDtmDisplayArea(), DockStyle.Fill);
+            IDtmNavigationArea navigation = bridge.GuiControlFactory.CreateDtmNavigationArea();
+            Area(form, bridge, navigation, DockStyle.Left).Width = 200;
+            form.Size = new System.Drawing.Size(800, 500);
+            form.Show();
+            bridge.DtmUserInterface.SendMessage(new GuiDtmNavigationAreaAddNavigationTreeMessage(root, true, null, "Device"));
+            Pump(() => Find<EddMenuPanel>(display) != null && Find<EddMenuPanel>(display).Visible);
+            Pump();
+            return display;
+        }
+
+        private static T Find<T>(Control parent) where T : Control
+        {
+            foreach (Control child in parent.Controls)
+            {
+                T found = child as T ?? Find<T>(child);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        internal static void Pump(Func<bool> done = null)
+        {
+            for (DateTime end = DateTime.Now.AddMilliseconds(done == null ? 500 : 10000); DateTime.Now < end && (done == null || !done()); )
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        internal static void Screenshot(string name)
+        {
+            Pump();
+            string dir = Environment.GetEnvironmentVariable("PRESENTATION_SCREENSHOTS");
+            if (!string.IsNullOrEmpty(dir))
+            {
+                System.Diagnostics.Process.Start("import", "-window root " + System.IO.Path.Combine(dir, name + ".png")).WaitForExit();
+            }
+        }
+
+        private static void Key(Control editor, Keys key)
+        {
+            typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { key });
+            Pump();
+        }
+
+        private static EddVariable Variable(EddManagedMenuItem menu, int index, string label, object value, EddVariableType type)
+        {
+            EddVariable variable = ((EddManagedVariableItem)menu.ChildItems[index]).Entity;
+            variable.Label = label;
+            if (type == EddVariableType.Enumerated8)
+            {
+                variable.EnumItems = new IEddEnumItem[] { new EddEnumItem(1, "Direct", null), new EddEnumItem(2, "Reverse", null) };
+            }
+            variable.VariableValue = new EddVariableValue(value, type, EddVariableValueFormatSettings.Default);
+            return variable;
+        }
+
+        [Fact]
+        public void VariablesAreShownInTheMenuOpenedFromTheNavigationTreeEditedAndWritten()
+        {
+            FakeBridge bridge = new FakeBridge();
+            using (Form form = new Form())
+            using (EddMenuManager manager = new EddMenuManager())
+            {
+                EddManagedMenuItem root = CreateRoot(bridge, manager, Item("travel_sp", EddEntityType.Variable),
+                    Item("actuator_style", EddEntityType.Variable), Item("process_menu", EddEntityType.Menu));
+                root.Entity.Label = "Device";
+                Variable(root, 0, "Travel setpoint", 42.5f, EddVariableType.Float);
+                Variable(root, 1, "Actuator style", 1, EddVariableType.Enumerated8);
+                ((EddManagedMenuItem)root.ChildItems[2]).Entity.Label = "Process";
+                Control display = Show(form, bridge, root);
+                Pump(() => Find<EddComboBox>(display) != null);
+                Screenshot("variables");
+                DtmNavigationTree tree = Find<DtmNavigationTree>(form);
+                Assert.True(tree.Visible);
+                Assert.Same(root, tree.SelectedItem);
+                Assert.Equal("Process", tree.Nodes[0].Nodes[0][tree.Columns[0]]);
+
+                EddTextBox text = Find<EddTextBox>(display);
+                Assert.Equal("42.5", text.Text);
+                text.Focus();
+                text.Text = "60";
+                Key(text, Keys.Return);
+                Assert.Equal(60f, ((IEddVariableValue)Assert.Single(bridge.WrittenValues)).NativeValue);
+
+                EddComboBox combo = Find<EddComboBox>(display);
+                combo.Focus();
+                combo.SelectedIndex = 1;
+                Key(combo, Keys.Return);
+                Assert.Equal(2, ((IEddVariableValue)bridge.WrittenValues[1]).NativeValue);
+
+            }
+        }
+
+        [Fact]
+        public void ToolBarAndStatusBarShowTheirItems()
+        {
+            FakeBridge bridge = new FakeBridge();
+            bridge.GuiConfiguration = new OnlineConfiguration();
+            using (Form form = new Form())
+            {
+                IDtmStatusBar statusBar = bridge.GuiControlFactory.CreateDtmStatusBar();
+                Area(form, bridge, statusBar, DockStyle.Bottom);
+                IDtmToolBar toolBar = bridge.GuiControlFactory.CreateDtmToolBar();
+                Area(form, bridge, toolBar, DockStyle.Top);
+                form.Size = new System.Drawing.Size(640, 200);
+                form.Show();
+                ((FakeDtmInfo)bridge.DtmInfo).UpdateConnectionState(ZenbeFen.GenericUI.DtmDataTypes.DtmConnectionState.Connected);
+                bridge.DtmUserInterface.SendMessage(new GuiDtmToolBarAddSpecialItemMessage(typeof(IDtmToolBarToggleNavigationAreaVisibilityItem)));
+                Screenshot("bars");
+
+                Assert.Equal("Connected", ((IGuiBarStaticTextItem)statusBar.Items["ConnectionStateBarItem"]).Text);
+                IGuiBarButtonItem toggle = Assert.IsAssignableFrom<IGuiBarButtonItem>(Assert.Single(toolBar.Items));
+                Assert.True(((Control)toolBar).Visible);
+            }
+        }
+
+        private sealed class MethodModule : IEddMethodModule
+        {
+            public readonly System.Collections.Generic.List<IGuiMessage> Results = new System.Collections.Generic.List<IGuiMessage>();
+            public IDtmBridge DtmBridge { get; set; }
+            public IEddMethodForm MethodForm { get; set; }
+            public EddAccessType ParametersAccessType { get { return EddAccessType.Online; } }
+            public void ProcessMessage(IGuiMessage msg) { Results.Add(msg); }
+        }
+
+        [Fact]
+        public void MethodDialogShowsThePromptAndSendsTheChosenAnswer()
+        {
+            FakeBridge bridge = new FakeBridge();
+            MethodModule module = new MethodModule { DtmBridge = bridge };
+            module.MethodForm = bridge.GuiControlFactory.CreateEddMethodForm();
+            using ((Form)module.MethodForm)
+            {
+                module.MethodForm.Initialize(module);
+                module.MethodForm.ProcessMessage(new GuiEddMethodShowFormMessage());
+                module.MethodForm.ProcessMessage(new GuiEddMethodUpdateFormMessage
+                {
+                    FormCaption = "Stroke valve",
+                    MethodName = "Stroke valve",
+                    MethodPromptMessage = "Move the valve to 50 %?",
+                    VisibleElements = GuiEddMethodUpdateFormMessage.MethodElements.PromptMessage
+                        | GuiEddMethodUpdateFormMessage.MethodElements.Choice | GuiEddMethodUpdateFormMessage.MethodElements.Button,
+                    Choises = new IEddEnumItem[] { new EddEnumItem(0, "Yes", null), new EddEnumItem(1, "No", null) },
+                    ButtonsState = GuiEddMethodUpdateFormMessage.MethodButtonsState.DialogButtonEnabled
+                        | GuiEddMethodUpdateFormMessage.MethodButtonsState.AbortButtonEnabled,
+                    MethodStatus = EddMethodExecutionStatus.WaitingUserInput,
+                });
+                Screenshot("method");
+
+                Form form = (Form)module.MethodForm;
+                Assert.True(form.Visible);
+                Assert.Equal("Stroke valve", form.Text);
+                GuiComboBox choice = Find<GuiComboBox>(form);
+                choice.EditValue = 1;
+                GuiButton ok = form.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<GuiButton>()).Single(b => b.Text == "OK");
+                ok.PerformClick();
+
+                GuiEddMethodDialogResultMessage result = Assert.IsType<GuiEddMethodDialogResultMessage>(Assert.Single(module.Results));
+                Assert.False(result.Abort);
+                Assert.Equal(1, result.Result);
+            }
+        }
+
+        [Fact]
+        public void BitEnumerationIsChosenAndWritten()
+        {
+            FakeBridge bridge = new FakeBridge();
+            using (Form form = new Form())
+            using (EddMenuManager manager = new EddMenuManager())
+            {
+                EddManagedMenuItem root = CreateRoot(bridge, manager, Item("alarm_flags", EddEntityType.Variable));
+                EddVariable v = ((EddManagedVariableItem)root.ChildItems[0]).Entity;
+                v.Label = "Alarm flags";
+                v.EnumItems = new IEddEnumItem[] { new EddEnumItem(1, "Travel", null), new EddEnumItem(2, "Pressure", null) };
+                v.VariableValue = new EddVariableValue(1, EddVariableType.BitEnumerated8, EddVariableValueFormatSettings.Default);
+                Control display = Show(form, bridge, root);
+                Pump(() => Find<EddCheckListBox>(display) != null);
+                Screenshot("bitenum");
+
+                EddCheckListBox flags = Find<EddCheckListBox>(display);
+                flags.Focus();
+                flags.Controls.OfType<GuiCheckBox>().Single(c => c.Text == "Pressure").Checked = true;
+                Key(flags, Keys.Return);
+                Assert.Equal(3, Convert.ToInt32(((IEddVariableValue)Assert.Single(bridge.WrittenValues)).NativeValue));
+            }
+        }
+    }
+}
