@@ -130,11 +130,11 @@ namespace CWGenericBase
 		{
 			try
 			{
-				return new CultureInfo(iLangId).Name;
+				return new CultureInfo(iLangId).TwoLetterISOLanguageName;
 			}
 			catch (ArgumentException)
 			{
-				return "en-US";
+				return "en";
 			}
 		}
 

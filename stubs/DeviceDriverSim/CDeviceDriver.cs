@@ -516,6 +516,7 @@ namespace DeviceDriver
 						lock (_Lock)
 						{
 							bool online = onOffline == eOnOfflineIdx.enOnOfflineOnline;
+							attrFlags |= tAttributeFlags.ATT_VALUE_CHANGED;
 							if (online && tlo.InDevice && !tlo.OnlineValid)
 							{
 								attrFlags = tAttributeFlags.eAttribute_IsReadable;
@@ -609,7 +610,7 @@ namespace DeviceDriver
 			}
 			foreach (tObserverCallBack observer in observers)
 			{
-				observer(value, attrFlags, paramFlags, attr, onOffline);
+				observer(value, attrFlags | tAttributeFlags.ATT_VALUE_CHANGED, paramFlags, attr, onOffline);
 			}
 		}
 

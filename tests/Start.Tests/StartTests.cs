@@ -159,5 +159,25 @@ namespace Start.Tests
 			Assert.Contains("opened 101: CWGUICONTAINER.iDTMGUIContainer / HealthMainPage.HealthMainPage", _Frame.Reports);
 			window.Close();
 		}
+
+		[Fact]
+		public void ValveScreenShowsTheTransducerBlockModeOfThePositioner()
+		{
+			_Frame.Start();
+			_Frame.GoOnline();
+
+			Form window = _Frame.OpenFunction(129);
+			window.Show();
+			ValveSightModules.AlarmTemplate screen = (ValveSightModules.AlarmTemplate)window.Controls[0];
+			for (int i = 0; i < 100 && screen.XducerMode != "Auto"; i++)
+			{
+				System.Threading.Thread.Sleep(100);
+				Application.DoEvents();
+			}
+
+			Assert.Equal("Auto", screen.XducerMode);
+			Assert.Contains("FmsRead 2005.2", _Channel.Services);
+			window.Close();
+		}
 	}
 }
