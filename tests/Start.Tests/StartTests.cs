@@ -134,7 +134,7 @@ namespace Start.Tests
 
 			Form window = _Frame.OpenFunction((int)USERFUNCTIONS.FN_C_ABOUTBOX);
 			window.Show();
-			for (int i = 0; i < 100 && Find(window, "Valve Positioner FF") == null; i++)
+			for (int i = 0; i < 100 && (Find(window, "Valve Positioner FF") == null || Find(window, "0x0001") == null || Find(window, "0x01/0x01") == null); i++)
 			{
 				System.Threading.Thread.Sleep(100);
 				Application.DoEvents();
