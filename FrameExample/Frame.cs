@@ -217,10 +217,10 @@ namespace FrameExample
 			Control control = (Control)Activator.CreateInstance(controlClass);
 			Form window = new Form();
 			window.Text = label + " - " + SystemTag;
-			window.ClientSize = control.Size;
+			window.ClientSize = new System.Drawing.Size(Math.Max(control.Width, 800), Math.Max(control.Height, 600));
 			control.Dock = DockStyle.Fill;
 			window.Controls.Add(control);
-			window.CreateControl();
+			IntPtr handle = control.Handle;
 			lock (_Windows) _Windows[invokeId] = window;
 			window.FormClosed += delegate
 			{

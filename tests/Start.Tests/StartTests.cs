@@ -147,6 +147,27 @@ namespace Start.Tests
 		}
 
 		[Fact]
+		public void EddUserInterfaceOpensOnlineWithItsRootMenu()
+		{
+			_Frame.Start();
+			_Frame.GoOnline();
+
+			Form window = _Frame.OpenFunction(100);
+			window.Show();
+			ZenbeFen.GenericUI.Presentation.DtmUserInterfaceBase ui = (ZenbeFen.GenericUI.Presentation.DtmUserInterfaceBase)window.Controls[0];
+			for (int i = 0; i < 100 && (Find(window, "XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU") == null || ui.GuiLockLevel != 0); i++)
+			{
+				System.Threading.Thread.Sleep(100);
+				Application.DoEvents();
+			}
+
+			Assert.Equal(0, ui.GuiLockLevel);
+			Assert.NotNull(Find(window, "XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU"));
+			Assert.Equal("XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU", ((ZenbeFen.GenericUI.Logic.Components.EddManagedMenuItem)ui.DtmRootMenuManager.RootMenuItem).Entity.EntityRef.EntityName);
+			window.Close();
+		}
+
+		[Fact]
 		public void OpensAValveScreenInAWindow()
 		{
 			_Frame.Start();
