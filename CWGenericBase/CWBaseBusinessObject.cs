@@ -53,7 +53,7 @@ namespace CWGenericBase
 			string[,] elements = resource.GetMenuElements(strModule, strMenu, dataset);
 			for (int i = 0; i < elements.GetLength(0) && !_bDocumentationCancelled; i++)
 			{
-				string name = elements[i, 2];
+				string name = elements[i, 0];
 				string label = resource.GetResourceLabel(strModule, name, dataset) ?? name;
 				switch (elements[i, 1])
 				{

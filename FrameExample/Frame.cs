@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -8,6 +10,7 @@ using System.Windows.Forms;
 using System.Xml;
 using CWGenericBase;
 using Jigfdt.Fdt100;
+using ZenbeFen.BaseDefinitions;
 
 namespace FrameExample
 {
@@ -30,6 +33,7 @@ namespace FrameExample
 		private readonly Control _UiThread = new Control();
 		private object _Dtm;
 		private int _InvokeCount;
+		private int _InvokedFunction;
 
 		public Frame(IFdtCommunication channel)
 		{
@@ -166,13 +170,17 @@ namespace FrameExample
 		}
 
 		/// <summary>
-		/// Invokes a function of the DTM and waits until the DTM reports it finished.
+		/// Invokes a function of the DTM, letting it ask the user meanwhile, and waits until the DTM reports it finished.
 		/// </summary>
 		public bool InvokeFunction(int functionId)
 		{
 			string invokeId = NextInvokeId();
-			return ((IDtm)_Dtm).InvokeFunctionRequest(invokeId, CWBaseDTM.CreateFunctionCall(functionId))
-				&& WaitFor("finished:" + invokeId + ":True", "finished:" + invokeId + ":False") == 0;
+			IDtm dtm = (IDtm)_Dtm;
+			_InvokedFunction = functionId;
+			dtm.PrivateDialogEnabled(true);
+			bool bInvoked = dtm.InvokeFunctionRequest(invokeId, CWBaseDTM.CreateFunctionCall(functionId));
+			dtm.PrivateDialogEnabled(false);
+			return bInvoked && WaitFor("finished:" + invokeId + ":True", "finished:" + invokeId + ":False") == 0;
 		}
 
 		public byte[] Save()
@@ -283,7 +291,42 @@ namespace FrameExample
 
 		public void OnErrorMessage(string systemTag, string errorMessage) { Report("error:" + errorMessage); }
 		public void OnProgress(string systemTag, string title, short percent, bool show) { }
-		public void OnPrint(string systemTag, int printType) { Report("print:" + printType); }
+
+		/// <summary>
+		/// Prints the DTM's documentation of the module of the function invoked, in that function's data set.
+		/// </summary>
+		public void OnPrint(string systemTag, int printType)
+		{
+			Report("print:" + printType);
+			XmlDocument functions = new XmlDocument();
+			functions.LoadXml(GetFunctions());
+			XmlElement function = (XmlElement)functions.SelectSingleNode("//Function[@functionId='" + _InvokedFunction + "']");
+			string module = function.GetAttribute("name");
+			string text = null;
+			using (ManualResetEvent documented = new ManualResetEvent(false))
+			{
+				((CWBaseDTM)_Dtm).BOModule.CreateDocumentationAsync(module, (DATASET)Enum.Parse(typeof(DATASET), function.GetAttribute("dataSet")), delegate (string result, bool errorOccured, string errorDescription)
+				{
+					text = errorOccured ? errorDescription : result;
+					documented.Set();
+				});
+				documented.WaitOne(ReportTimeout);
+			}
+			PrintDocument document = new PrintDocument();
+			document.DocumentName = systemTag + " " + module;
+			document.PrintController = new StandardPrintController();
+			document.PrintPage += delegate (object sender, PrintPageEventArgs e) { e.Graphics.DrawString(text, SystemFonts.DefaultFont, Brushes.Black, e.MarginBounds); };
+			try
+			{
+				document.Print();
+				Report("printed:" + document.DocumentName);
+			}
+			catch (InvalidPrinterException e)
+			{
+				Report("print failed:" + document.DocumentName + ": " + e.Message);
+			}
+		}
+
 		public void OnInvokedFunctionFinished(string invokeId, bool success) { Report("finished:" + invokeId + ":" + success); }
 		public void OnUploadFinished(string invokeId, bool success) { Report("upload:" + invokeId + ":" + success); }
 		public void OnDownloadFinished(string invokeId, bool success) { Report("download:" + invokeId + ":" + success); }

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using CWGenericBase;
 using FFH1Device;
 
 namespace FrameExample
@@ -7,7 +8,7 @@ namespace FrameExample
 	/// <summary>
 	/// The start: plays the FDT frame with the simulated FF H1 positioner behind its channel. Prints the DTM's
 	/// information and functions, goes online and opens the function named on the command line (id or name) in a
-	/// window; without one it goes offline again and ends.
+	/// window, or invokes it when it has no window; without one it goes offline again and ends.
 	/// </summary>
 	internal static class Program
 	{
@@ -28,14 +29,22 @@ namespace FrameExample
 			if (args.Length > 0)
 			{
 				string[] function = frame.ListFunctions().Find(f => f[0] == args[0] || f[1] == args[0] || f[2] == args[0]);
-				Form window = function != null ? frame.OpenFunction(int.Parse(function[0])) : null;
-				Console.WriteLine(string.Join(Environment.NewLine, frame.Reports));
-				if (window == null)
+				if (function != null && string.IsNullOrEmpty(((CWBaseDTM)frame.Dtm).GetInnerProgId(int.Parse(function[0]))))
 				{
-					Console.WriteLine("No function " + args[0]);
-					return 1;
+					Console.WriteLine("invoked " + function[0] + ": " + frame.InvokeFunction(int.Parse(function[0])));
+					Console.WriteLine(string.Join(Environment.NewLine, frame.Reports));
 				}
-				Application.Run(window);
+				else
+				{
+					Form window = function != null ? frame.OpenFunction(int.Parse(function[0])) : null;
+					Console.WriteLine(string.Join(Environment.NewLine, frame.Reports));
+					if (window == null)
+					{
+						Console.WriteLine("No function " + args[0]);
+						return 1;
+					}
+					Application.Run(window);
+				}
 			}
 			Console.WriteLine("offline: " + frame.GoOffline());
 			Console.WriteLine("released: " + frame.Release());

@@ -825,7 +825,7 @@ namespace DDFDTFrameWork
             else
             {
                 // display information indicating that DTM is not licensed: 
-                if (pDeviceType.DeviceName == null || pDeviceType.DeviceName.Length == 0)
+                if (pDeviceType.DeviceName != null && pDeviceType.DeviceName.Length != 0)
                 {
                     strDeviceName = _cstrUnlicensedDeviceTypeNameInCatalog;
                     strDeviceTypeInformation = _cstrUnlicensedDeviceTypeNameInCatalog;

@@ -142,6 +142,41 @@ namespace DtmFramework.Tests
 			Assert.Equal(dtm.ThisDeviceType.Id, loaded.ThisDeviceType.Id);
 		}
 
+		private class MenuResource : BaseComponent, ICompResource, IBrowseModuleEvents
+		{
+			public readonly List<string> Found = new List<string>();
+
+			public string[] GetRootMenus(string strScope, DATASET dataset) { return new[] { "top" }; }
+			public string[,] GetMenuElements(string strScope, string strMenuName, DATASET dataset)
+			{
+				return strMenuName == "top" ? new string[,] { { "sub", "MENU", "" } } : new string[,] { { "PD_TAG", "VAR", "pd_tag_label" } };
+			}
+			public int[] GetEnumItems(string strObjectName, DATASET dataset) { return null; }
+			public string GetPrintModuleReference(int FunctionID, DATASET dataset) { return null; }
+			public string GetResourceLabel(string strScope, string strObjectName, DATASET dataset) { return null; }
+			public string GetResourceDescription(string strScope, string strObjectName, DATASET dataset) { return null; }
+			public string GetResourceEnumItem(string strScope, string strObjectName, uint iIndex, DATASET dataset) { return null; }
+			public void BeginBrowsing() { }
+			public void FoundRootMenus(string[] strRootMenus) { }
+			public void EnterMenu(string strMenuId, string strMenuName, int iLevel) { Found.Add(strMenuId + ":" + iLevel); }
+			public void FoundVariable(string strVarId, string strVarLabel, string strVarDescription, string strValue, string strUnit) { Found.Add(strVarId); }
+			public void FoundMethod(string strMethodId, string strMethodLabel, string strMethodDescription) { }
+			public void ExitMenu(string strMenuId, string strMenuName, int iLevel) { }
+			public void EndBrowsing() { }
+		}
+
+		[Fact]
+		public void BrowsingAModuleFollowsTheObjectsItsMenusName()
+		{
+			TestDtm dtm = new TestDtm();
+			MenuResource resource = new MenuResource();
+			dtm.Components.AddComponent("Resource", resource);
+
+			dtm.BOModule.BrowseModule("standardModuleOfflinePrint", DATASET.OFFLINE, resource);
+
+			Assert.Equal(new[] { "top:0", "sub:1", "PD_TAG" }, resource.Found);
+		}
+
 		[Fact]
 		public void DtmClassIsRegisteredInTheDtmCategory()
 		{

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using CWGenericBase;
 using DDFDTFrameWork;
@@ -43,11 +44,12 @@ namespace Start.Tests
 			string information = _Frame.GetInformation();
 			Assert.Contains("<DtmInfo name=\"DTM FF JALTELIN_ME_001\" vendor=\"Talvetix\" version=\"1.00.00.00\" date=\"2012-01-01\"", information);
 			Assert.Contains("error:Dtm not licensed", _Frame.Reports);
-			Assert.DoesNotContain("<DtmDeviceType ", information);
+			Assert.Contains("name=\"DTM-FF not licensed\"", information);
 			string functions = _Frame.GetFunctions();
 			Assert.Contains("functionId=\"20002\" name=\"AboutBox\"", functions);
 			Assert.Contains("functionId=\"101\" name=\"MenuHealth\" label=\"Health\"", functions);
 			Assert.Contains("applicationId=\"ONLINEPARAMETERIZE\"", functions);
+			Assert.Contains("functionId=\"7004\" name=\"standardModuleOnlinePrint\" label=\"Online print\"", functions);
 		}
 
 		[Fact]
@@ -93,25 +95,52 @@ namespace Start.Tests
 			frame.Release();
 		}
 
+		/// <summary>
+		/// Answers the save dialog the DTM shows next with the file name.
+		/// </summary>
+		private static void AnswerSaveDialog(string file)
+		{
+			Timer timer = new Timer();
+			timer.Interval = 200;
+			timer.Tick += delegate
+			{
+				foreach (Form form in Application.OpenForms)
+				{
+					Button save = Find(form, "Save") as Button;
+					if (save != null)
+					{
+						timer.Stop();
+						form.Controls.OfType<ComboBox>().First(c => c.Text == string.Empty).Text = file;
+						save.PerformClick();
+						return;
+					}
+				}
+			};
+			timer.Start();
+		}
+
 		[Fact]
 		public void ExportsOfflineAndOnlineDataAsTextAndPrints()
 		{
 			_Frame.Start();
 			_Frame.GoOnline();
-			string file = Path.Combine(Path.GetTempPath(), "start-tests-export.txt");
+			string offline = Path.Combine(Path.GetTempPath(), "start-tests-offline.txt");
+			string online = Path.Combine(Path.GetTempPath(), "start-tests-online.txt");
+			File.Delete(offline);
+			File.Delete(online);
 
-			foreach (string module in new[] { "standardModuleOfflinePrint", "standardModuleOnlinePrint" })
-			{
-				TextExport export = new TextExport(file, Dtm);
-				Dtm.BOModule.BrowseModule(module, module.Contains("Offline") ? DATASET.OFFLINE_DS : DATASET.ONLINE_DS, export);
-				export.Release();
-				Assert.StartsWith("--- " + module + "---", File.ReadAllText(file));
-			}
+			AnswerSaveDialog(offline);
+			Assert.True(_Frame.InvokeFunction(7001));
+			AnswerSaveDialog(online);
+			Assert.True(_Frame.InvokeFunction(7002));
 			Assert.True(_Frame.InvokeFunction(7003));
 			Assert.True(_Frame.InvokeFunction(7004));
 
-			Assert.Contains("print:4", _Frame.Reports);
-			Assert.Contains("print:2", _Frame.Reports);
+			Assert.StartsWith("--- standardModuleOfflinePrint---", File.ReadAllText(offline));
+			Assert.StartsWith("--- standardModuleOnlinePrint---", File.ReadAllText(online));
+			Assert.Contains("FmsRead 2005.1", _Channel.Services);
+			Assert.Contains(_Frame.Reports, r => r.StartsWith("print failed:FV-101 standardModuleOfflinePrint") || r == "printed:FV-101 standardModuleOfflinePrint");
+			Assert.Contains(_Frame.Reports, r => r.StartsWith("print failed:FV-101 standardModuleOnlinePrint") || r == "printed:FV-101 standardModuleOnlinePrint");
 		}
 
 		private static Control Find(Control parent, string text)
@@ -134,13 +163,13 @@ namespace Start.Tests
 
 			Form window = _Frame.OpenFunction((int)USERFUNCTIONS.FN_C_ABOUTBOX);
 			window.Show();
-			for (int i = 0; i < 100 && (Find(window, "Valve Positioner FF") == null || Find(window, "0x0001") == null || Find(window, "0x01/0x01") == null); i++)
+			for (int i = 0; i < 100 && (Find(window, "DTM-FF not licensed") == null || Find(window, "0x0001") == null || Find(window, "0x01/0x01") == null); i++)
 			{
 				System.Threading.Thread.Sleep(100);
 				Application.DoEvents();
 			}
 
-			Assert.NotNull(Find(window, "Valve Positioner FF"));
+			Assert.NotNull(Find(window, "DTM-FF not licensed"));
 			Assert.NotNull(Find(window, "0x0001"));
 			Assert.NotNull(Find(window, "0x01/0x01"));
 			window.Close();
