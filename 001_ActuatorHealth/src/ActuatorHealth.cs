@@ -1580,9 +1580,8 @@ namespace ActuatorHealth
                     case c_hObserverPNEUMATICLEAKSTART:
                         double leakStart = Convert.ToSingle(varNewValue);
                         axiLinearGaugeLeak.SetPointersPosition(1, (double)leakStart);
-                        // This sets Text, not Value, so there is no range check here. Value takes
-                        // the number only once the control parses its text.
-                        numericLeakWarning.Text = leakStart.ToString("0.00");
+                        // The shown number is clamped to the range, as parsing the text would.
+                        numericLeakWarning.Value = Math.Max(numericLeakWarning.Minimum, Math.Min(numericLeakWarning.Maximum, decimal.Parse(leakStart.ToString("0.00"))));
                         break;
                     case c_hObserverPNEUMATICLEAKEND:
                         double leakEnd = Convert.ToSingle(varNewValue);

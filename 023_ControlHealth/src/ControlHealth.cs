@@ -180,9 +180,9 @@ namespace ControlHealth
       Array.Reverse(normDeadband);
       ftmpValue = BitConverter.ToSingle(normDeadband, 0);
 
-      // Setting Text rather than Value lets the control parse and clamp on validation; with
+      // The value is clamped to the control's range as parsing its text would; with
       // DecimalPlaces 1, a device value of 2.35 shows as 2.4.
-      numericUpDownDeadBand.Text = ftmpValue.ToString();
+      numericUpDownDeadBand.Value = Math.Max(numericUpDownDeadBand.Minimum, Math.Min(numericUpDownDeadBand.Maximum, (decimal)ftmpValue));
       break;
 
      case POS_DEVIATION_TIME: // position deviation alarm time
@@ -193,7 +193,7 @@ namespace ControlHealth
 
       // numericUpDownTime has a maximum of 1000 and no decimal places, so a device value above
       // that range or with a fraction is not shown as sent.
-      numericUpDownTime.Text = ftmpValue.ToString();
+      numericUpDownTime.Value = Math.Max(numericUpDownTime.Minimum, Math.Min(numericUpDownTime.Maximum, (decimal)ftmpValue));
       break;
 
      default:

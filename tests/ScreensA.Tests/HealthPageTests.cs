@@ -59,10 +59,12 @@ public class HealthPageTests
             Assert.Equal(Color.Red.ToArgb(), Part<AxiLedRoundX>(screen, "led_Port1").ActiveColor.ToArgb());
             Assert.Equal(Color.Lime.ToArgb(), Part<AxiLedRoundX>(screen, "led_Failsafe").ActiveColor.ToArgb());
 
+            device.Values["XDTB_MD[0].PARAM.PNEUMATIC_LEAK_START"] = 0.3f;
+            Click(screen, "btnRetrieve");
             Part<NumericUpDown>(screen, "numericAirLowWarn").Value = 45m;
             Click(screen, "btnApply");
             Assert.Equal(new[] {
-                "XDTB_MD[0].PARAM.PNEUMATIC_LEAK_START=0.2",
+                "XDTB_MD[0].PARAM.PNEUMATIC_LEAK_START=0.3",
                 "XDTB_MD[0].PARAM.PNEUMATIC_LEAK_END=0.5",
                 "XDTB_MD[0].PARAM.SUPPLY_PRESSURE_LOW_END_LIMIT=30",
                 "XDTB_MD[0].PARAM.SUPPLY_PRESSURE_LOW_START_LIMIT=45",
@@ -139,15 +141,13 @@ public class HealthPageTests
 
             Assert.Equal("1.25", Part<TextBox>(screen, "textBox_Deviation").Text);
             Assert.Equal(2.5m, Part<NumericUpDown>(screen, "numericUpDownDeadBand").Value);
-            Assert.Equal("30", Part<NumericUpDown>(screen, "numericUpDownTime").Text);
+            Assert.Equal(30m, Part<NumericUpDown>(screen, "numericUpDownTime").Value);
             device.Indexes[2020] = new byte[] { 0x40, 0x00, 0x00, 0x00 };
             Assert.True(SpinWait.SpinUntil(() => Part<TextBox>(screen, "textBox_Deviation").Text == "2", 3000));
 
             Part<NumericUpDown>(screen, "numericUpDownDeadBand").Value = 3.5m;
             Click(screen, "btnApply");
-            Assert.Equal(2, device.MenuWrites.Count);
-            Assert.StartsWith("XDTB_MAIN[0].PARAM.POS_DEVIATION_TIME=", device.MenuWrites[0]);
-            Assert.Equal("XDTB_MAIN[0].PARAM.POS_DEADBAND=3.5", device.MenuWrites[1]);
+            Assert.Equal(new[] { "XDTB_MAIN[0].PARAM.POS_DEVIATION_TIME=30", "XDTB_MAIN[0].PARAM.POS_DEADBAND=3.5" }, device.MenuWrites);
             Click(screen, "btnBack");
             Assert.Equal(new[] { "Host:MenuHealth" }, device.Navigations());
         }
