@@ -31,6 +31,7 @@ namespace ZenbeFen.EddCustomStyle
 
 		public static TopLevelObjectStyle FromXml(string xml)
 		{
+			if (string.IsNullOrWhiteSpace(xml)) return new TopLevelObjectStyle();
 			XmlDocument document = new XmlDocument();
 			document.LoadXml(xml);
 			XmlElement root = document.DocumentElement;

@@ -81,7 +81,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected virtual void OnBeforeUpdateViewInfo() { }
-        protected virtual void OnAfterUpdateViewInfo() { Invalidate(); }
+        protected virtual void OnAfterUpdateViewInfo() { }
 
         protected virtual void LayoutChanged()
         {
@@ -689,9 +689,30 @@ namespace DevExpress.XtraEditors
 
         public override Size GetPreferredSize(Size proposedSize)
         {
-            Size size = base.GetPreferredSize(proposedSize);
+            Size size = FillLayout.GetPreferredSize(this, base.GetPreferredSize(proposedSize));
             Size caption = UpdateByCaption(Size.Empty);
             return new Size(Math.Max(size.Width, caption.Width), Math.Max(size.Height, caption.Height));
+        }
+    }
+
+    /// <summary>
+    /// Windows Forms sizes an auto-sized container by the preferred size of the child that fills it,
+    /// within the container's minimum and maximum size; Mono takes the child's present size, so the
+    /// container never grows to its content.
+    /// </summary>
+    internal static class FillLayout
+    {
+        public static Size GetPreferredSize(Control container, Size size)
+        {
+            foreach (Control child in container.Controls)
+            {
+                if (child.Dock != DockStyle.Fill) continue;
+                size = child.GetPreferredSize(Size.Empty) + container.Size - container.DisplayRectangle.Size;
+                Size max = container.MaximumSize, min = container.MinimumSize;
+                return new Size(Math.Max(min.Width, max.Width > 0 ? Math.Min(size.Width, max.Width) : size.Width),
+                    Math.Max(min.Height, max.Height > 0 ? Math.Min(size.Height, max.Height) : size.Height));
+            }
+            return size;
         }
     }
 
@@ -711,6 +732,16 @@ namespace DevExpress.XtraEditors
         private readonly AppearanceObject appearance = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
         public AppearanceObject Appearance { get { return appearance; } }
+
+        public override Size GetPreferredSize(Size proposedSize) { return FillLayout.GetPreferredSize(this, base.GetPreferredSize(proposedSize)); }
+
+        /// <summary>Mono gives the bar of an empty content the range -1..-1 and then fails to set it back to 0: the range starts at 0.</summary>
+        protected override void AdjustFormScrollbars(bool displayScrollbars)
+        {
+            HorizontalScroll.Minimum = 0;
+            VerticalScroll.Minimum = 0;
+            base.AdjustFormScrollbars(displayScrollbars);
+        }
     }
 
     /// <summary>The control a PopupContainerEdit drops down: a Panel.</summary>

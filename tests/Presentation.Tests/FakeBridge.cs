@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using CoDIA.Infrastructure.Localization;
 using ZenbeFen.GenericUI.Commands;
 using ZenbeFen.GenericUI.Configuration;
@@ -40,7 +41,15 @@ namespace Presentation.Tests
         public IDtmFunction DtmFunction(string name) { return null; }
         public string[] DtmFunctionIds { get { return new string[0]; } }
         public IObserverManager ObserverManager { get { return _Observers; } }
-        private readonly IObserverManager _Observers = new NoObservers();
+        private readonly NoObservers _Observers = new NoObservers();
+
+        /// <summary>
+        /// The entity of the given name that the program has initialized on this bridge.
+        /// </summary>
+        public T Entity<T>(string name) where T : class, IEddEntity
+        {
+            return _Observers.Entities.OfType<T>().Last(e => e.EntityRef.EntityName == name);
+        }
         public IDtmCommandFactory DtmCommandFactory { get { return null; } }
         public IEddCommandFactory EddCommandFactory { get { return this; } }
         public IGuiConfiguration GuiConfiguration { get; set; }
@@ -70,11 +79,12 @@ namespace Presentation.Tests
         /// </summary>
         private sealed class NoObservers : IObserverManager
         {
+            public readonly List<IEddEntity> Entities = new List<IEddEntity>();
             private readonly ZenbeFen.GenericUI.Core.ProducerConsumerSyncObject _Sync = new ZenbeFen.GenericUI.Core.ProducerConsumerSyncObject { CanGetConsumerLock = true };
             public IObserver GetObserver(Type observerType, IEddEntity context) { return null; }
             public IObserver GetObserver(Type observerType, IEddEntity context, ZenbeFen.GenericUI.EddDataTypes.EddAccessType accessType) { return null; }
             public IObserver GetObserver(Type observerType, object context, params object[] args) { return null; }
-            public IObserver GetObserverReference(Type observerType, IEddEntity context) { return null; }
+            public IObserver GetObserverReference(Type observerType, IEddEntity context) { Entities.Add(context); return null; }
             public void ReleaseObserver(IObserver observer, IEddEntity context) { }
             public event CreateCustomObserverEventHandler CreateCustomObserver { add { } remove { } }
             public ZenbeFen.GenericUI.Core.ProducerConsumerSyncObject GetObserverUpdatesConsumerSynchronizingObject() { return _Sync; }

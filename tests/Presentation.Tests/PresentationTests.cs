@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 using ZenbeFen.EddDataTypes;
@@ -8,6 +9,7 @@ using ZenbeFen.GenericUI.Data.EddDataTypes;
 using ZenbeFen.GenericUI.EddDataTypes;
 using ZenbeFen.GenericUI.Logic.Components;
 using ZenbeFen.GenericUI.Logic.EddEntities;
+using ZenbeFen.GenericUI.Data.EddEntities;
 using ZenbeFen.GenericUI.Logic.Messages;
 using ZenbeFen.GenericUI.Presentation;
 using ZenbeFen.GenericUI.Presentation.Components;
@@ -143,6 +145,170 @@ namespace Presentation.Tests
                 Key(combo, Keys.Return);
                 Assert.Equal(2, ((IEddVariableValue)bridge.WrittenValues[1]).NativeValue);
 
+            }
+        }
+
+        /// <summary>
+        /// The control has a size and lies wholly inside the client area of the given ancestor.
+        /// </summary>
+        private static void AssertInside(Control ancestor, Control control)
+        {
+            Rectangle bounds = ancestor.RectangleToClient(control.RectangleToScreen(control.ClientRectangle));
+            Assert.True(bounds.Width > 0 && ancestor.ClientRectangle.Contains(bounds), control.Name + " " + bounds + " in " + ancestor.ClientRectangle);
+        }
+
+        private static System.Collections.Generic.List<Exception> UiErrors()
+        {
+            var errors = new System.Collections.Generic.List<Exception>();
+            Application.ThreadException += (sender, e) => errors.Add(e.Exception);
+            return errors;
+        }
+
+        [Fact]
+        public void ImageIsPlacedInTheMenuPanelWithoutLayoutErrors()
+        {
+            FakeBridge bridge = new FakeBridge();
+            var errors = UiErrors();
+            using (Form form = new Form())
+            using (EddMenuManager manager = new EddMenuManager())
+            {
+                EddManagedMenuItem root = CreateRoot(bridge, manager, Item("valve_image", EddEntityType.Image));
+                Bitmap bitmap = new Bitmap(120, 80);
+                ((EddManagedImageItem)root.ChildItems[0]).Entity.ImagePath = bitmap;
+                Control display = Show(form, bridge, root);
+                Screenshot("image");
+
+                Assert.Same(bitmap, Find<EddImagePictureBox>(display).Image);
+                Assert.Empty(errors);
+            }
+        }
+
+        [Fact]
+        public void ChartShowsTheValuesOfItsSourceAsStripAndAsBar()
+        {
+            FakeBridge bridge = new FakeBridge();
+            using (Form form = new Form())
+            using (EddMenuManager manager = new EddMenuManager())
+            {
+                EddChart chart = ((EddManagedChartItem)CreateRoot(bridge, manager, Item("travel_chart", EddEntityType.Chart)).ChildItems[0]).Entity;
+                chart.ChartType = EddChartType.StripChart;
+                chart.CycleTime = 100;
+                chart.Length = 10000;
+                Control display = Show(form, bridge, manager.RootMenuItem);
+                chart.Members = new IEddMember[] { new EddMember("travel_source", EddEntityType.Source) };
+                bridge.Entity<EddSource>("travel_source").Members = new IEddMember[] { new EddMember("travel", EddEntityType.Variable) };
+                bridge.Entity<EddVariable>("travel").VariableValue = new EddVariableValue(42f, EddVariableType.Float, EddVariableValueFormatSettings.Default);
+                GuiPlot plot = Find<GuiPlot>(display);
+                Pump(() => plot.Channels.Count == 1 && plot.Channels[0].DataCollection.Count > 0);
+                Screenshot("chart");
+                Assert.Equal(42, plot.Channels[0].GetY(plot.Channels[0].IndexLast));
+                AssertInside(display, Find<EddChartControl>(display));
+
+                chart.ChartType = EddChartType.VerticalBar;
+                Pump(() => Find<GuiBarChartVariable>(display) != null);
+                Pump();
+                Assert.Equal(42, Find<GuiBarChartVariable>(display).Value);
+            }
+        }
+
+        [Fact]
+        public void GraphDrawsTheDataOfItsWaveform()
+        {
+            FakeBridge bridge = new FakeBridge();
+            using (Form form = new Form())
+            using (EddMenuManager manager = new EddMenuManager())
+            {
+                EddGraph graph = ((EddManagedGraphItem)CreateRoot(bridge, manager, Item("signature_graph", EddEntityType.Graph)).ChildItems[0]).Entity;
+                graph.Label = "Valve signature";
+                Control display = Show(form, bridge, manager.RootMenuItem);
+                graph.Members = new IEddMember[] { new EddMember("signature", EddEntityType.WaveForm) };
+                EddWaveForm waveForm = bridge.Entity<EddWaveForm>("signature");
+                waveForm.WaveFormType = EddWaveFormType.XY;
+                waveForm.Data = Enumerable.Range(0, 20).Select(i => (IEddWaveFormPoint)new EddWaveFormPoint { X = i * 5, Y = i * i / 4.0 }).ToArray();
+                GuiPlot plot = Find<GuiPlot>(display);
+                Pump(() => plot.Channels.Count == 1);
+                Screenshot("graph");
+
+                Assert.Equal(20, plot.Channels[0].DataCollection.Count);
+                Assert.Equal(90.25, plot.Channels[0].GetY(19));
+                AssertInside(display, Find<EddGraphControl>(display));
+            }
+        }
+
+        [Fact]
+        public void GridShowsItsVectors()
+        {
+            FakeBridge bridge = new FakeBridge();
+            using (Form form = new Form())
+            using (EddMenuManager manager = new EddMenuManager())
+            {
+                EddGrid grid = ((EddManagedGridItem)CreateRoot(bridge, manager, Item("calibration", EddEntityType.Grid)).ChildItems[0]).Entity;
+                grid.Label = "Calibration";
+                Func<string[], IEddVectorItem[]> items = values => values.Select(v => (IEddVectorItem)new EddVectorItem { Value = v }).ToArray();
+                grid.Vectors = new IEddVector[] { new EddVector("Point", items(new[] { "1", "2" })), new EddVector("Travel %", items(new[] { "0.0", "100.0" })) };
+                Control display = Show(form, bridge, manager.RootMenuItem);
+                GuiGrid table = Find<GuiGrid>(display);
+                Pump(() => table.Nodes.Count == 2);
+                Screenshot("grid");
+
+                Assert.Equal("100.0", table.Nodes[1][table.Columns[1]]);
+                AssertInside(display, Find<EddGridControl>(display));
+            }
+        }
+
+        [Fact]
+        public void EditDisplayOpensFromItsButtonAndItsVariableIsWritten()
+        {
+            FakeBridge bridge = new FakeBridge();
+            using (Form form = new Form())
+            using (EddMenuManager manager = new EddMenuManager())
+            {
+                EddEditDisplay editDisplay = ((EddManagedEditDisplayItem)CreateRoot(bridge, manager, Item("setup", EddEntityType.EditDisplay)).ChildItems[0]).Entity;
+                editDisplay.Label = "Setup";
+                editDisplay.EditDisplayItems = new IEddEditDisplayItem[] { new EddEditDisplayItem(new EddEntityRef("travel_sp", EddEntityType.Variable), false, "Travel setpoint", string.Empty) };
+                Control display = Show(form, bridge, manager.RootMenuItem);
+                Find<EddEditDisplayButton>(display).PerformClick();
+                Pump(() => bridge.Commands.Contains("Execute setup"));
+                Assert.Contains("Execute setup", bridge.Commands);
+
+                IEddEditDisplayForm editForm = bridge.GuiControlFactory.CreateEddEditDisplayForm();
+                editForm.Initialize(bridge, editDisplay);
+                bridge.DtmUserInterface.SendMessage(new GuiDtmShowEmbeddedFormMessage(editForm, true, Point.Empty, null));
+                bridge.Entity<EddVariable>("travel_sp").VariableValue = new EddVariableValue(42.5f, EddVariableType.Float, EddVariableValueFormatSettings.Default);
+                Pump(() => Find<EddTextBox>((Control)editForm) != null && Find<EddTextBox>((Control)editForm).Text == "42.5");
+                Screenshot("editdisplay");
+                EddTextBox text = Find<EddTextBox>((Control)editForm);
+                text.Focus();
+                text.Text = "60";
+                Key(text, Keys.Return);
+                Assert.Equal(60f, ((IEddVariableValue)Assert.Single(bridge.WrittenValues)).NativeValue);
+            }
+        }
+
+        [Fact]
+        public void GroupOfFloatEnumerationAndBitEnumerationIsLaidOut()
+        {
+            FakeBridge bridge = new FakeBridge();
+            using (Form form = new Form())
+            using (EddMenuManager manager = new EddMenuManager())
+            {
+                EddManagedMenuItem group = (EddManagedMenuItem)CreateRoot(bridge, manager, Item("valve_group", EddEntityType.Menu)).ChildItems[0];
+                group.Entity.Label = "Valve";
+                group.Entity.Style = "GROUP";
+                group.Entity.MenuItems = new[] { Item("travel_sp", EddEntityType.Variable), Item("actuator_style", EddEntityType.Variable), Item("alarm_flags", EddEntityType.Variable) };
+                Variable(group, 0, "Travel setpoint", 42.5f, EddVariableType.Float);
+                Variable(group, 1, "Actuator style", 1, EddVariableType.Enumerated8);
+                Variable(group, 2, "Alarm flags", 1, EddVariableType.BitEnumerated8).EnumItems = new IEddEnumItem[] { new EddEnumItem(1, "Travel", null), new EddEnumItem(2, "Pressure", null) };
+                Control display = Show(form, bridge, manager.RootMenuItem);
+                Pump(() => Find<EddCheckListBox>(display) != null);
+                Pump();
+                Screenshot("group");
+
+                EddMenuGroupBox box = Find<EddMenuGroupBox>(display);
+                AssertInside(display, box);
+                AssertInside(box, Find<EddTextBox>(box));
+                AssertInside(box, Find<EddComboBox>(box));
+                AssertInside(box, Find<EddCheckListBox>(box));
             }
         }
 

@@ -36,6 +36,27 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
       get { return Size.Empty; }
     }
 
+    /// <summary>
+    /// Mono's table layout leaves a control that spans most auto-size columns out of the width:
+    /// the panel is made wide enough for each auto-sized control, and the last column takes the rest.
+    /// </summary>
+    public override Size GetPreferredSize(Size proposedSize)
+    {
+      Size size = base.GetPreferredSize(proposedSize);
+      int[] widths = GetColumnWidths();
+      foreach (Control control in Controls)
+      {
+        if (control.Visible && control.AutoSize)
+        {
+          int left = 0;
+          for (int column = 0; column < GetColumn(control) && column < widths.Length; column++)
+            left += widths[column];
+          size.Width = Math.Max(size.Width, left + control.GetPreferredSize(Size.Empty).Width + control.Margin.Horizontal + Padding.Horizontal);
+        }
+      }
+      return size;
+    }
+
     #region IGuiContainer Members
 
     public void AddControl(IGuiControl control)

@@ -69,7 +69,7 @@ namespace ZenbeFen.GenericUI.Logic {
 
         Hide,    // to the user interface
 
-        Show,    // to the user interface
+        Visible,    // to the user interface
 
         Valid,   // to the user interface
 
@@ -107,7 +107,7 @@ namespace ZenbeFen.GenericUI.Logic {
         DISCONNECT = Leave,
         Enabled = Enable,
         NotEnabled = Disable,
-        Visible = Show,
+        Show = Execute,
         NotVisible = Hide,
         Invisible = Hide,
         NotValid = Invalid,
