@@ -21,7 +21,10 @@ namespace DeviceDriver
 	{
 		private const string _DescriptionFileName = "DeviceDescription.xml";
 		private const string _IdentCheckResultName = "__DDC_ADDONS.0.__DDC__IDENTCHECKRESULT";
-		private const int _AttributesPerTLO = 32;
+		private const int _AttributesPerTLO = 256;
+		private const short _UnitAttribute = 5;
+		private const short _TypeAttribute = 6;
+		private const short _EnumLabelAttribute = 16;
 		private const int _ReadTries = 3;
 		private const byte _IdentCheckSucceeded = 1;
 		private const byte _IdentCheckFailed = 2;
@@ -119,6 +122,17 @@ namespace DeviceDriver
 					}
 					observers.Add(observer);
 				}
+			}
+			if (observer != null && attr % _AttributesPerTLO >= _EnumLabelAttribute)
+			{
+				// an enumeration label is looked up in the string table after the observation started
+				ThreadPool.QueueUserWorkItem(delegate
+				{
+					tAttributeFlags attrFlags;
+					tParamFlags paramFlags;
+					IAttributeValueBase label = TriggerObserve(attr, enOnOffline, out attrFlags, out paramFlags);
+					observer(label, attrFlags | tAttributeFlags.eAttrFlags_InitialUpdate, paramFlags, attr, enOnOffline);
+				});
 			}
 			return TriggerObserve(attr, enOnOffline, out enAttrflags, out enParamflags);
 		}
@@ -491,7 +505,7 @@ namespace DeviceDriver
 		private IAttributeValueBase GetAttribute(SimTLO tlo, short attributeIndex, eOnOfflineIdx onOffline,
 			out tAttributeFlags attrFlags, out tParamFlags paramFlags)
 		{
-			attrFlags = tAttributeFlags.eAttribute_IsAttributeValueOk;
+			attrFlags = tAttributeFlags.eAttribute_IsAttributeValueOk | tAttributeFlags.ATT_VALUE_CHANGED;
 			paramFlags = tParamFlags.eParam_Valid | tParamFlags.eParam_ObserverValuesValid;
 			if (tlo.Kind == eTLOKind.TLO_MENU)
 			{
@@ -511,12 +525,18 @@ namespace DeviceDriver
 					case (short)eTLOAttribute.HELP: return new SimStringId(DDLocalizer.Localize(tlo.Help, _LanguageId));
 					case (short)eTLOAttribute.ACCESS: return new SimHandling(tlo.Handling);
 					case (short)eTLOAttribute.VALIDITY: return new SimBoolean(true);
-					case (short)eTLOAttribute.UNIT: return new SimStringId(tlo.Unit);
+					case _UnitAttribute: return new SimStringId(tlo.Unit);
+					case _TypeAttribute: return new SimVariableType(tlo.Type);
+					case (short)eTLOAttribute.ITEM_ARRAY:
+						if (tlo.EnumValues != null)
+						{
+							return new SimEnumList(tlo.Id * _AttributesPerTLO + _EnumLabelAttribute, tlo.EnumValues);
+						}
+						break;
 					case (short)eTLOAttribute.VALUE:
 						lock (_Lock)
 						{
 							bool online = onOffline == eOnOfflineIdx.enOnOfflineOnline;
-							attrFlags |= tAttributeFlags.ATT_VALUE_CHANGED;
 							if (online && tlo.InDevice && !tlo.OnlineValid)
 							{
 								attrFlags = tAttributeFlags.eAttribute_IsReadable;
@@ -524,6 +544,12 @@ namespace DeviceDriver
 							}
 							return SimValueCodec.CreateValue(tlo, online ? tlo.OnlineValue : tlo.OfflineValue);
 						}
+					default:
+						if (tlo.EnumLabels != null && attributeIndex >= _EnumLabelAttribute && attributeIndex - _EnumLabelAttribute < tlo.EnumLabels.Length)
+						{
+							return new SimStringId(DDLocalizer.Localize(tlo.EnumLabels[attributeIndex - _EnumLabelAttribute], _LanguageId));
+						}
+						break;
 				}
 			}
 			attrFlags = tAttributeFlags.ATTR_ATTRIBUTE_UNKNOWN;

@@ -136,4 +136,98 @@ namespace DeviceDriver
 			return _Description.TLOsByName.Contains(_Items[ItemNo]) ? tListItemFlags.ItemAvailable : 0;
 		}
 	}
+
+	internal class SimVariableType : IAttrVariableType
+	{
+		private readonly string _Type;
+
+		public SimVariableType(string type)
+		{
+			_Type = type;
+		}
+
+		public tParamType GetBaseType()
+		{
+			switch (_Type)
+			{
+				case "int8":
+				case "int16":
+				case "int32": return tParamType.IVT_INTEGER;
+				case "float": return tParamType.IVT_FLOATING;
+				case "visible": return tParamType.IVT_ASCII;
+				default: return tParamType.IVT_UNSIGNED;
+			}
+		}
+
+		/// <summary>
+		/// The value interface the variable's values are handed out as.
+		/// </summary>
+		Type IAttrVariableType.GetType()
+		{
+			switch (_Type)
+			{
+				case "uint8": return typeof(IAttrValueUnsignedInteger1);
+				case "uint16": return typeof(IAttrValueUnsignedInteger2);
+				case "uint32": return typeof(IAttrValueUnsignedInteger4);
+				case "int8": return typeof(IAttrValueSignedInteger1);
+				case "int16": return typeof(IAttrValueSignedInteger2);
+				case "int32": return typeof(IAttrValueSignedInteger4);
+				case "enum1": return typeof(IAttrValueEnum1);
+				case "enum2": return typeof(IAttrValueEnum2);
+				case "float": return typeof(IAttrValueReal4);
+				default: return typeof(IParamValueStringVisible);
+			}
+		}
+
+		public ValueType GetValueAnyType()
+		{
+			return null;
+		}
+
+		public string GetValueString()
+		{
+			return _Type;
+		}
+	}
+
+	/// <summary>
+	/// The enumeration of a variable; each item's label is an attribute of its own, the first at
+	/// firstLabelId.
+	/// </summary>
+	internal class SimEnumList : IAttrValueEnumList
+	{
+		private readonly int _FirstLabelId;
+		private readonly ulong[] _Values;
+
+		public SimEnumList(int firstLabelId, ulong[] values)
+		{
+			_FirstLabelId = firstLabelId;
+			_Values = values;
+		}
+
+		public ushort GetItemCount()
+		{
+			return (ushort)_Values.Length;
+		}
+
+		public tListItemFlags GetItem_Flags(ushort ItemNo, IDeviceDriver me, eOnOfflineIdx Status)
+		{
+			return tListItemFlags.ItemAvailable;
+		}
+
+		public int GetItem_Help(ushort ItemNo)
+		{
+			return 0;
+		}
+
+		public int GetItem_Label(ushort ItemNo)
+		{
+			return _FirstLabelId + ItemNo;
+		}
+
+		public ulong GetItem_Value(ushort ItemNo)
+		{
+			return _Values[ItemNo];
+		}
+	}
 }

@@ -26,6 +26,8 @@ namespace DeviceDriver
 		public uint Index;
 		public uint SubIndex;
 		public string[] Items;
+		public ulong[] EnumValues;
+		public string[] EnumLabels;
 		public object OfflineValue;
 		public object OnlineValue;
 		public bool OnlineValid;
@@ -98,6 +100,17 @@ namespace DeviceDriver
 					tlo.Index = ParseUInt(element.GetAttribute("index"));
 					tlo.SubIndex = ParseUInt(element.GetAttribute("subIndex"));
 					tlo.Handling = element.GetAttribute("handling") == "r" ? eHandling.HT_READ : eHandling.HT_READ | eHandling.HT_WRITE;
+					XmlNodeList enums = element.SelectNodes("Enum");
+					if (enums.Count > 0)
+					{
+						tlo.EnumValues = new ulong[enums.Count];
+						tlo.EnumLabels = new string[enums.Count];
+						for (int i = 0; i < enums.Count; i++)
+						{
+							tlo.EnumValues[i] = ParseUInt(((XmlElement)enums[i]).GetAttribute("value"));
+							tlo.EnumLabels[i] = ((XmlElement)enums[i]).GetAttribute("label");
+						}
+					}
 					tlo.OfflineValue = SimValueCodec.Convert(tlo, element.GetAttribute("default"));
 					tlo.OnlineValue = tlo.OfflineValue;
 				}

@@ -143,7 +143,7 @@ namespace DeviceDriverDecorator.Tests
             short tloId = _Decorator.GetTLOId("XDTB_MAIN[0].PARAM.POS_DEADBAND");
             Assert.Equal(eTLOKind.Variable, _Decorator.GetTLOKind(tloId));
             Assert.Equal("XDTB_MAIN[0].PARAM.POS_DEADBAND", _Decorator.GetTLOName(tloId));
-            Assert.Equal("%", Text(Attribute("XDTB_MAIN[0].PARAM.POS_DEADBAND", (TLOItemAttributeIndex)eTLOAttribute.UNIT)));
+            Assert.Equal("%", Text(Attribute("XDTB_MAIN[0].PARAM.DEVIATION_VALUE", (TLOItemAttributeIndex)5)));
             Assert.Equal(eHandling.eH_DisplayOrEdit, ((IAttrValueHandling)Attribute("XDTB_MAIN[0].PARAM.POS_DEADBAND", (TLOItemAttributeIndex)eTLOAttribute.ACCESS)).GetValue());
 
             int valueId = _Decorator.GetTLOAttributeId(tloId, (short)eTLOAttribute.VALUE);

@@ -1,3 +1,4 @@
+extern alias Genuine;
 using System.Collections.Generic;
 using CWGenericBase;
 using SDKTYPELIBLib;
@@ -98,6 +99,29 @@ namespace SdkManager.Tests
             dtm.Driver.SetValue("PV", 0, new StringIdValue("Position"));
 
             Assert.True(TestDtm.WaitFor(() => callback.Got("Position")));
+        }
+
+        private class SimulatedDeviceDtm : TestDtm
+        {
+            protected override DeviceDriverAccess.IDeviceDriver CreateDeviceDriver() { return new Genuine::DeviceDriver.CDeviceDriver(); }
+        }
+
+        [Fact]
+        public void MenuItemsObserverListsTheItemsOfAMenuOfTheDeviceDescription()
+        {
+            TestDtm dtm = new SimulatedDeviceDtm();
+            dtm.InitNew(null);
+            ISDKDDObjectID id = dtm.Manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_ONLINE, "XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU");
+            ISDKObserver observer = dtm.Manager.GetObjectObserver(id).GetStdAttributeObserver(enumSDKStdAttributeObserver.SL_MENU_ITEMS);
+            Callback callback = new Callback();
+
+            observer.Enable(observer.Attach(1, callback));
+
+            Assert.True(TestDtm.WaitFor(() => callback.Values.Count > 0));
+            object[,] items = (object[,])callback.Values[0];
+            Assert.Equal("XDTB_MAIN[0].PARAM.ACT_AREA", items[0, 0]);
+            Assert.Equal((short)enumSDKDDMenuItemType.SDKDD_ITEM_ITEM, items[0, 2]);
+            Assert.Equal((short)enumSDKDDMenuItemType.SDKDD_ITEM_MENU, items[items.GetLength(0) - 1, 2]);
         }
 
         [Fact]

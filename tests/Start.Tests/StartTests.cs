@@ -192,7 +192,15 @@ namespace Start.Tests
 
 			Assert.Equal(0, ui.GuiLockLevel);
 			Assert.NotNull(Find(window, "XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU"));
-			Assert.Equal("XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU", ((ZenbeFen.GenericUI.Logic.Components.EddManagedMenuItem)ui.DtmRootMenuManager.RootMenuItem).Entity.EntityRef.EntityName);
+			ZenbeFen.GenericUI.Logic.Components.EddManagedMenuItem root = (ZenbeFen.GenericUI.Logic.Components.EddManagedMenuItem)ui.DtmRootMenuManager.RootMenuItem;
+			Assert.Equal("XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU", root.Entity.EntityRef.EntityName);
+			for (int i = 0; i < 100 && Find(window, "Act Area:") == null; i++)
+			{
+				System.Threading.Thread.Sleep(100);
+				Application.DoEvents();
+			}
+			Assert.NotEmpty(root.ChildItems);
+			Assert.NotNull(Find(window, "Act Area:"));
 			window.Close();
 		}
 

@@ -38,13 +38,14 @@ namespace ZenbeFen.GenericUI.Logic.Components
             DbC.RequireParameterNotNull(this, menuName);
             DbC.RequireMemberNotNull(this, DtmBridge);
 
-            // An empty name (e.g. no toolbar menu in the init string) leaves the manager without a root item.
-            EddManagedMenuItem previous = _RootMenuItem;
-            _RootMenuItem = menuName.Length == 0 ? null : new EddManagedMenuItem(new EddEntityMenuItem(new EddEntityRef(menuName, EddEntityType.Menu), 0), accessType, this);
-            if (_RootMenuItem != null)
+            // An empty name (e.g. no toolbar menu in the init string) sets no root item.
+            if (menuName.Length == 0)
             {
-                _RootMenuItem.Initialize(DtmBridge);
+                return;
             }
+            EddManagedMenuItem previous = _RootMenuItem;
+            _RootMenuItem = new EddManagedMenuItem(new EddEntityMenuItem(new EddEntityRef(menuName, EddEntityType.Menu), 0), accessType, this);
+            _RootMenuItem.Initialize(DtmBridge);
             OnRootMenuItemChanged();
             if (previous != null)
             {

@@ -1784,7 +1784,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
                     {
                         UpdatePresentationDirect(EddVariableComponentStates.UserChangedEditorValue);
                     }
-                    else if (e.EntityState == EddEntityState.Modified)
+                    else if ((e.EntityState == EddEntityState.Modified) && (e.EntitySignal != EddEntitySignal.OnEntered))
                     {
                         UpdatePresentationDirect(EddVariableComponentStates.UserChangedEditorValue);
                     }

@@ -429,7 +429,15 @@ namespace ZenbeFen.GenericUI.Presentation
                 return; // nothing to do
             }
 
-            IntPtr focusedControlHandle = GuiUnsafeNativeMethods.GetFocus();
+            IntPtr focusedControlHandle = IntPtr.Zero;
+            try
+            {
+                focusedControlHandle = GuiUnsafeNativeMethods.GetFocus();
+            }
+            catch (EntryPointNotFoundException)
+            {
+                // Mono's user32 has no GetFocus: no control is stored, and RestoreFocus focuses the navigation area.
+            }
             Log.Trace(this, string.Format("{0}  focusedControlHandle = {1}", "StoreFocus()", focusedControlHandle));
             if (focusedControlHandle != IntPtr.Zero)
             {
