@@ -236,6 +236,7 @@ namespace FrameExample
 				dtm.CloseActiveXModule(functionId, invokeId);
 			};
 			// 066 starts a module through a queued job and answers false for it; the module reports itself once initialised.
+			((IDtm)_Dtm).PrivateDialogEnabled(true);
 			dtm.StartActiveXModule(functionId, invokeId, control);
 			Report("opened " + functionId + ": " + containerProgId + " / " + progId);
 			return window;

@@ -415,8 +415,8 @@ namespace SDKTYPELIBLib
         SDK_STD_OBSV_IMAGE_DATA = enumSDKStdAttributeObserverData,
         SDK_DD_ATTR_OBSERVER_IMAGE_DATA = enumSDKStdAttributeObserverData,
         ssaoWaveFormData = enumSDKStdAttributeObserverData,
-        SDK_STD_OBSV_STYLE = enumSDKStdAttributeObserverStyle,
-        DD_ITEM = enumSDKStdAttributeObserverStyle,
+        SDK_STD_OBSV_STYLE = enumSDKStdAttributeObserverEditFormatString2,
+        DD_ITEM = enumSDKStdAttributeObserverEditFormatString2,
     }
 
     public enum enumSDKVariableType

@@ -8,7 +8,7 @@ namespace AlarmStatus
     /// Alarm status page, reached from the alarm main page. The alarm state itself is shown by the
     /// header of the template; completed reads come back through AsyncStatus.
     /// </summary>
-    public class AlarmStatus : ValveSightModules.AlarmTemplate
+    public class AlarmStatus : ValveSightModules.AlarmTemplate, SDKTYPELIBLib.ISDKInteractionMessageReceiver
     {
         static AlarmStatus()
         {
@@ -30,5 +30,13 @@ namespace AlarmStatus
         }
 
         private static ILog log;
+
+        /// <summary>
+        /// The page is hosted as a plugin; it takes the host's notification and sends no navigation.
+        /// </summary>
+        bool SDKTYPELIBLib.ISDKInteractionMessageReceiver.ReceiveMessage(SDKTYPELIBLib.ISDKInteractionMessage message)
+        {
+            return message.Data is SDKTYPELIBLib.Extension.InterModuleCommunication.CommonMessages.HostingGuiNotification;
+        }
     }
 }

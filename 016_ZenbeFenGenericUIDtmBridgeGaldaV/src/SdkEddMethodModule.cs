@@ -1096,7 +1096,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo
 			public override void Leave() {throw new NotImplementedException();}
 		}
 		
-		private class DtmUserInterfaceStub : Form, IDtmUserInterface	{
+		private class DtmUserInterfaceStub : Form, IDtmUserInterface, ISynchronizeInvoke	{
 			private readonly GuiInteractionManagerComponent _InteractionManager;
 			
 			public DtmUserInterfaceStub() {
@@ -1141,6 +1141,22 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo
 			event EventHandler IGuiControl.VisibleChanged { add { VisibleChanged += value; } remove { VisibleChanged -= value; } }
 
 			bool IDisposedProperty.IsDisposed {get {return IsDisposed;}}
+
+			// Without COM the module is not created in the host's apartment: calls are marshalled to the thread of the
+			// host's open windows, where the method form then opens; while none is open they run on the calling thread.
+			private ISynchronizeInvoke HostThread {
+				get {
+					foreach (Form form in Application.OpenForms) {
+						if (form != this)
+							return form;
+					}
+					return null;
+				}
+			}
+			bool ISynchronizeInvoke.InvokeRequired { get { return HostThread != null && HostThread.InvokeRequired; } }
+			IAsyncResult ISynchronizeInvoke.BeginInvoke(Delegate method, object[] args) { return HostThread.BeginInvoke(method, args); }
+			object ISynchronizeInvoke.EndInvoke(IAsyncResult result) { return HostThread.EndInvoke(result); }
+			object ISynchronizeInvoke.Invoke(Delegate method, object[] args) { return HostThread.Invoke(method, args); }
 		}
 
 		/// <summary>

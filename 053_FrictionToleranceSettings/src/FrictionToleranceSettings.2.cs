@@ -9,7 +9,7 @@ namespace FrictionToleranceSettings
     /// <summary>
     /// Friction tolerance settings page.
     /// </summary>
-    public class FrictionToleranceSettings : ValveSightModules.AlarmTemplate
+    public class FrictionToleranceSettings : ValveSightModules.AlarmTemplate, SDKTYPELIBLib.ISDKInteractionMessageReceiver
     {
         private static ILog log;
 
@@ -42,6 +42,14 @@ namespace FrictionToleranceSettings
                 return;
             }
             log.Debug("index = " + readObject.Index + " value = " + BitConverter.ToString(value));
+        }
+
+        /// <summary>
+        /// The page is hosted as a plugin; it takes the host's notification and sends no navigation.
+        /// </summary>
+        bool SDKTYPELIBLib.ISDKInteractionMessageReceiver.ReceiveMessage(SDKTYPELIBLib.ISDKInteractionMessage message)
+        {
+            return message.Data is SDKTYPELIBLib.Extension.InterModuleCommunication.CommonMessages.HostingGuiNotification;
         }
     }
 }

@@ -9,7 +9,7 @@ namespace GALNOZO
     /// <summary>
     /// GALNOZO test page, reached from the diagnostics page.
     /// </summary>
-    public class GALNOZO : ValveSightModules.AlarmTemplate
+    public class GALNOZO : ValveSightModules.AlarmTemplate, SDKTYPELIBLib.ISDKInteractionMessageReceiver
     {
         private static ILog log;
 
@@ -52,6 +52,14 @@ namespace GALNOZO
                 return;
             }
             log.Debug("index = " + readObject.Index + " value = " + BitConverter.ToString(value));
+        }
+
+        /// <summary>
+        /// The page is hosted as a plugin; it takes the host's notification and sends no navigation.
+        /// </summary>
+        bool SDKTYPELIBLib.ISDKInteractionMessageReceiver.ReceiveMessage(SDKTYPELIBLib.ISDKInteractionMessage message)
+        {
+            return message.Data is SDKTYPELIBLib.Extension.InterModuleCommunication.CommonMessages.HostingGuiNotification;
         }
     }
 }

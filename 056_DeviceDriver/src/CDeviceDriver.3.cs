@@ -20,12 +20,14 @@ namespace DeviceDriver
 		private ArrayList _RootMenuItems = new ArrayList();
 
 		/// <summary>
-		/// Online observers ask for the connection; the device is initialised while at least one request is open and the
+		/// Online observers ask for the connection: the SDK manager is asked for it when the first request opens and
+		/// released when the last one closes; the device is initialised while at least one request is open and the
 		/// connection stands.
 		/// </summary>
 		public void RequestOnlineConnection(bool onlineRequired)
 		{
 			bool startInitialisation = false;
+			bool requestChanged;
 			lock (this)
 			{
 				if (onlineRequired)
@@ -38,7 +40,12 @@ namespace DeviceDriver
 				}
 				bool request = (_OnlineRequestCounter > 0);
 				startInitialisation = request && !_RequestOnlineConnection;
+				requestChanged = (request != _RequestOnlineConnection);
 				_RequestOnlineConnection = request;
+			}
+			if (requestChanged && _SDKManager is SDKTYPELIBLib.ISDKOnlineRequest)
+			{
+				((SDKTYPELIBLib.ISDKOnlineRequest)_SDKManager).RequestOnlineConnection(_strModuleId, onlineRequired, null);
 			}
 			if (startInitialisation)
 			{

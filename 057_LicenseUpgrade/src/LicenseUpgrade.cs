@@ -9,7 +9,7 @@ namespace LicenseUpgrade
     /// <summary>
     /// Licence upgrade page, reached through MenuConfigurationOnline/MenuLicenseUpgrade.
     /// </summary>
-    public class LicenseUpgrade : ValveSightModules.AlarmTemplate
+    public class LicenseUpgrade : ValveSightModules.AlarmTemplate, SDKTYPELIBLib.ISDKInteractionMessageReceiver
     {
         private static ILog log;
 
@@ -38,6 +38,14 @@ namespace LicenseUpgrade
                 return;
             }
             log.Debug("index = " + readObject.Index + " value = " + BitConverter.ToString(value));
+        }
+
+        /// <summary>
+        /// The page is hosted as a plugin; it takes the host's notification and sends no navigation.
+        /// </summary>
+        bool SDKTYPELIBLib.ISDKInteractionMessageReceiver.ReceiveMessage(SDKTYPELIBLib.ISDKInteractionMessage message)
+        {
+            return message.Data is SDKTYPELIBLib.Extension.InterModuleCommunication.CommonMessages.HostingGuiNotification;
         }
     }
 }

@@ -9,7 +9,7 @@ namespace PartialStroke
     /// <summary>
     /// Partial stroke test page, reached from the diagnostics page.
     /// </summary>
-    public class PartialStroke : ValveSightModules.AlarmTemplate
+    public class PartialStroke : ValveSightModules.AlarmTemplate, SDKTYPELIBLib.ISDKInteractionMessageReceiver
     {
         private static ILog log;
 
@@ -42,6 +42,14 @@ namespace PartialStroke
                 return;
             }
             log.Debug("index = " + readObject.Index + " value = " + BitConverter.ToString(value));
+        }
+
+        /// <summary>
+        /// The page is hosted as a plugin; it takes the host's notification and sends no navigation.
+        /// </summary>
+        bool SDKTYPELIBLib.ISDKInteractionMessageReceiver.ReceiveMessage(SDKTYPELIBLib.ISDKInteractionMessage message)
+        {
+            return message.Data is SDKTYPELIBLib.Extension.InterModuleCommunication.CommonMessages.HostingGuiNotification;
         }
     }
 }

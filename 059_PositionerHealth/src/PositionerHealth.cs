@@ -9,7 +9,7 @@ namespace PositionerHealth
     /// <summary>
     /// Positioner health page, reached through MenuHealth/MenuPositionerHealth.
     /// </summary>
-    public class PositionerHealth : ValveSightModules.AlarmTemplate
+    public class PositionerHealth : ValveSightModules.AlarmTemplate, SDKTYPELIBLib.ISDKInteractionMessageReceiver
     {
         private static ILog log;
 
@@ -42,6 +42,14 @@ namespace PositionerHealth
                 return;
             }
             log.Debug("index = " + readObject.Index + " value = " + BitConverter.ToString(value));
+        }
+
+        /// <summary>
+        /// The page is hosted as a plugin; it takes the host's notification and sends no navigation.
+        /// </summary>
+        bool SDKTYPELIBLib.ISDKInteractionMessageReceiver.ReceiveMessage(SDKTYPELIBLib.ISDKInteractionMessage message)
+        {
+            return message.Data is SDKTYPELIBLib.Extension.InterModuleCommunication.CommonMessages.HostingGuiNotification;
         }
     }
 }

@@ -9,7 +9,7 @@ namespace ValveHealth
     /// <summary>
     /// Valve health page, reached through MenuHealth/MenuValveHealth.
     /// </summary>
-    public class ValveHealth : ValveSightModules.AlarmTemplate
+    public class ValveHealth : ValveSightModules.AlarmTemplate, SDKTYPELIBLib.ISDKInteractionMessageReceiver
     {
         private static ILog log;
 
@@ -42,6 +42,14 @@ namespace ValveHealth
                 return;
             }
             log.Debug("index = " + readObject.Index + " value = " + BitConverter.ToString(value));
+        }
+
+        /// <summary>
+        /// The page is hosted as a plugin; it takes the host's notification and sends no navigation.
+        /// </summary>
+        bool SDKTYPELIBLib.ISDKInteractionMessageReceiver.ReceiveMessage(SDKTYPELIBLib.ISDKInteractionMessage message)
+        {
+            return message.Data is SDKTYPELIBLib.Extension.InterModuleCommunication.CommonMessages.HostingGuiNotification;
         }
     }
 }

@@ -778,6 +778,9 @@ namespace SydaTec.DDSDK1Manager
 							_AsyncStatus.Status = enumSDKAsyncStatus.Success;
 							return;
 						}
+						_bIsFinished = true;
+						_AsyncStatus.Result = true;
+						_AsyncStatus.Status = enumSDKAsyncStatus.Success;
 					}
 					else
 					{

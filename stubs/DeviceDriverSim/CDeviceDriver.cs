@@ -28,10 +28,19 @@ namespace DeviceDriver
 		private const int _ReadTries = 3;
 		private const byte _IdentCheckSucceeded = 1;
 		private const byte _IdentCheckFailed = 2;
+		private const int _DynamicRefreshTime = 20;
+		private const int _StaticRefreshTime = 300;
 
 		private readonly SimDescription _Description;
+		private readonly SimMethods _Methods;
+		private readonly SimMethodExecution _MethodExecution;
 		private readonly Dictionary<string, List<tObserverCallBack>> _Observers = new Dictionary<string, List<tObserverCallBack>>();
 		private readonly object _Lock = new object();
+		private readonly Queue<ThreadStart> _Transactions = new Queue<ThreadStart>();
+		private readonly Dictionary<SimTLO, DateTime> _Refreshes = new Dictionary<SimTLO, DateTime>();
+		private Thread _TransactionThread;
+		private string _ModuleId;
+		private int _OnlineRequestCounter;
 		private ISDKManager _SDKManager;
 		private SimCommunication _Communication;
 		private bool _Started;
@@ -44,6 +53,8 @@ namespace DeviceDriver
 		{
 			string directory = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
 			_Description = new SimDescription(Path.Combine(directory, _DescriptionFileName));
+			_Methods = new SimMethods(Path.Combine(directory, _DescriptionFileName), _Description);
+			_MethodExecution = new SimMethodExecution(this);
 		}
 
 		#region IDeviceType
@@ -121,7 +132,16 @@ namespace DeviceDriver
 						_Observers.Add(ObserverKey(attr, enOnOffline), observers);
 					}
 					observers.Add(observer);
+					SimTLO refreshed = GetRefreshedTLO(attr, enOnOffline);
+					if (refreshed != null && !_Refreshes.ContainsKey(refreshed))
+					{
+						_Refreshes.Add(refreshed, DateTime.Now);
+					}
 				}
+			}
+			if (enOnOffline == eOnOfflineIdx.enOnOfflineOnline)
+			{
+				RequestOnlineConnection(true);
 			}
 			if (observer != null && attr % _AttributesPerTLO >= _EnumLabelAttribute)
 			{
@@ -172,7 +192,15 @@ namespace DeviceDriver
 				if (_Observers.TryGetValue(ObserverKey(attr, onOffline), out observers))
 				{
 					observers.Remove(observer);
+					if (observers.Count == 0 && GetRefreshedTLO(attr, onOffline) != null)
+					{
+						_Refreshes.Remove(GetRefreshedTLO(attr, onOffline));
+					}
 				}
+			}
+			if (onOffline == eOnOfflineIdx.enOnOfflineOnline)
+			{
+				RequestOnlineConnection(false);
 			}
 		}
 
@@ -180,10 +208,17 @@ namespace DeviceDriver
 
 		#region IControlManagement
 
+		/// <summary>
+		/// Queues a method of the description for execution; anything else is answered with an error.
+		/// </summary>
 		public void MethodMenuItemExecute(int item, eOnOfflineIdx idx, tMethodExecCallBack callback)
 		{
-			// the description holds no methods, so there is nothing the interpreter could run
-			if (callback != null)
+			SimTLO tlo = _Description[(short)(item / _AttributesPerTLO)];
+			if (tlo != null && tlo.Kind == eTLOKind.TLO_METHOD)
+			{
+				_MethodExecution.EnqueueAndExecuteMethod(tlo, _Methods.GetSteps(tlo), idx, callback);
+			}
+			else if (callback != null)
 			{
 				callback(eMethodExecStatus.eMES_ERROR);
 			}
@@ -227,7 +262,7 @@ namespace DeviceDriver
 				FinishSetValue(tlo, item, idx, callback, tParamFlags.eParamFlags_Valid | tParamFlags.eParamFlags_NewValue);
 				return;
 			}
-			ThreadPool.QueueUserWorkItem(delegate
+			Post(delegate
 			{
 				tParamFlags result = tParamFlags.eParamFlags_WriteNAck | tParamFlags.eParamFlags_CommunicationError;
 				if ((tlo.Handling & eHandling.HT_WRITE) == 0)
@@ -300,7 +335,7 @@ namespace DeviceDriver
 				{
 					return false;
 				}
-				success &= ReadVariable(tlo);
+				success &= ReadVariable(tlo, true);
 				if (CopyToOffline && tlo.OnlineValid)
 				{
 					tlo.OfflineValue = tlo.OnlineValue;
@@ -366,6 +401,7 @@ namespace DeviceDriver
 
 		public void Initialize(string moduleID, int lFunctionId, string bstrInitialization, ISDKManager pSDKManager)
 		{
+			_ModuleId = moduleID;
 			_SDKManager = pSDKManager;
 			_Communication = new SimCommunication(pSDKManager.CreateCommunicationObject());
 		}
@@ -390,7 +426,7 @@ namespace DeviceDriver
 			}
 			if (online)
 			{
-				ThreadPool.QueueUserWorkItem(delegate { CheckIdentity(); });
+				Post(CheckIdentity);
 			}
 			else
 			{
@@ -514,6 +550,7 @@ namespace DeviceDriver
 					case (short)enumMENU_TLO_ATTRIBUTES.MENU_TLO__ATTR_LABEL: return new SimStringId(DDLocalizer.Localize(tlo.Label, _LanguageId));
 					case (short)enumMENU_TLO_ATTRIBUTES.MENU_TLO__ATTR_HELP: return new SimStringId(DDLocalizer.Localize(tlo.Help, _LanguageId));
 					case (short)enumMENU_TLO_ATTRIBUTES.MENU_TLO__ATTR_ITEMS: return new SimMenuItems(_Description, tlo.Items);
+					case (short)TLOItemAttributeIndex.IDAT_FUNCTION: return new SimStringId(tlo.Style);
 					case (short)eTLOAttribute.VALIDITY: return new SimBoolean(true);
 				}
 			}
@@ -567,10 +604,14 @@ namespace DeviceDriver
 				}
 				tlo.ReadPending = true;
 			}
-			ThreadPool.QueueUserWorkItem(delegate { ReadVariable(tlo); });
+			Post(delegate { ReadVariable(tlo, true); });
 		}
 
-		private bool ReadVariable(SimTLO tlo)
+		/// <summary>
+		/// Reads a device variable; observers hear of the value read, or of a failed read, unless only a changed
+		/// value is to be told.
+		/// </summary>
+		private bool ReadVariable(SimTLO tlo, bool notifyUnchanged)
 		{
 			byte[] data = CanCommunicate() ? _Communication.ReadIndex(tlo.Index, tlo.SubIndex, _ReadTries) : null;
 			object value = null;
@@ -581,24 +622,136 @@ namespace DeviceDriver
 			catch (FormatException)
 			{
 			}
+			bool changed;
 			lock (_Lock)
 			{
 				tlo.ReadPending = false;
+				changed = value != null && !(tlo.OnlineValid && Equals(tlo.OnlineValue, value));
 				if (value != null)
 				{
 					tlo.OnlineValue = value;
 					tlo.OnlineValid = true;
 				}
+				if (_Refreshes.ContainsKey(tlo))
+				{
+					_Refreshes[tlo] = DateTime.Now;
+				}
 			}
-			if (value != null)
+			if (value != null && (changed || notifyUnchanged))
 			{
 				Notify(tlo, eOnOfflineIdx.enOnOfflineOnline, tAttributeFlags.eAttribute_IsAttributeValueOk, tParamFlags.eParam_Valid | tParamFlags.eParam_ObserverValuesValid);
 			}
-			else
+			else if (value == null && notifyUnchanged)
 			{
 				Notify(tlo, eOnOfflineIdx.enOnOfflineOnline, tAttributeFlags.eAttribute_IsReadable, tParamFlags.eParamFlags_CommunicationError);
 			}
 			return value != null;
+		}
+
+		/// <summary>
+		/// The device variable whose online value the attribute is, which is read again while it is observed.
+		/// </summary>
+		private SimTLO GetRefreshedTLO(int attr, eOnOfflineIdx onOffline)
+		{
+			SimTLO tlo = _Description[(short)(attr / _AttributesPerTLO)];
+			return tlo != null && tlo.InDevice && attr % _AttributesPerTLO == (int)eTLOAttribute.VALUE
+				&& onOffline == eOnOfflineIdx.enOnOfflineOnline ? tlo : null;
+		}
+
+		/// <summary>
+		/// Online observers ask for the connection: the SDK manager is asked for it when the first one starts and
+		/// released when the last one stops.
+		/// </summary>
+		private void RequestOnlineConnection(bool onlineRequired)
+		{
+			bool requestChanged;
+			lock (_Lock)
+			{
+				requestChanged = onlineRequired ? _OnlineRequestCounter++ == 0 : _OnlineRequestCounter > 0 && --_OnlineRequestCounter == 0;
+			}
+			ISDKOnlineRequest onlineRequest = _SDKManager as ISDKOnlineRequest;
+			if (requestChanged && onlineRequest != null)
+			{
+				onlineRequest.RequestOnlineConnection(_ModuleId, onlineRequired, null);
+			}
+		}
+
+		/// <summary>
+		/// Queues a device transaction; the transactions run one after the other in the order they were asked for.
+		/// </summary>
+		private void Post(ThreadStart transaction)
+		{
+			lock (_Lock)
+			{
+				_Transactions.Enqueue(transaction);
+				Monitor.Pulse(_Lock);
+				if (_TransactionThread == null)
+				{
+					_TransactionThread = new Thread(TransactionThreadBody);
+					_TransactionThread.Name = "DeviceTransactions";
+					_TransactionThread.IsBackground = true;
+					_TransactionThread.Start();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Runs the queued transactions; while none waits, the observed online device variables are read again when
+		/// due: dynamic ones every 20 ms, the others every 300 ms (the update times the genuine driver uses).
+		/// </summary>
+		private void TransactionThreadBody()
+		{
+			while (true)
+			{
+				ThreadStart transaction = null;
+				SimTLO refresh = null;
+				lock (_Lock)
+				{
+					while (_Transactions.Count == 0 && refresh == null)
+					{
+						int wait = GetNextRefresh(out refresh);
+						if (wait > 0)
+						{
+							refresh = null;
+							Monitor.Wait(_Lock, wait);
+						}
+					}
+					if (_Transactions.Count > 0)
+					{
+						transaction = _Transactions.Dequeue();
+					}
+				}
+				if (transaction != null)
+				{
+					transaction();
+				}
+				else
+				{
+					ReadVariable(refresh, false);
+				}
+			}
+		}
+
+		/// <summary>
+		/// The observed variable due first and the milliseconds until it is due.
+		/// </summary>
+		private int GetNextRefresh(out SimTLO next)
+		{
+			next = null;
+			DateTime nextDue = DateTime.MaxValue;
+			if (CanCommunicate())
+			{
+				foreach (KeyValuePair<SimTLO, DateTime> refresh in _Refreshes)
+				{
+					DateTime due = refresh.Value.AddMilliseconds(_Methods.IsDynamic(refresh.Key) ? _DynamicRefreshTime : _StaticRefreshTime);
+					if (due < nextDue)
+					{
+						nextDue = due;
+						next = refresh.Key;
+					}
+				}
+			}
+			return next == null ? _StaticRefreshTime : Math.Max(0, (int)Math.Ceiling((nextDue - DateTime.Now).TotalMilliseconds));
 		}
 
 		private void FinishSetValue(SimTLO tlo, int attr, eOnOfflineIdx idx, tSetValueCallBack callback, tParamFlags result)

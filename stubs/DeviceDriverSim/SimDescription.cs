@@ -20,6 +20,7 @@ namespace DeviceDriver
 		public string Label;
 		public string Help;
 		public string Unit;
+		public string Style;
 		public eHandling Handling;
 		public string Type;
 		public int Length;
@@ -91,6 +92,7 @@ namespace DeviceDriver
 					{
 						tlo.Items[i] = ((XmlElement)items[i]).GetAttribute("ref");
 					}
+					tlo.Style = element["Style"] == null ? string.Empty : element["Style"].OuterXml;
 				}
 				else
 				{

@@ -1,6 +1,10 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.Text;
 using System.Threading;
 using DeviceDriver;
@@ -159,6 +163,37 @@ namespace DeviceDriver.Tests
             Assert.True(updated.WaitOne(5000));
             Assert.Equal(3, ((IAttrValueEnum1)observed).GetValue());
             Assert.Null(driver.TriggerObserve(driver.GetTLOAttributeId(999, 7), eOnOfflineIdx.enOnOfflineOffline, out attrFlags, out paramFlags));
+        }
+
+        /// <summary>Test-only SDK manager: records the calls the driver makes on it.</summary>
+        private class SdkManagerRecorder : RealProxy, IRemotingTypeInfo
+        {
+            internal readonly List<string> Calls = new List<string>();
+            internal SdkManagerRecorder() : base(typeof(SDKTYPELIBLib.ISDKManager)) { }
+            public string TypeName { get; set; }
+            public bool CanCastTo(Type fromType, object o) { return true; }
+            public override IMessage Invoke(IMessage msg)
+            {
+                IMethodCallMessage call = (IMethodCallMessage)msg;
+                lock (Calls) Calls.Add(call.MethodName + " " + string.Join(" ", call.InArgs));
+                return new ReturnMessage(null, null, 0, call.LogicalCallContext, call);
+            }
+        }
+
+        [Fact]
+        public void OnlineRequestsAskTheSdkManagerForTheConnectionOnceAndReleaseItWithTheLast()
+        {
+            SdkManagerRecorder sdk = new SdkManagerRecorder();
+            CDeviceDriver driver = new CDeviceDriver();
+            driver.Initialize("DeviceDriver", 0, InitString, (SDKTYPELIBLib.ISDKManager)sdk.GetTransparentProxy());
+
+            driver.RequestOnlineConnection(true);
+            driver.RequestOnlineConnection(true);
+            driver.RequestOnlineConnection(false);
+            driver.RequestOnlineConnection(false);
+
+            Assert.Equal(new[] { "RequestOnlineConnection DeviceDriver True ", "RequestOnlineConnection DeviceDriver False " },
+                sdk.Calls.FindAll(call => call.StartsWith("RequestOnlineConnection")));
         }
 
         [Fact]

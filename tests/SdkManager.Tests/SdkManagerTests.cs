@@ -14,7 +14,8 @@ namespace SdkManager.Tests
         private class Callback : ISDKObserverCallback
         {
             internal readonly List<object> Values = new List<object>();
-            public void Update(int hObserver, object varNewValue) { lock (Values) Values.Add(varNewValue); }
+            internal System.Action Arrived = delegate { };
+            public void Update(int hObserver, object varNewValue) { lock (Values) Values.Add(varNewValue); Arrived(); }
             internal bool Got(object value) { lock (Values) return Values.Contains(value); }
         }
 
@@ -103,7 +104,111 @@ namespace SdkManager.Tests
 
         private class SimulatedDeviceDtm : TestDtm
         {
-            protected override DeviceDriverAccess.IDeviceDriver CreateDeviceDriver() { return new Genuine::DeviceDriver.CDeviceDriver(); }
+            internal readonly Genuine::DeviceDriver.CDeviceDriver Simulated = new Genuine::DeviceDriver.CDeviceDriver();
+            protected override DeviceDriverAccess.IDeviceDriver CreateDeviceDriver() { return Simulated; }
+
+            internal string Value(string name, eOnOfflineIdx onOffline)
+            {
+                tAttributeFlags attrFlags;
+                tParamFlags paramFlags;
+                IAttributeValueBase value = Simulated.TriggerObserve(Simulated.GetTLOAttributeId(Simulated.GetTLOId(name), (short)eTLOAttribute.VALUE), onOffline, out attrFlags, out paramFlags);
+                return ((IAttrValueSingleValueBase)value).GetValueString();
+            }
+        }
+
+        [Fact]
+        public void OnlineObservationInTheDeviceDriverRequestsTheConnection()
+        {
+            FakeChannel channel = new FakeChannel();
+            SimulatedDeviceDtm dtm = new SimulatedDeviceDtm();
+            dtm.InitNew(null);
+            dtm.Config(null);
+            dtm.SetCommunication(channel);
+            ISDKDDObjectID id = dtm.Manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_ONLINE, "XDTB_MAIN[0].PARAM.ACT_AREA");
+            ISDKObserver observer = dtm.Manager.GetObjectObserver(id).GetStdAttributeObserver(enumSDKStdAttributeObserver.SDK_STD_OBSV_VALUE);
+
+            observer.Enable(observer.Attach(1, new Callback()));
+
+            Assert.True(TestDtm.WaitFor(() => channel.Connects == 1 && dtm.CurrentState == FDT_STATE.ONLINE));
+        }
+
+        /// <summary>The DTM as the frame starts it, online with the simulated positioner; its SDK manager.</summary>
+        private static ISDKManager OnlineSimulatedPositioner()
+        {
+            DDFDTFrameWork.DDFDTFrameWorkMain dtm = new DDFDTFrameWork.DDFDTFrameWorkMain();
+            Jigfdt.Fdt100.IDtm fdtDtm = dtm;
+            fdtDtm.Environment("FV-101", new FakeContainer());
+            fdtDtm.SetCommunication(new FFH1Device.FFH1Channel(new FFH1Device.FFH1Positioner()));
+            fdtDtm.InitNew(null);
+            fdtDtm.Config("<FDT><User name=\"test\" userLevel=\"USERLEVEL_EXPERT\"/></FDT>");
+            ((Jigfdt.Fdt100.IDtmOnlineParameter)dtm).GoOnline();
+            Assert.True(TestDtm.WaitFor(() => dtm.CurrentState == FDT_STATE.ONLINE));
+            return (ISDKManager)dtm.Components.GetComponent("SDKManager");
+        }
+
+        private static ISDKObserver ValueObserver(ISDKManager manager, string name)
+        {
+            return manager.GetObjectObserver(manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_ONLINE, name)).GetStdAttributeObserver(enumSDKStdAttributeObserver.SDK_STD_OBSV_VALUE);
+        }
+
+        [Fact]
+        public void ObservedDeviceValuesArriveInTheOrderTheirObservationsStarted()
+        {
+            ISDKManager manager = OnlineSimulatedPositioner();
+            string[] names = { "ACT_AREA", "STOP_HI_POS", "STOP_LO_POS", "POS_DEADBAND", "POS_DEVIATION_TIME", "PRESSURE_SUPPLY_CAL_REF" };
+            List<int> arrived = new List<int>();
+            Callback[] callbacks = new Callback[names.Length];
+            for (int i = 0; i < names.Length; i++)
+            {
+                int index = i;
+                callbacks[i] = new Callback { Arrived = () => { lock (arrived) if (!arrived.Contains(index)) arrived.Add(index); } };
+                ISDKObserver observer = ValueObserver(manager, "XDTB_MAIN[0].PARAM." + names[i]);
+                observer.Enable(observer.Attach(i, callbacks[i]));
+            }
+
+            Assert.True(TestDtm.WaitFor(() => { lock (arrived) return arrived.Count == names.Length; }));
+            Assert.Equal(new[] { 0, 1, 2, 3, 4, 5 }, arrived);
+        }
+
+        [Fact]
+        public void ObservedModeFollowsTheTargetModeWrittenToTheDevice()
+        {
+            ISDKManager manager = OnlineSimulatedPositioner();
+            ISDKObserver observer = ValueObserver(manager, "XDTB_MAIN[0].PARAM.MODE_BLK.ACTUAL");
+            Callback callback = new Callback();
+            observer.Enable(observer.Attach(1, callback));
+            Assert.True(TestDtm.WaitFor(() => callback.Got((byte)8)));
+
+            manager.DDProcessing.ExecuteMenuObject(manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_ONLINE, "XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU"),
+                manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_ONLINE, "XDTB_MAIN[0].PARAM.MODE_BLK.TARGET"), (byte)16, null);
+
+            Assert.True(TestDtm.WaitFor(() => callback.Got((byte)16)));
+        }
+
+        [Fact]
+        public void MethodOfTheDeviceDescriptionShowsItsStepsAndWritesTheValueEntered()
+        {
+            SimulatedDeviceDtm dtm = new SimulatedDeviceDtm();
+            dtm.InitNew(null);
+            ISDKDDProcessing processing = dtm.Manager.DDProcessing;
+            System.Func<string, ISDKDDObjectID> offline = name => dtm.Manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_OFFLINE, name);
+            System.Func<string, bool> shown = elements => dtm.Value("MethodGUI.VisibleDialogElements", eOnOfflineIdx.enOnOfflineOffline) == elements
+                && dtm.Value("MethodGUI.MethodStatus", eOnOfflineIdx.enOnOfflineOffline) == "4";
+            SDKAsyncStatus ran = new SDKAsyncStatus(), entered = new SDKAsyncStatus();
+
+            processing.ExecuteMenuObject(offline("XDTB_MAIN[0].ACTUATOR_MENU"), offline("XDTB_MAIN[0].METHOD_SET_ACT_AREA"), null, ran);
+            Assert.True(TestDtm.WaitFor(() => shown("22")));
+            processing.ExecuteMenuObject(offline("MethodGUI.Menu"), offline("MethodGUI.DialogButton1"), (byte)2, null);
+            Assert.True(TestDtm.WaitFor(() => shown("30")));
+            Assert.Equal("MethodExec.ValueFloat", dtm.Value("MethodGUI.EditFieldVarName", eOnOfflineIdx.enOnOfflineOffline));
+            processing.ExecuteMenuObject(offline("MethodGUI.Menu"), offline("MethodExec.ValueFloat"), 42.5f, entered);
+            Assert.True(TestDtm.WaitFor(() => entered.Status == enumSDKAsyncStatus.eSDKSts_Completed));
+            processing.ExecuteMenuObject(offline("MethodGUI.Menu"), offline("MethodGUI.DialogButton1"), (byte)2, null);
+            Assert.True(TestDtm.WaitFor(() => shown("22")));
+            processing.ExecuteMenuObject(offline("MethodGUI.Menu"), offline("MethodGUI.DialogButton1"), (byte)2, null);
+
+            Assert.True(TestDtm.WaitFor(() => ran.Status == enumSDKAsyncStatus.eSDKSts_Completed));
+            Assert.Equal("42.5", dtm.Value("XDTB_MAIN[0].PARAM.ACT_AREA", eOnOfflineIdx.enOnOfflineOffline));
         }
 
         [Fact]

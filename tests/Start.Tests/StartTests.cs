@@ -1,6 +1,8 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CWGenericBase;
 using DDFDTFrameWork;
@@ -201,6 +203,55 @@ namespace Start.Tests
 			}
 			Assert.NotEmpty(root.ChildItems);
 			Assert.NotNull(Find(window, "Act Area:"));
+			window.Close();
+		}
+
+		private static T Find<T>(Control parent) where T : Control
+		{
+			foreach (Control control in parent.Controls)
+			{
+				T found = control as T ?? Find<T>(control);
+				if (found != null)
+				{
+					return found;
+				}
+			}
+			return null;
+		}
+
+		private static void WaitUntil(Func<bool> condition, int tries = 600)
+		{
+			for (int i = 0; i < tries && !condition(); i++)
+			{
+				System.Threading.Thread.Sleep(100);
+				Application.DoEvents();
+			}
+		}
+
+		[Fact]
+		public void ScreenHostedInTheEddUserInterfaceOpensItsNeighbourThere()
+		{
+			_Frame.Start();
+			_Frame.GoOnline();
+			Form window = _Frame.OpenFunction(100);
+			window.Show();
+			ZenbeFen.GenericUI.Presentation.DtmUserInterfaceBase ui = (ZenbeFen.GenericUI.Presentation.DtmUserInterfaceBase)window.Controls[0];
+			WaitUntil(() => Find(window, "Act Area:") != null && ui.GuiLockLevel == 0);
+
+			ui.SendMessage(new ZenbeFen.GenericUI.Logic.Messages.GuiDtmNavigationAreaOpenMenuMessage(new ArrayList { "MenuHealth", "MenuActuatorHealth" }));
+			FieldInfo hostingGui = typeof(ActuatorHealth.ActuatorHealth).GetField("_HostingGuiSdkModuleID", BindingFlags.NonPublic | BindingFlags.Instance);
+			ActuatorHealth.ActuatorHealth screen = null;
+			WaitUntil(() => (screen = Find<ActuatorHealth.ActuatorHealth>(window)) != null && hostingGui.GetValue(screen) != null);
+			Assert.NotNull(screen);
+			Assert.Equal("HandcraftedBlockMenu-001", hostingGui.GetValue(screen));
+			((Button)typeof(ActuatorHealth.ActuatorHealth).GetField("btnLicenseManagement", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen)).PerformClick();
+			WaitUntil(() => Find<TabControl>(window)?.SelectedTab?.Text == "License Upgrade Management");
+
+			TabPage page = Find<TabControl>(window).SelectedTab;
+			Assert.Equal("License Upgrade Management", page.Text);
+			Assert.NotNull(Find<LicenseUpgrade.LicenseUpgrade>(page));
+			WaitUntil(() => false, 20);
+			Assert.DoesNotContain(_Frame.Reports, r => r.Contains("LicenseUpgrade.LicenseUpgrade"));
 			window.Close();
 		}
 

@@ -321,7 +321,10 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.SdkLayer
 				menuItemSequence.AddRange(request.TargetMenuPath.Split('/'));
 
 				guiMessage = new GuiDtmNavigationAreaOpenMenuMessage(menuItemSequence);
-				DtmUserInterface.SendMessage(guiMessage);
+				if (!GuiHelper.SafeBeginInvoke(DtmUserInterface as ISynchronizeInvoke, new Action<IGuiMessage>(DtmUserInterface.SendMessage), guiMessage))
+				{
+					DtmUserInterface.SendMessage(guiMessage);
+				}
 				return true;
 			}
 

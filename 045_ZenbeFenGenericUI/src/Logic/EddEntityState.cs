@@ -33,6 +33,6 @@ namespace ZenbeFen.GenericUI.Logic {
         WrongValue = Editing,
         WriteFailed = Editing,
         WritingValue = Writing,
-        Defined = Editable,
+        Defined = Left,
     }
 }
