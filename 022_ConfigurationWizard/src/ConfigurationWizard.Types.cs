@@ -3,18 +3,19 @@ namespace ConfigurationWizard
     public partial class ConfigurationWizard
     {
         /// <summary>
-        /// Observer handles of this page; the base's own observers use 1000 and up.
+        /// Observer handles of this page (the port pressures are registered as 3 and 4); the base's
+        /// own observers use 1000 and up.
         /// </summary>
         private enum e_ObserverVariable
         {
             UIInstant,
             UIActive,
             CONTROL_CONFIG,
+            Port1Pressure,
+            Port2Pressure,
             ActualMode,
             Tag,
             ACT_AREA,
-            Port1Pressure,
-            Port2Pressure,
         }
 
         /// <summary>

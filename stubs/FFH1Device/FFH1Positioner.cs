@@ -1,7 +1,7 @@
 // Stands in for a FOUNDATION Fieldbus H1 valve positioner on the bus behind the frame's communication channel:
 // its node address, PD tag, device id and VFD, and its object dictionary (ObjectDictionary.xml), which FMS reads
 // and writes reach by index and sub-index. A write of a read-only object, of an unknown object or with the wrong
-// length is refused with the FMS access error a device gives.
+// length is refused with the FMS access error a device gives. The valve it drives (Valve) runs on at each access.
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -26,6 +26,7 @@ namespace FFH1Device
 
 		private readonly object _Sync = new object();
 		private readonly SortedDictionary<ulong, DictionaryObject> _Objects = new SortedDictionary<ulong, DictionaryObject>();
+		private readonly Valve _Valve;
 
 		public ushort NodeAddress;
 		public string PDTag;
@@ -59,6 +60,7 @@ namespace FFH1Device
 					Writable = element.GetAttribute("access") == "rw"
 				};
 			}
+			_Valve = new Valve(this);
 		}
 
 		private static ulong Key(uint index, uint subIndex)
@@ -90,6 +92,7 @@ namespace FFH1Device
 		{
 			lock (_Sync)
 			{
+				_Valve.Run();
 				value = null;
 				DictionaryObject part;
 				if (subIndex != 0 || _Objects.TryGetValue(Key(index, 0), out part))
@@ -124,6 +127,7 @@ namespace FFH1Device
 		{
 			lock (_Sync)
 			{
+				_Valve.Run();
 				DictionaryObject part;
 				List<DictionaryObject> parts = subIndex != 0 || _Objects.ContainsKey(Key(index, 0))
 					? (_Objects.TryGetValue(Key(index, subIndex), out part) ? new List<DictionaryObject> { part } : new List<DictionaryObject>())
@@ -160,6 +164,10 @@ namespace FFH1Device
 				{
 					_Objects[Key(ModeBlockIndex, 2)].Value = (byte[])_Objects[Key(ModeBlockIndex, 1)].Value.Clone();
 				}
+				if (subIndex == 0)
+				{
+					_Valve.Written(index, value);
+				}
 				return 0;
 			}
 		}
@@ -172,6 +180,14 @@ namespace FFH1Device
 			lock (_Sync)
 			{
 				_Objects[Key(index, subIndex)].Value = (byte[])value.Clone();
+			}
+		}
+
+		internal byte[] Value(uint index)
+		{
+			lock (_Sync)
+			{
+				return (byte[])_Objects[Key(index, 0)].Value.Clone();
 			}
 		}
 

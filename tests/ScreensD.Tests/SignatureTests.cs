@@ -134,7 +134,7 @@ public class SignatureTests
             device.Host("MenuStepTest");
             AxiPlotX plot = Part<AxiPlotX>(screen, "axiPlotX1");
             Click(screen, "StartButton");
-            WaitFor(() => File.Exists(temp), 30000);
+            WaitFor(() => File.Exists(temp) && plot.get_Channel(0).Count == 256, 30000);
 
             Assert.Equal(new uint[] { 2056, 2057, 2059, 2061 }, device.FmsWrites.ToArray());
             Assert.Equal(new uint[] { 0x01 }, device.SigFlagWrites.ToArray());
