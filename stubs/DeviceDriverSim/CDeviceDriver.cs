@@ -721,13 +721,21 @@ namespace DeviceDriver
 						transaction = _Transactions.Dequeue();
 					}
 				}
-				if (transaction != null)
+				try
 				{
-					transaction();
+					if (transaction != null)
+					{
+						transaction();
+					}
+					else
+					{
+						ReadVariable(refresh, false);
+					}
 				}
-				else
+				catch (Exception e)
 				{
-					ReadVariable(refresh, false);
+					// An observer failing in its callback ends that notification, not the driver's transactions.
+					Console.Error.WriteLine(e);
 				}
 			}
 		}
