@@ -137,11 +137,14 @@ namespace DevExpress.Utils
     /// <summary>Shows hints through a Windows Forms ToolTip on the hinted control (or the active form).</summary>
     public class ToolTipController : Component
     {
-        private readonly System.Windows.Forms.ToolTip toolTip = new System.Windows.Forms.ToolTip();
+        private readonly System.Windows.Forms.ToolTip toolTip = new System.Windows.Forms.ToolTip { ShowAlways = true };
         private readonly ToolTipViewInfo viewInfo = new ToolTipViewInfo();
 
         public ToolTipController() { ToolTipType = ToolTipType.Default; }
         public ToolTipController(IContainer container) : this() { container.Add(this); }
+
+        private static ToolTipController defaultController;
+        public static ToolTipController DefaultController { get { return defaultController ?? (defaultController = new ToolTipController()); } }
 
         public event ToolTipControllerCalcSizeEventHandler CalcSize;
 

@@ -25,10 +25,21 @@ namespace DevExpress.XtraEditors
         private int layoutLock;
         private Control inner;
 
+        private ToolTipController toolTipController;
+        private string toolTip;
+
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
-        public ToolTipController ToolTipController { get; set; }
-        public string ToolTip { get; set; }
+        public ToolTipController ToolTipController { get { return toolTipController; } set { toolTipController = value; ApplyToolTip(); } }
+        public string ToolTip { get { return toolTip; } set { toolTip = value; ApplyToolTip(); } }
         protected bool IsLayoutLocked { get { return layoutLock > 0; } }
+
+        /// <summary>The hint shows over the hosted control too, which covers the editor.</summary>
+        private void ApplyToolTip()
+        {
+            ToolTipController controller = toolTipController ?? ToolTipController.DefaultController;
+            controller.SetToolTip(this, toolTip);
+            if (inner != null) controller.SetToolTip(inner, toolTip);
+        }
 
         protected Control InnerControl
         {
@@ -576,9 +587,12 @@ namespace DevExpress.XtraEditors
             appearance.Changed += (s, e) => ApplyAppearance();
         }
 
+        private ToolTipController toolTipController;
+        private string toolTip;
+
         public AppearanceObject Appearance { get { return appearance; } }
-        public ToolTipController ToolTipController { get; set; }
-        public string ToolTip { get; set; }
+        public ToolTipController ToolTipController { get { return toolTipController; } set { toolTipController = value; (value ?? ToolTipController.DefaultController).SetToolTip(this, toolTip); } }
+        public string ToolTip { get { return toolTip; } set { toolTip = value; (toolTipController ?? ToolTipController.DefaultController).SetToolTip(this, value); } }
 
         public new LabelAutoSizeMode AutoSizeMode
         {

@@ -148,6 +148,24 @@ namespace Presentation.Tests
             }
         }
 
+        [Fact]
+        public void HelpOfAVariableIsTheHintOfItsLabel()
+        {
+            FakeBridge bridge = new FakeBridge();
+            using (Form form = new Form())
+            using (EddMenuManager manager = new EddMenuManager())
+            {
+                EddManagedMenuItem root = CreateRoot(bridge, manager, Item("travel_sp", EddEntityType.Variable));
+                Variable(root, 0, "Travel setpoint", 42.5f, EddVariableType.Float).Help = "Setpoint of the valve travel.";
+                Control display = Show(form, bridge, root);
+                Pump(() => Find<GuiLabel>(display) != null);
+
+                GuiLabel label = Find<GuiLabel>(display);
+                var hint = (ToolTip)typeof(DevExpress.Utils.ToolTipController).GetField("toolTip", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(label.ToolTipController);
+                Assert.Equal("Setpoint of the valve travel.", hint.GetToolTip(label));
+            }
+        }
+
         /// <summary>
         /// The control has a size and lies wholly inside the client area of the given ancestor.
         /// </summary>
