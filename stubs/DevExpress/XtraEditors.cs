@@ -482,7 +482,7 @@ namespace DevExpress.XtraEditors
         public override Size CalcBestSize() { return checkBox.GetPreferredSize(Size.Empty); }
     }
 
-    /// <summary>Picture editor on a PictureBox.</summary>
+    /// <summary>Picture editor on a PictureBox; given no size, it takes the size of its first image.</summary>
     public class PictureEdit : BaseEdit
     {
         private readonly PictureBox pictureBox = new PictureBox();
@@ -500,6 +500,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnEditValueChanged();
             if (ImageChanged != null) ImageChanged(this, EventArgs.Empty);
+            if (Size.IsEmpty && Image != null) Size = CalcBestSize();
             LayoutChanged();
         }
 

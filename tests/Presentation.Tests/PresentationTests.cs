@@ -192,11 +192,13 @@ namespace Presentation.Tests
             {
                 EddManagedMenuItem root = CreateRoot(bridge, manager, Item("valve_image", EddEntityType.Image));
                 Bitmap bitmap = new Bitmap(120, 80);
+                using (Graphics g = Graphics.FromImage(bitmap)) g.Clear(Color.SteelBlue);
                 ((EddManagedImageItem)root.ChildItems[0]).Entity.ImagePath = bitmap;
                 Control display = Show(form, bridge, root);
                 Screenshot("image");
 
                 Assert.Same(bitmap, Find<EddImagePictureBox>(display).Image);
+                AssertInside(display, Find<EddImagePictureBox>(display));
                 Assert.Empty(errors);
             }
         }

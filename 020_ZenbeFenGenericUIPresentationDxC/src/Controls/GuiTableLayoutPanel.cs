@@ -38,7 +38,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
 
     /// <summary>
     /// Mono's table layout leaves a control that spans most auto-size columns out of the width:
-    /// the panel is made wide enough for each auto-sized control, and the last column takes the rest.
+    /// the panel is made wide enough for each auto-sized or unanchored control, and the last column takes the rest.
     /// </summary>
     public override Size GetPreferredSize(Size proposedSize)
     {
@@ -46,7 +46,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
       int[] widths = GetColumnWidths();
       foreach (Control control in Controls)
       {
-        if (control.Visible && control.AutoSize)
+        if (control.Visible && (control.AutoSize || control.Anchor == AnchorStyles.None))
         {
           int left = 0;
           for (int column = 0; column < GetColumn(control) && column < widths.Length; column++)
