@@ -1,5 +1,6 @@
 // Stands in for the value handling of the native DD interpreter: converts variable values between the host's
-// types, the FF (big-endian) encoding of the device and the attribute values the driver hands out.
+// types, the FF (big-endian) encoding of the device and the attribute values the driver hands out. A bit string
+// (bitenum1, bitenum2, bitenum4) goes over the bus as FF bit strings do: bits 0-7 in the first byte, each byte bit-reversed.
 using System;
 using System.Globalization;
 using System.Text;
@@ -23,7 +24,10 @@ namespace DeviceDriver
 				case "enum1": return System.Convert.ToByte(value, invariant);
 				case "uint16":
 				case "enum2": return System.Convert.ToUInt16(value, invariant);
-				case "uint32": return System.Convert.ToUInt32(value, invariant);
+				case "uint32":
+				case "bitenum1":
+				case "bitenum2":
+				case "bitenum4": return System.Convert.ToUInt32(value, invariant);
 				case "int8": return System.Convert.ToSByte(value, invariant);
 				case "int16": return System.Convert.ToInt16(value, invariant);
 				case "int32": return System.Convert.ToInt32(value, invariant);
@@ -49,6 +53,15 @@ namespace DeviceDriver
 				case "uint32": bytes = BitConverter.GetBytes((uint)value); break;
 				case "int32": bytes = BitConverter.GetBytes((int)value); break;
 				case "float": bytes = BitConverter.GetBytes((float)value); break;
+				case "bitenum1":
+				case "bitenum2":
+				case "bitenum4":
+					bytes = new byte[tlo.Type[7] - '0'];
+					for (int i = 0; i < bytes.Length; i++)
+					{
+						bytes[i] = Reverse((byte)((uint)value >> 8 * i));
+					}
+					return bytes;
 				case "visible":
 					return Encoding.ASCII.GetBytes(((string)value).PadRight(tlo.Length).Substring(0, tlo.Length));
 				default: throw new NotSupportedException("Unknown variable type '" + tlo.Type + "' of " + tlo.Name);
@@ -73,6 +86,15 @@ namespace DeviceDriver
 			}
 			byte[] bytes = new byte[size];
 			Array.Copy(data, bytes, size);
+			if (tlo.Type.StartsWith("bitenum"))
+			{
+				uint bits = 0;
+				for (int i = 0; i < size; i++)
+				{
+					bits |= (uint)Reverse(bytes[i]) << 8 * i;
+				}
+				return bits;
+			}
 			if (BitConverter.IsLittleEndian)
 			{
 				Array.Reverse(bytes);
@@ -104,8 +126,21 @@ namespace DeviceDriver
 				case "int16": return new SimSignedInteger2((short)value);
 				case "int32": return new SimSignedInteger4((int)value);
 				case "float": return new SimReal4((float)value);
+				case "bitenum1": return new SimBitEnum1((byte)(uint)value);
+				case "bitenum2": return new SimBitEnum2((ushort)(uint)value);
+				case "bitenum4": return new SimBitEnum4((uint)value);
 				default: return new SimStringVisible((string)value);
 			}
+		}
+
+		private static byte Reverse(byte value)
+		{
+			byte result = 0;
+			for (int i = 0; i < 8; i++)
+			{
+				result |= (byte)(((value >> i) & 1) << (7 - i));
+			}
+			return result;
 		}
 	}
 }

@@ -11,11 +11,11 @@ namespace FFH1Device
 {
 	internal class Valve
 	{
-		private const uint DeviationIndex = 2013;
+		private const uint DeviationIndex = 2020;
 		private const uint PositionIndex = 2014;
 		private const uint SetpointIndex = 2015;
-		private const uint PortAIndex = 2019;
-		private const uint PortBIndex = 2020;
+		private const uint PortAIndex = 2022;
+		private const uint PortBIndex = 2023;
 		private const uint SupplyIndex = 2021;
 		private const uint CalibrateIndex = 2025;
 		private const uint SupplyReferenceIndex = 2040;

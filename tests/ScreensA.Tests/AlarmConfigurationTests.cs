@@ -22,29 +22,22 @@ public class AlarmConfigurationTests
     }
 
     [Fact]
-    public void DisablingAnAlarmWritesItsMaskBack()
+    public void AnAlarmEnabledFromTheStartIsWrittenToThePositionerAndReadBack()
     {
-        ScreenDevice device = Masks();
-        using (AlarmConfiguration.AlarmConfiguration screen = new AlarmConfiguration.AlarmConfiguration())
+        using (FromTheStart start = new FromTheStart())
         {
-            ((ISDKModule)screen).Initialize("MenuAlarmConfiguration", 1, "AccessType=Online", device);
-            device.Host("MenuAlarmConfiguration");
+            AlarmConfiguration.AlarmConfiguration screen = start.Open<AlarmConfiguration.AlarmConfiguration>(112);
             AxVSFlexGrid grid = Part<AxVSFlexGrid>(screen, "axVSFlexGridAlarmList");
-            int deviation = Row(grid, "8");
-            Assert.Equal("ISENABLED", grid.get_TextMatrix(deviation, 2));
-            Assert.Equal("Position Deviation Alarm", grid.get_TextMatrix(deviation, 1));
+            Assert.True(FromTheStart.Wait(() => Row(grid, "8") >= 0 && Row(grid, "40") >= 0));
+            Assert.Equal("ISDISABLED", grid.get_TextMatrix(Row(grid, "8"), 2));
 
-            grid.set_IsSelected(deviation, true);
-            Click(screen, "btnDisable");
-            Assert.Equal("ISDISABLED", grid.get_TextMatrix(deviation, 2));
+            grid.set_IsSelected(Row(grid, "8"), true);
+            Click(screen, "btnEnable");
             Click(screen, "Apply");
 
-            Assert.Equal(new uint[] { 0x7E1, 0x7E3, 0x90B, 0x874, 0x87C, 0x876 }, device.FmsWrites);
-            Assert.Equal(new byte[] { 0x7F }, device.Indexes[0x7E3]);
-            Assert.Equal(new byte[] { 0x00 }, device.Indexes[0x7E1]);
-            Assert.Equal("ISDISABLED", grid.get_TextMatrix(Row(grid, "8"), 2));
-            Click(screen, "btnBack");
-            Assert.Equal(new[] { "Host:MenuAlarm" }, device.Navigations());
+            Assert.True(FromTheStart.Wait(() => start.Value(0x7E3)[0] == 0x80));
+            Assert.Equal(new byte[] { 0x00 }, start.Value(0x7E1));
+            Assert.True(FromTheStart.Wait(() => Row(grid, "8") >= 0 && grid.get_TextMatrix(Row(grid, "8"), 2) == "ISENABLED"));
         }
     }
 
