@@ -24,6 +24,7 @@ public class FromTheStart : IDisposable
     {
         _Window = _Frame.OpenFunction(functionId);
         _Window.Show();
+        Wait(() => ((ValveSightModules.AlarmTemplate)_Window.Controls[0]).XducerMode == "Auto");
         return (T)_Window.Controls[0];
     }
 

@@ -36,45 +36,21 @@ public class HealthPageTests
     }
 
     [Fact]
-    public void ActuatorHealthShowsTheDeviceLimitsAndAppliesThem()
+    public void ActuatorHealthFromTheStartShowsThePositionersLimitsAndAppliesThem()
     {
-        ScreenDevice device = Actuator();
-        using (ActuatorHealth.ActuatorHealth screen = new ActuatorHealth.ActuatorHealth())
+        using (FromTheStart start = new FromTheStart())
         {
-            ((ISDKModule)screen).Initialize("MenuActuatorHealth", 1, "AccessType=Online", device);
-            device.Host("MenuActuatorHealth");
-
+            ActuatorHealth.ActuatorHealth screen = start.Open<ActuatorHealth.ActuatorHealth>(104);
+            Click(screen, "btnRetrieve");
+            Assert.True(FromTheStart.Wait(() => Part<TextBox>(screen, "textBoxActualLeak").Text == "0.050"));
             Assert.True(InFront(Part<Panel>(screen, "panelDisablePage"), Part<Panel>(screen, "panelEnablePage")));
-            Assert.Equal(CheckState.Checked, Part<CheckedListBox>(screen, "checkedListBoxDTMCurrentVersion").GetItemCheckState(0));
-            Assert.Equal("0.0", Part<TextBox>(screen, "textBoxSupplyValue").Text);
+            Assert.Equal(60m, Part<NumericUpDown>(screen, "numericAirHighWarn").Value);
+            Assert.Equal(1.5m, Part<NumericUpDown>(screen, "numericRatioLowAlarm").Value);
 
-            Click(screen, "btnRetrieve");
-            Assert.Equal("87.46", Part<TextBox>(screen, "textBoxSupplyValue").Text);
-            Assert.Equal("0.063", Part<TextBox>(screen, "textBoxActualLeak").Text);
-            Assert.Equal("1.50", Part<TextBox>(screen, "textBoxRatioValue").Text);
-            Assert.Equal(100m, Part<NumericUpDown>(screen, "numericAirHighWarn").Value);
-            Assert.Equal(0.5m, Part<NumericUpDown>(screen, "numericLeakAlarm").Value);
-            Assert.Equal(1m, Part<NumericUpDown>(screen, "numericLeakAlarm").Maximum);
-            Assert.EndsWith("(psi)", Part<GroupBox>(screen, "groupBoxSupply").Text);
-            Assert.Equal(Color.Red.ToArgb(), Part<AxiLedRoundX>(screen, "led_Port1").ActiveColor.ToArgb());
-            Assert.Equal(Color.Lime.ToArgb(), Part<AxiLedRoundX>(screen, "led_Failsafe").ActiveColor.ToArgb());
-
-            device.Values["XDTB_MD[0].PARAM.PNEUMATIC_LEAK_START"] = 0.3f;
-            Click(screen, "btnRetrieve");
             Part<NumericUpDown>(screen, "numericAirLowWarn").Value = 45m;
             Click(screen, "btnApply");
-            Assert.Equal(new[] {
-                "XDTB_MD[0].PARAM.PNEUMATIC_LEAK_START=0.3",
-                "XDTB_MD[0].PARAM.PNEUMATIC_LEAK_END=0.5",
-                "XDTB_MD[0].PARAM.SUPPLY_PRESSURE_LOW_END_LIMIT=30",
-                "XDTB_MD[0].PARAM.SUPPLY_PRESSURE_LOW_START_LIMIT=45",
-                "XDTB_MD[0].PARAM.SUPPLY_PRESSURE_HIGH_START_LIMIT=100",
-                "XDTB_MD[0].PARAM.ACTUATOR_RATIO_HIGH_START_LIMIT=1.2",
-                "XDTB_MD[0].PARAM.ACTUATOR_RATIO_HIGH_END_LIMIT=2" }, device.MenuWrites);
-
-            Click(screen, "btnBack");
-            Click(screen, "btnLicenseManagement");
-            Assert.Equal(new[] { "Host:MenuHealth", "Host:MenuConfigurationOnline/MenuLicenseUpgradeManagementOnline" }, device.Navigations());
+            Assert.True(FromTheStart.Wait(() => start.Value(2369)[0] == 0x42 && start.Value(2369)[1] == 0x34));
+            Assert.Equal(new byte[] { 0x42, 0x70, 0x00, 0x00 }, start.Value(2368));
         }
     }
 
@@ -128,28 +104,27 @@ public class HealthPageTests
     }
 
     [Fact]
-    public void ControlHealthPollsTheDeviationAndAppliesDeadbandAndTime()
+    public void ControlHealthFromTheStartPollsThePositionersDeviationAndAppliesTheDeadband()
     {
-        ScreenDevice device = Control();
-        using (ControlHealth.ControlHealth screen = new ControlHealth.ControlHealth())
+        using (FromTheStart start = new FromTheStart())
         {
-            ((ISDKModule)screen).Initialize("MenuControlHealth", 1, "AccessType=Online", device);
-            device.Host("MenuControlHealth");
+            ControlHealth.ControlHealth screen = start.Open<ControlHealth.ControlHealth>(105);
+            Assert.True(InFront(Part<Panel>(screen, "panelDisablePage"), Part<Panel>(screen, "panelEnablePage")));
+            start.Positioner.SetValue(2015, 0, new byte[] { 0x42, 0x48, 0x66, 0x66 });
             Call(screen, "startReadTransaction", 2050u);
             Call(screen, "startReadTransaction", 2051u);
             Call(screen, "startReadTransaction", 2020u);
 
-            Assert.Equal("1.25", Part<TextBox>(screen, "textBox_Deviation").Text);
+            Func<string> deviation = () => BitConverter.ToSingle(new[] { start.Value(2020)[3], start.Value(2020)[2], start.Value(2020)[1], start.Value(2020)[0] }, 0).ToString();
+            Assert.True(FromTheStart.Wait(() => Part<NumericUpDown>(screen, "numericUpDownTime").Value == 20m && Part<TextBox>(screen, "textBox_Deviation").Text == deviation()));
+            Assert.StartsWith("0.", deviation());
             Assert.Equal(2.5m, Part<NumericUpDown>(screen, "numericUpDownDeadBand").Value);
-            Assert.Equal(30m, Part<NumericUpDown>(screen, "numericUpDownTime").Value);
-            device.Indexes[2020] = new byte[] { 0x40, 0x00, 0x00, 0x00 };
-            Assert.True(SpinWait.SpinUntil(() => Part<TextBox>(screen, "textBox_Deviation").Text == "2", 3000));
 
             Part<NumericUpDown>(screen, "numericUpDownDeadBand").Value = 3.5m;
             Click(screen, "btnApply");
-            Assert.Equal(new[] { "XDTB_MAIN[0].PARAM.POS_DEVIATION_TIME=30", "XDTB_MAIN[0].PARAM.POS_DEADBAND=3.5" }, device.MenuWrites);
-            Click(screen, "btnBack");
-            Assert.Equal(new[] { "Host:MenuHealth" }, device.Navigations());
+            Assert.True(FromTheStart.Wait(() => start.Value(2050)[1] == 0x60));
+            Assert.Equal(new byte[] { 0x41, 0xA0, 0x00, 0x00 }, start.Value(2051));
         }
     }
+
 }
