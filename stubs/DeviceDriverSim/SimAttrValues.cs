@@ -41,9 +41,6 @@ namespace DeviceDriver
 	internal class SimSignedInteger4 : SimValue<int>, IAttrValueSignedInteger4 { public SimSignedInteger4(int value) : base(value) { } }
 	internal class SimEnum1 : SimValue<byte>, IAttrValueEnum1 { public SimEnum1(byte value) : base(value) { } }
 	internal class SimEnum2 : SimValue<ushort>, IAttrValueEnum2 { public SimEnum2(ushort value) : base(value) { } }
-	internal class SimBitEnum1 : SimValue<byte>, IAttrValueBitEnum1 { public SimBitEnum1(byte value) : base(value) { } }
-	internal class SimBitEnum2 : SimValue<ushort>, IAttrValueBitEnum2 { public SimBitEnum2(ushort value) : base(value) { } }
-	internal class SimBitEnum4 : SimValue<uint>, IAttrValueBitEnum4 { public SimBitEnum4(uint value) : base(value) { } }
 	internal class SimReal4 : SimValue<float>, IAttrValueReal4 { public SimReal4(float value) : base(value) { } }
 	internal class SimHandling : SimValue<eHandling>, IAttrValueHandling { public SimHandling(eHandling value) : base(value) { } }
 
@@ -169,17 +166,17 @@ namespace DeviceDriver
 		{
 			switch (_Type)
 			{
-				case "uint8": return typeof(IAttrValueUnsignedInteger1);
-				case "uint16": return typeof(IAttrValueUnsignedInteger2);
-				case "uint32": return typeof(IAttrValueUnsignedInteger4);
+				case "uint8":
+				case "bitenum1": return typeof(IAttrValueUnsignedInteger1);
+				case "uint16":
+				case "bitenum2": return typeof(IAttrValueUnsignedInteger2);
+				case "uint32":
+				case "bitenum4": return typeof(IAttrValueUnsignedInteger4);
 				case "int8": return typeof(IAttrValueSignedInteger1);
 				case "int16": return typeof(IAttrValueSignedInteger2);
 				case "int32": return typeof(IAttrValueSignedInteger4);
 				case "enum1": return typeof(IAttrValueEnum1);
 				case "enum2": return typeof(IAttrValueEnum2);
-				case "bitenum1": return typeof(IAttrValueBitEnum1);
-				case "bitenum2": return typeof(IAttrValueBitEnum2);
-				case "bitenum4": return typeof(IAttrValueBitEnum4);
 				case "float": return typeof(IAttrValueReal4);
 				default: return typeof(IParamValueStringVisible);
 			}

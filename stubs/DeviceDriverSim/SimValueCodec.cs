@@ -1,6 +1,7 @@
 // Stands in for the value handling of the native DD interpreter: converts variable values between the host's
 // types, the FF (big-endian) encoding of the device and the attribute values the driver hands out. A bit string
-// (bitenum1, bitenum2, bitenum4) goes over the bus as FF bit strings do: bits 0-7 in the first byte, each byte bit-reversed.
+// (bitenum1, bitenum2, bitenum4) goes over the bus as FF bit strings do: bits 0-7 in the first byte, each byte bit-reversed;
+// the host sees it as an unsigned number of its length.
 using System;
 using System.Globalization;
 using System.Text;
@@ -126,9 +127,9 @@ namespace DeviceDriver
 				case "int16": return new SimSignedInteger2((short)value);
 				case "int32": return new SimSignedInteger4((int)value);
 				case "float": return new SimReal4((float)value);
-				case "bitenum1": return new SimBitEnum1((byte)(uint)value);
-				case "bitenum2": return new SimBitEnum2((ushort)(uint)value);
-				case "bitenum4": return new SimBitEnum4((uint)value);
+				case "bitenum1": return new SimUnsignedInteger1((byte)(uint)value);
+				case "bitenum2": return new SimUnsignedInteger2((ushort)(uint)value);
+				case "bitenum4": return new SimUnsignedInteger4((uint)value);
 				default: return new SimStringVisible((string)value);
 			}
 		}
