@@ -39,7 +39,7 @@ namespace DeviceDriverDecorator.Tests
   </Elements>
   <Redefinitions><Menu_Mod id='XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU'><Items_Mod><Remove id_ref='XDTB_MAIN[0].PARAM.ACT_AREA'/></Items_Mod></Menu_Mod></Redefinitions>
   <Conditions>
-    <ConditionRoot name='kPa' expression='${XDTB_MAIN[0].PARAM.PRESSURE_UNITS} == 1133 AND ${XDTB_MAIN[0].PARAM.POS_DEADBAND} &lt; 2.5'>
+    <ConditionRoot name='kPa' expression='${XDTB_MAIN[0].PARAM.PRESSURE_UNITS} == 12 AND ${XDTB_MAIN[0].PARAM.POS_DEADBAND} &lt; 2.5'>
       <IF><ResultRef Id='1'/></IF><ELSE><ResultRef Id='2'/></ELSE>
     </ConditionRoot>
   </Conditions>
@@ -120,7 +120,7 @@ namespace DeviceDriverDecorator.Tests
             Assert.False(observed.Value);
 
             short unitsId = _Decorator.GetTLOId("XDTB_MAIN[0].PARAM.PRESSURE_UNITS");
-            _Decorator.ValueMenuItemSetValue(_Decorator.GetTLOAttributeId(unitsId, (short)eTLOAttribute.VALUE), eOnOfflineIdx.eOffline, (short)1133, null);
+            _Decorator.ValueMenuItemSetValue(_Decorator.GetTLOAttributeId(unitsId, (short)eTLOAttribute.VALUE), eOnOfflineIdx.eOffline, (short)12, null);
             Assert.True(observed.Value);
             Assert.True(((IAttrValueBoolean)visibility).GetValue());
         }
