@@ -256,6 +256,41 @@ namespace Start.Tests
 		}
 
 		[Fact]
+		public void MenuPagesAreHostedAtTheirMenusAndTheDiagnosticsPageSwitchesTheModeAndOpensItsChild()
+		{
+			_Frame.Start();
+			_Frame.GoOnline();
+			Form window = _Frame.OpenFunction(100);
+			window.Show();
+			ZenbeFen.GenericUI.Presentation.DtmUserInterfaceBase ui = (ZenbeFen.GenericUI.Presentation.DtmUserInterfaceBase)window.Controls[0];
+			WaitUntil(() => Find(window, "Act Area:") != null && ui.GuiLockLevel == 0);
+
+			string[] menus = { "MenuHealth", "MenuAlarm", "MenuCalibration", "MenuConfigurationOffline", "MenuConfigurationOnline", "MenuDiagnosticsOnline" };
+			Type[] pages = { typeof(HealthMainPage.HealthMainPage), typeof(AlarmMainPage.AlarmMainPage), typeof(Calibration.Calibration), typeof(Configuration.Configuration), typeof(Configuration.Configuration), typeof(DiagnosticsMainPage.DiagnosticsMainPage) };
+			for (int i = 0; i < menus.Length; i++)
+			{
+				ui.SendMessage(new ZenbeFen.GenericUI.Logic.Messages.GuiDtmNavigationAreaOpenMenuMessage(new ArrayList { menus[i] }));
+				Func<Control> shown = () => Find<TabControl>(window)?.SelectedTab == null ? null : Find<ValveSightModules.AlarmTemplate>(Find<TabControl>(window).SelectedTab);
+				WaitUntil(() => pages[i].IsInstanceOfType(shown()));
+				Assert.IsType(pages[i], shown());
+			}
+
+			DiagnosticsMainPage.DiagnosticsMainPage diagnostics = Find<DiagnosticsMainPage.DiagnosticsMainPage>(window);
+			TextBox mode = (TextBox)diagnostics.Controls.Find("ModeBlockTextBox", true)[0];
+			FieldInfo hostingGui = typeof(DiagnosticsMainPage.DiagnosticsMainPage).GetField("_HostingGuiSdkModuleID", BindingFlags.NonPublic | BindingFlags.Instance);
+			WaitUntil(() => hostingGui.GetValue(diagnostics) != null && diagnostics.Controls.Find("NVRAMWriteCyclesTextBox", true)[0].Text != string.Empty);
+			((Button)diagnostics.Controls.Find("buttonSwitchTransducerBlockMode", true)[0]).PerformClick();
+			WaitUntil(() => mode.Text == "Out Of Service");
+			Assert.Equal("Out Of Service", mode.Text);
+			Assert.Contains("FmsWrite 2005.1", _Channel.Services);
+
+			((Button)diagnostics.Controls.Find("btnStepSignature", true)[0]).PerformClick();
+			WaitUntil(() => Find<TabControl>(window).SelectedTab.Text == "Step Test");
+			Assert.Equal("Step Test", Find<TabControl>(window).SelectedTab.Text);
+			window.Close();
+		}
+
+		[Fact]
 		public void OpensAValveScreenInAWindow()
 		{
 			_Frame.Start();
