@@ -304,13 +304,21 @@ namespace Start.Tests
 			window.Close();
 		}
 
-		[Fact]
-		public void ValveScreenShowsTheTransducerBlockModeOfThePositioner()
+		[Theory]
+		[InlineData(129)]
+		[InlineData(102)]
+		[InlineData(103)]
+		[InlineData(109)]
+		[InlineData(111)]
+		[InlineData(116)]
+		[InlineData(125)]
+		[InlineData(127)]
+		public void ValveScreenShowsTheTransducerBlockModeOfThePositioner(int function)
 		{
 			_Frame.Start();
 			_Frame.GoOnline();
 
-			Form window = _Frame.OpenFunction(129);
+			Form window = _Frame.OpenFunction(function);
 			window.Show();
 			ValveSightModules.AlarmTemplate screen = (ValveSightModules.AlarmTemplate)window.Controls[0];
 			for (int i = 0; i < 100 && screen.XducerMode != "Auto"; i++)
