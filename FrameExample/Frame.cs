@@ -147,9 +147,21 @@ namespace FrameExample
 			return functions;
 		}
 
+		/// <summary>
+		/// Goes online; as a user would, opens nothing until the DTM has had the device identity (1010, 1011) it checks.
+		/// </summary>
 		public bool GoOnline()
 		{
-			return ((IDtmOnlineParameter)_Dtm).GoOnline() && WaitFor("online:True");
+			bool online = ((IDtmOnlineParameter)_Dtm).GoOnline() && WaitFor("online:True");
+			FFH1Device.FFH1Channel channel = _Channel as FFH1Device.FFH1Channel;
+			DateTime identified = DateTime.Now.AddMilliseconds(ReportTimeout);
+			while (DateTime.Now < identified)
+			{
+				identified = channel == null || Array.IndexOf(channel.Services, "FmsRead 1011") >= 0 && identified > DateTime.Now.AddMilliseconds(500) ? DateTime.Now.AddMilliseconds(500) : identified;
+				Thread.Sleep(20);
+				Application.DoEvents();
+			}
+			return online;
 		}
 
 		public bool GoOffline()
