@@ -40,13 +40,13 @@ namespace Iocomp.Classes
         private readonly List<T> items = new List<T>();
         private readonly Plot plot;
         internal PlotObjectCollection(Plot plot) { this.plot = plot; }
-        public int Count { get { return items.Count; } }
-        public T this[int index] { get { return items[index]; } }
-        public T this[string name] { get { return items.Find(i => string.Equals(i.Name, name, StringComparison.OrdinalIgnoreCase)); } }
-        public void Add(T item) { item.Plot = plot; items.Add(item); plot.UIInvalidate(); }
-        public void Remove(T item) { if (items.Remove(item)) { item.Plot = null; plot.UIInvalidate(); } }
-        public void Clear() { foreach (T item in items) item.Plot = null; items.Clear(); plot.UIInvalidate(); }
-        public IEnumerator<T> GetEnumerator() { return items.ToList().GetEnumerator(); }
+        public int Count { get { lock (items) return items.Count; } }
+        public T this[int index] { get { lock (items) return items[index]; } }
+        public T this[string name] { get { lock (items) return items.Find(i => string.Equals(i.Name, name, StringComparison.OrdinalIgnoreCase)); } }
+        public void Add(T item) { item.Plot = plot; lock (items) items.Add(item); plot.UIInvalidate(); }
+        public void Remove(T item) { bool removed; lock (items) removed = items.Remove(item); if (removed) { item.Plot = null; plot.UIInvalidate(); } }
+        public void Clear() { foreach (T item in this) item.Plot = null; lock (items) items.Clear(); plot.UIInvalidate(); }
+        public IEnumerator<T> GetEnumerator() { lock (items) return items.ToList().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
@@ -316,11 +316,12 @@ namespace Iocomp.Classes
     public class PlotDataCollection
     {
         private readonly List<PlotDataPoint> points = new List<PlotDataPoint>();
-        public int Count { get { return points.Count; } }
-        public PlotDataPoint this[int index] { get { return points[index]; } }
-        public void RemoveAt(int index) { points.RemoveAt(index); }
-        public void Clear() { points.Clear(); }
-        internal void Add(PlotDataPoint point) { points.Add(point); }
+        public int Count { get { lock (points) return points.Count; } }
+        public PlotDataPoint this[int index] { get { lock (points) return points[index]; } }
+        public void RemoveAt(int index) { lock (points) points.RemoveAt(index); }
+        public void Clear() { lock (points) points.Clear(); }
+        internal void Add(PlotDataPoint point) { lock (points) points.Add(point); }
+        internal PlotDataPoint[] ToArray() { lock (points) return points.ToArray(); }
     }
 
     /// <summary>A channel: its points, the axes it is drawn on, its trace pen and markers.</summary>
@@ -382,9 +383,8 @@ namespace Iocomp.Classes
                 using (Pen pen = Trace.CreatePen(Color))
                 {
                     Point? last = null;
-                    for (int i = 0; i < data.Count; i++)
+                    foreach (PlotDataPoint point in data.ToArray())
                     {
-                        PlotDataPoint point = data[i];
                         if (point.Null || point.Empty) { last = null; continue; }
                         var current = new Point(xAxis.ValueToPixels(point.X), yAxis.ValueToPixels(point.Y));
                         if (XYSwapped) current = new Point(current.Y, current.X);
@@ -399,9 +399,8 @@ namespace Iocomp.Classes
         protected virtual void DrawMarkers(PaintArgs p, PlotXAxis xAxis, PlotYAxis yAxis, PlotMarker markers)
         {
             if (!markers.Visible) return;
-            for (int i = 0; i < data.Count; i++)
+            foreach (PlotDataPoint point in data.ToArray())
             {
-                PlotDataPoint point = data[i];
                 if (point.Null || point.Empty) continue;
                 ((IPlotMarker)markers).Draw(p, xAxis.ValueToPixels(point.X), yAxis.ValueToPixels(point.Y));
             }
@@ -410,8 +409,8 @@ namespace Iocomp.Classes
         private double Extreme(Func<PlotDataPoint, double> value, Func<double, double, double> pick)
         {
             double result = double.NaN;
-            for (int i = 0; i < data.Count; i++)
-                if (!data[i].Null && !data[i].Empty) result = double.IsNaN(result) ? value(data[i]) : pick(result, value(data[i]));
+            foreach (PlotDataPoint point in data.ToArray())
+                if (!point.Null && !point.Empty) result = double.IsNaN(result) ? value(point) : pick(result, value(point));
             return double.IsNaN(result) ? 0 : result;
         }
     }

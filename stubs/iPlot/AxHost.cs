@@ -1,6 +1,7 @@
 // Stand-in for System.Windows.Forms.AxHost hosting Iocomp's iPlot ActiveX control: the AxiPlotX and
 // AxiXYPlotX wrappers derive from this class; GetOcx hands out the iPlot stand-in object and the
-// control draws its visible channels as lines over the data range, with the title and legend.
+// control draws its visible channels as lines over the data range, with the title and legend, under
+// the plot's lock.
 namespace AxiPlotLibrary
 {
     using System;
@@ -37,6 +38,14 @@ namespace AxiPlotLibrary
             {
                 return;
             }
+            lock (this.plot.Sync)
+            {
+                this.DrawPlot(g, r);
+            }
+        }
+
+        private void DrawPlot(Graphics g, Rectangle r)
+        {
             string title = this.plot["TitleText"] as string ?? string.Empty;
             TextRenderer.DrawText(g, title, this.Font, new Rectangle(r.X, r.Y, r.Width, 18), Color.Black, TextFormatFlags.HorizontalCenter);
             List<KeyValuePair<int, PlotObject>> channels = this.plot.Children("Channel")

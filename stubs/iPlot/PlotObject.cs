@@ -1,6 +1,7 @@
 // Stand-in for the COM objects of Iocomp's iPlot ActiveX control (the plot, its channels, axes,
 // toolbars and legends): a transparent proxy that casts to any iPlotLibrary interface, keeps what
 // is set, holds each channel's points and saves/loads a plot's data and properties in plain text.
+// The screens add data from their job threads: a plot's objects share one lock with its painting.
 namespace AxiPlotLibrary
 {
     using System;
@@ -17,15 +18,17 @@ namespace AxiPlotLibrary
     internal sealed class PlotObject : RealProxy, IRemotingTypeInfo
     {
         private readonly Control owner;
+        internal readonly object Sync;
         private readonly Dictionary<string, object> values = new Dictionary<string, object>();
         private readonly Dictionary<string, PlotObject> children = new Dictionary<string, PlotObject>();
 
         internal readonly List<double> X = new List<double>();
         internal readonly List<double> Y = new List<double>();
 
-        internal PlotObject(Control owner) : base(typeof(IPlotObject))
+        internal PlotObject(Control owner, object sync = null) : base(typeof(IPlotObject))
         {
             this.owner = owner;
+            this.Sync = sync ?? new object();
         }
 
         private interface IPlotObject
@@ -63,7 +66,7 @@ namespace AxiPlotLibrary
             PlotObject child;
             if (!this.children.TryGetValue(key, out child))
             {
-                child = new PlotObject(this.owner);
+                child = new PlotObject(this.owner, this.Sync);
                 this.children[key] = child;
             }
             return child;
@@ -100,10 +103,13 @@ namespace AxiPlotLibrary
             IMethodCallMessage call = (IMethodCallMessage)msg;
             MethodInfo method = (MethodInfo)call.MethodBase;
             object[] args = call.Args;
-            object result = method.DeclaringType == typeof(object)
-                ? (method.Name == "GetHashCode" ? this.GetHashCode() : method.Name == "Equals" ? (object)(args[0] == this.Proxy) : method.Name == "ToString" ? (object)this.TypeName : null)
-                : this.Call(method.Name, args, method.ReturnType);
-            return new ReturnMessage(Convert(result, method.ReturnType), args, args.Length, call.LogicalCallContext, call);
+            lock (this.Sync)
+            {
+                object result = method.DeclaringType == typeof(object)
+                    ? (method.Name == "GetHashCode" ? this.GetHashCode() : method.Name == "Equals" ? (object)(args[0] == this.Proxy) : method.Name == "ToString" ? (object)this.TypeName : null)
+                    : this.Call(method.Name, args, method.ReturnType);
+                return new ReturnMessage(Convert(result, method.ReturnType), args, args.Length, call.LogicalCallContext, call);
+            }
         }
 
         private object Call(string name, object[] args, Type returnType)
