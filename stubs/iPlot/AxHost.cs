@@ -29,7 +29,25 @@ namespace AxiPlotLibrary
             return this.plot.Proxy;
         }
 
-        protected override void OnPaint(PaintEventArgs e)
+        /// <summary>
+        /// The designer state; a state kept as the stand-in's properties text sets the plot's properties.
+        /// </summary>
+        [System.ComponentModel.Browsable(false)]
+        public new System.Windows.Forms.AxHost.State OcxState
+        {
+            get { return base.OcxState; }
+            set
+            {
+                base.OcxState = value;
+                if (value is PlotState)
+                {
+                    this.GetOcx();
+                    this.plot.LoadProperties(((PlotState)value).Lines);
+                }
+            }
+        }
+
+                protected override void OnPaint(PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             g.Clear(Color.White);

@@ -151,7 +151,7 @@ namespace AxiPlotLibrary
                 case "SaveDataToFile": this.SaveData((string)args[0]); return null;
                 case "LoadDataFromFile": this.LoadData((string)args[0]); this.Repaint(); return null;
                 case "SavePropertiesToFile": this.SaveProperties((string)args[0]); return null;
-                case "LoadPropertiesFromFile": this.LoadProperties((string)args[0]); this.Repaint(); return null;
+                case "LoadPropertiesFromFile": this.LoadProperties(File.ReadAllLines((string)args[0])); this.Repaint(); return null;
                 case "SaveImageToBitmap": this.SaveImage((string)args[0]); return null;
             }
             if (name.StartsWith("set_", StringComparison.Ordinal))
@@ -253,12 +253,11 @@ namespace AxiPlotLibrary
             File.WriteAllLines(fileName, new[] { "iPlot properties" }.Concat(this.Properties(string.Empty)));
         }
 
-        private void LoadProperties(string fileName)
+        internal void LoadProperties(string[] lines)
         {
-            string[] lines = File.ReadAllLines(fileName);
             if (lines.Length == 0 || lines[0] != "iPlot properties")
             {
-                throw new IOException("Not an iPlot properties file: " + fileName);
+                throw new IOException("Not iPlot properties");
             }
             foreach (string line in lines.Skip(1))
             {
