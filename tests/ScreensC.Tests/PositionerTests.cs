@@ -48,6 +48,8 @@ public class PositionerTests
         {
             frame.Channel.Device.SetValue(2313, 0, new byte[] { 3 });
             Control screen = frame.Open(108);
+            Assert.True(Until(() => ((string)Field(screen, "s_ciActFailAction")).Length > 0));
+            Click(screen, "buttonApply");
             Assert.True(Until(() => Part<Button>(screen, "buttonNext").Enabled));
             Click(screen, "buttonNext");
             Assert.True(Until(() => Part<Button>(screen, "buttonStart").Enabled));
