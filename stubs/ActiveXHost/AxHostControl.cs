@@ -17,6 +17,7 @@
 // - Painting is plain: Led -> filled circle, Switch -> toggle, gauges (Position) -> bar with the
 //   value, anything else -> its Value/Text/Caption as text, a Picture as the image.
 // - OcxState (the designer's saved OLE properties) and ContainingControl are kept, not read.
+// - Invalidated from another thread, the control notes the area to repaint on its own thread.
 namespace ActiveXHost
 {
     using System;
@@ -97,6 +98,20 @@ namespace ActiveXHost
         {
             this.initializing = false;
             this.Invalidate();
+        }
+
+        /// <summary>
+        /// The screens change these controls from their job threads too: Mono keeps the area to repaint in a region
+        /// the painting thread uses, so it is added to on the control's own thread.
+        /// </summary>
+        protected override void OnInvalidated(InvalidateEventArgs e)
+        {
+            if (this.InvokeRequired && this.IsHandleCreated)
+            {
+                this.BeginInvoke(new MethodInvoker(delegate { base.OnInvalidated(e); }));
+                return;
+            }
+            base.OnInvalidated(e);
         }
 
         public static Color GetColorFromOleColor(uint color)
