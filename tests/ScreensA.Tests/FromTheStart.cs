@@ -24,7 +24,7 @@ public class FromTheStart : IDisposable
     {
         _Window = _Frame.OpenFunction(functionId);
         _Window.Show();
-        Wait(() => ((ValveSightModules.AlarmTemplate)_Window.Controls[0]).XducerMode == "Auto");
+        Wait(() => _Window.Controls.Count > 0 && ((ValveSightModules.AlarmTemplate)_Window.Controls[0]).XducerMode == "Auto");
         return (T)_Window.Controls[0];
     }
 

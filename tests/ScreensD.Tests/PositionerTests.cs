@@ -40,7 +40,7 @@ public class PositionerTests
             Part<NumericUpDown>(screen, "TextBoxDuration").Value = 20;
             Part<CheckBox>(screen, "cbBiDirectional").Checked = true;
             Click(screen, "StartButton");
-            Assert.True(Until(() => frame.Read(2101)[3] == 2 && Part<Button>(screen, "StartButton").Enabled));
+            Assert.True(Until(() => frame.Read(2101)[1] == 2 && Part<Button>(screen, "StartButton").Enabled));
 
             // Opening 46 in2 x (8 to 20 psi + 1.5 psi) over 18 to 82 %, closing 2 x 69 lbf less.
             AxiXYPlotX plot = Part<AxiXYPlotX>(screen, "axiXYPlotX1");
