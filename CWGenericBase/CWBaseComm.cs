@@ -112,14 +112,18 @@ namespace CWGenericBase
 			{
 				return;
 			}
-			_ConnectInvokeId = null;
 			BaseCommConnectInfo connectInfo = new BaseCommConnectInfo(null, invokeId);
-			if (!_XMLConverter.ConvertConnectResponse(response, ref connectInfo))
+			bool bConnected = _XMLConverter.ConvertConnectResponse(response, ref connectInfo);
+			lock (_Sync)
+			{
+				_ConnectInvokeId = null;
+				_CommRef = bConnected ? connectInfo.CommRef : null;
+			}
+			if (!bConnected)
 			{
 				_DTMModule.ChangeState(FDT_STATE.COMMUNICATIONSET);
 				return;
 			}
-			_CommRef = connectInfo.CommRef;
 			_iFailedTransactions = 0;
 			_DTMModule.ChangeState(FDT_STATE.ONLINE_VALIDATING);
 			OnConnected();

@@ -154,10 +154,15 @@ namespace FrameExample
 		{
 			bool online = ((IDtmOnlineParameter)_Dtm).GoOnline() && WaitFor("online:True");
 			FFH1Device.FFH1Channel channel = _Channel as FFH1Device.FFH1Channel;
-			DateTime identified = DateTime.Now.AddMilliseconds(ReportTimeout);
-			while (DateTime.Now < identified)
+			DateTime end = DateTime.Now.AddMilliseconds(ReportTimeout);
+			bool bIdentityRead = false;
+			while (DateTime.Now < end)
 			{
-				identified = channel == null || Array.IndexOf(channel.Services, "FmsRead 1011") >= 0 && identified > DateTime.Now.AddMilliseconds(500) ? DateTime.Now.AddMilliseconds(500) : identified;
+				if (!bIdentityRead && (channel == null || Array.IndexOf(channel.Services, "FmsRead 1011") >= 0))
+				{
+					bIdentityRead = true;
+					end = DateTime.Now.AddMilliseconds(500);
+				}
 				Thread.Sleep(20);
 				Application.DoEvents();
 			}
