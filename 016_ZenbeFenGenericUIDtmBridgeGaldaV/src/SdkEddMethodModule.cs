@@ -1143,7 +1143,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo
 			bool IDisposedProperty.IsDisposed {get {return IsDisposed;}}
 
 			// Without COM the module is not created in the host's apartment: calls are marshalled to the thread of the
-			// host's open windows, where the method form then opens; while none is open they run on the calling thread.
+			// host's open windows, where the method form then opens; while none is open, to this form's own thread.
 			private ISynchronizeInvoke HostThread {
 				get {
 					foreach (Form form in Application.OpenForms) {
@@ -1153,10 +1153,10 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo
 					return null;
 				}
 			}
-			bool ISynchronizeInvoke.InvokeRequired { get { return HostThread != null && HostThread.InvokeRequired; } }
-			IAsyncResult ISynchronizeInvoke.BeginInvoke(Delegate method, object[] args) { return HostThread.BeginInvoke(method, args); }
-			object ISynchronizeInvoke.EndInvoke(IAsyncResult result) { return HostThread.EndInvoke(result); }
-			object ISynchronizeInvoke.Invoke(Delegate method, object[] args) { return HostThread.Invoke(method, args); }
+			bool ISynchronizeInvoke.InvokeRequired { get { return HostThread != null ? HostThread.InvokeRequired : InvokeRequired; } }
+			IAsyncResult ISynchronizeInvoke.BeginInvoke(Delegate method, object[] args) { return HostThread != null ? HostThread.BeginInvoke(method, args) : BeginInvoke(method, args); }
+			object ISynchronizeInvoke.EndInvoke(IAsyncResult result) { return HostThread != null ? HostThread.EndInvoke(result) : EndInvoke(result); }
+			object ISynchronizeInvoke.Invoke(Delegate method, object[] args) { return HostThread != null ? HostThread.Invoke(method, args) : Invoke(method, args); }
 		}
 
 		/// <summary>
