@@ -1,12 +1,14 @@
 using System;
 using System.Collections;
 using System.Threading;
+using System.Windows.Forms;
 
 namespace ZenbeFen.JobManager
 {
 	/// <summary>
 	/// Runs queued jobs one after another on a background thread, the highest priority first and
-	/// jobs of equal priority in the order they were queued.
+	/// jobs of equal priority in the order they were queued. The job manager of a control, created on
+	/// the control's UI thread, runs them on that thread instead.
 	/// </summary>
 	public class clsJobManager
 	{
@@ -15,6 +17,7 @@ namespace ZenbeFen.JobManager
 		private readonly string _strName;
 		private readonly ArrayList _Queue = new ArrayList();
 		private Thread _Worker;
+		private readonly SynchronizationContext _UIContext;
 
 		/// <param name="bSynchronous">Run every job at once on the thread that queues it.</param>
 		/// <param name="iIdleTimeout">Milliseconds the worker thread waits for a new job before it ends; -1 waits forever.</param>
@@ -25,6 +28,7 @@ namespace ZenbeFen.JobManager
 			_bSynchronous = bSynchronous;
 			_iIdleTimeout = iIdleTimeout;
 			_strName = string.Format("clsJobManager {0} ({1})", ownerType, strAssemblyName);
+			_UIContext = typeof(Control).IsAssignableFrom(ownerType) ? SynchronizationContext.Current as WindowsFormsSynchronizationContext : null;
 		}
 
 		public void QueueJob(clsAsyncJob job)
@@ -43,7 +47,11 @@ namespace ZenbeFen.JobManager
 			lock (_Queue)
 			{
 				_Queue.Add(job);
-				if (_Worker == null)
+				if (_UIContext != null)
+				{
+					_UIContext.Post(delegate { RunNext(); }, null);
+				}
+				else if (_Worker == null)
 				{
 					_Worker = new Thread(new ThreadStart(Work));
 					_Worker.Name = _strName;
@@ -61,7 +69,6 @@ namespace ZenbeFen.JobManager
 		{
 			while (true)
 			{
-				clsAsyncJob job = null;
 				lock (_Queue)
 				{
 					while (_Queue.Count == 0)
@@ -72,17 +79,26 @@ namespace ZenbeFen.JobManager
 							return;
 						}
 					}
-					foreach (clsAsyncJob queued in _Queue)
-					{
-						if (job == null || queued.Priority < job.Priority)
-						{
-							job = queued;
-						}
-					}
-					_Queue.Remove(job);
 				}
-				job.Execute(false);
+				RunNext();
 			}
+		}
+
+		private void RunNext()
+		{
+			clsAsyncJob job = null;
+			lock (_Queue)
+			{
+				foreach (clsAsyncJob queued in _Queue)
+				{
+					if (job == null || queued.Priority < job.Priority)
+					{
+						job = queued;
+					}
+				}
+				_Queue.Remove(job);
+			}
+			job.Execute(false);
 		}
 	}
 }
