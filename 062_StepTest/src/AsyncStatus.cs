@@ -4,7 +4,7 @@ using SDKTYPELIBLib;
 namespace StepTest;
 
 /// <summary>
-/// Status of one FMS transaction: a completed read goes back to the StepTest page that issued it.
+/// Status of one FMS transaction: a completed read goes back to the StepTest page that issued it, on the page's thread.
 /// </summary>
 public class AsyncStatus : ISDKAsyncStatus
 {
@@ -30,7 +30,12 @@ public class AsyncStatus : ISDKAsyncStatus
             _Status = value;
             if (_Status == enumSDKAsyncStatus.eSDKSts_Completed && _parent != null && OwnerData is SDKFFFmsReadIndexRequestObject)
             {
-                _parent.updatedVariable((SDKFFFmsReadIndexRequestObject)OwnerData, WorkerData);
+                SDKFFFmsReadIndexRequestObject read = (SDKFFFmsReadIndexRequestObject)OwnerData;
+                object data = WorkerData;
+                if (_parent.InvokeRequired)
+                    _parent.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate { _parent.updatedVariable(read, data); });
+                else
+                    _parent.updatedVariable(read, data);
             }
         }
     }
