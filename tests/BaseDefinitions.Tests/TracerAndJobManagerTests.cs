@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
 using SolriLix;
 using Xunit;
 using ZenbeFen.JobManager;
@@ -65,6 +66,34 @@ namespace BaseDefinitions.Tests
             Assert.Equal(new[] { "blocker", "first", "refused", "progress" }, order.ToArray());
             Assert.Equal(enumStatus.DONE, first.Status);
             Assert.Equal(enumStatus.ERROR, refused.Status);
+        }
+
+        [Fact]
+        public void clsJobManager_OfAControlRunsItsJobsOnTheThreadThatMadeIt()
+        {
+            using (Control screen = new Control())
+            {
+                Thread ui = Thread.CurrentThread;
+                clsJobManager manager = new clsJobManager(false, -1, screen.GetType(), "tests");
+                List<string> order = new List<string>();
+                delAsyncJobExecute executor = delegate(clsAsyncJob job, bool bSynchronous)
+                {
+                    order.Add(Thread.CurrentThread == ui ? job.JobTypeDescription : "elsewhere");
+                    return true;
+                };
+                Thread observer = new Thread(delegate()
+                {
+                    manager.QueueJob(new clsAsyncJob(enumPriority.LOW, 0, "progress", executor));
+                    manager.QueueJob(new clsAsyncJob(0, "update", executor));
+                });
+                observer.Start();
+                observer.Join();
+                Thread.Sleep(100);
+                Assert.Empty(order);
+
+                Assert.True(SpinWait.SpinUntil(delegate { Application.DoEvents(); return order.Count == 2; }, 5000));
+                Assert.Equal(new[] { "update", "progress" }, order.ToArray());
+            }
         }
 
         [Fact]
