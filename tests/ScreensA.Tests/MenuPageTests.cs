@@ -90,7 +90,7 @@ public class MenuPageTests
             ((ISDKModule)screen).Initialize("MenuAlarmStatus", 1, "AccessType=Online", device);
 
             AxiEditX alarm = Part<AxiEditX>(screen, "axiEditActiveIndicator");
-            Assert.True(SpinWait.SpinUntil(() => alarm.Value == "40 - Supply Pressure Low Alarm", 5000));
+            Assert.True(FromTheStart.Wait(() => alarm.Value == "40 - Supply Pressure Low Alarm"));
             Assert.Same(screen, device.Client);
         }
     }

@@ -23,7 +23,7 @@ public class PageScreensTests
         {
             ((ISDKModule)screen).Initialize(page.Name, 1, "AccessType=Online", host);
 
-            Assert.True(SpinWait.SpinUntil(() => screen.XducerMode == "Auto" && screen.DeviceTagID == "PV-101", 5000));
+            Assert.True(SpinWait.SpinUntil(() => { Application.DoEvents(); return screen.XducerMode == "Auto" && screen.DeviceTagID == "PV-101"; }, 5000));
             Assert.Equal(new uint[] { 2313, 2107, 2169 }, host.Reads);
             Assert.Equal(enabledAtLowestTier, screen.Enabled);
         }

@@ -58,8 +58,9 @@ public class PositionerTests
     {
         using (PositionerFrame frame = new PositionerFrame(0x08))
         {
+            frame.Channel.Device.SetValue(2059, 0, Float(2));
             Control screen = frame.Open(121);
-            Assert.True(Until(() => BlockMode(screen) == 0x08));
+            Assert.True(Until(() => BlockMode(screen) == 0x08 && Part<NumericUpDown>(screen, "SampleTimeTextBox").Value == 2));
             Part<NumericUpDown>(screen, "SigStartTextBox").Value = 30;
             Part<NumericUpDown>(screen, "SigStopTextBox").Value = 70;
             Part<NumericUpDown>(screen, "SampleTimeTextBox").Value = 3;

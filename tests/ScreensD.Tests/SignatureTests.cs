@@ -19,8 +19,8 @@ public class SignatureTests
 
     private static void WaitFor(Func<bool> done, int milliseconds)
     {
-        Assert.True(SpinWait.SpinUntil(done, milliseconds));
-        Thread.Sleep(300);
+        Assert.True(SpinWait.SpinUntil(() => { Application.DoEvents(); return done(); }, milliseconds));
+        SpinWait.SpinUntil(() => { Application.DoEvents(); return false; }, 300);
     }
 
     // The channel names the plot's designer state gave; the stand-in plot reads no OcxState.
@@ -74,6 +74,7 @@ public class SignatureTests
             Name(plot, 21, "ThrustOpen");
             Name(plot, 22, "ThrustClose");
             Part<CheckBox>(screen, "cbBiDirectional").Checked = true;
+            WaitFor(() => Field<byte>(screen, "_blockMode") == 0x80, 5000);
             Click(screen, "StartButton");
             WaitFor(() => File.Exists(temp), 30000);
 
@@ -113,6 +114,7 @@ public class SignatureTests
         using (RampTest.RampTest screen = new RampTest.RampTest())
         {
             ((ISDKModule)screen).Initialize("MenuRampTest", 1, "AccessType=Online", device);
+            WaitFor(() => Field<byte>(screen, "_blockMode") == 0x80, 5000);
             Click(screen, "StartButton");
             Assert.Single(device.Questions);
             Assert.Empty(device.FmsWrites);

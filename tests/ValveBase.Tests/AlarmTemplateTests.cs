@@ -39,7 +39,7 @@ public class AlarmTemplateTests
             ((ISDKModule)screen).Initialize("MenuAlarm", 1, "AccessType=Online", device);
 
             AxiEditX alarm = Part<AxiEditX>(screen, "axiEditActiveIndicator");
-            Assert.True(SpinWait.SpinUntil(() => alarm.Value == "40 - Supply Pressure Low Alarm", 5000));
+            Assert.True(SpinWait.SpinUntil(() => { Application.DoEvents(); return alarm.Value == "40 - Supply Pressure Low Alarm"; }, 5000));
             Assert.Equal("Auto", screen.XducerMode);
             Assert.Equal("PV-101", screen.DeviceTagID);
             Assert.True(Config.bOnline);
@@ -87,7 +87,7 @@ public class AlarmTemplateTests
         {
             ((ISDKModule)screen).Initialize("MenuAlarm", 1, "AccessType=Offline", device);
 
-            Assert.True(SpinWait.SpinUntil(() => Part<AxiEditX>(screen, "axiEditActiveIndicator").Value == "Offline", 5000));
+            Assert.True(SpinWait.SpinUntil(() => { Application.DoEvents(); return Part<AxiEditX>(screen, "axiEditActiveIndicator").Value == "Offline"; }, 5000));
             Assert.False(Config.bOnline);
             Assert.Empty(device.Reads);
             Assert.Null(device.Client);
@@ -111,7 +111,7 @@ public class AlarmTemplateTests
         {
             ((ISDKModule)screen).Initialize("MenuAlarm", 1, "AccessType=Online", device);
 
-            Assert.True(SpinWait.SpinUntil(() => AlarmTemplate.enable[StatusBit.POSITIONER_STATUS] == 0xFB, 5000));
+            Assert.True(SpinWait.SpinUntil(() => { Application.DoEvents(); return AlarmTemplate.enable[StatusBit.POSITIONER_STATUS] == 0xFB; }, 5000));
             StatusBit deviation = AlarmTemplate.statusBits[StatusBit.POSITIONER_STATUS, StatusBit.psPOSITION_DEVIATION_ALARM];
             StatusBit lower = AlarmTemplate.statusBits[StatusBit.POSITIONER_STATUS, StatusBit.psSOFT_STOP_LOWER_LIMIT];
             StatusBit upper = AlarmTemplate.statusBits[StatusBit.POSITIONER_STATUS, StatusBit.psSOFT_STOP_UPPER_LIMIT];
