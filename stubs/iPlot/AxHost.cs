@@ -47,7 +47,7 @@ namespace AxiPlotLibrary
             }
         }
 
-                protected override void OnPaint(PaintEventArgs e)
+        protected override void OnPaint(PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             g.Clear(Color.White);

@@ -16,8 +16,6 @@ public class FromTheStart : IDisposable
         _Frame = new Frame(channel);
         _Frame.Start();
         _Frame.GoOnline();
-        Wait(() => Array.IndexOf(channel.Services, "FmsRead 1011") >= 0);
-        System.Threading.Thread.Sleep(500);
     }
 
     public T Open<T>(int functionId) where T : Control
