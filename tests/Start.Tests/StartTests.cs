@@ -256,7 +256,7 @@ namespace Start.Tests
 		}
 
 		[Fact]
-		public void MenuPagesAreHostedAtTheirMenusAndTheDiagnosticsPageSwitchesTheModeAndOpensItsChild()
+		public void MenuPagesAreHostedAtTheirMenusAndTheDiagnosticsPageSwitchesTheModeAndOpensItsChildWhichReturnsThere()
 		{
 			_Frame.Start();
 			_Frame.GoOnline();
@@ -287,6 +287,12 @@ namespace Start.Tests
 			((Button)diagnostics.Controls.Find("btnStepSignature", true)[0]).PerformClick();
 			WaitUntil(() => Find<TabControl>(window).SelectedTab.Text == "Step Test");
 			Assert.Equal("Step Test", Find<TabControl>(window).SelectedTab.Text);
+
+			StepTest.StepTest stepTest = Find<StepTest.StepTest>(window);
+			WaitUntil(() => typeof(StepTest.StepTest).GetField("_HostingGuiSdkModuleID", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(stepTest) != null);
+			((Button)stepTest.Controls.Find("buttonBack", true)[0]).PerformClick();
+			WaitUntil(() => Find<TabControl>(window).SelectedTab.Text == "Diagnostics");
+			Assert.IsType<DiagnosticsMainPage.DiagnosticsMainPage>(Find<ValveSightModules.AlarmTemplate>(Find<TabControl>(window).SelectedTab));
 			window.Close();
 		}
 
