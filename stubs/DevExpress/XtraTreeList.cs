@@ -315,6 +315,7 @@ namespace DevExpress.XtraTreeList.Nodes
 {
     using System.Collections;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Windows.Forms;
     using DevExpress.XtraTreeList.Columns;
 
@@ -322,6 +323,7 @@ namespace DevExpress.XtraTreeList.Nodes
     public class TreeListNode
     {
         private readonly Dictionary<TreeListColumn, object> values = new Dictionary<TreeListColumn, object>();
+        private bool visible = true;
 
         internal TreeListNode(int id, TreeList treeList, TreeListNode parent)
         {
@@ -338,7 +340,7 @@ namespace DevExpress.XtraTreeList.Nodes
         public bool HasChildren { get { return Nodes.Count > 0; } }
         public bool Selected { get { return TreeNode.IsSelected; } set { if (value) TreeList.SelectedNode = TreeNode; } }
         public bool Focused { get { return TreeNode.IsSelected && TreeList.Focused; } }
-        public bool Visible { get; set; } = true;
+        public bool Visible { get { return visible; } set { if (visible != value) { visible = value; Owner.Show(this); } } }
         public int StateImageIndex { get { return TreeNode.StateImageIndex; } set { TreeNode.StateImageIndex = value; } }
         public bool Expanded { get { return TreeNode.IsExpanded; } set { if (value) TreeNode.Expand(); else TreeNode.Collapse(); } }
         internal TreeNode TreeNode { get; private set; }
@@ -377,9 +379,16 @@ namespace DevExpress.XtraTreeList.Nodes
         internal void AddNode(TreeListNode node)
         {
             list.Add(node);
-            TreeNodeCollection target = owner == null ? ((TreeView)treeList).Nodes : owner.TreeNode.Nodes;
-            target.Add(node.TreeNode);
+            Show(node);
             treeList.RefreshNode(node);
+        }
+
+        // A hidden node's TreeNode leaves the tree; shown again, it goes back after its visible elder siblings.
+        internal void Show(TreeListNode node)
+        {
+            node.TreeNode.Remove();
+            if (node.Visible)
+                (owner == null ? ((TreeView)treeList).Nodes : owner.TreeNode.Nodes).Insert(list.TakeWhile(n => n != node).Count(n => n.Visible), node.TreeNode);
         }
 
         internal void RemoveNode(TreeListNode node)

@@ -203,6 +203,9 @@ namespace Start.Tests
 			}
 			Assert.NotEmpty(root.ChildItems);
 			Assert.NotNull(Find(window, "Act Area:"));
+			TreeView tree = Find<TreeView>(window);
+			TreeNode health = tree.Nodes[0].Nodes.Cast<TreeNode>().First(node => node.Text.Trim() == "Health");
+			Assert.Equal(new[] { "Valve Health", "Positioner Health", "Actuator Health", "Control Health" }, health.Nodes.Cast<TreeNode>().Select(node => node.Text.Trim()));
 			window.Close();
 		}
 
