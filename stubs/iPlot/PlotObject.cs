@@ -280,7 +280,10 @@ namespace AxiPlotLibrary
             using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Math.Max(1, this.owner.Width), Math.Max(1, this.owner.Height)))
             {
                 this.owner.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, bitmap.Width, bitmap.Height));
-                bitmap.Save(fileName, System.Drawing.Imaging.ImageFormat.Bmp);
+                using (Stream stream = File.Create(fileName))
+                {
+                    bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Bmp);
+                }
             }
         }
 

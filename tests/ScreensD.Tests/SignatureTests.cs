@@ -98,12 +98,14 @@ public class SignatureTests
             ClickWithFile(screen, "btnFile2", saved);
             Assert.Equal("10.00", Part<Control>(screen, "txtStartPosition2Compare").Text);
             Assert.Equal(416, Part<AxiXYPlotX>(screen, "axiXYPlotXCompare").get_Channel(25).Count);
+            Assert.False(Part<AxiXYPlotX>(screen, "axiXYPlotXCompare").get_Channel(49).Visible);
             Assert.NotEqual(System.Drawing.Color.Red, Part<Label>(screen, "lblStartPositionCompare").ForeColor);
 
             Click(screen, "buttonPrint");
             C1Report report = Field<C1Report>(screen, "c1Report1");
             Assert.Equal("90", report.Fields["StopPosn"].Text);
             Assert.Equal("55.00", report.Fields["Spring2Value"].Text);
+            Assert.True(File.Exists((string)report.Fields["RampGrph"].Picture));
         }
     }
 
