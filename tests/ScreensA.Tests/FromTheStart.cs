@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using CWGenericBase;
 using FFH1Device;
 using FrameExample;
-using ZenbeFen.JobManager;
 
 // A valve screen opened from the start, as the example frame opens it: the DTM online with the simulated positioner behind the channel.
 public class FromTheStart : IDisposable
@@ -23,10 +21,6 @@ public class FromTheStart : IDisposable
     public T Open<T>(int functionId) where T : Control
     {
         _Window = _Frame.OpenFunction(functionId);
-        // 066 starts the screen by a job on the DTM's job thread: a job queued after it runs once the screen's Initialize is done.
-        bool started = false;
-        ((CWBaseDTM)_Frame.Dtm).JobManager.QueueJob(new clsAsyncJob(0, "Started", delegate { return started = true; }));
-        Wait(() => started);
         _Window.Show();
         Wait(() => _Window.Controls.Count > 0 && ((ValveSightModules.AlarmTemplate)_Window.Controls[0]).XducerMode == "Auto");
         return (T)_Window.Controls[0];
