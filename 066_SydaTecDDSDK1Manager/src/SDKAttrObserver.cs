@@ -930,7 +930,12 @@ namespace SydaTec.DDSDK1Manager
                         oNewValue);
                 }
 
-                moduleData.pModuleCB.Update(moduleData.hCallback, oNewValue);
+                // A control is an apartment-threaded object: its callback runs on the control's own thread, as COM marshals it.
+                System.Windows.Forms.Control control = moduleData.pModuleCB as System.Windows.Forms.Control;
+                if (control != null && control.InvokeRequired)
+                    control.BeginInvoke(new Action(() => moduleData.pModuleCB.Update(moduleData.hCallback, oNewValue)));
+                else
+                    moduleData.pModuleCB.Update(moduleData.hCallback, oNewValue);
 
                 if (this.Tracer != null && this.Tracer.CheckTraceLevel(TRACE_MODULE.TM_DDSDKMGR, TRACE_LEVEL.TL_TRACE2))
                 {
