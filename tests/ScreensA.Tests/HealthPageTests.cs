@@ -9,27 +9,6 @@ using static ScreenDevice;
 
 public class HealthPageTests
 {
-    private static ScreenDevice Actuator()
-    {
-        ScreenDevice device = new ScreenDevice();
-        device.Values["XDTB_MAIN[0].PARAM.PRESSURE_SUPPLY"] = 87.456f;
-        device.Values["XDTB_MD[0].PARAM.SUPPLY_PRESSURE_HIGH_START_LIMIT"] = 100f;
-        device.Values["XDTB_MD[0].PARAM.SUPPLY_PRESSURE_LOW_START_LIMIT"] = 40f;
-        device.Values["XDTB_MD[0].PARAM.SUPPLY_PRESSURE_LOW_END_LIMIT"] = 30f;
-        device.Values["XDTB_MD[0].PARAM.PNEUMATIC_LEAK"] = 0.0625f;
-        device.Values["XDTB_MD[0].PARAM.PNEUMATIC_LEAK_START"] = 0.2f;
-        device.Values["XDTB_MD[0].PARAM.PNEUMATIC_LEAK_END"] = 0.5f;
-        device.Values["XDTB_MD[0].PARAM.ACTUATOR_RATIO"] = 1.5f;
-        device.Values["XDTB_MD[0].PARAM.ACTUATOR_RATIO_HIGH_START_LIMIT"] = 1.2f;
-        device.Values["XDTB_MD[0].PARAM.ACTUATOR_RATIO_HIGH_END_LIMIT"] = 2f;
-        device.Values["XDTB_MAIN[0].PARAM.PRESSURE_UNITS"] = (byte)6;
-        device.Values["XDTB_MAIN[0].PARAM.PRESSURE_UNITS/" + enumSDKStdAttributeObserver.STD_OBSERVER_ATTR_ENUM_TXT] = new[] { "6:psi", "7:bar" };
-        device.Values["XDTB_MAIN[0].PARAM.PRESSURE_SUPPLY_CAL_REF"] = 90f;
-        device.Values["XDTB_TECH[0].PARAM.PRESSURE_STATUS"] = (byte)0x08;
-        device.Values["XDTB_MD[0].PARAM.MECHANICAL_STATUS"] = (byte)0x00;
-        return device;
-    }
-
     private static bool InFront(Control front, Control back)
     {
         return front.Parent.Controls.GetChildIndex(front) < back.Parent.Controls.GetChildIndex(back);
@@ -55,23 +34,20 @@ public class HealthPageTests
     }
 
     [Fact]
-    public void ActuatorHealthKeepsLimitsInsideTheirRange()
+    public void ActuatorHealthFromTheStartKeepsEnteredLimitsInsideTheirRange()
     {
-        ScreenDevice device = Actuator();
-        device.Values["XDTB_MD[0].PARAM.PNEUMATIC_LEAK_END"] = 150f;
-        using (ActuatorHealth.ActuatorHealth screen = new ActuatorHealth.ActuatorHealth())
+        using (FromTheStart start = new FromTheStart())
         {
-            ((ISDKModule)screen).Initialize("MenuActuatorHealth", 1, "AccessType=Online", device);
+            ActuatorHealth.ActuatorHealth screen = start.Open<ActuatorHealth.ActuatorHealth>(104);
             Click(screen, "btnRetrieve");
-            NumericUpDown alarm = Part<NumericUpDown>(screen, "numericLeakAlarm");
-            NumericUpDown warning = Part<NumericUpDown>(screen, "numericLeakWarning");
-            Assert.Equal(0m, alarm.Value);
+            Assert.True(FromTheStart.Wait(() => Part<NumericUpDown>(screen, "numericLeakAlarm").Maximum == 1m && Part<NumericUpDown>(screen, "numericRatioHighAlarm").Value == 2m));
 
-            alarm.Value = 0.5m;
-            warning.Value = 0.8m;
-            Assert.Equal(0.5m, warning.Value);
-            alarm.Value = 0.3m;
-            Assert.Equal(0.5m, alarm.Value);
+            Part<NumericUpDown>(screen, "numericLeakAlarm").Text = "5";
+            Part<NumericUpDown>(screen, "numericRatioHighAlarm").Text = "1";
+            Click(screen, "btnApply");
+            Assert.True(FromTheStart.Wait(() => start.Value(2329)[0] != 0x40));
+            Assert.Equal(new byte[] { 0x3F, 0xC0, 0x00, 0x00 }, start.Value(2329));
+            Assert.Equal(new byte[] { 0x3F, 0x80, 0x00, 0x00 }, start.Value(2354));
         }
     }
 
