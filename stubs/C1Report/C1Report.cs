@@ -145,7 +145,7 @@ namespace C1.Win.C1Report
                     {
                         graphics.DrawImage(image, bounds);
                     }
-                    graphics.DrawString(field.Calculated ? Evaluate(field.Text, page + 1) : field.Text, font, Brushes.Black, bounds);
+                    graphics.DrawString(field.Calculated ? Evaluate(field.Text, page + 1) : field.Text, font, Brushes.Black, bounds.Location);
                 }
             }
         }
