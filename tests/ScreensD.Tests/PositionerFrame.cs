@@ -17,7 +17,7 @@ public sealed class PositionerFrame : IDisposable
 
     public PositionerFrame(byte mode)
     {
-        Channel.Device.Write(FFH1Positioner.ModeBlockIndex, 1, new[] { mode });
+        Channel.Device.Write(FFH1Positioner.ModeBlockIndex, 1, new[] { ValveSightModules.AlarmTemplate.SetBitOrder(mode) });
         _frame = new Frame(Channel);
         _frame.Start();
         ((Jigfdt.Fdt100.IDtm)_frame.Dtm).PrivateDialogEnabled(true);

@@ -70,6 +70,7 @@ public class PositionerTests
 
             Assert.Equal(new[] { 30.0, 70.0 }, new[] { plot.get_Channel(1).get_DataY(0), plot.get_Channel(1).get_DataY(255) });
             Assert.Equal(69.8, plot.get_Channel(0).get_DataY(255), 1);
+            Assert.True(Until(() => BlockMode(screen) == 0x80));
         }
     }
 
