@@ -130,6 +130,7 @@ public class SignatureTests
         ValveModel device = new ValveModel();
         string temp = Path.Combine(Utility.License.strLocalTemppath, "TempStep.stp");
         string saved = Path.Combine(Utility.License.strLocalTemppath, "step1.stp");
+        DateTime started = DateTime.Now;
         File.Delete(temp);
         File.Delete(saved);
         using (StepTest.StepTest screen = new StepTest.StepTest())
@@ -157,9 +158,11 @@ public class SignatureTests
             Assert.Equal(256, compare.get_Channel(10).Count);
             Assert.Equal(256, compare.get_Channel(20).Count);
             Assert.Equal(0, compare.get_Channel(20).GetYMax());
+            Assert.False(compare.get_Channel(19).Visible);
 
             Click(screen, "buttonPrint");
             Assert.Equal("10.00", Field<C1Report>(screen, "c1Report1").Fields["StartPosn"].Text);
+            Assert.True(File.GetLastWriteTime((string)Field<C1Report>(screen, "c1Report1").Fields["RampGrph"].Picture) > started);
         }
     }
 
