@@ -8,7 +8,8 @@ namespace FrameExample
 	/// <summary>
 	/// The start: plays the FDT frame with the simulated FF H1 positioner behind its channel. Prints the DTM's
 	/// information and functions, goes online and opens the function named on the command line (id or name) in a
-	/// window, or invokes it when it has no window; without one it goes offline again and ends.
+	/// window, and any further ones named after it beside it, or invokes it when it has no window; without one it goes
+	/// offline again and ends.
 	/// </summary>
 	internal static class Program
 	{
@@ -42,6 +43,12 @@ namespace FrameExample
 					{
 						Console.WriteLine("No function " + args[0]);
 						return 1;
+					}
+					for (int i = 1; i < args.Length; i++)
+					{
+						string[] other = frame.ListFunctions().Find(f => f[0] == args[i] || f[1] == args[i] || f[2] == args[i]);
+						Form otherWindow = other != null ? frame.OpenFunction(int.Parse(other[0])) : null;
+						otherWindow?.Show();
 					}
 					Application.Run(window);
 				}
