@@ -4,7 +4,7 @@ using ValveSightModules;
 
 namespace ActuatorCalibration {
     /// <summary>
-    /// The base's AsyncStatus, with a completed index read handed to this page rather than to AlarmTemplate.
+    /// The base's AsyncStatus, with a completed index read handed to this page rather than to AlarmTemplate, on the page's thread.
     /// </summary>
     public class AsyncStatus : ValveSightModules.AsyncStatus, ISDKAsyncStatus {
         private ActuatorCalibration _parent = null;
@@ -21,10 +21,18 @@ namespace ActuatorCalibration {
             set {
                 Status = value;
                 if (value == enumSDKAsyncStatus.SNAS_SUCCESS && _parent != null && OwnerData is SDKFFFmsReadIndexRequestObject) {
-                    try {
-                        _parent.updatedVariable((SDKFFFmsReadIndexRequestObject)OwnerData, WorkerData);
-                    } catch {
-                    }
+                    SDKFFFmsReadIndexRequestObject read = (SDKFFFmsReadIndexRequestObject)OwnerData;
+                    object data = WorkerData;
+                    System.Windows.Forms.MethodInvoker update = delegate {
+                        try {
+                            _parent.updatedVariable(read, data);
+                        } catch {
+                        }
+                    };
+                    if (_parent.InvokeRequired)
+                        _parent.BeginInvoke(update);
+                    else
+                        update();
                 }
             }
         }
