@@ -206,6 +206,11 @@ namespace Start.Tests
 			TreeView tree = Find<TreeView>(window);
 			TreeNode health = tree.Nodes[0].Nodes.Cast<TreeNode>().First(node => node.Text.Trim() == "Health");
 			Assert.Equal(new[] { "Valve Health", "Positioner Health", "Actuator Health", "Control Health" }, health.Nodes.Cast<TreeNode>().Select(node => node.Text.Trim()));
+
+			ui.SendMessage(new ZenbeFen.GenericUI.Logic.Messages.GuiDtmNavigationAreaOpenMenuMessage(new System.Collections.ArrayList { "MenuCalibration", "MenuActuatorStrokeFriction" }));
+			Func<string, ComboBox> combo = name => (ComboBox)window.Controls.Find(name, true).FirstOrDefault();
+			WaitUntil(() => combo("comboBoxActModel")?.Text == "VALPISTACT 25");
+			Assert.Equal(0, combo("comboBoxManufacturer").SelectedIndex);
 			window.Close();
 		}
 
