@@ -66,7 +66,7 @@ public class ValveDevice : FakeSdkManager, ISDKManager, ISDKCommServer, ISDKDDPr
 
     public static bool Wait(Func<bool> condition)
     {
-        return SpinWait.SpinUntil(condition, 20000);
+        return SpinWait.SpinUntil(() => { System.Windows.Forms.Application.DoEvents(); return condition(); }, 20000);
     }
 
     public void Host(string moduleId)
