@@ -255,7 +255,7 @@ namespace FrameExample
 			// 066 starts a module through a queued job and answers false for it; the module reports itself once initialised.
 			((IDtm)_Dtm).PrivateDialogEnabled(true);
 			dtm.StartActiveXModule(functionId, invokeId, control);
-			// That job runs the module's Initialize on the DTM's job thread: the window is handed on once a job queued after it has run.
+			// That job starts the module on the control's thread: the window is handed on once a job queued after it has run.
 			bool started = false;
 			dtm.JobManager.QueueJob(new ZenbeFen.JobManager.clsAsyncJob(0, "Started", delegate { return started = true; }));
 			for (DateTime end = DateTime.Now.AddMilliseconds(ReportTimeout); !started && DateTime.Now < end; Thread.Sleep(20))

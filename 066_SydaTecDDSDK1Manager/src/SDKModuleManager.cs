@@ -2157,13 +2157,22 @@ namespace SydaTec.DDSDK1Manager
 						InitializeModuleJob.ModuleInstanceData.UpdateConnectionStatus(_DTMModule.CommModule.XMLConverter.SDKProtocolName, enumSDKConnectionState.SDKCS_PENDING);
 					}
 				
-					InitializeModuleJob.ModuleInstanceData.Module.OnLanguageIDChange(_DTMModule.GetCurrentLangIdString());
 					SDKManagerProxy4Modules managerProxy = GetSDKManagerProxy(InitializeModuleJob.ModuleInstanceData);
 					managerProxy.IsModuleModal = InitializeModuleJob.ModuleInstanceData.ModuleData.IsModal;
+					// A control is an apartment-threaded object: it is started on its own thread, as COM hands it the calls.
+					Action initialize = delegate
+					{
+					InitializeModuleJob.ModuleInstanceData.Module.OnLanguageIDChange(_DTMModule.GetCurrentLangIdString());
 					InitializeModuleJob.ModuleInstanceData.Module.Initialize(InitializeModuleJob.ModuleInstanceData.InstanceModuleId, 
 						InitializeModuleJob.ModuleInstanceData.ModuleData.FunctionId,
 						InitializeModuleJob.ModuleInstanceData.ModuleData.InitString, 
 						managerProxy);
+					};
+					System.Windows.Forms.Control control = InitializeModuleJob.ModuleInstanceData.Module as System.Windows.Forms.Control;
+					if (control != null && control.InvokeRequired)
+						control.Invoke(initialize);
+					else
+						initialize();
 				
 					if (InitializeModuleJob.ModuleInstanceData.ModuleData.IsInvolvedInImportExport)
 					{
