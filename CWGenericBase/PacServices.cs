@@ -1,16 +1,19 @@
 using System.Collections;
+using System.IO;
+using System.Xml;
 using SDKTYPELIBLib;
 using SDKTYPELIBLib.Extension.Localization;
 
 namespace CWGenericBase
 {
 	/// <summary>
-	/// The DTM's dictionary: texts of the bracketed keys the DTM and its modules use. Modules reach it
-	/// through the messaging client registered as "DtmDictionary".
+	/// The DTM's dictionary: texts of the bracketed keys the DTM and its modules use, read from
+	/// DtmDictionary.xml beside the assembly. Modules reach it through the messaging client registered as "DtmDictionary".
 	/// </summary>
 	public class PacDictionary
 	{
 		private readonly MessagingReceiver _MessagingClient;
+		private XmlDocument _Texts;
 
 		internal PacDictionary()
 		{
@@ -20,7 +23,8 @@ namespace CWGenericBase
 		public ISDKInteractionMessageReceiver MessagingClient { get { return _MessagingClient; } }
 
 		/// <summary>
-		/// The text of a key such as "[Dtm-not-licensed]": the words between the brackets. Other text is returned as it is.
+		/// The text of a key such as "[Dtm-not-licensed]" in the dictionary; a key it lacks gives the words between the
+		/// brackets. Other text is returned as it is.
 		/// </summary>
 		public string Dict(string strKey)
 		{
@@ -28,7 +32,14 @@ namespace CWGenericBase
 			{
 				return strKey;
 			}
-			return strKey.Substring(1, strKey.Length - 2).Replace('-', ' ');
+			if (_Texts == null)
+			{
+				XmlDocument texts = new XmlDocument();
+				texts.Load(Path.Combine(Path.GetDirectoryName(typeof(PacDictionary).Assembly.Location), "DtmDictionary.xml"));
+				_Texts = texts;
+			}
+			XmlNode text = _Texts.SelectSingleNode("/strings/string[@id='" + strKey + "']/text[@lang='en']");
+			return text != null ? text.InnerText : strKey.Substring(1, strKey.Length - 2).Replace('-', ' ');
 		}
 
 		private class MessagingReceiver : ISDKInteractionMessageReceiver

@@ -34,6 +34,7 @@ namespace FrameExample
 		private object _Dtm;
 		private int _InvokeCount;
 		private int _InvokedFunction;
+		private string _Documentation;
 
 		public Frame(IFdtCommunication channel)
 		{
@@ -42,6 +43,11 @@ namespace FrameExample
 		}
 
 		public object Dtm { get { return _Dtm; } }
+
+		/// <summary>
+		/// The documentation the DTM gave for the last print.
+		/// </summary>
+		public string Documentation { get { return _Documentation; } }
 
 		public string[] Reports
 		{
@@ -337,6 +343,7 @@ namespace FrameExample
 				});
 				documented.WaitOne(ReportTimeout);
 			}
+			_Documentation = text;
 			PrintDocument document = new PrintDocument();
 			document.DocumentName = systemTag + " " + module;
 			document.PrintController = new StandardPrintController();

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using CWGenericBase;
 using FFH1Device;
@@ -7,9 +8,9 @@ namespace FrameExample
 {
 	/// <summary>
 	/// The start: plays the FDT frame with the simulated FF H1 positioner behind its channel. Prints the DTM's
-	/// information and functions, goes online and opens the function named on the command line (id or name) in a
-	/// window, and any further ones named after it beside it, or invokes it when it has no window; without one it goes
-	/// offline again and ends.
+	/// information and functions, goes online and runs what the command line names, in its order: upload, download,
+	/// save FILE and load FILE (the data set), and functions (id or name), opening the first with a window in a window
+	/// and further ones beside it, invoking those without one; at the end it goes offline again and ends.
 	/// </summary>
 	internal static class Program
 	{
@@ -27,31 +28,53 @@ namespace FrameExample
 				Console.WriteLine("  {0,6} {1,-28} {2}", function[0], function[1], function[2]);
 			}
 			Console.WriteLine("online: " + frame.GoOnline() + " (" + string.Join(", ", channel.Services) + ")");
-			if (args.Length > 0)
+			Form window = null;
+			for (int i = 0; i < args.Length; i++)
 			{
-				string[] function = frame.ListFunctions().Find(f => f[0] == args[0] || f[1] == args[0] || f[2] == args[0]);
+				switch (args[i])
+				{
+					case "upload":
+						Console.WriteLine("upload: " + frame.Upload());
+						continue;
+					case "download":
+						Console.WriteLine("download: " + frame.Download());
+						continue;
+					case "save":
+						File.WriteAllBytes(args[++i], frame.Save());
+						Console.WriteLine("saved: " + args[i]);
+						continue;
+					case "load":
+						frame.Release();
+						frame.Start(File.ReadAllBytes(args[++i]));
+						Console.WriteLine("loaded: " + args[i] + ", online: " + frame.GoOnline());
+						continue;
+				}
+				string[] function = frame.ListFunctions().Find(f => f[0] == args[i] || f[1] == args[i] || f[2] == args[i]);
 				if (function != null && string.IsNullOrEmpty(((CWBaseDTM)frame.Dtm).GetInnerProgId(int.Parse(function[0]))))
 				{
 					Console.WriteLine("invoked " + function[0] + ": " + frame.InvokeFunction(int.Parse(function[0])));
+					continue;
+				}
+				Form opened = function != null ? frame.OpenFunction(int.Parse(function[0])) : null;
+				if (opened == null)
+				{
 					Console.WriteLine(string.Join(Environment.NewLine, frame.Reports));
+					Console.WriteLine("No function " + args[i]);
+					return 1;
+				}
+				if (window == null)
+				{
+					window = opened;
 				}
 				else
 				{
-					Form window = function != null ? frame.OpenFunction(int.Parse(function[0])) : null;
-					Console.WriteLine(string.Join(Environment.NewLine, frame.Reports));
-					if (window == null)
-					{
-						Console.WriteLine("No function " + args[0]);
-						return 1;
-					}
-					for (int i = 1; i < args.Length; i++)
-					{
-						string[] other = frame.ListFunctions().Find(f => f[0] == args[i] || f[1] == args[i] || f[2] == args[i]);
-						Form otherWindow = other != null ? frame.OpenFunction(int.Parse(other[0])) : null;
-						otherWindow?.Show();
-					}
-					Application.Run(window);
+					opened.Show();
 				}
+			}
+			Console.WriteLine(string.Join(Environment.NewLine, frame.Reports));
+			if (window != null)
+			{
+				Application.Run(window);
 			}
 			Console.WriteLine("offline: " + frame.GoOffline());
 			Console.WriteLine("released: " + frame.Release());

@@ -46,7 +46,7 @@ namespace DtmFramework.Tests
 
 			Assert.False(dtm.IsLicensed);
 			Assert.Equal(enumLicenseStatus.DefaultLicense, dtm.LicenseStatus);
-			Assert.Contains("error:Dtm not licensed", frame.Reports);
+			Assert.Contains("error:DTM not licensed", frame.Reports);
 			Assert.Contains("name=\"DTM-FF not licensed\"", dtm.GetInformation(null));
 		}
 
@@ -69,8 +69,8 @@ namespace DtmFramework.Tests
 			string functions = dtm.GetFunctions(null);
 			bool invoked = dtm.InvokeFunctionRequest("invoke-1", about);
 
-			Assert.Contains("functionId=\"20002\" name=\"AboutBox\" label=\"About Function Name\"", functions);
-			Assert.Contains("label=\"Function Online Label\" applicationId=\"ONLINEPARAMETERIZE\"", functions);
+			Assert.Contains("functionId=\"20002\" name=\"AboutBox\" label=\"About\"", functions);
+			Assert.Contains("label=\"Online Parameterization\" applicationId=\"ONLINEPARAMETERIZE\"", functions);
 			Assert.True(invoked);
 			Assert.Contains("open:" + about, frame.Reports);
 			Assert.Equal("ZenbeFen.AboutBox.CDTMFF_JALTELIN_ME_001_AboutBox", dtm.GetActiveXProgId(about));

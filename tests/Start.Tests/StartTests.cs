@@ -45,10 +45,12 @@ namespace Start.Tests
 			Assert.Equal(FDT_STATE.COMMUNICATIONSET, Dtm.CurrentState);
 			string information = _Frame.GetInformation();
 			Assert.Contains("<DtmInfo name=\"DTM FF JALTELIN_ME_001\" vendor=\"Talvetix\" version=\"1.00.00.00\" date=\"2012-01-01\"", information);
-			Assert.Contains("error:Dtm not licensed", _Frame.Reports);
+			Assert.Contains("error:DTM not licensed", _Frame.Reports);
 			Assert.Contains("name=\"DTM-FF not licensed\"", information);
+			Assert.Contains("<BusCategory busCategory=\"036D1691-387B-11D4-86E1-00E0987270B9\"", information);
 			string functions = _Frame.GetFunctions();
-			Assert.Contains("functionId=\"20002\" name=\"AboutBox\"", functions);
+			Assert.Contains("functionId=\"20002\" name=\"AboutBox\" label=\"About\"", functions);
+			Assert.Contains("functionId=\"1003\" name=\"LabelFunctionStatus\" label=\"Device Status\"", functions);
 			Assert.Contains("functionId=\"101\" name=\"MenuHealth\" label=\"Health\"", functions);
 			Assert.Contains("applicationId=\"ONLINEPARAMETERIZE\"", functions);
 			Assert.Contains("functionId=\"7004\" name=\"standardModuleOnlinePrint\" label=\"Online print\"", functions);
@@ -86,15 +88,22 @@ namespace Start.Tests
 		{
 			_Frame.Start();
 			_Frame.GoOnline();
-			_Frame.GoOffline();
+			Assert.True(_Frame.Upload());
 			byte[] dataSet = _Frame.Save();
-			Frame frame = new Frame(new FFH1Channel(new FFH1Positioner()));
+			_Channel.Device.SetValue(2095, 0, new byte[] { 0x41, 0x20, 0, 0 });
+			Assert.True(_Frame.Upload());
+			Assert.NotEqual(dataSet, _Frame.Save());
+			_Frame.Release();
 
-			frame.Start(dataSet);
+			_Frame.Start(dataSet);
 
-			Assert.Equal(FDT_STATE.COMMUNICATIONSET, ((CWBaseDTM)frame.Dtm).CurrentState);
-			Assert.Equal(dataSet, frame.Save());
-			frame.Release();
+			Assert.Equal(FDT_STATE.COMMUNICATIONSET, Dtm.CurrentState);
+			Assert.Equal(dataSet, _Frame.Save());
+			Assert.True(_Frame.GoOnline());
+			Assert.True(_Frame.Download());
+			byte[] actArea;
+			_Channel.Device.Read(2095, 0, out actArea);
+			Assert.Equal(new byte[] { 0x42, 0x38, 0, 0 }, actArea);
 		}
 
 		/// <summary>
@@ -138,8 +147,14 @@ namespace Start.Tests
 			Assert.True(_Frame.InvokeFunction(7003));
 			Assert.True(_Frame.InvokeFunction(7004));
 
-			Assert.StartsWith("--- standardModuleOfflinePrint---", File.ReadAllText(offline));
-			Assert.StartsWith("--- standardModuleOnlinePrint---", File.ReadAllText(online));
+			Assert.Equal("--- Offline Parameters---", File.ReadLines(offline).First());
+			Assert.Equal(101, File.ReadLines(offline).Count(line => line.Contains(": ")));
+			Assert.Contains("Act Area: 0 ", File.ReadLines(offline));
+			Assert.Equal("--- Online Parameters---", File.ReadLines(online).First());
+			Assert.Equal(101, File.ReadLines(online).Count(line => line.Contains(": ")));
+			Assert.Contains("Act Area: 46 ", File.ReadLines(online));
+			Assert.Contains("<Variable id=\"XDTB_MAIN[0].PARAM.ACT_AREA\" label=\"Act Area\" value=\"46\" />", _Frame.Documentation);
+			Assert.Equal(101, _Frame.Documentation.Split(new[] { "<Variable " }, StringSplitOptions.None).Length - 1);
 			Assert.Contains("FmsRead 2005.1", _Channel.Services);
 			Assert.Contains(_Frame.Reports, r => r.StartsWith("print failed:FV-101 standardModuleOfflinePrint") || r == "printed:FV-101 standardModuleOfflinePrint");
 			Assert.Contains(_Frame.Reports, r => r.StartsWith("print failed:FV-101 standardModuleOnlinePrint") || r == "printed:FV-101 standardModuleOnlinePrint");
@@ -165,7 +180,8 @@ namespace Start.Tests
 
 			Form window = _Frame.OpenFunction((int)USERFUNCTIONS.FN_C_ABOUTBOX);
 			window.Show();
-			for (int i = 0; i < 100 && (Find(window, "DTM-FF not licensed") == null || Find(window, "0x0001") == null || Find(window, "0x01/0x01") == null); i++)
+			string versions = "DTM library version 1.0, standard DD library version 1.0";
+			for (int i = 0; i < 100 && (Find(window, "DTM-FF not licensed") == null || Find(window, "0x0001") == null || Find(window, "0x01/0x01") == null || Find(window, versions) == null); i++)
 			{
 				System.Threading.Thread.Sleep(100);
 				Application.DoEvents();
@@ -174,6 +190,10 @@ namespace Start.Tests
 			Assert.NotNull(Find(window, "DTM-FF not licensed"));
 			Assert.NotNull(Find(window, "0x0001"));
 			Assert.NotNull(Find(window, "0x01/0x01"));
+			Assert.NotNull(Find(window, versions));
+			Assert.NotNull(Find(window, "Classification:"));
+			Assert.NotNull(Find(window, "POSITIONER"));
+			Assert.NotNull(Find(window, "Copyright (C) Talvetix. All rights reserved."));
 			window.Close();
 		}
 
@@ -212,6 +232,17 @@ namespace Start.Tests
 			WaitUntil(() => combo("comboBoxActModel")?.Text == "VALPISTACT 25");
 			Assert.Equal(0, combo("comboBoxManufacturer").SelectedIndex);
 			window.Close();
+
+			int[] functions = { 12, 10, 8, 6, 1003 };
+			string[] variables = { "Device Tag:", "Node Address:", "Final Value:", "Worst Valve Health:", "Blink Code:" };
+			for (int i = 0; i < functions.Length; i++)
+			{
+				Form page = _Frame.OpenFunction(functions[i]);
+				page.Show();
+				WaitUntil(() => Find(page, variables[i]) != null);
+				Assert.NotNull(Find(page, variables[i]));
+				page.Close();
+			}
 		}
 
 		private static T Find<T>(Control parent) where T : Control

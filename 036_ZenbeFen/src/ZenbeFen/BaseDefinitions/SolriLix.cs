@@ -323,7 +323,7 @@ namespace ZenbeFen.BaseDefinitions
 		,FDT_MODBUS_TCP
 		,HART = FDT_HART
 		,BUS_FOUNDATION_FIELDBUS = FDT_FF_H1
-		,fBUSCAT_Ethernet = FDT_FF_HSE
+		,fBUSCAT_Ethernet = FDT_FF_H1
 		,MODBUS = FDT_MODBUS_SERIAL
 	}
 	#endregion BUSCATEGORIES
