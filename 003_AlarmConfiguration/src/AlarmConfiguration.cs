@@ -246,11 +246,11 @@ namespace AlarmConfiguration
         }
         void removeAll()
         {
-            // Removes every row, the fixed header row included. A reload therefore leaves the grid
-            // without the header that SetLanguageText added.
-            while (0 <= (axVSFlexGridAlarmList.Rows - 1))
+            // Removes every row below the fixed ones, so a reload keeps the header that
+            // SetLanguageText added.
+            while (axVSFlexGridAlarmList.FixedRows <= (axVSFlexGridAlarmList.Rows - 1))
             {
-                axVSFlexGridAlarmList.RemoveItem(0);
+                axVSFlexGridAlarmList.RemoveItem(axVSFlexGridAlarmList.FixedRows);
             }
         }
         #region Methods

@@ -6,6 +6,7 @@ namespace AxVSFlex8L
     using System;
     using System.Collections.Generic;
     using System.Globalization;
+    using System.Linq;
     using System.Reflection;
     using System.Runtime.Remoting;
     using System.Runtime.Remoting.Messaging;
@@ -94,6 +95,11 @@ namespace AxVSFlex8L
                     int removed = args[0] is Missing ? this.Cells.Count - 1 : System.Convert.ToInt32(args[0]);
                     this.Cells.RemoveAt(removed);
                     this.Selected.Remove(removed);
+                    foreach (int below in this.Selected.GetViewBetween(removed + 1, int.MaxValue).ToArray())
+                    {
+                        this.Selected.Remove(below);
+                        this.Selected.Add(below - 1);
+                    }
                     return null;
                 case "get_TextMatrix": return this.Text(System.Convert.ToInt32(args[0]), System.Convert.ToInt32(args[1]));
                 case "set_TextMatrix": this.SetText(System.Convert.ToInt32(args[0]), System.Convert.ToInt32(args[1]), (string)args[2]); return null;

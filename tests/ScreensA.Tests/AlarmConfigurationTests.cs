@@ -42,6 +42,28 @@ public class AlarmConfigurationTests
     }
 
     [Fact]
+    public void ApplyKeepsTheHeaderRowAndLeavesNoAlarmSelected()
+    {
+        using (FromTheStart start = new FromTheStart())
+        {
+            AlarmConfiguration.AlarmConfiguration screen = start.Open<AlarmConfiguration.AlarmConfiguration>(112);
+            AxVSFlexGrid grid = Part<AxVSFlexGrid>(screen, "axVSFlexGridAlarmList");
+            Assert.True(FromTheStart.Wait(() => Row(grid, "8") >= 0 && Row(grid, "40") >= 0));
+            int rows = grid.Rows;
+            string header = grid.get_TextMatrix(0, 0);
+
+            grid.set_IsSelected(Row(grid, "40"), true);
+            Click(screen, "btnEnable");
+            Click(screen, "Apply");
+
+            Assert.True(FromTheStart.Wait(() => grid.Rows == rows && grid.get_TextMatrix(Row(grid, "40"), 2) == "ISENABLED"));
+            Assert.Equal(header, grid.get_TextMatrix(0, 0));
+            Assert.Equal(1, grid.FixedRows);
+            Assert.Equal(0, grid.SelectedRows);
+        }
+    }
+
+    [Fact]
     public void AGroupTheDeviceDidNotAnswerIsNotWritten()
     {
         ScreenDevice device = Masks();
