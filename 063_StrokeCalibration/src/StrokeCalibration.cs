@@ -247,6 +247,7 @@ namespace StrokeCalibration
 			//start a timer
 
 			timerRead.Change(5000, 5000);
+			timerUpdateUI.Change(5000, 5000);
 
 			if(pSDKManager is ISDKInteractionMessageMediator)
 			{

@@ -15,7 +15,8 @@
 //   raises the wrapper's events. Setting Position fires OnPositionChange, Active or Value OnChange.
 //   A control whose class name holds "Switch" toggles Active when clicked.
 // - Painting is plain: Led -> filled circle, Switch -> toggle, gauges (Position) -> bar with the
-//   value, anything else -> its Value/Text/Caption as text, a Picture as the image.
+//   value, anything else -> its Value/Text/Caption as text, a Picture as the image; the background
+//   is its BackGroundColor, else its Color (an edit's).
 // - OcxState (the designer's saved OLE properties) and ContainingControl are kept, not read.
 // - Invalidated from another thread, the control notes the area to repaint on its own thread.
 namespace ActiveXHost
@@ -230,9 +231,10 @@ namespace ActiveXHost
             r.Width--;
             r.Height--;
             string kind = this.GetType().Name;
-            if (this.ocx.Has("BackGroundColor"))
+            string backgroundColor = this.ocx.Has("BackGroundColor") ? "BackGroundColor" : "Color";
+            if (this.ocx.Has(backgroundColor))
             {
-                using (Brush background = new SolidBrush(this.ocx.ReadColor("BackGroundColor", this.BackColor)))
+                using (Brush background = new SolidBrush(this.ocx.ReadColor(backgroundColor, this.BackColor)))
                 {
                     g.FillRectangle(background, this.ClientRectangle);
                 }

@@ -42,6 +42,23 @@ public class PositionerTests
     }
 
     [Fact]
+    public void StrokeCalibrationFlagsShowTheOuterLoopStatusAndTheReportSaysTheSame()
+    {
+        using (PositionerFrame frame = new PositionerFrame(0x80))
+        {
+            // Its outer loop flags unmasked; their status is 00.
+            frame.Channel.Device.SetValue(2165, 0, new byte[] { 0xFF });
+            Control screen = frame.Open(107);
+            string[] flags = { "almNoMotionTime", "almNonSettleTimeOut", "almInnerLoopOffsetTimeOut", "almFeedbackRangeSmall", "almPositionOutOfRange_0", "almPositionOurOfRange_100" };
+            Assert.True(Until(() => flags.All(flag => Part<AxisAnalogLibrary.AxiEditX>(screen, flag).Color == System.Drawing.Color.Lime)));
+
+            Click(screen, "buttonPrint");
+            C1Report report = (C1Report)Field(screen, "c1Report1");
+            Assert.Equal(new[] { "", "", "", "", "", "" }, new[] { "StrkCalNoMoTO", "StrkCalNoSetTimeOut", "StrkCalILOTO", "StrkCalFdbkSmall", "StrkCal0PosOutChk", "StrkCal100PosOutChk" }.Select(field => report.Fields[field].Text));
+        }
+    }
+
+    [Fact]
     public void ActuatorCalibrationAtTheProTierMeasuresThePortsAndTheFriction()
     {
         using (PositionerFrame frame = new PositionerFrame(0x80))
