@@ -1,6 +1,8 @@
 // Stand-in for the COM object of a third-party ActiveX control: one transparent proxy that casts to
 // any of its interop interfaces, keeps what is set and answers what is asked, and calls the event
-// sinks registered through AxHostControl.ConnectionPointCookie.
+// sinks registered through AxHostControl.ConnectionPointCookie. As COM hands a call for an
+// apartment-threaded control to the control's own thread, a call from another thread runs on the
+// control's thread, the caller waiting for it (so its events are raised there too).
 namespace ActiveXHost
 {
     using System;
@@ -144,6 +146,10 @@ namespace ActiveXHost
 
         public override IMessage Invoke(IMessage msg)
         {
+            if (this.owner.InvokeRequired && this.owner.IsHandleCreated)
+            {
+                return (IMessage)this.owner.Invoke(new Func<IMessage, IMessage>(this.Invoke), msg);
+            }
             IMethodCallMessage call = (IMethodCallMessage)msg;
             MethodInfo method = (MethodInfo)call.MethodBase;
             object[] args = call.Args;

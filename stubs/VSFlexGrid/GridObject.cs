@@ -1,6 +1,8 @@
 // Stand-in for the COM object of ComponentOne's VSFlexGrid 8 ActiveX control: a transparent proxy
 // that casts to IVSFlexGrid and keeps a grid of text cells with rows added and removed, the
-// current cell, an edit cycle and the selected rows; other properties are kept as set.
+// current cell, an edit cycle and the selected rows; other properties are kept as set. As COM hands a
+// call for an apartment-threaded control to the control's own thread, a call from another thread
+// runs on the grid's thread, the caller waiting for it.
 namespace AxVSFlex8L
 {
     using System;
@@ -44,6 +46,10 @@ namespace AxVSFlex8L
 
         public override IMessage Invoke(IMessage msg)
         {
+            if (this.owner.InvokeRequired && this.owner.IsHandleCreated)
+            {
+                return (IMessage)this.owner.Invoke(new Func<IMessage, IMessage>(this.Invoke), msg);
+            }
             IMethodCallMessage call = (IMethodCallMessage)msg;
             MethodInfo method = (MethodInfo)call.MethodBase;
             object[] args = call.Args;

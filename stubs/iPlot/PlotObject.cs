@@ -1,7 +1,9 @@
 // Stand-in for the COM objects of Iocomp's iPlot ActiveX control (the plot, its channels, axes,
 // toolbars and legends): a transparent proxy that casts to any iPlotLibrary interface, keeps what
 // is set, holds each channel's points and saves/loads a plot's data and properties in plain text.
-// The screens add data from their job threads: a plot's objects share one lock with its painting.
+// The screens add data from their job threads: a plot's objects share one lock with its painting,
+// and, as COM hands a call for an apartment-threaded control to the control's own thread, a call
+// from another thread runs on the plot's thread, the caller waiting for it.
 namespace AxiPlotLibrary
 {
     using System;
@@ -100,6 +102,10 @@ namespace AxiPlotLibrary
 
         public override IMessage Invoke(IMessage msg)
         {
+            if (this.owner.InvokeRequired && this.owner.IsHandleCreated)
+            {
+                return (IMessage)this.owner.Invoke(new Func<IMessage, IMessage>(this.Invoke), msg);
+            }
             IMethodCallMessage call = (IMethodCallMessage)msg;
             MethodInfo method = (MethodInfo)call.MethodBase;
             object[] args = call.Args;

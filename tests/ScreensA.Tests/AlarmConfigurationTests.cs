@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using AxVSFlex8L;
 using SDKTYPELIBLib;
 using Xunit;
@@ -38,6 +39,30 @@ public class AlarmConfigurationTests
             Assert.True(FromTheStart.Wait(() => start.Value(0x7E3)[0] == 0x80));
             Assert.Equal(new byte[] { 0x00 }, start.Value(0x7E1));
             Assert.True(FromTheStart.Wait(() => Row(grid, "8") >= 0 && grid.get_TextMatrix(Row(grid, "8"), 2) == "ISENABLED"));
+        }
+    }
+
+    [Fact]
+    public void TheAlarmsReadAfterApplyReachTheGridOnItsWindowsThread()
+    {
+        using (FromTheStart start = new FromTheStart())
+        {
+            AlarmConfiguration.AlarmConfiguration screen = start.Open<AlarmConfiguration.AlarmConfiguration>(112);
+            AxVSFlexGrid grid = Part<AxVSFlexGrid>(screen, "axVSFlexGridAlarmList");
+            Assert.True(FromTheStart.Wait(() => Row(grid, "8") >= 0 && Row(grid, "40") >= 0));
+            int rows = grid.Rows;
+
+            // As on Windows, a control's handle may be used on its own thread only: the grid repaints on each call.
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                Click(screen, "Apply");
+                Assert.True(FromTheStart.Wait(() => grid.Rows == rows));
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
+            }
         }
     }
 
