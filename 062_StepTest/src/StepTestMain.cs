@@ -243,10 +243,10 @@ namespace StepTest
                     txtStartPosition2Compare.Text = ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveStartPosition)).ToString("0.00");
                     txtStopPosition2Compare.Text = ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveEndPosition)).ToString("0.00");
                     txtHolTimeCompare2.Text = ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveHoldTime)).ToString("0.00");
-                    // The date is built as day/month/year from three separate stored numbers, with
+                    // The date is built as month/day/year from three separate stored numbers, with
                     // no zero padding, e.g. 5, 3 and 2021 give "5/3/2021".
-                    s_CalibrationDate = ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationDay)).ToString() + "/";
-                    s_CalibrationDate += ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationMonth)).ToString() + "/";
+                    s_CalibrationDate = ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationMonth)).ToString() + "/";
+                    s_CalibrationDate += ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationDay)).ToString() + "/";
                     s_CalibrationDate += ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationYear)).ToString();
                     txtFileDate2.Text = s_CalibrationDate;
                     // The flags are stored as numbers and shown as "X" for TRUE and a blank

@@ -159,6 +159,8 @@ public class SignatureTests
             Assert.Equal(256, compare.get_Channel(20).Count);
             Assert.Equal(0, compare.get_Channel(20).GetYMax());
             Assert.False(compare.get_Channel(19).Visible);
+            // Both files were saved by the run started today: each shows its date month first.
+            Assert.Equal(new[] { started.ToString("M/d/yyyy", System.Globalization.CultureInfo.InvariantCulture), started.ToString("M/d/yyyy", System.Globalization.CultureInfo.InvariantCulture) }, new[] { Part<Control>(screen, "txtFileDate1").Text, Part<Control>(screen, "txtFileDate2").Text });
 
             Click(screen, "buttonPrint");
             Assert.Equal("10.00", Field<C1Report>(screen, "c1Report1").Fields["StartPosn"].Text);
