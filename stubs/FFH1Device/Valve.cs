@@ -65,6 +65,7 @@ namespace FFH1Device
 		private const double StateSeconds = 0.3;
 		private const double MeasuringSeconds = 2;
 		private const double UploadSamplesPerSecond = 500;
+		private const int RunSamples = 208;
 		private static readonly byte[] StrokeStates = { 20, 22, 23, 25, 28, 43, 45, 49 };
 		private static readonly byte[] ActuatorStates = { 20, 21, 22, 23, 25, 28, 32, 35, 43, 49, 60 };
 
@@ -210,7 +211,8 @@ namespace FFH1Device
 		/// Runs the signature through the valve: the valve is first brought to the start; the command stays there
 		/// for a second, then ramps to the stop over the ramp time (or steps there), where it holds for the hold time.
 		/// Each sample holds command, position, inner-loop command and position (percent x 100) and port A, port B
-		/// and supply pressure (percent of the pressure reference x 100), 8 samples to a data block.
+		/// and supply pressure (percent of the pressure reference x 100), 8 samples to a data block. The first 208
+		/// samples span the run, as the screens place them; a step's further samples go on holding.
 		/// </summary>
 		private void StartSignature(byte flags)
 		{
@@ -238,7 +240,7 @@ namespace FFH1Device
 					samples[i * 14 + field * 2] = (byte)(value >> 8);
 					samples[i * 14 + field * 2 + 1] = (byte)value;
 				}
-				for (double next = (i + 1) * total / count; time < next; time += Step)
+				for (double next = (i + 1) * total / RunSamples; time < next; time += Step)
 				{
 					Move(command, Step);
 				}
