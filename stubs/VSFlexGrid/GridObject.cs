@@ -1,11 +1,14 @@
 // Stand-in for the COM object of ComponentOne's VSFlexGrid 8 ActiveX control: a transparent proxy
 // that casts to IVSFlexGrid and keeps a grid of text cells with rows added and removed, the
-// current cell, an edit cycle and the selected rows; other properties are kept as set.
+// current cell, an edit cycle and the selected rows; other properties are kept as set. As COM hands a
+// call for an apartment-threaded control to the control's own thread, a call from another thread
+// runs on the grid's thread, the caller waiting for it.
 namespace AxVSFlex8L
 {
     using System;
     using System.Collections.Generic;
     using System.Globalization;
+    using System.Linq;
     using System.Reflection;
     using System.Runtime.Remoting;
     using System.Runtime.Remoting.Messaging;
@@ -43,6 +46,10 @@ namespace AxVSFlex8L
 
         public override IMessage Invoke(IMessage msg)
         {
+            if (this.owner.InvokeRequired && this.owner.IsHandleCreated)
+            {
+                return (IMessage)this.owner.Invoke(new Func<IMessage, IMessage>(this.Invoke), msg);
+            }
             IMethodCallMessage call = (IMethodCallMessage)msg;
             MethodInfo method = (MethodInfo)call.MethodBase;
             object[] args = call.Args;
@@ -94,6 +101,11 @@ namespace AxVSFlex8L
                     int removed = args[0] is Missing ? this.Cells.Count - 1 : System.Convert.ToInt32(args[0]);
                     this.Cells.RemoveAt(removed);
                     this.Selected.Remove(removed);
+                    foreach (int below in this.Selected.GetViewBetween(removed + 1, int.MaxValue).ToArray())
+                    {
+                        this.Selected.Remove(below);
+                        this.Selected.Add(below - 1);
+                    }
                     return null;
                 case "get_TextMatrix": return this.Text(System.Convert.ToInt32(args[0]), System.Convert.ToInt32(args[1]));
                 case "set_TextMatrix": this.SetText(System.Convert.ToInt32(args[0]), System.Convert.ToInt32(args[1]), (string)args[2]); return null;
