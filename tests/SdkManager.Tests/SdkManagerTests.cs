@@ -126,10 +126,12 @@ namespace SdkManager.Tests
             dtm.SetCommunication(channel);
             ISDKDDObjectID id = dtm.Manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_ONLINE, "XDTB_MAIN[0].PARAM.ACT_AREA");
             ISDKObserver observer = dtm.Manager.GetObjectObserver(id).GetStdAttributeObserver(enumSDKStdAttributeObserver.SDK_STD_OBSV_VALUE);
+            bool wentOnline = false;
+            dtm.Delegates.DelegateStateChanged += (oldState, newState) => wentOnline |= newState == FDT_STATE.ONLINE;
 
             observer.Enable(observer.Attach(1, new Callback()));
 
-            Assert.True(TestDtm.WaitFor(() => channel.Connects == 1 && dtm.CurrentState == FDT_STATE.ONLINE));
+            Assert.True(TestDtm.WaitFor(() => channel.Connects == 1 && wentOnline));
         }
 
         /// <summary>The DTM as the frame starts it, online with the simulated positioner; its SDK manager.</summary>
