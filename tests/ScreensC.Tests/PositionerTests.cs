@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using C1.Win.C1Report;
 using Xunit;
@@ -12,16 +11,16 @@ using static ValveDevice;
 // counts at 0 psi and 25 counts per psi, 45 psi supply, friction 1.5 psi on 46 in2, spool 51.25 %.
 public class PositionerTests
 {
-    // Calibrates as JD, once the screen has taken its first reads (fail action the last), until the screen has read the last result;
-    // the calibration date written.
-    private static string Calibrate(PositionerFrame frame, Control screen, uint lastResult)
+    // Calibrates as JD, once the screen has taken its first reads (fail action the last), until the screen holds the last result
+    // (a 16-bit count) as the device has it; the calibration date written.
+    private static string Calibrate(PositionerFrame frame, Control screen, uint lastResult, string lastField)
     {
         Assert.True(Until(() => ((string)Field(screen, "s_ciActFailAction")).Length > 0));
         Part<TextBox>(screen, "textBoxCaliBy").Text = "JD";
         int start = frame.Channel.Services.Length;
         Click(screen, "buttonStart");
         Assert.True(Until(() => Encoding.ASCII.GetString(frame.Read(2104)).StartsWith("JD ") && frame.Channel.Services.Skip(start).Contains("FmsRead " + lastResult)));
-        Thread.Sleep(500);
+        Assert.True(Until(() => (string)Field(screen, lastField) == ((short)(frame.Read(lastResult)[0] << 8 | frame.Read(lastResult)[1])).ToString()));
         Assert.Equal("CALCOMPLETE", Part<TextBox>(screen, "textBoxCalibrationState").Text);
         Click(screen, "buttonPrint");
         return Encoding.ASCII.GetString(frame.Read(2103));
@@ -35,7 +34,7 @@ public class PositionerTests
             Control screen = frame.Open(107);
             Assert.True(Until(() => Part<Button>(screen, "buttonStart").Enabled));
 
-            Assert.Equal(System.DateTime.Now.ToString("MM/dd/yy"), Calibrate(frame, screen, 2205));
+            Assert.Equal(System.DateTime.Now.ToString("MM/dd/yy"), Calibrate(frame, screen, 2205, "s_ciFB_RANGE"));
             C1Report report = (C1Report)Field(screen, "c1Report1");
             Assert.Equal(new[] { "820", "2420", "1600", "51.25" }, new[] { report.Fields["StrkCalLoADVal"].Text, report.Fields["StrkCalHiADVal"].Text, report.Fields["StrkCalADRange"].Text, report.Fields["StrkCalILO"].Text });
         }
@@ -54,7 +53,7 @@ public class PositionerTests
             Click(screen, "buttonNext");
             Assert.True(Until(() => Part<Button>(screen, "buttonStart").Enabled));
 
-            Calibrate(frame, screen, 2213);
+            Calibrate(frame, screen, 2213, "sciRawPort2Range");
             C1Report report = (C1Report)Field(screen, "c1Report1");
             Assert.Equal(new[] { "310", "1435", "1125", "70.00" }, new[] { report.Fields["StrkCalPort1Lo"].Text, report.Fields["StrkCalPort1Hi"].Text, report.Fields["StrkCalPort1Range"].Text, report.Fields["StrkCalFricValue"].Text });
         }
