@@ -345,5 +345,55 @@ namespace Start.Tests
 			Assert.Contains("FmsRead 2005.2", _Channel.Services);
 			window.Close();
 		}
+
+		[Fact]
+		public void MethodOfTheEddUserInterfaceRunsThroughItsDialogToItsEnd()
+		{
+			_Frame.Start();
+			_Frame.GoOnline();
+			Form window = _Frame.OpenFunction(100);
+			window.Show();
+			ZenbeFen.GenericUI.Presentation.DtmUserInterfaceBase ui = (ZenbeFen.GenericUI.Presentation.DtmUserInterfaceBase)window.Controls[0];
+			WaitUntil(() => Find(window, "Act Area:") != null && ui.GuiLockLevel == 0);
+			ui.SendMessage(new ZenbeFen.GenericUI.Logic.Messages.GuiDtmNavigationAreaOpenMenuMessage(new ArrayList { "XDTB_MAIN[0].ACTUATOR_MENU" }));
+			WaitUntil(() => Find(window, "Set Actuator Area") != null);
+			Form dialog = null;
+			Func<string> prompt = () => (dialog = Application.OpenForms.OfType<ZenbeFen.GenericUI.Presentation.DxControls.EddMethodForm>().FirstOrDefault(f => f.Visible)) == null
+				? null : dialog.Controls.Find("_MethodPromptMessage", true)[0].Text;
+			Func<Button> ok = () => (Button)dialog.Controls.Find("_MethodDialogButton", true)[0];
+
+			((Button)Find(window, "Set Actuator Area")).PerformClick();
+			WaitUntil(() => prompt() == "This method sets the actuator area of the positioner.");
+			Assert.Equal("This method sets the actuator area of the positioner.", prompt());
+			ok().PerformClick();
+			WaitUntil(() => prompt() == "Enter the actuator area:" && Find<TextBox>(dialog)?.Text == "46");
+			Assert.Equal("46", Find<TextBox>(dialog).Text);
+			ok().PerformClick();
+			WaitUntil(() => prompt() == "The actuator area was written to the device.");
+			Assert.Equal("The actuator area was written to the device.", prompt());
+			ok().PerformClick();
+			WaitUntil(() => prompt() == null);
+
+			Assert.Null(prompt());
+			Assert.Contains("FmsWrite 2095", _Channel.Services);
+			window.Close();
+		}
+
+		[Fact]
+		public void AfterAWindowClosedTheFrameGoesOfflineAndReleasesTheDtm()
+		{
+			Frame frame = new Frame(new FFH1Channel(new FFH1Positioner()));
+			frame.Start();
+			frame.GoOnline();
+			Form window = frame.OpenFunction(101);
+			window.Show();
+			window.Close();
+			// Idle, the DTM's job thread that started the method module at launch ends.
+			FieldInfo worker = typeof(ZenbeFen.JobManager.clsJobManager).GetField("_Worker", BindingFlags.NonPublic | BindingFlags.Instance);
+			WaitUntil(() => worker.GetValue(((CWBaseDTM)frame.Dtm).JobManager) == null);
+
+			Assert.True(frame.GoOffline());
+			Assert.True(frame.Release());
+		}
 	}
 }
