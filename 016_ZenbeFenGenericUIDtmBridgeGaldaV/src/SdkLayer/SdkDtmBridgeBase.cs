@@ -233,8 +233,8 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.SdkLayer
 		enumSDKQueryDisconnectResult ISDKModule.QueryDestroyModule(string moduleID)
 		{
 			Log.Debug(this, "The ISDKModule.QueryDestroyModule method is obsolete.");
-			// This obsolete entry always refuses destruction.
-			return enumSDKQueryDisconnectResult.sdkQDRCannotDisconnect;
+			// A bridge depends on no other module, so it lets the SDK manager destroy any.
+			return enumSDKQueryDisconnectResult.sdkQDRCanDisconnect;
 		}
 
 		/// <summary>
