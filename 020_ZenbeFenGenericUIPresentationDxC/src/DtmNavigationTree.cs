@@ -270,6 +270,18 @@ public class DtmNavigationTree
         }
     }
 
+    /// <summary>
+    /// The root row's first child, appended once the root's selection was reported, gives the root menu elements to
+    /// show: the selection is reported again, so that the navigation area shows them.
+    /// </summary>
+    public new TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
+    {
+        TreeListNode node = base.AppendNode(nodeData, parentNode);
+        if (IsHandleCreated && _SelectedItem != null && parentNode != null && parentNode.ParentNode == null && parentNode.Nodes.Count == 1)
+            BeginInvoke(new MethodInvoker(SelectRootNode));
+        return node;
+    }
+
     private void OnFocusedNodeChanged(object sender, EventArgs e)
     {
         SetSelectedItem(FocusedNode == null ? null : FocusedNode.Tag as IEddManagedItem);
