@@ -22,9 +22,6 @@ using ZenbeFen.GenericUI.Presentation.Controls;
 using ZenbeFen.GenericUI.Presentation.Components;
 using ZenbeFen.GenericUI.Presentation.Messages;
 using System.Threading;
-using System.Collections.Concurrent;
-using System.Reflection;
-using System.Threading.Tasks;
 
 namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo
 {
@@ -1146,8 +1143,9 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo
 			bool IDisposedProperty.IsDisposed {get {return IsDisposed;}}
 
 			// Without COM the module is not created in the host's apartment: calls are marshalled to the thread of the
-			// host's open windows, where the method form then opens; while none is open, to a thread of the module's own
-			// that runs each call handed to it (its window was made on 066's job thread, which pumps no messages).
+			// host's open windows, where the method form then opens; while none is open they run on the calling thread
+			// (the module's window was made on 066's job thread, which pumps no messages), so a disconnect has detached
+			// the module's observers before 066 cleans up its proxy.
 			private ISynchronizeInvoke HostThread {
 				get {
 					foreach (Form form in Application.OpenForms) {
@@ -1157,29 +1155,10 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo
 					return null;
 				}
 			}
-			private readonly BlockingCollection<ThreadStart> _Calls = new BlockingCollection<ThreadStart>();
-			private Thread _OwnThread;
-			private Thread OwnThread {
-				get {
-					lock (_Calls) {
-						if (_OwnThread == null) {
-							_OwnThread = new Thread(delegate() { foreach (ThreadStart call in _Calls.GetConsumingEnumerable()) call(); });
-							_OwnThread.IsBackground = true;
-							_OwnThread.Start();
-						}
-						return _OwnThread;
-					}
-				}
-			}
-			private Task<object> Post(Delegate method, object[] args) {
-				TaskCompletionSource<object> result = new TaskCompletionSource<object>();
-				_Calls.Add(delegate { try { result.SetResult(method.DynamicInvoke(args)); } catch (TargetInvocationException x) { result.SetException(x.InnerException); } });
-				return result.Task;
-			}
-			bool ISynchronizeInvoke.InvokeRequired { get { return HostThread != null ? HostThread.InvokeRequired : Thread.CurrentThread != OwnThread; } }
-			IAsyncResult ISynchronizeInvoke.BeginInvoke(Delegate method, object[] args) { return HostThread != null ? HostThread.BeginInvoke(method, args) : Post(method, args); }
-			object ISynchronizeInvoke.EndInvoke(IAsyncResult result) { return result is Task<object> ? ((Task<object>)result).Result : HostThread.EndInvoke(result); }
-			object ISynchronizeInvoke.Invoke(Delegate method, object[] args) { return HostThread != null ? HostThread.Invoke(method, args) : Thread.CurrentThread == OwnThread ? method.DynamicInvoke(args) : Post(method, args).Result; }
+			bool ISynchronizeInvoke.InvokeRequired { get { return HostThread != null && HostThread.InvokeRequired; } }
+			IAsyncResult ISynchronizeInvoke.BeginInvoke(Delegate method, object[] args) { return HostThread.BeginInvoke(method, args); }
+			object ISynchronizeInvoke.EndInvoke(IAsyncResult result) { return HostThread.EndInvoke(result); }
+			object ISynchronizeInvoke.Invoke(Delegate method, object[] args) { return HostThread.Invoke(method, args); }
 		}
 
 		/// <summary>
