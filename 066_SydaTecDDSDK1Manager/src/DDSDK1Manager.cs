@@ -274,12 +274,13 @@ namespace SydaTec.DDSDK1Manager
 		/// </summary>
 		internal void ReleaseAll()
 		{
-			foreach (int hCallback in _EnabledCallbacks.Keys)
+			// The handles are copied first: a module's own thread may disable or detach an observer meanwhile.
+			foreach (int hCallback in new ArrayList(_EnabledCallbacks.Keys))
 			{
 				_observer.Disable(hCallback);
 			}		
 
-			foreach (int hCallback in _AttachedCallbacks.Keys)
+			foreach (int hCallback in new ArrayList(_AttachedCallbacks.Keys))
 			{
 				_observer.Detach(hCallback);
 			}		
