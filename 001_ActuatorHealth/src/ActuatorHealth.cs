@@ -1561,14 +1561,34 @@ namespace ActuatorHealth
                     case c_hObserverSUPPLYPRESSURELOWSTARTLIMIT:
                         double LowStart = Convert.ToSingle(varNewValue);
                         LowStart = LowStart;
-                        axiLinearGaugeAirSupply.SetPointersPosition(1, (double)LowStart);
-                        this.numericAirLowWarn.Value = (decimal)LowStart;
+                        _hChangingSpin = true;
+                        this.numericAirLowWarn.ValueChanged -= new System.EventHandler(this.numericAirLowWarn_ValueChanged);
+                        try
+                        {
+                            axiLinearGaugeAirSupply.SetPointersPosition(1, (double)LowStart);
+                            this.numericAirLowWarn.Value = (decimal)LowStart;
+                        }
+                        finally
+                        {
+                            this.numericAirLowWarn.ValueChanged += new System.EventHandler(this.numericAirLowWarn_ValueChanged);
+                            _hChangingSpin = false;
+                        }
                         break;
                     case c_hObserverSUPPLYPRESSURELOWENDLIMIT:
                         double LowEnd = Convert.ToSingle(varNewValue);
                         LowEnd = LowEnd;
-                        axiLinearGaugeAirSupply.SetPointersPosition(3, (double)LowEnd);
-                        this.numericSupplyLow.Value = (decimal)LowEnd;
+                        _hChangingSpin = true;
+                        this.numericSupplyLow.ValueChanged -= new System.EventHandler(this.numericSupplyLow_ValueChanged);
+                        try
+                        {
+                            axiLinearGaugeAirSupply.SetPointersPosition(3, (double)LowEnd);
+                            this.numericSupplyLow.Value = (decimal)LowEnd;
+                        }
+                        finally
+                        {
+                            this.numericSupplyLow.ValueChanged += new System.EventHandler(this.numericSupplyLow_ValueChanged);
+                            _hChangingSpin = false;
+                        }
                         break;
                     case c_hObserverPNEUMATICLEAK:
                         double leakActual;
@@ -1579,9 +1599,19 @@ namespace ActuatorHealth
                         break;
                     case c_hObserverPNEUMATICLEAKSTART:
                         double leakStart = Convert.ToSingle(varNewValue);
-                        axiLinearGaugeLeak.SetPointersPosition(1, (double)leakStart);
-                        // The shown number is clamped to the range, as parsing the text would.
-                        numericLeakWarning.Value = Math.Max(numericLeakWarning.Minimum, Math.Min(numericLeakWarning.Maximum, decimal.Parse(leakStart.ToString("0.00"))));
+                        _hChangingSpin = true;
+                        this.numericLeakWarning.ValueChanged -= new System.EventHandler(this.numericLeakWarning_ValueChanged);
+                        try
+                        {
+                            axiLinearGaugeLeak.SetPointersPosition(1, (double)leakStart);
+                            // The shown number is clamped to the range, as parsing the text would.
+                            numericLeakWarning.Value = Math.Max(numericLeakWarning.Minimum, Math.Min(numericLeakWarning.Maximum, decimal.Parse(leakStart.ToString("0.00"))));
+                        }
+                        finally
+                        {
+                            this.numericLeakWarning.ValueChanged += new System.EventHandler(this.numericLeakWarning_ValueChanged);
+                            _hChangingSpin = false;
+                        }
                         break;
                     case c_hObserverPNEUMATICLEAKEND:
                         double leakEnd = Convert.ToSingle(varNewValue);
@@ -1617,8 +1647,18 @@ namespace ActuatorHealth
                     case c_hObserverACTUATORRATIOHIGHSTARTLIMIT:
                         double ratioHighStart = Convert.ToSingle(varNewValue);
                         ratioHighStart = ratioHighStart;
-                        axiLinearGaugeRatio.SetPointersPosition(1, (double)ratioHighStart);
-                        this.numericRatioLowAlarm.Value = (decimal)ratioHighStart;
+                        _hChangingSpin = true;
+                        this.numericRatioLowAlarm.ValueChanged -= new System.EventHandler(this.numericRatioLowAlarm_ValueChanged);
+                        try
+                        {
+                            axiLinearGaugeRatio.SetPointersPosition(1, (double)ratioHighStart);
+                            this.numericRatioLowAlarm.Value = (decimal)ratioHighStart;
+                        }
+                        finally
+                        {
+                            this.numericRatioLowAlarm.ValueChanged += new System.EventHandler(this.numericRatioLowAlarm_ValueChanged);
+                            _hChangingSpin = false;
+                        }
                         break;
                     case c_hObserverACTUATORRATIOHIGHENDLIMIT:
                         double ratioHighEnd = Convert.ToSingle(varNewValue);
