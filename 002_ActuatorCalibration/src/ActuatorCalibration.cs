@@ -1713,7 +1713,7 @@ namespace ActuatorCalibration {
                 case enumSDKConnectionState.CCB_CONN_STAT_NOT_CONNECTED:
                 default:
                     // Every state except connected stops polling.
-                    disposeTimer();
+                    timerRead.Change(-1, -1);
                     break;
             } // switch( iStatus ) {
         } // public override void OnConnectionStatusChange(string BusID, 
@@ -2514,6 +2514,7 @@ namespace ActuatorCalibration {
                     ActModel_ID = (short)(ActModel + 82);
                     break;
                 case 7:
+                case 99:
                     ActModel_ID = 105;
                     break;
             }

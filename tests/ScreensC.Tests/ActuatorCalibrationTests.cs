@@ -35,6 +35,26 @@ public class ActuatorCalibrationTests
             Part<ComboBox>(screen, "comboBoxActPressUnits").SelectedIndex = 0;
             Click(screen, "buttonApply");
             Assert.Equal(new[] { "XDTB_MAIN[0].PARAM.ACT_MAN_ID=1", "XDTB_MAIN[0].PARAM.ACT_SIZE=14", "XDTB_MAIN[0].PARAM.PRESSURE_UNITS=6" }, device.MenuWrites);
+
+            device.MenuWrites.Clear();
+            Part<ComboBox>(screen, "comboBoxManufacturer").SelectedIndex = 7;
+            Click(screen, "buttonApply");
+            Assert.Equal(new[] { "XDTB_MAIN[0].PARAM.ACT_MAN_ID=99", "XDTB_MAIN[0].PARAM.ACT_SIZE=105" }, device.MenuWrites.GetRange(0, 2));
+        }
+    }
+
+    [Fact]
+    public void PollingStartsAgainWhenTheConnectionComesBack()
+    {
+        ValveDevice device = Device();
+        using (ActuatorCalibration.ActuatorCalibration screen = new ActuatorCalibration.ActuatorCalibration())
+        {
+            ((ISDKModule)screen).Initialize("MenuActuatorStrokeFriction", 1, "AccessType=Online", device);
+            screen.OnConnectionStatusChange("H1", enumSDKConnectionState.CCB_CONN_STAT_DISCONNECTED);
+            device.Reads.Clear();
+
+            screen.OnConnectionStatusChange("H1", enumSDKConnectionState.CCB_CONN_STAT_CONNECTED);
+            Assert.True(Wait(() => device.Reads.Contains(2210)));
         }
     }
 
