@@ -446,11 +446,12 @@ namespace StatusBits {
     }
 
     /// <summary>
-    /// This constructor leaves bit null, so updateUI, which reads bit, throws
-    /// NullReferenceException here.
+    /// This constructor points bit at the object itself, so updateUI reads this object's own
+    /// byte, mask and flag.
     /// </summary>
     public StatusBitText(AxisAnalogLibrary.AxiEditX uiElement, int byteNumber, byte mask, byte hardwareFlag) {
       setup();
+      this.bit = this;
       this.uiElement = uiElement;
       this.byteNumber = byteNumber;
       this.mask = mask;
