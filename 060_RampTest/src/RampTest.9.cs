@@ -1115,9 +1115,8 @@ namespace RampTest
             else if (_ControlToInvoke is Control)
             {
               // BeginInvoke is used only when the control's window handle exists and the caller is
-              // off the UI thread. Otherwise the handler runs synchronously below. Reading Handle
-              // creates the handle if it does not exist yet, so this check has that side effect.
-              if (((Control)_ControlToInvoke).Handle.ToInt32() != 0 && ((Control)_ControlToInvoke).InvokeRequired)
+              // off the UI thread. Otherwise the handler runs synchronously below.
+              if (((Control)_ControlToInvoke).IsHandleCreated && ((Control)_ControlToInvoke).InvokeRequired)
               {
                 bExecutedFromJobManager = false;
                 object[] myArray = new object[2];

@@ -393,9 +393,9 @@ namespace ValveSightModules {
           // Invokereqruired 처리
         else {
           if (_ControlToInvoke is Control) {
-            // Reading Handle creates the window handle if there is none yet, which binds it to the
+            // IsHandleCreated only checks for the window handle and does not create one on the
             // calling thread.
-            if (((Control)_ControlToInvoke).Handle.ToInt32() != 0) {
+            if (((Control)_ControlToInvoke).IsHandleCreated) {
               if (((Control)_ControlToInvoke).InvokeRequired) {
                 // Marshalled to the control's thread with BeginInvoke so the SDK thread is not
                 // blocked waiting for the screen.
