@@ -422,14 +422,18 @@ namespace ZenbeFen.GenericUI.Configuration.Common
             // Find the "Name" attribute and read its value.
             if (configReader.MoveToFirstAttribute())
             {
-                // Only the first attribute is examined, so Name must be the first attribute of a
-                // Section. Otherwise the section counts as unnamed, null is returned, and the
-                // reader is left on the Section start tag.
-                if (CfgHelper.StringsEqual(
-                    configReader.LocalName, CfgAttribute.Name))
+                // Every attribute is examined, so Name may appear in any position. Without it the
+                // section counts as unnamed, null is returned, and the reader is left on the
+                // Section start tag.
+                do
                 {
-                    sectionName = configReader.Value;
-                }
+                    if (CfgHelper.StringsEqual(
+                        configReader.LocalName, CfgAttribute.Name))
+                    {
+                        sectionName = configReader.Value;
+                        break;
+                    }
+                } while (configReader.MoveToNextAttribute());
                 // This moves the reader back from the attribute to the element, so that the
                 // following Read continues into the section's content.
                 configReader.MoveToElement();

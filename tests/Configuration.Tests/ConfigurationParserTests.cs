@@ -30,6 +30,20 @@ public class ConfigurationParserTests
     }
 
     [Fact]
+    public void SectionNamedAfterANamespaceDeclarationKeepsItsItemsAndThoseAfterIt()
+    {
+        Section[] sections = ConfigurationParser.Parse(Xml(
+            "<Section Name='Gui'>" +
+            "<Section xmlns='http://www.zenbefen.example/2008/Configuration' Name='Inner'><ValueItem Name='Flag' Type='Boolean' Value='true'/></Section>" +
+            "<ValueItem Name='Count' Type='Int32' Value='42'/>" +
+            "</Section>"));
+
+        Section gui = Assert.Single(sections);
+        Assert.Equal(true, ((ValueItem)((Section)gui["Inner"])["Flag"]).Value);
+        Assert.Equal(42, ((ValueItem)gui["Count"]).Value);
+    }
+
+    [Fact]
     public void MalformedValueAndDuplicateNamesAreReported()
     {
         Assert.Throws<ConfigurationException>(() => ConfigurationParser.Parse(Xml(
