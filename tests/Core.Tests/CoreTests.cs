@@ -16,6 +16,7 @@ namespace Core.Tests
             Assert.Equal(-1, Math.Sign(GuiHelper.CompareNumerics(1.5, 2.5)));
             Assert.Equal(1, Math.Sign(GuiHelper.CompareNumerics((ushort)7, (ushort)3)));
             Assert.Equal(0, GuiHelper.CompareNumerics(5L, 5L));
+            Assert.Equal(0, GuiHelper.CompareNumerics(1, 1.0));
             Assert.Equal(-1, GuiHelper.CompareNumerics(null, 5));
             Assert.Equal(1, GuiHelper.CompareNumerics(5, null));
             Assert.Throws<ArgumentException>(() => GuiHelper.CompareNumerics("5", "6"));

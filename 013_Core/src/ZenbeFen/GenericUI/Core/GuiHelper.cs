@@ -257,7 +257,13 @@ namespace ZenbeFen.GenericUI.Core
                 if (num1 != null && num2 != null)
                 {
                     // Both 'num1' and 'num2' != null
-                    if (num1 is int)
+                    if (num1.GetType() != num2.GetType() && IsNumeric(num1) && IsNumeric(num2))
+                    {
+                        num = (num1 is float || num1 is double || num2 is float || num2 is double)
+                            ? Convert.ToDouble(num1).CompareTo(Convert.ToDouble(num2))
+                            : Convert.ToDecimal(num1).CompareTo(Convert.ToDecimal(num2));
+                    }
+                    else if (num1 is int)
                     {
                         num = ((int)num1).CompareTo(num2);
                     }
@@ -1153,7 +1159,7 @@ namespace ZenbeFen.GenericUI.Core
                     break;
 
                 case "ja":
-                    cultureInfo = CultureInfo.CreateSpecificCulture("ja-JA");
+                    cultureInfo = CultureInfo.CreateSpecificCulture("ja-JP");
                     break;
 
                 default:
