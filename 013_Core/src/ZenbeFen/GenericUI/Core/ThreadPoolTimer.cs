@@ -76,11 +76,11 @@ namespace ZenbeFen.GenericUI.Core {
 			bool result;
 			lock(_SyncObject) {
 				// Pending means a callback is queued and Stop has not been called more often than
-				// Start since the last reset. One Stop after one Start gives reset 1, cancel 1,
-				// which is still pending.
+				// Start since the last reset. A Stop after the last Start gives reset 0, cancel 1,
+				// which is not pending.
 				result = _TimeOutCallbackPending &&
 					(!(_TimeOutResetCount < _TimeOutCancelCount));
-				if (resetCounters) {
+				if (resetCounters && result) {
 					_TimeOutResetCount = 0;
 					_TimeOutCancelCount = 0;
 				}
@@ -93,7 +93,7 @@ namespace ZenbeFen.GenericUI.Core {
 			lock(_SyncObject) {
 				result = _TimeOutCallbackPending && (_TimeOutResetCount > 0) &&
 					(!(_TimeOutResetCount < _TimeOutCancelCount));
-				if (resetCounters) {
+				if (resetCounters && result) {
 					_TimeOutResetCount = 0;
 					_TimeOutCancelCount = 0;
 				}
@@ -103,8 +103,8 @@ namespace ZenbeFen.GenericUI.Core {
 
 		private void TimeOutCallback(object satate) {
 			// Sleeps one TimeOut, then loops again only if Start was called during the sleep
-			// (reset count above zero). Counters are cleared each pass, so a Stop with no later
-			// Start ends the wait.
+			// (reset count above zero). Counters are cleared only on a pass that goes on, so a
+			// Stop with no later Start ends the wait and keeps the Elapsed event from firing.
 			for (bool pending= IsTimeoutPending(true); pending; pending= IsTimeoutResetPending(true))
 				Thread.Sleep(TimeOut);
 
