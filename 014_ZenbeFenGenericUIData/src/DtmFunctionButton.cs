@@ -31,7 +31,7 @@ namespace ZenbeFen.GenericUI.Data
 		/// Holds the enabled state requested from outside, so the button can be restored to it
 		/// after it is disabled during an invocation.
 		/// </summary>
-		private bool _IsEnabled;
+		private bool _IsEnabled = true;
     
 		#region Public Constructors & Methods
 
@@ -130,6 +130,7 @@ namespace ZenbeFen.GenericUI.Data
 		{
 			// save the _FunctionHandle object for further canceling
 			_FunctionHandleWrappers.Add(e);
+			_WrappedFunctionHandle = e;
 
 			// unsubscribe event
 			_InvokeCommand.Finished -= new GuiCommandFinishedEventHandler(OnFunctionInvokeFinished);
