@@ -126,11 +126,10 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
       {
         IEddEditDisplayItem EddEditDisplayItem = (IEddEditDisplayItem)obj;
 
-        // The references are compared with == on the interface type, which is reference identity,
-        // so two equal but distinct EddEntityRef instances make Equals return false while
-        // CompareTo returns 0.
+        // The references are compared with Equals, so two equal but distinct EddEntityRef
+        // instances are treated as the same reference.
         result =
-          (this.EntityRef == EddEditDisplayItem.EntityRef) &&
+          object.Equals(this.EntityRef, EddEditDisplayItem.EntityRef) &&
           (this.ReadOnly == EddEditDisplayItem.ReadOnly) &&
           (this.Label == EddEditDisplayItem.Label) &&
           (this.Help == EddEditDisplayItem.Help)
