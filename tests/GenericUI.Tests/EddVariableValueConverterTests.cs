@@ -49,6 +49,20 @@ namespace GenericUI.Tests
             Assert.Equal(new DateTime(2024, 3, 15).ToShortDateString(), date.Convert.ToString());
         }
 
+        [Fact]
+        public void FormattedNumericIsTheNativeValueRoundedToTheFormat()
+        {
+            EddVariableType scaled = new EddVariableType(EddVariableTypeCode.Double, "DOUBLE", EddRangeInterval.Empty, 10, true);
+            EddVariableValue value = new EddVariableValue(1.26, scaled, EddVariableValueFormatSettings.Default);
+            string text;
+
+            Assert.Equal<object>(1.3, value.Convert.ToFormattedNumeric("%.0f", out text));
+            Assert.Equal("13", text);
+
+            EddVariableValue kfloat = new EddVariableValue(new EddVariableValueConverter.GuiKFloat64(2.75, 2), EddVariableType.KFloat64, EddVariableValueFormatSettings.Default);
+            Assert.Equal<object>(3.0, kfloat.Convert.ToFormattedNumeric("%.0f"));
+        }
+
         [Theory]
         [InlineData("abc")]
         [InlineData("99999999999")]

@@ -858,7 +858,7 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
                                 }
                             case EddVariableTypeCode.otKFLOAT64:
                                 {
-                                compatibleNumericValue = GuiKFloat64.Parse(PreParseFloatingPointSymbols(formattedValueText, NumberFormatInfo.CurrentInfo));
+                                compatibleNumericValue = GuiKFloat64.Parse(PreParseFloatingPointSymbols(formattedValueText, NumberFormatInfo.CurrentInfo)).Value;
                                 break;
                                 }
                             case EddVariableTypeCode.otFLOAT32:
@@ -868,7 +868,7 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
                                 }
                             case EddVariableTypeCode.otKFLOAT32:
                                 {
-                                compatibleNumericValue = GuiKFloat32.Parse(PreParseFloatingPointSymbols(formattedValueText, NumberFormatInfo.CurrentInfo));
+                                compatibleNumericValue = GuiKFloat32.Parse(PreParseFloatingPointSymbols(formattedValueText, NumberFormatInfo.CurrentInfo)).Value;
                                 break;
                                 }
                             case EddVariableTypeCode.otINTEGER:
@@ -889,10 +889,16 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
                                 }
                             }
 
+                        // The formatted text is in display units, so it is divided by the scaling
+                        // factor to give the native value again.
+                        if (Value.VariableType.ScalingFactorEnabled)
+                            {
+                            compatibleNumericValue = Convert.ToDouble(compatibleNumericValue) / Value.VariableType.ScalingFactor;
+                            }
+
                         // The parsed value is converted back to the runtime type of the input, so
-                        // callers get the same type they passed in. For KFloat types this is a
-                        // wrapper that has to support that conversion, or the catch below
-                        // rethrows.
+                        // callers get the same type they passed in. For KFloat types this is the
+                        // plain floating-point value the wrapper was unwrapped to above.
                         compatibleNumericValue = Convert.ChangeType(compatibleNumericValue, nativeValue.GetType());
                         }
                     catch (Exception ex)
