@@ -321,9 +321,10 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
         {
             IObserver observer = null;
             enumSDKStdAttributeObserver attributeObserverType = enumSDKStdAttributeObserver.SDK_STD_OBSV_X_AXIS_ID_REF;
-            // Bit-enumerated entities take their axis from the Y-axis reference. All other entity
-            // types use the X-axis reference.
-            if (sdkObjectObserver.Context.EntityType == EddEntityType.Bitenum)
+            // Source and waveform entities take their axis from the Y-axis reference. All other
+            // entity types use the X-axis reference.
+            if (sdkObjectObserver.Context.EntityType == EddEntityType.Source
+                || sdkObjectObserver.Context.EntityType == EddEntityType.Waveform)
             {
                 attributeObserverType = enumSDKStdAttributeObserver.SDK_STD_OBSV_Y_AXIS_ID_REF;
             }
