@@ -288,7 +288,10 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                     ////////////////////////////////////////////////////////////////////////////
                     // Parse the native data.
 
-                    ReleaseLocalYTData();
+                    if(!(arguments.NativeValue is YTData))
+                    {
+                        ReleaseLocalYTData();
+                    }
                     list = new ArrayList();
 
                     if(arguments.NativeValue is YTData)
