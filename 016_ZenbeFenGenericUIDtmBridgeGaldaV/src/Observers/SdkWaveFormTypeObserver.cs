@@ -86,7 +86,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
 							eddWaveType = EddWaveFormType.MultiBit;
 							break;
 						case enumSDKDDWaveFormType.sdkwdfSINGLE_BIT:
-							eddWaveType = EddWaveFormType.Undefined;
+							eddWaveType = EddWaveFormType.SingleBit;
 							break; 
 						default:
 							// An unmapped SDK value throws. The catch then reports it, and Value
