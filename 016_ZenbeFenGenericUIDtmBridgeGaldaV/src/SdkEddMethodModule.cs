@@ -544,7 +544,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo
 
 				// A changed interval affects only the next time the timer starts. Whether a timer
 				// that is already running keeps its old timing depends on Windows Forms.
-				_ShowGuiTimer.Interval = Convert.ToInt32(MpParameter.VariableValue.NativeValue);
+				_ShowGuiTimer.Interval = Math.Max(1, Convert.ToInt32(MpParameter.VariableValue.NativeValue));
 			}
 		}
 		/// <summary>
