@@ -149,6 +149,7 @@ namespace ZenbeFen.GenericUI.GenericInterfaces.CustomControl
 			_connected=true;
 
 			_Plugin = plugin;
+			_FunctionParameters = null;
 
 			//parse the configuration string
 			XmlDocument config=new XmlDocument();
