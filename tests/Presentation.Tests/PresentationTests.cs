@@ -355,6 +355,29 @@ namespace Presentation.Tests
             }
         }
 
+        [Fact]
+        public void ToolBarShowsEachMenuButtonOnceAfterAButtonIsAppended()
+        {
+            FakeBridge bridge = new FakeBridge();
+            bridge.GuiConfiguration = new OnlineConfiguration();
+            using (Form form = new Form())
+            {
+                IDtmToolBar toolBar = bridge.GuiControlFactory.CreateDtmToolBar();
+                Area(form, bridge, toolBar, DockStyle.Top);
+                form.Show();
+                bridge.DtmUserInterface.SendMessage(new GuiDtmToolBarAddItemsFromMenuMessage("toolbar_menu", EddAccessType.Online));
+                EddMenu toolBarMenu = bridge.Entity<EddMenu>("toolbar_menu");
+                string style = "<Style BaseStyle='TOOLBAR_ITEM' ToolbarItemType='Action'><ToolbarItemInitialisationInfo><ExecuteAction file='{0}.pdf'/></ToolbarItemInitialisationInfo></Style>";
+                toolBarMenu.MenuItems = new IEddMenuItem[] { Item("manual", EddEntityType.Menu) };
+                bridge.Entity<EddMenu>("manual").Style = string.Format(style, "manual");
+
+                toolBarMenu.MenuItems = new IEddMenuItem[] { Item("manual", EddEntityType.Menu), Item("report", EddEntityType.Menu) };
+                bridge.Entity<EddMenu>("report").Style = string.Format(style, "report");
+
+                Assert.Equal(new[] { "manual", "report" }, toolBar.Items.Cast<IGuiBarItem>().Select(item => item.Name));
+            }
+        }
+
         private sealed class MethodModule : IEddMethodModule
         {
             public readonly System.Collections.Generic.List<IGuiMessage> Results = new System.Collections.Generic.List<IGuiMessage>();

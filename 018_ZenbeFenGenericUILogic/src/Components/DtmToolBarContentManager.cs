@@ -67,7 +67,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
 		private ArrayList _ToolBarMenuItems;
 		/// <summary>
 		/// Pending removals and additions, consumed by UpdateDtmToolBarButtons. An addition stays
-		/// pending until a button for it has been sent.
+		/// pending until it has been processed.
 		/// </summary>
 		private ArrayList _ItemsToRemove;
 		private ArrayList _ItemsToAdd;
@@ -206,10 +206,9 @@ namespace ZenbeFen.GenericUI.Logic.Components
 					// skipped.
 					if (managedItem is IEddManagedMenuItem)
 					{
-						// attach to style changed event
+						// the style changed event is attached when the item is queued for adding
 						IEddMenu eddEntity = (managedItem as IEddManagedMenuItem).Entity as IEddMenu;
 						DbC.Ensure(this, eddEntity != null, "Failed to cast an IEddManagedMenuItem.Entity to the IEddMenu type.");
-						eddEntity.StyleChanged += new EventHandler(OnMenuItemPropertyChanged);
 					}
 					else if (!(managedItem is IEddManagedSeparatorItem))
 					{
@@ -239,13 +238,25 @@ namespace ZenbeFen.GenericUI.Logic.Components
 					for(int i=pointOfChange; i<_ToolBarMenuItems.Count; i++)
 					{
 						_ItemsToRemove.Add(_ToolBarMenuItems[i]);
-						IEddMenu eddEntity = (_ToolBarMenuItems[i] as IEddManagedMenuItem).Entity as IEddMenu;
-						DbC.Ensure(this, eddEntity != null, "Failed to cast an IEddManagedMenuItem.Entity to the IEddMenu type.");
-						eddEntity.StyleChanged -= new EventHandler(OnMenuItemPropertyChanged);
+						IEddManagedMenuItem removedMenuItem = _ToolBarMenuItems[i] as IEddManagedMenuItem;
+						if (removedMenuItem != null)
+						{
+							IEddMenu eddEntity = removedMenuItem.Entity as IEddMenu;
+							DbC.Ensure(this, eddEntity != null, "Failed to cast an IEddManagedMenuItem.Entity to the IEddMenu type.");
+							eddEntity.StyleChanged -= new EventHandler(OnMenuItemPropertyChanged);
+						}
 					}
 					for(int i=pointOfChange; i<newToolbarItems.Count; i++)
 					{
 						_ItemsToAdd.Add(newToolbarItems[i]);
+						IEddManagedMenuItem addedMenuItem = newToolbarItems[i] as IEddManagedMenuItem;
+						if (addedMenuItem != null)
+						{
+							// attach to style changed event once
+							IEddMenu addedEntity = addedMenuItem.Entity as IEddMenu;
+							addedEntity.StyleChanged -= new EventHandler(OnMenuItemPropertyChanged);
+							addedEntity.StyleChanged += new EventHandler(OnMenuItemPropertyChanged);
+						}
 					}
 					UpdateDtmToolBarButtons();
 				}
@@ -274,12 +285,20 @@ namespace ZenbeFen.GenericUI.Logic.Components
 			if (_GuiBarButtonItems != null && _ItemsToRemove.Count > 0)
 			{
 				Log.Trace(this, "Removing " + _ItemsToRemove.Count + " Items from the toolbar");
-				IGuiBarItem[] itemsToRemove = new IGuiBarItem[_ItemsToRemove.Count];
+				ArrayList removedButtons = new ArrayList();
 				for (int i=0; i<_ItemsToRemove.Count; i++)
 				{
-					itemsToRemove[i] = (_GuiBarButtonItems[_ItemsToRemove[i]] as MappingElement)._barButtonItem;
+					IEddManagedMenuItem removedMenuItem = _ItemsToRemove[i] as IEddManagedMenuItem;
+					MappingElement mapping = removedMenuItem == null ? null : _GuiBarButtonItems[removedMenuItem.Entity] as MappingElement;
+					if (mapping != null && mapping._barButtonItem != null)
+					{
+						removedButtons.Add(mapping._barButtonItem);
+					}
+					_ToolBarMenuItems.Remove(_ItemsToRemove[i]);
 				}
+				IGuiBarItem[] itemsToRemove = (IGuiBarItem[])removedButtons.ToArray(typeof(IGuiBarItem));
 				_GuiInteractionClient.SendMessage( new GuiDtmToolBarRemoveItemsMessage(_GuiInteractionClient, itemsToRemove) );
+				_ItemsToRemove.Clear();
 			}
 			if (_ItemsToAdd.Count > 0)
 			{
@@ -334,9 +353,9 @@ namespace ZenbeFen.GenericUI.Logic.Components
 							Log.Error(this, "The button for " + menu.EntityName + " with style '" + menu.Style + "' could not be created.");
 							
 						}
-						// The mapping is recorded even for a null button. Hashtable.Add throws if
-						// this menu entity is already mapped.
-						_GuiBarButtonItems.Add(menu, new MappingElement(button, itemToAdd));
+						// The mapping is recorded even for a null button. A mapping left from an
+						// earlier pass for this menu entity is replaced.
+						_GuiBarButtonItems[menu] = new MappingElement(button, itemToAdd);
 						
 						// add a separator item first
 						if (lastSeparatorMenuItem != null)
@@ -367,14 +386,14 @@ namespace ZenbeFen.GenericUI.Logic.Components
 				{
 					Log.Trace(this, "Sending update message with " + toolBarItems.Count + " toolbar items");
 					_GuiInteractionClient.SendMessage( new GuiDtmToolBarAddItemsMessage( toolBarItems ) );
-					// Only after sending are the processed items taken out of _ItemsToAdd. Items
-					// skipped or still waiting remain.
-					foreach( IEddManagedItem itemChild in _ToolBarMenuItems )
+				}
+				// The processed items are taken out of _ItemsToAdd, even when none got a button.
+				// Items skipped or still waiting remain.
+				foreach( IEddManagedItem itemChild in _ToolBarMenuItems )
+				{
+					if( _ItemsToAdd.Contains( itemChild ) )
 					{
-						if( _ItemsToAdd.Contains( itemChild ) )
-						{
-							_ItemsToAdd.Remove( itemChild );
-						}
+						_ItemsToAdd.Remove( itemChild );
 					}
 				}
 			}
