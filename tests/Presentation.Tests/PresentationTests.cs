@@ -10,6 +10,7 @@ using ZenbeFen.GenericUI.EddDataTypes;
 using ZenbeFen.GenericUI.Logic.Components;
 using ZenbeFen.GenericUI.Logic.EddEntities;
 using ZenbeFen.GenericUI.Data.EddEntities;
+using ZenbeFen.GenericUI.Data.Presentation;
 using ZenbeFen.GenericUI.Logic.Messages;
 using ZenbeFen.GenericUI.Presentation;
 using ZenbeFen.GenericUI.Presentation.Components;
@@ -228,6 +229,30 @@ namespace Presentation.Tests
                 Pump(() => Find<GuiBarChartVariable>(display) != null);
                 Pump();
                 Assert.Equal(42, Find<GuiBarChartVariable>(display).Value);
+            }
+        }
+
+        [Fact]
+        public void ChartDropsAValueWhileItsVariableIsInvalid()
+        {
+            FakeBridge bridge = new FakeBridge();
+            using (Form form = new Form())
+            using (EddMenuManager manager = new EddMenuManager())
+            {
+                EddChart chart = ((EddManagedChartItem)CreateRoot(bridge, manager, Item("travel_chart", EddEntityType.Chart)).ChildItems[0]).Entity;
+                Control display = Show(form, bridge, manager.RootMenuItem);
+                chart.Members = new IEddMember[] { new EddMember("travel_source", EddEntityType.Source) };
+                bridge.Entity<EddSource>("travel_source").Members = new IEddMember[] { new EddMember("travel", EddEntityType.Variable) };
+                Pump(() => Find<EddChartControl>(display) != null);
+                SourceData source = ((EddChartPresentationComponent)Find<EddChartControl>(display).PresentationComponent).ChartData.Sources[0];
+                EddVariable travel = bridge.Entity<EddVariable>("travel");
+                Assert.Equal(1, source.Values.Count);
+
+                travel.Validity = false;
+                Assert.Equal(0, source.Values.Count);
+
+                travel.Validity = true;
+                Assert.Equal(1, source.Values.Count);
             }
         }
 

@@ -593,7 +593,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
                             // to its AxisData before events are subscribed, because
                             // SubscribeAxisEvents immediately calls back into this handler through
                             // OnAxisEntityValidityChanged.
-                            sourceAxis = new EddAxis(source.AxisRef, Entity);
+                            sourceAxis = new EddAxis(source.AxisRef, source);
                             AxisData axisData = new AxisData(sourceAxis.EntityName);
                             _Members.Add(sourceAxis);
                             _MemberToDataRelations.Add(sourceAxis, axisData);
@@ -827,7 +827,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
                                 // SubscribeVariableEvents fills the data at once and then
                                 // re-enters OnSourceEntityMembersChanged through the validity
                                 // handler.
-                                variable = new EddVariable(member, Entity);
+                                variable = new EddVariable(member, source);
                                 SourceValueData variableData = new SourceValueData(variable.EntityName);
                                 _Members.Add(variable);
                                 _MemberToDataRelations.Add(variable, variableData);

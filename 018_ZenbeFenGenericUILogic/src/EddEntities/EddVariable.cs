@@ -167,10 +167,10 @@ namespace ZenbeFen.GenericUI.Logic.EddEntities
         /// </summary>
         /// <param name="entityRef">The reference of the entity.</param>
         /// <param name="parentEntity">The parent entity of the entity.</param>
-        internal EddVariable(IEddEntityRef entityRef, EddChart parentEntity) :
+        internal EddVariable(IEddEntityRef entityRef, EddSource parentEntity) :
             base(entityRef, EddMenuItemQualifiers.None, parentEntity)
         {
-            // A chart variable is internal and always needs its chart as parent.
+            // A chart variable is internal and always needs its source as parent.
             DbC.RequireParameterNotNull(this, parentEntity);
 
             _EnterCommand = null;
