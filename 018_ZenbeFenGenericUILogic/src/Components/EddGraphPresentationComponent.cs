@@ -639,7 +639,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
 						}
 						else
 						{
-							axis = new EddAxis( waveform.AxisRef, Entity );
+							axis = new EddAxis( waveform.AxisRef, waveform );
 							AxisData axisData = new AxisData( axis.EntityName );
 
 							_Members.Add( axis );
