@@ -686,6 +686,8 @@ namespace ZenbeFen.GenericUI.Logic.Components
 						else
 						{
 							child= this.CreateChildItem (childMenuItem);
+							if (null == child)
+								child= new EddManagedSeparatorItem (childMenuItem, this);
 							this._ChildItems.Insert (i, child);
 							child.ItemIndex= i;
 							child.Initialize (this.DtmBridge);
@@ -808,8 +810,8 @@ namespace ZenbeFen.GenericUI.Logic.Components
 					child= new EddManagedSeparatorItem (childMenuItem, this);
 					break;
              default:
-					// For an unknown type this returns null after DbC.Fail; callers add the result
-					// without checking it.
+					// For an unknown type this returns null after DbC.Fail; the caller puts a
+					// separator in its place.
 					DbC.Fail (this, string.Format ("Failed to create a child item. The EddMenuItemType is unknown: {0}.", childMenuItem.MenuItemType));
 					break;
 			}
