@@ -461,6 +461,12 @@ namespace ZenbeFen.GenericUI.Logic.Components {
 			// The base rules run first. The identification-area styles are tried only when those
 			// rules left the item invalid and a style was parsed.
 			base.Update(styleChanged, out itemVisible, out itemVisibleInNavTree, out styleChangeDetected, out stylePageChanged);
+			if (styleChanged && (_IsIdentificationAreaLeftImage || _IsIdentificationAreaRightImage || _IsIdentificationAreaParameters)) {
+				_IsIdentificationAreaLeftImage = false;
+				_IsIdentificationAreaRightImage = false;
+				_IsIdentificationAreaParameters = false;
+				styleChangeDetected = true;
+			}
 			if (styleChanged && !_IsValidStyle && _Style != null) {
 				// Check if style is any of: IdentificationAreaLeftImage, IdentificationAreaRightImage, IdentificationAreaParameters
 				bool newIsValidStyle = false;
@@ -493,6 +499,9 @@ namespace ZenbeFen.GenericUI.Logic.Components {
 					styleChangeDetected = true;
 					stylePageChanged = false;
 				}
+			}
+			if (_IsIdentificationAreaLeftImage || _IsIdentificationAreaRightImage || _IsIdentificationAreaParameters) {
+				itemVisibleInNavTree = false;
 			}
 		}
 		//---------------------------------------------------------------------------
