@@ -554,6 +554,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
               bool childComponentsChanged = false;
 
               IEddManagedItem[] managedItems = this.ManagedItemInternal.ChildItems;
+              int position = 0;
               for (int i = 0; i < managedItems.Length; i++)
               {
                 IEddManagedItem childItem = managedItems[i];
@@ -570,16 +571,16 @@ namespace ZenbeFen.GenericUI.Logic.Components
                 }
 
                 IEddPresentationComponent childComponent = null;
-                // The search starts at i because the entries before i already match the managed
-                // items in order; a match at or after i is moved into place.
-                int index = this.ChildComponentsInternal.IndexOf(childItem, i);
-                if (index >= i)
+                // The search starts at position because the entries before it already match the
+                // live managed items in order; a match at or after it is moved into place.
+                int index = this.ChildComponentsInternal.IndexOf(childItem, position);
+                if (index >= position)
                 {
                   // move existing presentation (swap positions)
-                  this.ChildComponentsInternal.ChangeIndex(index, i);
-                  // A component found exactly at i is already in place and does not count as a
-                  // change.
-                  childComponentsChanged = childComponentsChanged || !((index == i));
+                  this.ChildComponentsInternal.ChangeIndex(index, position);
+                  // A component found exactly at position is already in place and does not count
+                  // as a change.
+                  childComponentsChanged = childComponentsChanged || !((index == position));
                 }
                 else
                 {
@@ -587,7 +588,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
                   childComponent = childItem.CreatePresentation();
                   // Parent must be set and both Initialize calls made right after insertion,
                   // before the menu control is updated with the new list.
-                  this.ChildComponentsInternal.Insert(i, childComponent);
+                  this.ChildComponentsInternal.Insert(position, childComponent);
 
                   childComponent.Parent = this;
                   childComponent.Initialize(DtmBridge.DtmUserInterface);
@@ -595,10 +596,11 @@ namespace ZenbeFen.GenericUI.Logic.Components
 
                   childComponentsChanged = true;
                 }
+                position++;
               }
 
               // Remove excessive presentation components
-              while (this.ChildComponentsInternal.Count > managedItems.Length)
+              while (this.ChildComponentsInternal.Count > position)
               {
                 IEddPresentationComponent childComponent = this.ChildComponentsInternal[this.ChildComponentsInternal.Count - 1];
                 this.ChildComponentsInternal.RemoveAt(this.ChildComponentsInternal.Count - 1);
@@ -920,7 +922,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
                 this.ManagedItemInternal.StyleChanged -= new EventHandler(OnManagedMenuItemStyleChanged);
                 this.ManagedItemInternal.ChildItemsChanged -= new EventHandler(OnManagedItemChildItemsChanged);
 
-                if (this.CanAccessDtmBridge)
+                if (this.DtmBridge != null && !this.DtmBridge.IsDisposed)
                 {
                     this.DtmBridge.DtmInfo.TouchModeChanged -= new EventHandler(OnDtmInfoTouchModeChanged);
                 }
@@ -937,8 +939,8 @@ namespace ZenbeFen.GenericUI.Logic.Components
         }
 
         /// <summary>
-        /// False during disposal or when the bridge is missing or disposed; updates and
-        /// unsubscription from touch-mode events are skipped then.
+        /// False during disposal or when the bridge is missing or disposed; updates are skipped
+        /// then.
         /// </summary>
         private bool CanAccessDtmBridge
         {
