@@ -2077,13 +2077,13 @@ namespace ZenbeFen.GenericUI.Logic.Components
                 Entity.EntityStatusChanged -= this.OnEntityStatusChanged;
                 Entity.StateMachine.ParallelStatesChanged -= OnEntityStateMachineParallelStatesChanged;
                 Entity.EntityStateTransitionCompleted -= OnEntityStateMachineTransitionCompleted;
-
-                if (CanAccessDtmBridge)
-                {
-                    this.DtmBridge.DtmInfo.DataSourceChanged -= OnDtmInfoDataSourceChanged;
-                    this.DtmBridge.DtmInfo.UserChanged -= OnDtmInfoUserChanged;
-                }
 		    }
+
+            if ((this.DtmBridge != null) && (!this.DtmBridge.IsDisposed))
+            {
+                this.DtmBridge.DtmInfo.DataSourceChanged -= OnDtmInfoDataSourceChanged;
+                this.DtmBridge.DtmInfo.UserChanged -= OnDtmInfoUserChanged;
+            }
 		}
 
 		private void UpdateStatusIcon(Image icon, String tooltip)
