@@ -53,11 +53,6 @@ namespace ZenbeFen.GenericUI.Logic.Controls
                     this._RootItemPresentation.LayoutControllerChanged -= new EventHandler(this.OnRootItemPresentationLayoutControllerChanged);
                 }
 
-                // The field is cleared here, so the SafeDisposeRootItemPresentation call below
-                // finds null and never disposes the presentation; the handlers were already
-                // detached above.
-                this._RootItemPresentation = null;
-
                 if (this._DtmUserInterface != null)
                 {
                     this._DtmUserInterface.GuiLockLevelChanged -= new EventHandler(this.OnGuiLockLevelChanged);
