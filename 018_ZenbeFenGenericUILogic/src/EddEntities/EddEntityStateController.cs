@@ -50,7 +50,7 @@ namespace ZenbeFen.GenericUI.Logic.EddEntities {
     #region Protected virtual methods
 
     protected virtual void Dispose(bool disposing) {
-      if(disposing) {
+      if(disposing && _Entity != null) {
         ReleaseEntityStateMonitoring();
       }
 
