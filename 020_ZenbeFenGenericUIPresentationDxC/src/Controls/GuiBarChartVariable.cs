@@ -1014,7 +1014,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
                                         // 9) the middle minor tick (the 5th) is drawn as the
                                         // longer intermediate tick. Shortened first and last
                                         // intervals use only plain minor ticks.
-                                        if (majorMinorCount == _ScaleLinesMinorNumOf && majorMinorCount % 2 == 1 && (majorMinorCount / 2) + 1 == minorTickMark)
+                                        if (majorMinorCount == _ScaleLinesMinorNumOf && majorMinorCount % 2 == 1 && Math.Floor(majorMinorCount / 2) + 1 == minorTickMark)
                                         {
                                             // Each minor tick is offset by the major-interval
                                             // width divided by (majorMinorCount + 1). scaleLength
