@@ -139,9 +139,9 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
          DbC.Require(this, !string.IsNullOrEmpty(name), "The 'name' argument is an empty string.");
          DbC.RequireParameterNotNull(this, menu);
 
-			// Unlike the other factories this passes the raw field, which stays null for a
-			// collection built with the owner constructor.
-			IGuiBarButtonItem result = new GuiBarCallModuleButtonItem(menu, moduleId, moduleInfo, this._DtmBridge, guiInteractionClient);
+			// Passes the DtmBridge property, not the field, so a bound collection uses the owner's
+			// bridge.
+			IGuiBarButtonItem result = new GuiBarCallModuleButtonItem(menu, moduleId, moduleInfo, this.DtmBridge, guiInteractionClient);
 			result.Name = name;
 
 			return result;
