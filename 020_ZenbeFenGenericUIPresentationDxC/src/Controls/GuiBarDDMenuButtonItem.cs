@@ -31,8 +31,11 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
             }
 
             // Trigger updating
-            OnHelpChanged(null, EventArgs.Empty);
-            OnLabelChanged(null, EventArgs.Empty);
+            if (eddMenu != null)
+            {
+                OnHelpChanged(null, EventArgs.Empty);
+                OnLabelChanged(null, EventArgs.Empty);
+            }
             
             OnMenuItemsChanged(null, EventArgs.Empty);
         }
