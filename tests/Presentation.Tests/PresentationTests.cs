@@ -403,6 +403,29 @@ namespace Presentation.Tests
             }
         }
 
+        [Fact]
+        public void ToolBarOpenButtonsAreEnabledForAFunctionAndForAnExistingMenuPathOnly()
+        {
+            FakeBridge bridge = new FakeBridge();
+            using (Form form = new Form())
+            using (EddMenuManager manager = new EddMenuManager())
+            {
+                EddManagedMenuItem root = CreateRoot(bridge, manager, Item("setup_menu", EddEntityType.Menu));
+                Show(form, bridge, root);
+                IDtmToolBar toolBar = bridge.GuiControlFactory.CreateDtmToolBar();
+                Area(form, bridge, toolBar, DockStyle.Top);
+                bridge.DtmUserInterface.SendMessage(new GuiDtmToolBarAddItemsFromMenuMessage("toolbar_menu", EddAccessType.Online));
+                bridge.Entity<EddMenu>("toolbar_menu").MenuItems = new IEddMenuItem[] { Item("run_function", EddEntityType.Menu), Item("open_lost", EddEntityType.Menu) };
+                bridge.Entity<EddMenu>("run_function").Style = "<Style BaseStyle='TOOLBAR_ITEM' ToolbarItemType='Action'><ToolbarItemInitialisationInfo><OpenAction targetMenu='' functionId='5'/></ToolbarItemInitialisationInfo></Style>";
+                bridge.Entity<EddMenu>("open_lost").Style = "<Style BaseStyle='TOOLBAR_ITEM' ToolbarItemType='Action'><ToolbarItemInitialisationInfo><OpenAction targetMenu='lost_menu/setup_menu' functionId=''/></ToolbarItemInitialisationInfo></Style>";
+                Pump(() => toolBar.Items.Count == 2);
+
+                Assert.Equal(new[] { "run_function", "open_lost" }, toolBar.Items.Cast<IGuiBarItem>().Select(i => i.Name));
+                Assert.True(((IGuiBarButtonItem)toolBar.Items["run_function"]).Enabled);
+                Assert.False(((IGuiBarButtonItem)toolBar.Items["open_lost"]).Enabled);
+            }
+        }
+
         private sealed class MethodModule : IEddMethodModule
         {
             public readonly System.Collections.Generic.List<IGuiMessage> Results = new System.Collections.Generic.List<IGuiMessage>();

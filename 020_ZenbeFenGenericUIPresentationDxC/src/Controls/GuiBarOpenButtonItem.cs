@@ -117,18 +117,24 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
 		{
 			bool menuExist = false;
 			IEddManagedMenuItem rootMenu = _FunctionRootMenu;
+			if (!_IsTargetMenuSpecified)
+			{
+				return true;
+			}
 			// The path is matched one segment at a time from the root; e.g. "A/B" needs child A of
 			// the root, then child B of A.
 			ArrayList targetMenuList = GenerateMenuList(_TargetMenu);
 
 			foreach (string targetMenu in targetMenuList)
 			{
+				bool segmentFound = false;
 				foreach (IEddManagedItem item in rootMenu.ChildItems)
 				{
 					IEddManagedMenuItem menuItem = item as IEddManagedMenuItem;
 					if (menuItem != null && menuItem.Entity.EntityName == targetMenu)
 					{
 						rootMenu = menuItem;
+						segmentFound = true;
 						// A menu already observed was subscribed and expanded before, so only new
 						// ones are hooked and expanded.
 						if (_ObservedMenus.Contains(rootMenu))
@@ -145,6 +151,10 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
 						}
 						break;
 					}
+				}
+				if (!segmentFound)
+				{
+					return false;
 				}
 			}
 
