@@ -213,9 +213,9 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
       /// </summary>
       public int Value
       {
-         // Casting EditValue throws if it is still null or not an int, for example before any
-         // value has been set.
-         get { return (int)this.EditValue; }
+         // Before any value has been set EditValue is null and MinValue is returned; casting
+         // throws if it is not an int.
+         get { return this.EditValue == null ? MinValue : (int)this.EditValue; }
          set { this.EditValue = value; }
       }
 
