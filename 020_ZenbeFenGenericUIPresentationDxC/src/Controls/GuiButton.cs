@@ -67,8 +67,8 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
                 ViewInfo.IsReady = false;
                 return;
             }
-            // An empty text skips the recalculation, so the old view info is kept.
-            if (!IsDisposed && !string.IsNullOrEmpty(Text))
+            // A disposed control skips the recalculation, so the old view info is kept.
+            if (!IsDisposed)
             {
                 ViewInfo.CalcViewInfo(null, Control.MouseButtons, PointToClient(Control.MousePosition), ClientRectangle);
                 Invalidate();
@@ -77,7 +77,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
 
         private void LayoutChangedNoInvalidate()
         {
-            if (!IsDisposed && !string.IsNullOrEmpty(Text))
+            if (!IsDisposed)
             {
                 ViewInfo.CalcViewInfo(null, Control.MouseButtons, PointToClient(Control.MousePosition), ClientRectangle);
             }
