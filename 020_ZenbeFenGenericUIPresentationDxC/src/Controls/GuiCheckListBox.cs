@@ -329,11 +329,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
                 {
                     foreach (GuiCheckBox item in GuiCheckBoxItems)
                     {
-                        if ((ulong)item.Properties.ValueChecked == EditValueInternal)
-                        {
-                            item.Checked = true;
-                            break;
-                        }
+                        item.Checked = (ulong)item.Properties.ValueChecked == EditValueInternal;
                     }
                 }
                 else
