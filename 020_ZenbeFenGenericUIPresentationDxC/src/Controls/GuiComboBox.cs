@@ -63,8 +63,8 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
 
         public GuiComboBox()
         {
-            // The best size is cached and marked dirty only when the edit value changes, so
-            // base.CalcBestSize runs again only after the text can have changed.
+            // The best size is cached and marked dirty only when the edit value or the data source
+            // changes, so base.CalcBestSize runs again only after the text can have changed.
             _BestSizeCache = new SizeCache(base.CalcBestSize);
 
             _DataSource = null;
@@ -169,7 +169,11 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
             set
             {
                 _DataSource = value;
-                RenderDataSource();
+                _BestSizeCache.SetDirty();
+                using (LayoutTransaction.CreateTransactionIf(AutoSize, Parent, this, PropertyNamesReflector.Text))
+                {
+                    RenderDataSource();
+                }
                 OnDataSourceChanged();
             }
         }
