@@ -438,7 +438,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
                 indicatorIndex >= 0 && indicatorIndex < _Vectors[columnIndex].Items.Length)
             {
                 EddVectorItem vectorItem = _Vectors[columnIndex].Items[indicatorIndex] as EddVectorItem;
-                if (GetVisibility(vectorItem) && vectorItem.Variable != null)
+                if (vectorItem != null && GetVisibility(vectorItem) && vectorItem.Variable != null)
                 {
                     if (vectorItem.Variable.Handling == EddHandlingFlags.Protected ||
                         vectorItem.Variable.Handling == EddHandlingFlags.View)
