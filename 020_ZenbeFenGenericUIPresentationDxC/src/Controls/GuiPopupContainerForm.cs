@@ -45,8 +45,9 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls {
         /// base sizing cannot leave a new layout in place.
         /// </summary>
         protected override void OnBeforeShowPopup() {
-            _InShowPopupSequence++;
-            SuspendLayout();
+            if (_InShowPopupSequence++ == 0) {
+                SuspendLayout();
+            }
             _SavedClientSize = ClientSize;
             
             base.OnBeforeShowPopup();
