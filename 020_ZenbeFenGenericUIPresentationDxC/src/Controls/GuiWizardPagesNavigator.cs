@@ -211,8 +211,10 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
                 _RelatedTabControl.VisibleChanged += OnRelatedTabControlVisibleChanged;
                 _RelatedTabControl.EnabledChanged += OnRelatedTabControlEnabledChanged;
 
-                var presentationComponent =
-                    ((_RelatedTabControl as EddMenuTabControl).PresentationComponent as EddMenuPresentationComponent);
+                var menuTabControl = _RelatedTabControl as EddMenuTabControl;
+                var presentationComponent = menuTabControl == null
+                    ? null
+                    : (menuTabControl.PresentationComponent as EddMenuPresentationComponent);
 
                 if (presentationComponent == null)
                 {
