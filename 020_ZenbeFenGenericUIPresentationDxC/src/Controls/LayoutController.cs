@@ -397,6 +397,8 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
 
                 ReleaseTimer();
 
+                OnResumeLayout(this, EventArgs.Empty);
+
                 PerformLayout = null;
                 PerformLayoutInternal = null;
                 ResumeLayoutInternal = null;
