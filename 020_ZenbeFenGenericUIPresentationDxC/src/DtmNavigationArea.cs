@@ -172,6 +172,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
 			navTree.RootItem = rootItem;
 
 			if (select) {
+				NavAreaTabs.SelectedTabPage = tabPage;
 				navTreeControl.Focus();
 			}
 
