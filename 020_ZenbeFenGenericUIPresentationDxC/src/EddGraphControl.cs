@@ -121,6 +121,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
 			  // This must run before the field is overwritten, or the old component keeps calling
 			  // this control.
 			  UnsubscribeEvents();
+				ReleaseChildControls();
 
 				_PresentationComponent = (EddGraphPresentationComponent) value;
 				InitializeComponent();
@@ -138,6 +139,18 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
 			if (_PresentationComponent != null) {
 				_PresentationComponent.GraphDataChanged += new EventHandler(OnGraphDataChanged);
 				OnGraphDataChanged(_PresentationComponent, EventArgs.Empty);
+			}
+		}
+
+		private void ReleaseChildControls() {
+			if (_PlotButtons != null) {
+				_PlotButtons.ButtonClick -= new ButtonPressedEventHandler(OnPlotButtonClick);
+			}
+			foreach (Control child in new Control[] { _LegendButton, _PlotButtons, _Plot }) {
+				if (child != null) {
+					Controls.Remove(child);
+					child.Dispose();
+				}
 			}
 		}
 
