@@ -178,6 +178,14 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
                             _MethodNameTextChangePending = false;
                         }//if
 
+                        // Choices from the same message are taken before the elements are
+                        // rebuilt, so new editors and custom buttons use the current list.
+                        if (updateMsg.Choises != null)
+                        {
+                            _Choises = updateMsg.Choises;
+                            _CustomChoiceHandling = updateMsg.CustomHandling;
+                        }//if
+
                         UpdateVisibleElements(updateMsg.VisibleElements);
                     }
 

@@ -474,6 +474,33 @@ namespace Presentation.Tests
         }
 
         [Fact]
+        public void MethodDialogMakesButtonsOfTheChoicesThatComeWithTheCustomChoiceElement()
+        {
+            FakeBridge bridge = new FakeBridge();
+            MethodModule module = new MethodModule { DtmBridge = bridge };
+            module.MethodForm = bridge.GuiControlFactory.CreateEddMethodForm();
+            using ((Form)module.MethodForm)
+            {
+                module.MethodForm.Initialize(module);
+                module.MethodForm.ProcessMessage(new GuiEddMethodShowFormMessage());
+                module.MethodForm.ProcessMessage(new GuiEddMethodUpdateFormMessage
+                {
+                    MethodPromptMessage = "Keep the new travel settings?",
+                    VisibleElements = GuiEddMethodUpdateFormMessage.MethodElements.PromptMessage
+                        | GuiEddMethodUpdateFormMessage.MethodElements.CustomChoise,
+                    Choises = new IEddEnumItem[] { new EddEnumItem(1, "Keep", null), new EddEnumItem(2, "Undo", null), new EddEnumItem(3, "root_menu", null) },
+                });
+
+                Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
+                all = parent => parent.Controls.OfType<Control>().SelectMany(c => new[] { c }.Concat(all(c)));
+                all((Form)module.MethodForm).OfType<GuiButton>().Single(b => b.Text == "Undo").PerformClick();
+
+                GuiEddMethodDialogResultMessage result = Assert.IsType<GuiEddMethodDialogResultMessage>(Assert.Single(module.Results));
+                Assert.Equal(1, result.Result);
+            }
+        }
+
+        [Fact]
         public void BitEnumerationIsChosenAndWritten()
         {
             FakeBridge bridge = new FakeBridge();
