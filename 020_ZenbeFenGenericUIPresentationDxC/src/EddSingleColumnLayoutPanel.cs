@@ -210,6 +210,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
           Int32 position = 1;
 
           foreach (var layoutElement in content) {
+            layoutElement.CanUpdateLayout = false;
             layoutElement.Position = position;
             position += (layoutElement.IsVariable ? parameterRowSpan : 1);
           }
