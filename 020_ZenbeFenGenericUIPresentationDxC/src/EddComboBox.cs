@@ -565,6 +565,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
           _PreferredMaxWidth = value;
           // A height of zero in MaximumSize leaves the height unbounded.
           MaximumSize = new Size(value, 0);
+          UpdateLayout();
         }
       }
     }

@@ -448,6 +448,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
 					_PreferredMaxWidth = value;
 					// A height of 0 in MaximumSize leaves the height unlimited.
 					MaximumSize = new Size(value, 0);
+					UpdateLayout();
 				}
 			}
 		}

@@ -201,6 +201,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
                     // A height of 0 leaves the height unconstrained; a width of 0 removes the
                     // width limit.
                     this.MaximumSize = new Size(value, 0);
+                    this.UpdateLayout();
                 }
             }
         }
