@@ -732,8 +732,8 @@ namespace ConfigurationWizard
         #region Printing
         /// <summary>
         /// Printing has two stages. This method starts the reads and sets ReadyToPrint. PrintReport
-        /// is expected to run after the values arrive. The button stays disabled until a print
-        /// completes, and an exception here leaves it disabled.
+        /// is expected to run after the values arrive. The button stays disabled until PrintReport
+        /// ends, and an exception here leaves it disabled.
         /// </summary>
         private void buttonPrint_Click(object sender, EventArgs e)
         {
@@ -753,8 +753,8 @@ namespace ConfigurationWizard
 
         /// <summary>
         /// The report template and images are loaded from the folder that holds this assembly. If
-        /// any of them is missing, an exception is thrown and only logged, and ReadyToPrint and the
-        /// button are then left unreset.
+        /// any of them is missing, an exception is thrown and logged, and ReadyToPrint and the
+        /// button are then reset so that printing can be tried again.
         /// </summary>
         private void PrintReport()
         {
@@ -814,13 +814,15 @@ namespace ConfigurationWizard
                 printPreviewDialog1.Document.PrintController = new StandardPrintController();
 
                 printPreviewDialog1.Document.Print();
-                // The flag and button are reset only on success.
+                // The flag and button are reset here and in the catch below.
                 ReadyToPrint = false;
                 buttonPrint.Enabled = true;
             }
             catch (Exception e)
             {
                 log.Error("Printing Exception thrown", e);
+                ReadyToPrint = false;
+                buttonPrint.Enabled = true;
             }
         }
 

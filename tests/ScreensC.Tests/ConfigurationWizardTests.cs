@@ -43,6 +43,7 @@ public class ConfigurationWizardTests
             C1.Win.C1Report.C1Report report = (C1.Win.C1Report.C1Report)Field(screen, "c1Report1");
             Assert.True(Wait(() => report.Fields["SerialValue"]?.Text == "SN-4471"));
             Assert.Equal("95", report.Fields["SLHighSetpointValue1"].Text);
+            Assert.True(Wait(() => Part<Button>(screen, "buttonPrint").Enabled));
         }
     }
 
