@@ -449,23 +449,34 @@ namespace BasicLocalInterface
             writeObject = new SDKFFFmsWriteIndexRequestObject();
             writeObject.Index = index;
 
+            SDKTYPELIBLib.ISDKDDObjectID blockObjectID = null;
+            bool menuStarted = false;
             try
             {
-                SDKTYPELIBLib.ISDKDDObjectID blockObjectID = null;
                 SDKTYPELIBLib.ISDKDDObjectID objectID = null;
                 blockObjectID = (SDKTYPELIBLib.ISDKDDObjectID)SDKManager.GetObjectID(AccessType, c_BlockName);
                 objectID = (SDKTYPELIBLib.ISDKDDObjectID)SDKManager.GetObjectID(AccessType, Address);
 
 
                 SDKManager.DDProcessing.StartMenu(blockObjectID, null);
+                menuStarted = true;
                 SDKManager.DDProcessing.EnterMenuObject(blockObjectID, objectID, null);
                 SDKManager.DDProcessing.ExecuteMenuObject(blockObjectID, objectID, newValue, null);
                 SDKManager.DDProcessing.ExitMenuObject(blockObjectID, objectID, null);
+                menuStarted = false;
                 SDKManager.DDProcessing.ExitMenu(blockObjectID, null);
             }
             catch (Exception ex)
             {
                 log.Error("Exception thrown", ex);
+                if (menuStarted)
+                {
+                    try
+                    {
+                        SDKManager.DDProcessing.ExitMenu(blockObjectID, null);
+                    }
+                    catch (Exception exitEx) { log.Error("Exception thrown", exitEx); }
+                }
             }
         }
 

@@ -346,11 +346,12 @@ namespace ConfigurationWizard
             ownerDataWriteRequest = new SDKFFFmsWriteIndexRequestObject();
             ownerDataWriteRequest.Index = index;
 
+            ISDKDDObjectID idRDmenu = null;
+            bool menuStarted = false;
 
             try
             {
 
-                ISDKDDObjectID idRDmenu = null;
                 ISDKDDObjectID idObjAviso = null;
 
                 // Get the index for the variable you want use UIC transaction to 
@@ -362,6 +363,7 @@ namespace ConfigurationWizard
                 SDKManager.DDProcessing.StartMenu(
                      idRDmenu,
                      null);
+                menuStarted = true;
 
                 SDKManager.DDProcessing.EnterMenuObject(
                         idRDmenu,
@@ -379,13 +381,27 @@ namespace ConfigurationWizard
                         idObjAviso,
                         null);
 
+                menuStarted = false;
                 SDKManager.DDProcessing.ExitMenu(
                     idRDmenu,
                     null);
 
 
             }
-            catch (Exception e) { log.Error("Exception thrown", e); }
+            catch (Exception e)
+            {
+                log.Error("Exception thrown", e);
+                if (menuStarted)
+                {
+                    try
+                    {
+                        SDKManager.DDProcessing.ExitMenu(
+                            idRDmenu,
+                            null);
+                    }
+                    catch (Exception exitEx) { log.Error("Exception thrown", exitEx); }
+                }
+            }
             #endregion
         }
         private void buttonApply_Click(object sender, EventArgs e)
