@@ -594,7 +594,7 @@ namespace ConfigurationWizard
 
         /// <summary>
         /// Turns a manufacturer code and model index into the ACT_SIZE ID, e.g. manufacturer 6 with
-        /// index 3 gives 85. Manufacturer 7 always gives 105, and any code without a case gives 0.
+        /// index 3 gives 85. Manufacturers 7 and 99 give 105, and any code without a case gives 0.
         /// </summary>
         void setActuatorModelID(int ActModel, int SelectedManufacturer)
         {
@@ -629,6 +629,7 @@ namespace ConfigurationWizard
                     temp_ActModel = (Int16)(ActModel + 82);
                     break;
                 case 7:
+                case 99:
                     temp_ActModel = (Int16)105;
                     break;
             }
