@@ -99,6 +99,7 @@ namespace ZenbeFen.Communication.Modbus
             if ((protocolId == ProtocolId) && (Validate(strConnectRequest)))
             {
                 CWModbusChannelConnectInfo modbusConnectInfo = new CWModbusChannelConnectInfo(callback, invokeId, strConnectRequest);
+                return modbusConnectInfo;
             }
             return null;
         }
