@@ -276,6 +276,7 @@ namespace ZenbeFen.Communication.Modbus
             catch (Exception e)
             {
                 Tracer.Exception(TRACE_MODULE.CWTRACE_PROTOCOL, e);
+                success = false;
             }
 
             return success;
