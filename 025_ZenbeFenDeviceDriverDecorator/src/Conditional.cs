@@ -109,7 +109,7 @@ namespace ZenbeFen.DeviceDriverDecorator
 		public object Result        
 		{
 			// Stays null until Initialize has started every input observer and then evaluated.
-			// After that it is updated only by HandleCallback.
+			// After that it is updated by HandleCallback and by CB_ResultChanged.
 			get
 			{
 				return  _EvaluationResult;
@@ -161,7 +161,7 @@ namespace ZenbeFen.DeviceDriverDecorator
 				// one.
 				object newvalue = Evaluate();
 				bool IsInputValid = CheckStatusofInputs();
-				if((!newvalue.Equals(_EvaluationResult) ||(IsInputValid!=_inputsAreValid)))
+				if((!object.Equals(newvalue,_EvaluationResult) ||(IsInputValid!=_inputsAreValid)))
 				{
 					_inputsAreValid = IsInputValid;
 					_EvaluationResult = newvalue;
@@ -622,6 +622,7 @@ namespace ZenbeFen.DeviceDriverDecorator
 				//we have to check if all references objects 
 				//are still OK..
 				e.areValid =e.areValid && CheckStatusofInputs();
+				_EvaluationResult = e.Result;
 				//fire event that something changed! 
 				OnResultChanged(e);
 			}

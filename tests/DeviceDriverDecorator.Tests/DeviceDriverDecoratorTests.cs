@@ -35,12 +35,18 @@ namespace DeviceDriverDecorator.Tests
     </Menu>
     <Module id='Calib'><Label>Calibration</Label><Style type='EMBEDDED_PLUGIN'/><Assembly><File>Calib.dll</File><Class>Calib.Module</Class></Assembly><Initialization><Token name='mode'>full</Token></Initialization></Module>
     <Module id='Remote' OverwriteBehaviour='InvalidateDDMenuOnMissingModule'><Label>Remote</Label><Style type='PAGE'/><ProgId>No.Such.Module</ProgId><Initialization/></Module>
+    <Menu id='LimitsMenu'><Label>Limits</Label><Style type='PAGE'/><Items><Item id_ref='XDTB_MAIN[0].PARAM.POS_DEADBAND'/></Items>
+      <Validity><Condition CondRef='kPaNested'><Results><BoolResult Id='1'>true</BoolResult><BoolResult Id='2'>false</BoolResult></Results></Condition></Validity>
+    </Menu>
     <Variable id='Extra'><Label>Extra</Label></Variable>
   </Elements>
   <Redefinitions><Menu_Mod id='XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU'><Items_Mod><Remove id_ref='XDTB_MAIN[0].PARAM.ACT_AREA'/></Items_Mod></Menu_Mod></Redefinitions>
   <Conditions>
     <ConditionRoot name='kPa' expression='${XDTB_MAIN[0].PARAM.PRESSURE_UNITS} == 12 AND ${XDTB_MAIN[0].PARAM.POS_DEADBAND} &lt; 2.5'>
       <IF><ResultRef Id='1'/></IF><ELSE><ResultRef Id='2'/></ELSE>
+    </ConditionRoot>
+    <ConditionRoot name='kPaNested' expression='${XDTB_MAIN[0].PARAM.POS_DEADBAND} &lt; 2.5'>
+      <IF><Condition expression='${XDTB_MAIN[0].PARAM.PRESSURE_UNITS} == 12'><IF><ResultRef Id='1'/></IF><ELSE><ResultRef Id='2'/></ELSE></Condition></IF><ELSE><ResultRef Id='2'/></ELSE>
     </ConditionRoot>
   </Conditions>
 </DeviceDriverDecoratorConfiguration>";
@@ -123,6 +129,24 @@ namespace DeviceDriverDecorator.Tests
             _Decorator.ValueMenuItemSetValue(_Decorator.GetTLOAttributeId(unitsId, (short)eTLOAttribute.VALUE), eOnOfflineIdx.eOffline, (short)12, null);
             Assert.True(observed.Value);
             Assert.True(((IAttrValueBoolean)visibility).GetValue());
+        }
+
+        [Fact]
+        public void MenuValidityFollowsTheResultOfANestedCondition()
+        {
+            short menuId = _Decorator.GetTLOId("LimitsMenu");
+            int visibilityId = _Decorator.GetTLOAttributeId(menuId, (short)TLOItemAttributeIndex.IDAT_VISIBILITY);
+            bool? observed = null;
+            tAttributeFlags attrFlags;
+            tParamFlags paramFlags;
+            _Decorator.StartObserve(visibilityId, eOnOfflineIdx.eOffline,
+                (value, af, pf, id, onOffline) => observed = ((IAttrValueBoolean)value).GetValue(), out attrFlags, out paramFlags);
+            Assert.False(observed.Value);
+
+            // only the inner condition's input changes: the outer one takes over its new result
+            short unitsId = _Decorator.GetTLOId("XDTB_MAIN[0].PARAM.PRESSURE_UNITS");
+            _Decorator.ValueMenuItemSetValue(_Decorator.GetTLOAttributeId(unitsId, (short)eTLOAttribute.VALUE), eOnOfflineIdx.eOffline, (short)12, null);
+            Assert.True(observed.Value);
         }
 
         [Fact]
