@@ -494,13 +494,13 @@ namespace ZenbeFen.DeviceDriverDecorator.Configuration
 
             this._EddModification.SetTLOAttribute(id_ref, (int)TLOItemAttributeIndex.IDAT_ITEMS, new string[]{});
 
-            if (module.Validity != null)
+            if (module.Validity != null && moduleIsAvailable)
             {
                 this._EddModification.SetTLOAttribute(id_ref, (int)TLOItemAttributeIndex.IDAT_VISIBILITY, module.Validity);                
             }
             else
             {
-                // Without a validity block, visibility follows whether the module was found.
+                // Without a validity block, or when the module is missing, visibility follows whether the module was found.
                 this._EddModification.SetTLOAttribute(id_ref, (int)TLOItemAttributeIndex.IDAT_VISIBILITY, moduleIsAvailable);
             }
 
