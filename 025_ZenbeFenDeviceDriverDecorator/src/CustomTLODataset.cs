@@ -212,7 +212,17 @@ namespace ZenbeFen.DeviceDriverDecorator
 			{
 				// Redefining an index keeps the existing id and replaces the attribute at that
 				// same position.
+				IDDDAttributes oldAttribute = _CustomAttributes[int.MaxValue-attributeId] as IDDDAttributes;
+				if(null != oldAttribute)
+				{
+					oldAttribute.ValueChanged -= new EventHandler(AttrValue_ValueChanged);
+				}
 				_CustomAttributes[int.MaxValue-attributeId] = ddcAttribute;
+				if(null != ddcAttribute)
+				{
+					ddcAttribute.SetAttrId(attributeId);
+					ddcAttribute.ValueChanged += new EventHandler(AttrValue_ValueChanged);
+				}
 			}
 
 		}
