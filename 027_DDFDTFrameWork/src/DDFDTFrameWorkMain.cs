@@ -704,7 +704,11 @@ namespace DDFDTFrameWork
                             // at once; the worker raises the finished event itself.
                             ThreadPool.QueueUserWorkItem(new WaitCallback(execPerformOnlineExport), callExport);
                         }
-                        // Cancelling this dialog sets ret to true but raises no finished event.
+                        else
+                        {
+                            Events.OnInvokedFunctionFinished(invokeId, false);
+                        }
+                        // Cancelling this dialog sets ret to true and reports a failed finish.
                         ret = true;
                     }
                     else
@@ -770,7 +774,11 @@ namespace DDFDTFrameWork
             {
                 IDeviceDriver iDriverMngmt = DDFDTFrameWorkComm.GetDeviceDriver(callExport.m_DTMModule);
                 // get online data from device memory
-                iDriverMngmt.PerformUploadFromDevice(false);
+                if (!iDriverMngmt.PerformUploadFromDevice(false))
+                {
+                    callExport.m_DTMModule.Events.OnInvokedFunctionFinished(callExport.m_invokeID, false);
+                    return;
+                }
 
                 // save online data to file
                 TextExport export = new TextExport(callExport.m_strFileName,

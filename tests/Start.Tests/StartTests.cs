@@ -8,6 +8,7 @@ using CWGenericBase;
 using DDFDTFrameWork;
 using FFH1Device;
 using FrameExample;
+using Jigfdt.Fdt100;
 using Xunit;
 using ZenbeFen.BaseDefinitions;
 
@@ -158,6 +159,33 @@ namespace Start.Tests
 			Assert.Contains("FmsRead 2005.1", _Channel.Services);
 			Assert.Contains(_Frame.Reports, r => r.StartsWith("print failed:FV-101 standardModuleOfflinePrint") || r == "printed:FV-101 standardModuleOfflinePrint");
 			Assert.Contains(_Frame.Reports, r => r.StartsWith("print failed:FV-101 standardModuleOnlinePrint") || r == "printed:FV-101 standardModuleOnlinePrint");
+		}
+
+		[Fact]
+		public void OnlineExportCancelledInItsSaveDialogIsReportedFinished()
+		{
+			_Frame.Start();
+			Timer timer = new Timer();
+			timer.Interval = 200;
+			timer.Tick += delegate
+			{
+				foreach (Form form in Application.OpenForms)
+				{
+					Button cancel = Find(form, "Cancel") as Button;
+					if (cancel != null)
+					{
+						timer.Stop();
+						cancel.PerformClick();
+						return;
+					}
+				}
+			};
+			timer.Start();
+			IDtm dtm = (IDtm)_Frame.Dtm;
+			dtm.PrivateDialogEnabled(true);
+			Assert.True(dtm.InvokeFunctionRequest("export", CWBaseDTM.CreateFunctionCall(7002)));
+
+			Assert.Equal(1, _Frame.WaitFor("finished:export:True", "finished:export:False"));
 		}
 
 		private static Control Find(Control parent, string text)
