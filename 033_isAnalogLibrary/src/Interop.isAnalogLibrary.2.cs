@@ -203,17 +203,17 @@ namespace isAnalogLibrary
         }
         
         /// <summary>
-        /// Must follow an add: the list is null before the first add and again after the last
-        /// handler has been removed. Only the first helper whose delegate equals the handler is
-        /// removed, so each call undoes one add. A handler that matches nothing leaves everything
-        /// unchanged.
+        /// The list is null before the first add and again after the last handler has been
+        /// removed, and a remove then changes nothing. Only the first helper whose delegate equals
+        /// the handler is removed, so each call undoes one add. A handler that matches nothing
+        /// leaves everything unchanged.
         /// </summary>
         public void remove_OnKeyUp(IiOdometerXEvents_OnKeyUpEventHandler handler)
         {
             lock(this) {
                 // The count is read before RemoveAt shrinks the list. The loop stays valid only
                 // because it breaks right after removing an entry.
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i ++)
                 {
                     IiOdometerXEvents_SinkHelper helper = (IiOdometerXEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -264,7 +264,7 @@ namespace isAnalogLibrary
         public void remove_OnKeyDown(IiOdometerXEvents_OnKeyDownEventHandler handler)
         {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i ++)
                 {
                     IiOdometerXEvents_SinkHelper helper = (IiOdometerXEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -309,7 +309,7 @@ namespace isAnalogLibrary
         public void remove_OnKeyPress(IiOdometerXEvents_OnKeyPressEventHandler handler)
         {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i ++)
                 {
                     IiOdometerXEvents_SinkHelper helper = (IiOdometerXEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -354,7 +354,7 @@ namespace isAnalogLibrary
         public void remove_OnBeforeNewOPCData(IiOdometerXEvents_OnBeforeNewOPCDataEventHandler handler)
         {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i ++)
                 {
                     IiOdometerXEvents_SinkHelper helper = (IiOdometerXEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -396,7 +396,7 @@ namespace isAnalogLibrary
         public void remove_OnNewOPCData(IiOdometerXEvents_OnNewOPCDataEventHandler handler)
         {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i ++)
                 {
                     IiOdometerXEvents_SinkHelper helper = (IiOdometerXEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -442,7 +442,7 @@ namespace isAnalogLibrary
         public void remove_OnMouseUp(IiOdometerXEvents_OnMouseUpEventHandler handler)
         {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i ++)
                 {
                     IiOdometerXEvents_SinkHelper helper = (IiOdometerXEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -481,7 +481,7 @@ namespace isAnalogLibrary
         public void remove_OnMouseMove(IiOdometerXEvents_OnMouseMoveEventHandler handler)
         {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i ++)
                 {
                     IiOdometerXEvents_SinkHelper helper = (IiOdometerXEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -520,7 +520,7 @@ namespace isAnalogLibrary
         public void remove_OnMouseDown(IiOdometerXEvents_OnMouseDownEventHandler handler)
         {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i ++)
                 {
                     IiOdometerXEvents_SinkHelper helper = (IiOdometerXEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -559,7 +559,7 @@ namespace isAnalogLibrary
         public void remove_OnDblClick(IiOdometerXEvents_OnDblClickEventHandler handler)
         {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i ++)
                 {
                     IiOdometerXEvents_SinkHelper helper = (IiOdometerXEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -598,7 +598,7 @@ namespace isAnalogLibrary
         public void remove_OnClick(IiOdometerXEvents_OnClickEventHandler handler)
         {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i ++)
                 {
                     IiOdometerXEvents_SinkHelper helper = (IiOdometerXEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -637,7 +637,7 @@ namespace isAnalogLibrary
         public void remove_OnChange(IiOdometerXEvents_OnChangeEventHandler handler)
         {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i ++)
                 {
                     IiOdometerXEvents_SinkHelper helper = (IiOdometerXEvents_SinkHelper)m_aEventSinkHelpers[i];
