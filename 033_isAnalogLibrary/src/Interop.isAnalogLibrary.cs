@@ -95,7 +95,7 @@ namespace isAnalogLibrary {
         public void remove_OnKeyUp(IiLabelXEvents_OnKeyUpEventHandler TempDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 // With an empty list the loop is skipped and nothing changes.
                 if ((0 < count)) {
@@ -166,7 +166,7 @@ namespace isAnalogLibrary {
         public void remove_OnKeyDown(IiLabelXEvents_OnKeyDownEventHandler TempDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -220,7 +220,7 @@ namespace isAnalogLibrary {
         public void remove_OnKeyPress(IiLabelXEvents_OnKeyPressEventHandler TempDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -275,7 +275,7 @@ namespace isAnalogLibrary {
         public void remove_OnBeforeNewOPCData(IiLabelXEvents_OnBeforeNewOPCDataEventHandler TempDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -329,7 +329,7 @@ namespace isAnalogLibrary {
         public void remove_OnNewOPCData(IiLabelXEvents_OnNewOPCDataEventHandler TempDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -383,7 +383,7 @@ namespace isAnalogLibrary {
         public void remove_OnMouseUp(IiLabelXEvents_OnMouseUpEventHandler TempDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -437,7 +437,7 @@ namespace isAnalogLibrary {
         public void remove_OnMouseMove(IiLabelXEvents_OnMouseMoveEventHandler TempDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -491,7 +491,7 @@ namespace isAnalogLibrary {
         public void remove_OnMouseDown(IiLabelXEvents_OnMouseDownEventHandler TempDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -545,7 +545,7 @@ namespace isAnalogLibrary {
         public void remove_OnDblClick(IiLabelXEvents_OnDblClickEventHandler TempDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -599,7 +599,7 @@ namespace isAnalogLibrary {
         public void remove_OnClick(IiLabelXEvents_OnClickEventHandler TempDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
