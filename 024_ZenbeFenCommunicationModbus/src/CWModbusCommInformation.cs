@@ -398,7 +398,7 @@ namespace ZenbeFen.Communication.Modbus
         }
 
         /// <summary>
-        /// Any FDTCommunicationError element in the response makes the disconnect report false. A
+        /// Any CommunicationError element in the response makes the disconnect report false. A
         /// parse exception is traced.
         /// </summary>
         public override Boolean ConvertDisconnectResponse(String strDisconnectResponse, ref BaseDisconnectInfo disconnectInfo)
@@ -407,7 +407,7 @@ namespace ZenbeFen.Communication.Modbus
             try
             {
                 XmlSeeker xmlDisconnectResponseSeeker = new XmlSeeker(strDisconnectResponse);
-                XmlNode xmlFDTCommunicationErrorNode = xmlDisconnectResponseSeeker.SelectSingleNode("//x:FDT/fdt:FDTCommunicationError");
+                XmlNode xmlFDTCommunicationErrorNode = xmlDisconnectResponseSeeker.SelectSingleNode("//x:FDT/fdt:CommunicationError");
                 if (xmlFDTCommunicationErrorNode != null)
                 {
                     smooth = false;

@@ -313,6 +313,10 @@ namespace ZenbeFen.Communication.Hart
 
 				// Get HART command response code.
 				xmlNode = xmlParser.SelectSingleNode("//x:FDT/x:DataExchangeResponse/x:Status/x:CommandResponse/@value");
+				if (xmlNode == null)
+				{
+					xmlNode = xmlParser.SelectSingleNode("//x:FDT/x:DataExchangeResponse/x:Status/x:CommunicationStatus/@value");
+				}
 				if (xmlNode != null)
 				{
 					hartTransactionInfo.CommandResponse = Convert.ToInt32(xmlNode.Value);
@@ -415,14 +419,14 @@ namespace ZenbeFen.Communication.Hart
 		/// <returns>Returns true if successfully converted; otherwise false.</returns>
 		public override bool ConvertDisconnectResponse(string strDisconnectResponse, ref BaseDisconnectInfo disconnectInfo)
 		{
-			// Success is assumed unless an FDTCommunicationError element is present; a parse
+			// Success is assumed unless a CommunicationError element is present; a parse
 			// exception is traced but still returns true.
 			bool bReturnValue = true; // Handle failed or succeeded transaction.
 			try
 			{
 				XmlSeeker xmlSeeker = new XmlSeeker(strDisconnectResponse);
 
-				XmlNode xmlNode= xmlSeeker.SelectSingleNode("//x:FDT/fdt:FDTCommunicationError");
+				XmlNode xmlNode= xmlSeeker.SelectSingleNode("//x:FDT/fdt:CommunicationError");
 				if (xmlNode != null)
 				{
 					// Disconenct failed.
