@@ -67,30 +67,33 @@ namespace SolriLix
             Method = method;
             Arguments = arguments;
             // The global number is unique per process. Interlocked makes it safe under
-            // concurrency, unlike the Hashtable writes below.
+            // concurrency; the Hashtable writes below are locked.
             _ThisCallNumber = Interlocked.Increment(ref _s_GlobalCallCounter);
-            IfBox interfaceBox = _s_GlobalInterfaceCallCounter[interfaceType] as IfBox;
-            // The first call on an interface creates the box without incrementing, so it gets
-            // interface number 0 and the next call gets 1.
-            if (interfaceBox == null)
+            lock (_s_GlobalInterfaceCallCounter)
             {
-                interfaceBox = new IfBox();
-                _s_GlobalInterfaceCallCounter[interfaceType] = interfaceBox;
-            }
-            else
-            {
-                _ThisInterfaceCallNumber = Interlocked.Increment(ref interfaceBox.Value);
-            }
-            IntBox methodBox = interfaceBox.methodCounters[method] as IntBox;
-            // The same rule applies per method: the first call is number 0.
-            if (methodBox == null)
-            {
-                methodBox = new IntBox();
-                interfaceBox.methodCounters[method] = methodBox;
-            }
-            else
-            {
-                _ThisMethodCallNumber = Interlocked.Increment(ref methodBox.Value);
+                IfBox interfaceBox = _s_GlobalInterfaceCallCounter[interfaceType] as IfBox;
+                // The first call on an interface creates the box without incrementing, so it gets
+                // interface number 0 and the next call gets 1.
+                if (interfaceBox == null)
+                {
+                    interfaceBox = new IfBox();
+                    _s_GlobalInterfaceCallCounter[interfaceType] = interfaceBox;
+                }
+                else
+                {
+                    _ThisInterfaceCallNumber = Interlocked.Increment(ref interfaceBox.Value);
+                }
+                IntBox methodBox = interfaceBox.methodCounters[method] as IntBox;
+                // The same rule applies per method: the first call is number 0.
+                if (methodBox == null)
+                {
+                    methodBox = new IntBox();
+                    interfaceBox.methodCounters[method] = methodBox;
+                }
+                else
+                {
+                    _ThisMethodCallNumber = Interlocked.Increment(ref methodBox.Value);
+                }
             }
         }
         #endregion

@@ -160,27 +160,31 @@ namespace SolriLix
 
         #region private static
         /// <summary>
-        /// Builds the path on first use and caches it. Not synchronized: concurrent callers sharing
-        /// one Hashtable can race on the writes.
+        /// Builds the path on first use and caches it. Access is synchronized on the given
+        /// Hashtable.
         /// </summary>
         static private string getLogger(Type t, string method, string prefix, string suffix, Hashtable firstHash)
         {
             string retVal = null;
-            Hashtable secondHash = firstHash[t] as Hashtable;
-            if (secondHash != null)
+            string key = prefix + "." + method;
+            lock (firstHash)
             {
-                retVal = secondHash[method] as string;
-            }
-            else
-            {
-                secondHash = new Hashtable();
-                firstHash[t] = secondHash;
-            }
-            // A cached entry that is missing or not a string is rebuilt and stored again.
-            if (retVal == null)
-            {
-                retVal = prefix + "." + suffix + "." + t.Name + "." + method;
-                secondHash[method] = retVal;
+                Hashtable secondHash = firstHash[t] as Hashtable;
+                if (secondHash != null)
+                {
+                    retVal = secondHash[key] as string;
+                }
+                else
+                {
+                    secondHash = new Hashtable();
+                    firstHash[t] = secondHash;
+                }
+                // A cached entry that is missing or not a string is rebuilt and stored again.
+                if (retVal == null)
+                {
+                    retVal = prefix + "." + suffix + "." + t.Name + "." + method;
+                    secondHash[key] = retVal;
+                }
             }
             return retVal;
         }
