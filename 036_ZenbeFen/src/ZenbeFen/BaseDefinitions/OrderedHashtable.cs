@@ -52,6 +52,22 @@ namespace ZenbeFen.BaseDefinitions
 		}
 
 		/// <summary>
+		/// get or set an object by key; a new key is appended to the order
+		/// </summary>
+		/// <param name="key">key of object</param>
+		public override object this[object key]
+		{
+			get { return base[key]; }
+			set
+			{
+				bool isNew = !base.ContainsKey(key);
+				base[key] = value;
+				if (isNew)
+					_alSortedItems.Add(key);
+			}
+		}
+
+		/// <summary>
 		/// remove an object
 		/// </summary>
 		/// <param name="key">key of object to remove</param>
@@ -103,8 +119,7 @@ namespace ZenbeFen.BaseDefinitions
 		{
 			get
 			{ 
-				// Key, Value and Entry read the key cached here. They stay on the previous key
-				// until Current is read after MoveNext.
+				// Key, Value and Entry read the key cached here and set by MoveNext.
 				_objCurrent = _Enumerator.Current;
 				return new DictionaryEntry ( _objCurrent, this [ _objCurrent ] );
 			}
@@ -116,7 +131,10 @@ namespace ZenbeFen.BaseDefinitions
 		/// <returns>true if a next value exists</returns>
 		public bool MoveNext()
 		{
-			return _Enumerator.MoveNext ();
+			bool more = _Enumerator.MoveNext ();
+			if (more)
+				_objCurrent = _Enumerator.Current;
+			return more;
 		}
 
 		/// <summary>
