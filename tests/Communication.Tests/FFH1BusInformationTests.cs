@@ -17,7 +17,7 @@ namespace Communication.Tests
         public void BusInformationIsBuiltFromTheMappedDeviceVariables()
         {
             XmlDocument doc = new XmlDocument();
-            doc.LoadXml("<p:FDT xmlns:p=\"x-schema:UserParameters.xsd\" xmlns:f=\"x-schema:ModbusErrorDB.xsd\"><p:DtmDevice f:tag=\"OLD\"><p:BusInformation/>"
+            doc.LoadXml("<p:FDT xmlns:p=\"x-schema:UserParameters.xsd\" xmlns:f=\"x-schema:FDTDataTypes.xsd\"><p:DtmDevice f:tag=\"OLD\"><p:BusInformation/>"
                 + "<p:ExportedVariables><f:DtmVariables>"
                 + Variable("__DDC_ADDONS.0.PD_TAG", "<f:StringData string=\"PD&amp;1\"/>")
                 + Variable("__DDC_ADDONS.0.DEV_ID", "<f:StringData string=\"DEV-7\"/>")
@@ -32,7 +32,7 @@ namespace Communication.Tests
             XmlNamespaceManager ns = new XmlNamespaceManager(doc.NameTable);
             ns.AddNamespace("m", "x-schema:FdtFFH1ManagementSchema.xml");
             ns.AddNamespace("t", "x-schema:FdtFFDataTypesSchema.xml");
-            ns.AddNamespace("f", "x-schema:ModbusErrorDB.xsd");
+            ns.AddNamespace("f", "x-schema:FDTDataTypes.xsd");
             ns.AddNamespace("d", "x-schema:FDTDataTypesSchema.xml");
             XmlNode vfd = doc.SelectSingleNode("//UserDefinedBus/m:ListOfH1NmaVfds/m:H1NmaVfd", ns);
             Assert.Equal("32", vfd.Attributes["nodeId", "x-schema:FdtFFDataTypesSchema.xml"].Value);

@@ -43,7 +43,7 @@ namespace ZenbeFen.BaseDefinitions
 		/// </summary>
 		static readonly SchemaContainer[] _arSchemaContainer = new SchemaContainer[ (int)enSchemaAccess.lastItemPlusOne ]
 		{
-			new SchemaContainer( "ModbErr", "ModbusErrorDB.xsd" ),
+			new SchemaContainer( "fdt", "FDTDataTypes.xsd" ),
 			new SchemaContainer( "UPar", "UserParameters.xsd" ),
 			new SchemaContainer( "UInf", "UserInformation.xsd" ),
 			new SchemaContainer( "OpPh", "OperationPhase.xsd" ),
