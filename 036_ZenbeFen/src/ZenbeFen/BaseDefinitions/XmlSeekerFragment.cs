@@ -80,10 +80,10 @@ namespace ZenbeFen.BaseDefinitions
 	public class XmlFragmentDeviceType : XmlSeekerFragmentBase
 	{
 		/// <summary>
-		/// The fragment paths start with "//", so they search the whole owner document, not only
-		/// the subtree under RootNode.
+		/// The fragment paths start with "descendant-or-self::", so they search only RootNode and
+		/// the subtree under it.
 		/// </summary>
-		static readonly string _cstrFragmentRootXPath = @"//" + GetPrefix(enSchemaAccess.firstItem) + @":DtmDeviceType";
+		static readonly string _cstrFragmentRootXPath = @"descendant-or-self::" + GetPrefix(enSchemaAccess.firstItem) + @":DtmDeviceType";
 		static readonly string _cstrDeviceTypeVersionInformation = _cstrFragmentRootXPath + @"/" + GetPrefix(enSchemaAccess.firstItem) + @":VersionInformation";
 		static readonly string _cstrDeviceTypeManufacturerId		= _cstrFragmentRootXPath + @"/@manufacturerId";
 		private XmlFragmentVersionInformation _VersionInformation = null;
@@ -123,10 +123,10 @@ namespace ZenbeFen.BaseDefinitions
 	public class XmlFragmentVersionInformation : XmlSeekerFragmentBase
 	{
 		/// <summary>
-		/// Because the path starts with "//", Name reads the first VersionInformation in the
-		/// document.
+		/// Because the path starts with "descendant-or-self::", Name reads the first VersionInformation
+		/// at or under RootNode.
 		/// </summary>
-		static readonly string _cstrFragmentRootXPath = @"//" + GetPrefix(enSchemaAccess.firstItem) + @":VersionInformation";
+		static readonly string _cstrFragmentRootXPath = @"descendant-or-self::" + GetPrefix(enSchemaAccess.firstItem) + @":VersionInformation";
 		static readonly string _cstrDeviceTypeDeviceName = _cstrFragmentRootXPath + @"/@name";
 
 		public string Name
