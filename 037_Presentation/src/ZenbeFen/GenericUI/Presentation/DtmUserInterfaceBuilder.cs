@@ -356,7 +356,9 @@ namespace ZenbeFen.GenericUI.Presentation {
 					// Recursion must follow AddControl and consume the reader up to this
 					// Container's end tag, so children are added to the new panel rather than to
 					// the outer container.
-					this.ParseDtmUserInterfaceLayout(layoutReader, control, LayoutXmlElement.Container);
+					if(!layoutReader.IsEmptyElement) {
+						this.ParseDtmUserInterfaceLayout(layoutReader, control, LayoutXmlElement.Container);
+					}
 				}
 			}
 		}
