@@ -79,7 +79,7 @@ using System.Runtime.InteropServices;
         {
             // The count is taken before removal. The loop breaks right after RemoveAt, so this
             // stale bound is never used to index the shrunken list.
-            int cnt = m_aEventSinkHelpers.Count;
+            int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0 ; i < cnt ; i++)
             {
                 IiLedRectangleXEvents_SinkHelper oSink = 
@@ -140,7 +140,7 @@ using System.Runtime.InteropServices;
     public void remove_OnKeyDown(IiLedRectangleXEvents_OnKeyDownEventHandler handler) {
         lock (this)
         {
-            int cnt = m_aEventSinkHelpers.Count;
+            int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0 ; i < cnt ; i++)
             {
                 IiLedRectangleXEvents_SinkHelper oSink = 
@@ -195,7 +195,7 @@ using System.Runtime.InteropServices;
     public void remove_OnKeyPress(IiLedRectangleXEvents_OnKeyPressEventHandler handler) {
         lock (this)
         {
-            int cnt = m_aEventSinkHelpers.Count;
+            int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0 ; i < cnt ; i++)
             {
                 IiLedRectangleXEvents_SinkHelper oSink = 
@@ -250,7 +250,7 @@ using System.Runtime.InteropServices;
     public void remove_OnBeforeNewOPCData(IiLedRectangleXEvents_OnBeforeNewOPCDataEventHandler handler) {
         lock (this)
         {
-            int cnt = m_aEventSinkHelpers.Count;
+            int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0 ; i < cnt ; i++)
             {
                 IiLedRectangleXEvents_SinkHelper oSink = 
@@ -305,7 +305,7 @@ using System.Runtime.InteropServices;
     public void remove_OnNewOPCData(IiLedRectangleXEvents_OnNewOPCDataEventHandler handler) {
         lock (this)
         {
-            int cnt = m_aEventSinkHelpers.Count;
+            int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0 ; i < cnt ; i++)
             {
                 IiLedRectangleXEvents_SinkHelper oSink = 
@@ -360,7 +360,7 @@ using System.Runtime.InteropServices;
     public void remove_OnMouseUp(IiLedRectangleXEvents_OnMouseUpEventHandler handler) {
         lock (this)
         {
-            int cnt = m_aEventSinkHelpers.Count;
+            int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0 ; i < cnt ; i++)
             {
                 IiLedRectangleXEvents_SinkHelper oSink = 
@@ -415,7 +415,7 @@ using System.Runtime.InteropServices;
     public void remove_OnMouseMove(IiLedRectangleXEvents_OnMouseMoveEventHandler handler) {
         lock (this)
         {
-            int cnt = m_aEventSinkHelpers.Count;
+            int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0 ; i < cnt ; i++)
             {
                 IiLedRectangleXEvents_SinkHelper oSink = 
@@ -470,7 +470,7 @@ using System.Runtime.InteropServices;
     public void remove_OnMouseDown(IiLedRectangleXEvents_OnMouseDownEventHandler handler) {
         lock (this)
         {
-            int cnt = m_aEventSinkHelpers.Count;
+            int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0 ; i < cnt ; i++)
             {
                 IiLedRectangleXEvents_SinkHelper oSink = 
@@ -525,7 +525,7 @@ using System.Runtime.InteropServices;
     public void remove_OnDblClick(IiLedRectangleXEvents_OnDblClickEventHandler handler) {
         lock (this)
         {
-            int cnt = m_aEventSinkHelpers.Count;
+            int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0 ; i < cnt ; i++)
             {
                 IiLedRectangleXEvents_SinkHelper oSink = 
@@ -580,7 +580,7 @@ using System.Runtime.InteropServices;
     public void remove_OnClick(IiLedRectangleXEvents_OnClickEventHandler handler) {
         lock (this)
         {
-            int cnt = m_aEventSinkHelpers.Count;
+            int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0 ; i < cnt ; i++)
             {
                 IiLedRectangleXEvents_SinkHelper oSink = 
@@ -635,7 +635,7 @@ using System.Runtime.InteropServices;
     public void remove_OnChange(IiLedRectangleXEvents_OnChangeEventHandler handler) {
         lock (this)
         {
-            int cnt = m_aEventSinkHelpers.Count;
+            int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0 ; i < cnt ; i++)
             {
                 IiLedRectangleXEvents_SinkHelper oSink = 
