@@ -82,7 +82,7 @@ namespace isDigitalLibrary
                     // The count is taken before RemoveAt and covers helpers for all events, not
                     // just OnKeyUp. Example: with one OnKeyUp and one OnClick helper, the count is
                     // 2, so the connection point is kept.
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
                         IiSevenSegmentBinaryXEvents_SinkHelper helper = (IiSevenSegmentBinaryXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -139,7 +139,7 @@ namespace isDigitalLibrary
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
                         IiSevenSegmentBinaryXEvents_SinkHelper helper = (IiSevenSegmentBinaryXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -187,7 +187,7 @@ namespace isDigitalLibrary
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
                         IiSevenSegmentBinaryXEvents_SinkHelper helper = (IiSevenSegmentBinaryXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -234,7 +234,7 @@ namespace isDigitalLibrary
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
                         IiSevenSegmentBinaryXEvents_SinkHelper helper = (IiSevenSegmentBinaryXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -280,7 +280,7 @@ namespace isDigitalLibrary
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
                         IiSevenSegmentBinaryXEvents_SinkHelper helper = (IiSevenSegmentBinaryXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -326,7 +326,7 @@ namespace isDigitalLibrary
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
                         IiSevenSegmentBinaryXEvents_SinkHelper helper = (IiSevenSegmentBinaryXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -373,7 +373,7 @@ namespace isDigitalLibrary
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
                         IiSevenSegmentBinaryXEvents_SinkHelper helper = (IiSevenSegmentBinaryXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -419,7 +419,7 @@ namespace isDigitalLibrary
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
                         IiSevenSegmentBinaryXEvents_SinkHelper helper = (IiSevenSegmentBinaryXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -465,7 +465,7 @@ namespace isDigitalLibrary
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
                         IiSevenSegmentBinaryXEvents_SinkHelper helper = (IiSevenSegmentBinaryXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -511,7 +511,7 @@ namespace isDigitalLibrary
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
                         IiSevenSegmentBinaryXEvents_SinkHelper helper = (IiSevenSegmentBinaryXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -557,7 +557,7 @@ namespace isDigitalLibrary
             {
                 lock (this)
                 {
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
                         IiSevenSegmentBinaryXEvents_SinkHelper helper = (IiSevenSegmentBinaryXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
