@@ -69,7 +69,7 @@ namespace isDigitalLibrary
 				// connection is released only when this was the last handler of any kind. For
 				// example, with 3 helpers listed, removing one leaves 2 and the connection stays
 				// open.
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				// A delegate that was never added finds no match, and nothing changes.
 				while(index < count)
 				{
@@ -143,7 +143,7 @@ namespace isDigitalLibrary
 			try
 			{
 				int index = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				while(index < count)
 				{
 					IiSwitchLedXEvents_SinkHelper sEvent = (IiSwitchLedXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -207,7 +207,7 @@ namespace isDigitalLibrary
 			try
 			{
 				int index = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				while(index < count)
 				{
 					IiSwitchLedXEvents_SinkHelper sEvent = (IiSwitchLedXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -269,7 +269,7 @@ namespace isDigitalLibrary
 			try
 			{
 				int index = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				while(index < count)
 				{
 					IiSwitchLedXEvents_SinkHelper sEvent = (IiSwitchLedXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -331,7 +331,7 @@ namespace isDigitalLibrary
 			try
 			{
 				int index = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				while(index < count)
 				{
 					IiSwitchLedXEvents_SinkHelper sEvent = (IiSwitchLedXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -393,7 +393,7 @@ namespace isDigitalLibrary
 			try
 			{
 				int index = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				while(index < count)
 				{
 					IiSwitchLedXEvents_SinkHelper sEvent = (IiSwitchLedXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -455,7 +455,7 @@ namespace isDigitalLibrary
 			try
 			{
 				int index = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				while(index < count)
 				{
 					IiSwitchLedXEvents_SinkHelper sEvent = (IiSwitchLedXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -517,7 +517,7 @@ namespace isDigitalLibrary
 			try
 			{
 				int index = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				while(index < count)
 				{
 					IiSwitchLedXEvents_SinkHelper sEvent = (IiSwitchLedXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -579,7 +579,7 @@ namespace isDigitalLibrary
 			try
 			{
 				int index = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				while(index < count)
 				{
 					IiSwitchLedXEvents_SinkHelper sEvent = (IiSwitchLedXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -641,7 +641,7 @@ namespace isDigitalLibrary
 			try
 			{
 				int index = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				while(index < count)
 				{
 					IiSwitchLedXEvents_SinkHelper sEvent = (IiSwitchLedXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -703,7 +703,7 @@ namespace isDigitalLibrary
 			try
 			{
 				int index = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				while(index < count)
 				{
 					IiSwitchLedXEvents_SinkHelper sEvent = (IiSwitchLedXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -765,7 +765,7 @@ namespace isDigitalLibrary
 			try
 			{
 				int index = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				while(index < count)
 				{
 					IiSwitchLedXEvents_SinkHelper sEvent = (IiSwitchLedXEvents_SinkHelper)m_aEventSinkHelpers[index];
