@@ -85,7 +85,7 @@ namespace isDigitalLibrary
             {
                 // The count is read before removal. The loop breaks right after RemoveAt, so the
                 // shifted indices are never read.
-                int sinkCount = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < sinkCount; index++)
                 {
                     IiSwitchPanelXEvents_SinkHelper sinkObject = (IiSwitchPanelXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -153,7 +153,7 @@ namespace isDigitalLibrary
             System.Threading.Monitor.Enter(this);
             try
             {
-                int sinkCount = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < sinkCount; index++)
                 {
                     IiSwitchPanelXEvents_SinkHelper sinkObject = (IiSwitchPanelXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -210,7 +210,7 @@ namespace isDigitalLibrary
             System.Threading.Monitor.Enter(this);
             try
             {
-                int sinkCount = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < sinkCount; index++)
                 {
                     IiSwitchPanelXEvents_SinkHelper sinkObject = (IiSwitchPanelXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -267,7 +267,7 @@ namespace isDigitalLibrary
             System.Threading.Monitor.Enter(this);
             try
             {
-                int sinkCount = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < sinkCount; index++)
                 {
                     IiSwitchPanelXEvents_SinkHelper sinkObject = (IiSwitchPanelXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -324,7 +324,7 @@ namespace isDigitalLibrary
             System.Threading.Monitor.Enter(this);
             try
             {
-                int sinkCount = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < sinkCount; index++)
                 {
                     IiSwitchPanelXEvents_SinkHelper sinkObject = (IiSwitchPanelXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -381,7 +381,7 @@ namespace isDigitalLibrary
             System.Threading.Monitor.Enter(this);
             try
             {
-                int sinkCount = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < sinkCount; index++)
                 {
                     IiSwitchPanelXEvents_SinkHelper sinkObject = (IiSwitchPanelXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -438,7 +438,7 @@ namespace isDigitalLibrary
             System.Threading.Monitor.Enter(this);
             try
             {
-                int sinkCount = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < sinkCount; index++)
                 {
                     IiSwitchPanelXEvents_SinkHelper sinkObject = (IiSwitchPanelXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -495,7 +495,7 @@ namespace isDigitalLibrary
             System.Threading.Monitor.Enter(this);
             try
             {
-                int sinkCount = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < sinkCount; index++)
                 {
                     IiSwitchPanelXEvents_SinkHelper sinkObject = (IiSwitchPanelXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -552,7 +552,7 @@ namespace isDigitalLibrary
             System.Threading.Monitor.Enter(this);
             try
             {
-                int sinkCount = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < sinkCount; index++)
                 {
                     IiSwitchPanelXEvents_SinkHelper sinkObject = (IiSwitchPanelXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -609,7 +609,7 @@ namespace isDigitalLibrary
             System.Threading.Monitor.Enter(this);
             try
             {
-                int sinkCount = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < sinkCount; index++)
                 {
                     IiSwitchPanelXEvents_SinkHelper sinkObject = (IiSwitchPanelXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -666,7 +666,7 @@ namespace isDigitalLibrary
             System.Threading.Monitor.Enter(this);
             try
             {
-                int sinkCount = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < sinkCount; index++)
                 {
                     IiSwitchPanelXEvents_SinkHelper sinkObject = (IiSwitchPanelXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -723,7 +723,7 @@ namespace isDigitalLibrary
             System.Threading.Monitor.Enter(this);
             try
             {
-                int sinkCount = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < sinkCount; index++)
                 {
                     IiSwitchPanelXEvents_SinkHelper sinkObject = (IiSwitchPanelXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -780,7 +780,7 @@ namespace isDigitalLibrary
             System.Threading.Monitor.Enter(this);
             try
             {
-                int sinkCount = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < sinkCount; index++)
                 {
                     IiSwitchPanelXEvents_SinkHelper sinkObject = (IiSwitchPanelXEvents_SinkHelper)m_aEventSinkHelpers[index];
