@@ -65,6 +65,8 @@ namespace isDigitalLibrary
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if(null == m_aEventSinkHelpers)
+					return;
 				// The count is read once and goes stale after RemoveAt. The loop therefore breaks
 				// straight after the first removal and never indexes past the shrunken list.
 				int nSinkCount = m_aEventSinkHelpers.Count;
@@ -127,6 +129,8 @@ namespace isDigitalLibrary
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if(null == m_aEventSinkHelpers)
+					return;
 				int nSinkCount = m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nSinkCount; i++)
 				{
@@ -182,6 +186,8 @@ namespace isDigitalLibrary
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if(null == m_aEventSinkHelpers)
+					return;
 				int nSinkCount = m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nSinkCount; i++)
 				{
@@ -239,6 +245,8 @@ namespace isDigitalLibrary
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if(null == m_aEventSinkHelpers)
+					return;
 				int nSinkCount = m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nSinkCount; i++)
 				{
@@ -294,6 +302,8 @@ namespace isDigitalLibrary
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if(null == m_aEventSinkHelpers)
+					return;
 				int nSinkCount = m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nSinkCount; i++)
 				{
@@ -349,6 +359,8 @@ namespace isDigitalLibrary
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if(null == m_aEventSinkHelpers)
+					return;
 				int nSinkCount = m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nSinkCount; i++)
 				{
@@ -404,6 +416,8 @@ namespace isDigitalLibrary
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if(null == m_aEventSinkHelpers)
+					return;
 				int nSinkCount = m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nSinkCount; i++)
 				{
@@ -459,6 +473,8 @@ namespace isDigitalLibrary
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if(null == m_aEventSinkHelpers)
+					return;
 				int nSinkCount = m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nSinkCount; i++)
 				{
@@ -514,6 +530,8 @@ namespace isDigitalLibrary
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if(null == m_aEventSinkHelpers)
+					return;
 				int nSinkCount = m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nSinkCount; i++)
 				{
@@ -569,6 +587,8 @@ namespace isDigitalLibrary
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if(null == m_aEventSinkHelpers)
+					return;
 				int nSinkCount = m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nSinkCount; i++)
 				{
@@ -624,6 +644,8 @@ namespace isDigitalLibrary
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if(null == m_aEventSinkHelpers)
+					return;
 				int nSinkCount = m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nSinkCount; i++)
 				{
@@ -679,6 +701,8 @@ namespace isDigitalLibrary
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if(null == m_aEventSinkHelpers)
+					return;
 				int nSinkCount = m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nSinkCount; i++)
 				{
@@ -734,6 +758,8 @@ namespace isDigitalLibrary
 			System.Threading.Monitor.Enter(this);
 			try
 			{
+				if(null == m_aEventSinkHelpers)
+					return;
 				int nSinkCount = m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nSinkCount; i++)
 				{
