@@ -72,7 +72,7 @@ namespace isDigitalLibrary {
             try {
                 // Count is read before RemoveAt, so the count == 1 test below means the list has
                 // just become empty.
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     // Delegate equality compares target and method, so a new delegate built from
@@ -131,7 +131,7 @@ namespace isDigitalLibrary {
         public void remove_OnKeyUp(IiModeComboBoxXEvents_OnKeyUpEventHandler pDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if ((tmp_SinkHelper.m_OnKeyUpDelegate != null) && tmp_SinkHelper.m_OnKeyUpDelegate.Equals(pDelegate)) {
@@ -176,7 +176,7 @@ namespace isDigitalLibrary {
         public void remove_OnKeyDown(IiModeComboBoxXEvents_OnKeyDownEventHandler pDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if ((tmp_SinkHelper.m_OnKeyDownDelegate != null) && tmp_SinkHelper.m_OnKeyDownDelegate.Equals(pDelegate)) {
@@ -221,7 +221,7 @@ namespace isDigitalLibrary {
         public void remove_OnMouseUp(IiModeComboBoxXEvents_OnMouseUpEventHandler pDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if ((tmp_SinkHelper.m_OnMouseUpDelegate != null) && tmp_SinkHelper.m_OnMouseUpDelegate.Equals(pDelegate)) {
@@ -266,7 +266,7 @@ namespace isDigitalLibrary {
         public void remove_OnMouseMove(IiModeComboBoxXEvents_OnMouseMoveEventHandler pDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if ((tmp_SinkHelper.m_OnMouseMoveDelegate != null) && tmp_SinkHelper.m_OnMouseMoveDelegate.Equals(pDelegate)) {
@@ -311,7 +311,7 @@ namespace isDigitalLibrary {
         public void remove_OnMouseDown(IiModeComboBoxXEvents_OnMouseDownEventHandler pDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if ((tmp_SinkHelper.m_OnMouseDownDelegate != null) && tmp_SinkHelper.m_OnMouseDownDelegate.Equals(pDelegate)) {
@@ -357,7 +357,7 @@ namespace isDigitalLibrary {
         public void remove_OnBeforeNewOPCData(IiModeComboBoxXEvents_OnBeforeNewOPCDataEventHandler pDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if ((tmp_SinkHelper.m_OnBeforeNewOPCDataDelegate != null) && tmp_SinkHelper.m_OnBeforeNewOPCDataDelegate.Equals(pDelegate)) {
@@ -402,7 +402,7 @@ namespace isDigitalLibrary {
         public void remove_OnNewOPCData(IiModeComboBoxXEvents_OnNewOPCDataEventHandler pDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if ((tmp_SinkHelper.m_OnNewOPCDataDelegate != null) && tmp_SinkHelper.m_OnNewOPCDataDelegate.Equals(pDelegate)) {
@@ -448,7 +448,7 @@ namespace isDigitalLibrary {
         public void remove_OnBeforeUserChange(IiModeComboBoxXEvents_OnBeforeUserChangeEventHandler pDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if ((tmp_SinkHelper.m_OnBeforeUserChangeDelegate != null) && tmp_SinkHelper.m_OnBeforeUserChangeDelegate.Equals(pDelegate)) {
@@ -493,7 +493,7 @@ namespace isDigitalLibrary {
         public void remove_OnBeforeChange(IiModeComboBoxXEvents_OnBeforeChangeEventHandler pDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if ((tmp_SinkHelper.m_OnBeforeChangeDelegate != null) && tmp_SinkHelper.m_OnBeforeChangeDelegate.Equals(pDelegate)) {
@@ -538,7 +538,7 @@ namespace isDigitalLibrary {
         public void remove_OnKeyPress(IiModeComboBoxXEvents_OnKeyPressEventHandler pDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if ((tmp_SinkHelper.m_OnKeyPressDelegate != null) && tmp_SinkHelper.m_OnKeyPressDelegate.Equals(pDelegate)) {
@@ -583,7 +583,7 @@ namespace isDigitalLibrary {
         public void remove_OnDblClick(IiModeComboBoxXEvents_OnDblClickEventHandler pDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if ((tmp_SinkHelper.m_OnDblClickDelegate != null) && tmp_SinkHelper.m_OnDblClickDelegate.Equals(pDelegate)) {
@@ -628,7 +628,7 @@ namespace isDigitalLibrary {
         public void remove_OnClick(IiModeComboBoxXEvents_OnClickEventHandler pDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if ((tmp_SinkHelper.m_OnClickDelegate != null) && tmp_SinkHelper.m_OnClickDelegate.Equals(pDelegate)) {
@@ -673,7 +673,7 @@ namespace isDigitalLibrary {
         public void remove_OnChangeUser(IiModeComboBoxXEvents_OnChangeUserEventHandler pDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if ((tmp_SinkHelper.m_OnChangeUserDelegate != null) && tmp_SinkHelper.m_OnChangeUserDelegate.Equals(pDelegate)) {
@@ -719,7 +719,7 @@ namespace isDigitalLibrary {
         public void remove_OnChange(IiModeComboBoxXEvents_OnChangeEventHandler pDelegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++) {
                     IiModeComboBoxXEvents_SinkHelper tmp_SinkHelper = (IiModeComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
                     if ((tmp_SinkHelper.m_OnChangeDelegate != null) && tmp_SinkHelper.m_OnChangeDelegate.Equals(pDelegate)) {
