@@ -232,7 +232,7 @@ namespace isDigitalLibrary
             try {
                 // count is read before RemoveAt, so count > 1 below means at least one
                 // subscription remains, for any event.
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 // An empty list skips the search entirely.
                 if ((0 < count)) {
@@ -294,7 +294,7 @@ namespace isDigitalLibrary
         public void remove_OnKeyDown(IiSevenSegmentClockXEvents_OnKeyDownEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -349,7 +349,7 @@ namespace isDigitalLibrary
         public void remove_OnKeyPress(IiSevenSegmentClockXEvents_OnKeyPressEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -404,7 +404,7 @@ namespace isDigitalLibrary
         public void remove_OnBeforeNewOPCData(IiSevenSegmentClockXEvents_OnBeforeNewOPCDataEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -459,7 +459,7 @@ namespace isDigitalLibrary
         public void remove_OnNewOPCData(IiSevenSegmentClockXEvents_OnNewOPCDataEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -514,7 +514,7 @@ namespace isDigitalLibrary
         public void remove_OnCountDownComplete(IiSevenSegmentClockXEvents_OnCountDownCompleteEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -568,7 +568,7 @@ namespace isDigitalLibrary
         public void remove_OnMouseUp(IiSevenSegmentClockXEvents_OnMouseUpEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -622,7 +622,7 @@ namespace isDigitalLibrary
         public void remove_OnMouseMove(IiSevenSegmentClockXEvents_OnMouseMoveEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -676,7 +676,7 @@ namespace isDigitalLibrary
         public void remove_OnMouseDown(IiSevenSegmentClockXEvents_OnMouseDownEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -730,7 +730,7 @@ namespace isDigitalLibrary
         public void remove_OnDblClick(IiSevenSegmentClockXEvents_OnDblClickEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -784,7 +784,7 @@ namespace isDigitalLibrary
         public void remove_OnClick(IiSevenSegmentClockXEvents_OnClickEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -838,7 +838,7 @@ namespace isDigitalLibrary
         public void remove_OnValueChange(IiSevenSegmentClockXEvents_OnValueChangeEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
                     do {
