@@ -101,7 +101,7 @@ namespace isDigitalLibrary
             {
                 // The count is read once before RemoveAt. That is sound only because the loop
                 // breaks right after the single removal.
-                int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+                int aEventSinkHelperSize = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < aEventSinkHelperSize; index++)
                 {
                     IiIntegerOutputXEvents_SinkHelper _sinkHelper = (IiIntegerOutputXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -166,7 +166,7 @@ namespace isDigitalLibrary
             Monitor.Enter(this);
             try
             {
-                int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+                int aEventSinkHelperSize = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < aEventSinkHelperSize; index++)
                 {
                     IiIntegerOutputXEvents_SinkHelper _sinkHelper = (IiIntegerOutputXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -221,7 +221,7 @@ namespace isDigitalLibrary
             Monitor.Enter(this);
             try
             {
-                int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+                int aEventSinkHelperSize = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < aEventSinkHelperSize; index++)
                 {
                     IiIntegerOutputXEvents_SinkHelper _sinkHelper = (IiIntegerOutputXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -276,7 +276,7 @@ namespace isDigitalLibrary
             Monitor.Enter(this);
             try
             {
-                int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+                int aEventSinkHelperSize = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < aEventSinkHelperSize; index++)
                 {
                     IiIntegerOutputXEvents_SinkHelper _sinkHelper = (IiIntegerOutputXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -331,7 +331,7 @@ namespace isDigitalLibrary
             Monitor.Enter(this);
             try
             {
-                int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+                int aEventSinkHelperSize = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < aEventSinkHelperSize; index++)
                 {
                     IiIntegerOutputXEvents_SinkHelper _sinkHelper = (IiIntegerOutputXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -386,7 +386,7 @@ namespace isDigitalLibrary
             Monitor.Enter(this);
             try
             {
-                int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+                int aEventSinkHelperSize = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < aEventSinkHelperSize; index++)
                 {
                     IiIntegerOutputXEvents_SinkHelper _sinkHelper = (IiIntegerOutputXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -441,7 +441,7 @@ namespace isDigitalLibrary
             Monitor.Enter(this);
             try
             {
-                int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+                int aEventSinkHelperSize = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < aEventSinkHelperSize; index++)
                 {
                     IiIntegerOutputXEvents_SinkHelper _sinkHelper = (IiIntegerOutputXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -496,7 +496,7 @@ namespace isDigitalLibrary
             Monitor.Enter(this);
             try
             {
-                int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+                int aEventSinkHelperSize = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < aEventSinkHelperSize; index++)
                 {
                     IiIntegerOutputXEvents_SinkHelper _sinkHelper = (IiIntegerOutputXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -551,7 +551,7 @@ namespace isDigitalLibrary
             Monitor.Enter(this);
             try
             {
-                int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+                int aEventSinkHelperSize = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < aEventSinkHelperSize; index++)
                 {
                     IiIntegerOutputXEvents_SinkHelper _sinkHelper = (IiIntegerOutputXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -606,7 +606,7 @@ namespace isDigitalLibrary
             Monitor.Enter(this);
             try
             {
-                int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+                int aEventSinkHelperSize = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < aEventSinkHelperSize; index++)
                 {
                     IiIntegerOutputXEvents_SinkHelper _sinkHelper = (IiIntegerOutputXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -661,7 +661,7 @@ namespace isDigitalLibrary
             Monitor.Enter(this);
             try
             {
-                int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+                int aEventSinkHelperSize = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < aEventSinkHelperSize; index++)
                 {
                     IiIntegerOutputXEvents_SinkHelper _sinkHelper = (IiIntegerOutputXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -716,7 +716,7 @@ namespace isDigitalLibrary
             Monitor.Enter(this);
             try
             {
-                int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+                int aEventSinkHelperSize = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < aEventSinkHelperSize; index++)
                 {
                     IiIntegerOutputXEvents_SinkHelper _sinkHelper = (IiIntegerOutputXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -771,7 +771,7 @@ namespace isDigitalLibrary
             Monitor.Enter(this);
             try
             {
-                int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+                int aEventSinkHelperSize = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < aEventSinkHelperSize; index++)
                 {
                     IiIntegerOutputXEvents_SinkHelper _sinkHelper = (IiIntegerOutputXEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -826,7 +826,7 @@ namespace isDigitalLibrary
             Monitor.Enter(this);
             try
             {
-                int aEventSinkHelperSize = m_aEventSinkHelpers.Count;
+                int aEventSinkHelperSize = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < aEventSinkHelperSize; index++)
                 {
                     IiIntegerOutputXEvents_SinkHelper _sinkHelper = (IiIntegerOutputXEvents_SinkHelper)m_aEventSinkHelpers[index];
