@@ -219,7 +219,7 @@ this.m_aEventSinkHelpers.Add(tmpSinkHelper);
 public void remove_OnPositionChangeFinished(IiSwitchSliderXEvents_OnPositionChangeFinishedEventHandler value){
 try {System.Threading.Monitor.Enter(this);
 // If no sink matches, the loop ends and nothing changes.
-int len = this.m_aEventSinkHelpers.Count;
+int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 for (int i = 0; (i < len); i = (i + 1)) {
     IiSwitchSliderXEvents_SinkHelper tmpSinkHelper = ((IiSwitchSliderXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
     // A sink created for a different event has a null field here and is skipped, even when the
@@ -264,7 +264,7 @@ this.m_aEventSinkHelpers.Add(tmpSinkHelper);
         
 public void remove_OnBeforeNewOPCData(IiSwitchSliderXEvents_OnBeforeNewOPCDataEventHandler value){
 try {System.Threading.Monitor.Enter(this);
-int len = this.m_aEventSinkHelpers.Count;
+int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 for (int i = 0; (i < len); i = (i + 1)) {
     IiSwitchSliderXEvents_SinkHelper tmpSinkHelper = ((IiSwitchSliderXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
     if ((tmpSinkHelper.m_OnBeforeNewOPCDataDelegate != null)) {
@@ -299,7 +299,7 @@ this.m_aEventSinkHelpers.Add(tmpSinkHelper);
         
 public void remove_OnNewOPCData(IiSwitchSliderXEvents_OnNewOPCDataEventHandler value){
 try {System.Threading.Monitor.Enter(this);
-int len = this.m_aEventSinkHelpers.Count;
+int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 for (int i = 0; (i < len); i = (i + 1)) {
     IiSwitchSliderXEvents_SinkHelper tmpSinkHelper = ((IiSwitchSliderXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
     if ((tmpSinkHelper.m_OnNewOPCDataDelegate != null)) {
@@ -334,7 +334,7 @@ this.m_aEventSinkHelpers.Add(tmpSinkHelper);
         
 public void remove_OnPositionChangeUser(IiSwitchSliderXEvents_OnPositionChangeUserEventHandler value){
 try {System.Threading.Monitor.Enter(this);
-int len = this.m_aEventSinkHelpers.Count;
+int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 for (int i = 0; (i < len); i = (i + 1)) {
     IiSwitchSliderXEvents_SinkHelper tmpSinkHelper = ((IiSwitchSliderXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
     if ((tmpSinkHelper.m_OnPositionChangeUserDelegate != null)) {
@@ -369,7 +369,7 @@ this.m_aEventSinkHelpers.Add(tmpSinkHelper);
         
 public void remove_OnKeyUp(IiSwitchSliderXEvents_OnKeyUpEventHandler value){
 try {System.Threading.Monitor.Enter(this);
-int len = this.m_aEventSinkHelpers.Count;
+int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 for (int i = 0; (i < len); i = (i + 1)) {
     IiSwitchSliderXEvents_SinkHelper tmpSinkHelper = ((IiSwitchSliderXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
     if ((tmpSinkHelper.m_OnKeyUpDelegate != null)) {
@@ -404,7 +404,7 @@ this.m_aEventSinkHelpers.Add(tmpSinkHelper);
         
 public void remove_OnKeyDown(IiSwitchSliderXEvents_OnKeyDownEventHandler value){
 try {System.Threading.Monitor.Enter(this);
-int len = this.m_aEventSinkHelpers.Count;
+int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 for (int i = 0; (i < len); i = (i + 1)) {
     IiSwitchSliderXEvents_SinkHelper tmpSinkHelper = ((IiSwitchSliderXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
     if ((tmpSinkHelper.m_OnKeyDownDelegate != null)) {
@@ -439,7 +439,7 @@ this.m_aEventSinkHelpers.Add(tmpSinkHelper);
         
 public void remove_OnMouseUp(IiSwitchSliderXEvents_OnMouseUpEventHandler value){
 try {System.Threading.Monitor.Enter(this);
-int len = this.m_aEventSinkHelpers.Count;
+int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 for (int i = 0; (i < len); i = (i + 1)) {
     IiSwitchSliderXEvents_SinkHelper tmpSinkHelper = ((IiSwitchSliderXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
     if ((tmpSinkHelper.m_OnMouseUpDelegate != null)) {
@@ -474,7 +474,7 @@ this.m_aEventSinkHelpers.Add(tmpSinkHelper);
         
 public void remove_OnMouseMove(IiSwitchSliderXEvents_OnMouseMoveEventHandler value){
 try {System.Threading.Monitor.Enter(this);
-int len = this.m_aEventSinkHelpers.Count;
+int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 for (int i = 0; (i < len); i = (i + 1)) {
     IiSwitchSliderXEvents_SinkHelper tmpSinkHelper = ((IiSwitchSliderXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
     if ((tmpSinkHelper.m_OnMouseMoveDelegate != null)) {
@@ -509,7 +509,7 @@ this.m_aEventSinkHelpers.Add(tmpSinkHelper);
         
 public void remove_OnMouseDown(IiSwitchSliderXEvents_OnMouseDownEventHandler value){
 try {System.Threading.Monitor.Enter(this);
-int len = this.m_aEventSinkHelpers.Count;
+int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 for (int i = 0; (i < len); i = (i + 1)) {
     IiSwitchSliderXEvents_SinkHelper tmpSinkHelper = ((IiSwitchSliderXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
     if ((tmpSinkHelper.m_OnMouseDownDelegate != null)) {
@@ -544,7 +544,7 @@ this.m_aEventSinkHelpers.Add(tmpSinkHelper);
         
 public void remove_OnDblClick(IiSwitchSliderXEvents_OnDblClickEventHandler value){
 try {System.Threading.Monitor.Enter(this);
-int len = this.m_aEventSinkHelpers.Count;
+int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 for (int i = 0; (i < len); i = (i + 1)) {
     IiSwitchSliderXEvents_SinkHelper tmpSinkHelper = ((IiSwitchSliderXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
     if ((tmpSinkHelper.m_OnDblClickDelegate != null)) {
@@ -579,7 +579,7 @@ this.m_aEventSinkHelpers.Add(tmpSinkHelper);
         
 public void remove_OnClick(IiSwitchSliderXEvents_OnClickEventHandler value){
 try {System.Threading.Monitor.Enter(this);
-int len = this.m_aEventSinkHelpers.Count;
+int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 for (int i = 0; (i < len); i = (i + 1)) {
     IiSwitchSliderXEvents_SinkHelper tmpSinkHelper = ((IiSwitchSliderXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
     if ((tmpSinkHelper.m_OnClickDelegate != null)) {
@@ -614,7 +614,7 @@ this.m_aEventSinkHelpers.Add(tmpSinkHelper);
         
 public void remove_OnPositionChange(IiSwitchSliderXEvents_OnPositionChangeEventHandler value){
 try {System.Threading.Monitor.Enter(this);
-int len = this.m_aEventSinkHelpers.Count;
+int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 for (int i = 0; (i < len); i = (i + 1)) {
     IiSwitchSliderXEvents_SinkHelper tmpSinkHelper = ((IiSwitchSliderXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
     if ((tmpSinkHelper.m_OnPositionChangeDelegate != null)) {
@@ -649,7 +649,7 @@ this.m_aEventSinkHelpers.Add(tmpSinkHelper);
         
 public void remove_OnKeyPress(IiSwitchSliderXEvents_OnKeyPressEventHandler value){
 try {System.Threading.Monitor.Enter(this);
-int len = this.m_aEventSinkHelpers.Count;
+int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 for (int i = 0; (i < len); i = (i + 1)) {
     IiSwitchSliderXEvents_SinkHelper tmpSinkHelper = ((IiSwitchSliderXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
     if ((tmpSinkHelper.m_OnKeyPressDelegate != null)) {
