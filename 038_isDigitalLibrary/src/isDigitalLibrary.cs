@@ -211,6 +211,7 @@ namespace isDigitalLibrary
         {
             lock (this)
             {
+                if (null == m_aEventSinkHelpers) return;
                 // The count is captured once; the loop depends on stopping at the first match.
                 int iListSize = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < iListSize; i++)
@@ -269,6 +270,7 @@ namespace isDigitalLibrary
         {
             lock (this)
             {
+                if (null == m_aEventSinkHelpers) return;
                 int iListSize = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < iListSize; i++)
                 {
@@ -308,6 +310,7 @@ namespace isDigitalLibrary
         {
             lock (this)
             {
+                if (null == m_aEventSinkHelpers) return;
                 int iListSize = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < iListSize; i++)
                 {
@@ -355,6 +358,7 @@ namespace isDigitalLibrary
         {
             lock (this)
             {
+                if (null == m_aEventSinkHelpers) return;
                 int iListSize = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < iListSize; i++)
                 {
@@ -398,6 +402,7 @@ namespace isDigitalLibrary
         {
             lock (this)
             {
+                if (null == m_aEventSinkHelpers) return;
                 int iListSize = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < iListSize; i++)
                 {
@@ -440,6 +445,7 @@ namespace isDigitalLibrary
         {
             lock (this)
             {
+                if (null == m_aEventSinkHelpers) return;
                 int iListSize = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < iListSize; i++)
                 {
@@ -479,6 +485,7 @@ namespace isDigitalLibrary
         {
             lock (this)
             {
+                if (null == m_aEventSinkHelpers) return;
                 int iListSize = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < iListSize; i++)
                 {
@@ -518,6 +525,7 @@ namespace isDigitalLibrary
         {
             lock (this)
             {
+                if (null == m_aEventSinkHelpers) return;
                 int iListSize = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < iListSize; i++)
                 {
@@ -560,6 +568,7 @@ namespace isDigitalLibrary
         {
             lock (this)
             {
+                if (null == m_aEventSinkHelpers) return;
                 int iListSize = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < iListSize; i++)
                 {
@@ -599,6 +608,7 @@ namespace isDigitalLibrary
         {
             lock (this)
             {
+                if (null == m_aEventSinkHelpers) return;
                 int iListSize = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < iListSize; i++)
                 {
@@ -644,6 +654,7 @@ namespace isDigitalLibrary
         {
             lock (this)
             {
+                if (null == m_aEventSinkHelpers) return;
                 int iListSize = m_aEventSinkHelpers.Count;
                 for (int i = 0; i < iListSize; i++)
                 {
