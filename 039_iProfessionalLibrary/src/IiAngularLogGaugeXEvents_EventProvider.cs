@@ -90,7 +90,7 @@ namespace iProfessionalLibrary
             {
                 // The count is taken before anything is removed. The check further down uses it to
                 // tell whether the removed sink was the last one.
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -162,7 +162,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -221,7 +221,7 @@ namespace iProfessionalLibrary
             {
                 // Sinks registered for other events have a null key-up delegate and are passed
                 // over.
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -279,7 +279,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -336,7 +336,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -393,7 +393,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -451,7 +451,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -507,7 +507,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -564,7 +564,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -620,7 +620,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -678,7 +678,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -734,7 +734,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -791,7 +791,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -847,7 +847,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -904,7 +904,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -960,7 +960,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -1017,7 +1017,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -1074,7 +1074,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -1130,7 +1130,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];
@@ -1186,7 +1186,7 @@ namespace iProfessionalLibrary
             System.Threading.Monitor.Enter( this );
             try
             {
-                int nLength = m_aEventSinkHelpers.Count;
+                int nLength = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
                 for ( int i = 0; i < nLength; i++ )
                 {
                     IiAngularLogGaugeXEvents_SinkHelper pSinkHelper = (IiAngularLogGaugeXEvents_SinkHelper)m_aEventSinkHelpers[ i ];

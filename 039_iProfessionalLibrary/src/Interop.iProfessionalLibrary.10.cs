@@ -111,7 +111,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				// tmp_Count is read before RemoveAt shrinks the list. A value of 1 means the match
 				// was the only helper left, of any event kind.
 				Int32 tmp_Cpt;
@@ -213,7 +213,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				Int32 tmp_Cpt;
 				for(tmp_Cpt = 0; tmp_Cpt < tmp_Count; tmp_Cpt++)
 				{
@@ -302,7 +302,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				Int32 tmp_Cpt;
 				for(tmp_Cpt = 0; tmp_Cpt < tmp_Count; tmp_Cpt++)
 				{
@@ -391,7 +391,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				Int32 tmp_Cpt;
 				for(tmp_Cpt = 0; tmp_Cpt < tmp_Count; tmp_Cpt++)
 				{
@@ -480,7 +480,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				Int32 tmp_Cpt;
 				for(tmp_Cpt = 0; tmp_Cpt < tmp_Count; tmp_Cpt++)
 				{
@@ -569,7 +569,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				Int32 tmp_Cpt;
 				for(tmp_Cpt = 0; tmp_Cpt < tmp_Count; tmp_Cpt++)
 				{
@@ -658,7 +658,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				Int32 tmp_Cpt;
 				for(tmp_Cpt = 0; tmp_Cpt < tmp_Count; tmp_Cpt++)
 				{
@@ -747,7 +747,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				Int32 tmp_Cpt;
 				for(tmp_Cpt = 0; tmp_Cpt < tmp_Count; tmp_Cpt++)
 				{
@@ -836,7 +836,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				Int32 tmp_Cpt;
 				for(tmp_Cpt = 0; tmp_Cpt < tmp_Count; tmp_Cpt++)
 				{
@@ -925,7 +925,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				Int32 tmp_Cpt;
 				for(tmp_Cpt = 0; tmp_Cpt < tmp_Count; tmp_Cpt++)
 				{
@@ -1014,7 +1014,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				Int32 tmp_Cpt;
 				for(tmp_Cpt = 0; tmp_Cpt < tmp_Count; tmp_Cpt++)
 				{
@@ -1103,7 +1103,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				Int32 tmp_Cpt;
 				for(tmp_Cpt = 0; tmp_Cpt < tmp_Count; tmp_Cpt++)
 				{
@@ -1192,7 +1192,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				Int32 tmp_Cpt;
 				for(tmp_Cpt = 0; tmp_Cpt < tmp_Count; tmp_Cpt++)
 				{
@@ -1281,7 +1281,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				Int32 tmp_Cpt;
 				for(tmp_Cpt = 0; tmp_Cpt < tmp_Count; tmp_Cpt++)
 				{
@@ -1370,7 +1370,7 @@ namespace iProfessionalLibrary
 				//
 				//  Go through the list of event sink helpers to see which one has the correct delegate.
 				//
-				Int32 tmp_Count = m_aEventSinkHelpers.Count;
+				Int32 tmp_Count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				Int32 tmp_Cpt;
 				for(tmp_Cpt = 0; tmp_Cpt < tmp_Count; tmp_Cpt++)
 				{

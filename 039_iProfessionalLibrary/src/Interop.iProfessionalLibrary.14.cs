@@ -99,7 +99,7 @@ namespace iProfessionalLibrary {
             try {
                 // The count is read before any removal. It is the total across all nine events,
                 // not only OnTimer9.
-                int tmp_intNbEventHandler = this.m_aEventSinkHelpers.Count;
+                int tmp_intNbEventHandler = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int tmp_intManagedCounter = 0;
                 while ((tmp_intManagedCounter < tmp_intNbEventHandler)) {
                     iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper tmp_SinkHelper = ((iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_intManagedCounter]));
@@ -165,7 +165,7 @@ namespace iProfessionalLibrary {
         public void remove_OnTimer8(iProfessionalLibrary.IiThreadTimersXEvents_OnTimer8EventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int tmp_intNbEventHandler = this.m_aEventSinkHelpers.Count;
+                int tmp_intNbEventHandler = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int tmp_intManagedCounter = 0;
                 while ((tmp_intManagedCounter < tmp_intNbEventHandler)) {
                     iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper tmp_SinkHelper = ((iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_intManagedCounter]));
@@ -217,7 +217,7 @@ namespace iProfessionalLibrary {
         public void remove_OnTimer7(iProfessionalLibrary.IiThreadTimersXEvents_OnTimer7EventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int tmp_intNbEventHandler = this.m_aEventSinkHelpers.Count;
+                int tmp_intNbEventHandler = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int tmp_intManagedCounter = 0;
                 while ((tmp_intManagedCounter < tmp_intNbEventHandler)) {
                     iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper tmp_SinkHelper = ((iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_intManagedCounter]));
@@ -269,7 +269,7 @@ namespace iProfessionalLibrary {
         public void remove_OnTimer6(iProfessionalLibrary.IiThreadTimersXEvents_OnTimer6EventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int tmp_intNbEventHandler = this.m_aEventSinkHelpers.Count;
+                int tmp_intNbEventHandler = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int tmp_intManagedCounter = 0;
                 while ((tmp_intManagedCounter < tmp_intNbEventHandler)) {
                     iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper tmp_SinkHelper = ((iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_intManagedCounter]));
@@ -321,7 +321,7 @@ namespace iProfessionalLibrary {
         public void remove_OnTimer5(iProfessionalLibrary.IiThreadTimersXEvents_OnTimer5EventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int tmp_intNbEventHandler = this.m_aEventSinkHelpers.Count;
+                int tmp_intNbEventHandler = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int tmp_intManagedCounter = 0;
                 while ((tmp_intManagedCounter < tmp_intNbEventHandler)) {
                     iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper tmp_SinkHelper = ((iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_intManagedCounter]));
@@ -373,7 +373,7 @@ namespace iProfessionalLibrary {
         public void remove_OnTimer4(iProfessionalLibrary.IiThreadTimersXEvents_OnTimer4EventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int tmp_intNbEventHandler = this.m_aEventSinkHelpers.Count;
+                int tmp_intNbEventHandler = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int tmp_intManagedCounter = 0;
                 while ((tmp_intManagedCounter < tmp_intNbEventHandler)) {
                     iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper tmp_SinkHelper = ((iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_intManagedCounter]));
@@ -425,7 +425,7 @@ namespace iProfessionalLibrary {
         public void remove_OnTimer3(iProfessionalLibrary.IiThreadTimersXEvents_OnTimer3EventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int tmp_intNbEventHandler = this.m_aEventSinkHelpers.Count;
+                int tmp_intNbEventHandler = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int tmp_intManagedCounter = 0;
                 while ((tmp_intManagedCounter < tmp_intNbEventHandler)) {
                     iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper tmp_SinkHelper = ((iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_intManagedCounter]));
@@ -477,7 +477,7 @@ namespace iProfessionalLibrary {
         public void remove_OnTimer2(iProfessionalLibrary.IiThreadTimersXEvents_OnTimer2EventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int tmp_intNbEventHandler = this.m_aEventSinkHelpers.Count;
+                int tmp_intNbEventHandler = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int tmp_intManagedCounter = 0;
                 while ((tmp_intManagedCounter < tmp_intNbEventHandler)) {
                     iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper tmp_SinkHelper = ((iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_intManagedCounter]));
@@ -529,7 +529,7 @@ namespace iProfessionalLibrary {
         public void remove_OnTimer1(iProfessionalLibrary.IiThreadTimersXEvents_OnTimer1EventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int tmp_intNbEventHandler = this.m_aEventSinkHelpers.Count;
+                int tmp_intNbEventHandler = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int tmp_intManagedCounter = 0;
                 while ((tmp_intManagedCounter < tmp_intNbEventHandler)) {
                     iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper tmp_SinkHelper = ((iProfessionalLibrary.IiThreadTimersXEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_intManagedCounter]));

@@ -62,7 +62,7 @@ namespace iProfessionalLibrary
                 // The count is taken once, before the loop, and the loop breaks right after a
                 // removal. With 3 helpers and a match at index 1, the list shrinks to 2, and the
                 // break stops index 2 from being read.
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
 
@@ -119,7 +119,7 @@ namespace iProfessionalLibrary
             lock (this)
             {
 
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
 
@@ -159,7 +159,7 @@ namespace iProfessionalLibrary
             lock (this)
             {
 
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
 
@@ -199,7 +199,7 @@ namespace iProfessionalLibrary
             lock (this)
             {
 
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
 
@@ -239,7 +239,7 @@ namespace iProfessionalLibrary
             lock (this)
             {
 
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
 
@@ -279,7 +279,7 @@ namespace iProfessionalLibrary
             lock (this)
             {
 
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
 
@@ -319,7 +319,7 @@ namespace iProfessionalLibrary
             lock (this)
             {
 
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
 
@@ -359,7 +359,7 @@ namespace iProfessionalLibrary
             lock (this)
             {
 
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
 
@@ -399,7 +399,7 @@ namespace iProfessionalLibrary
             lock (this)
             {
 
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
 
