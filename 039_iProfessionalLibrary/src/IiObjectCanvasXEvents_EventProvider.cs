@@ -80,7 +80,7 @@ namespace iProfessionalLibrary
             {
                 // Count is taken before removal, so it still includes the helper about to go. A
                 // count of 1 means that helper is the last one of any event kind.
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 // With an empty list there is nothing to remove and the loop is skipped.
                 if(0 < sinkCount)
@@ -148,7 +148,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -198,7 +198,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -248,7 +248,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -297,7 +297,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -347,7 +347,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -397,7 +397,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -447,7 +447,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -497,7 +497,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -546,7 +546,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -595,7 +595,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -645,7 +645,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -695,7 +695,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -744,7 +744,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -793,7 +793,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -842,7 +842,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -891,7 +891,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {
@@ -940,7 +940,7 @@ namespace iProfessionalLibrary
         {
            lock(this)
             {
-                int sinkCount          = m_aEventSinkHelpers.Count;
+                int sinkCount          = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int index              = 0;
                 if(0 < sinkCount)
                 {

@@ -172,7 +172,7 @@ namespace RzSpinEditXControl1 {
             // matches nothing leaves everything unchanged.
             remove {
                 lock (this) {
-                    int cnt = m_aEventSinkHelpers.Count;
+                    int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IRzSpinEditXEvents_SinkHelper helper = ((IRzSpinEditXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((helper.m_OnMouseLeaveDelegate != null) 
@@ -217,7 +217,7 @@ namespace RzSpinEditXControl1 {
             }
             remove {
                 lock (this) {
-                    int cnt = m_aEventSinkHelpers.Count;
+                    int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IRzSpinEditXEvents_SinkHelper helper = ((IRzSpinEditXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((helper.m_OnMouseEnterDelegate != null) 
@@ -256,7 +256,7 @@ namespace RzSpinEditXControl1 {
             }
             remove {
                 lock (this) {
-                    int cnt = m_aEventSinkHelpers.Count;
+                    int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IRzSpinEditXEvents_SinkHelper helper = ((IRzSpinEditXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((helper.m_OnKeyPressDelegate != null) 
@@ -292,7 +292,7 @@ namespace RzSpinEditXControl1 {
             }
             remove {
                 lock (this) {
-                    int cnt = m_aEventSinkHelpers.Count;
+                    int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IRzSpinEditXEvents_SinkHelper helper = ((IRzSpinEditXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((helper.m_OnDblClickDelegate != null) 
@@ -328,7 +328,7 @@ namespace RzSpinEditXControl1 {
             }
             remove {
                 lock (this) {
-                    int cnt = m_aEventSinkHelpers.Count;
+                    int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IRzSpinEditXEvents_SinkHelper helper = ((IRzSpinEditXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((helper.m_OnClickDelegate != null) 
@@ -364,7 +364,7 @@ namespace RzSpinEditXControl1 {
             }
             remove {
                 lock (this) {
-                    int cnt = m_aEventSinkHelpers.Count;
+                    int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IRzSpinEditXEvents_SinkHelper helper = ((IRzSpinEditXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((helper.m_OnChangeDelegate != null) 
@@ -400,7 +400,7 @@ namespace RzSpinEditXControl1 {
             }
             remove {
                 lock (this) {
-                    int cnt = m_aEventSinkHelpers.Count;
+                    int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IRzSpinEditXEvents_SinkHelper helper = ((IRzSpinEditXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((helper.m_OnButtonClickDelegate != null) 
@@ -439,7 +439,7 @@ namespace RzSpinEditXControl1 {
             }
             remove {
                 lock (this) {
-                    int cnt = m_aEventSinkHelpers.Count;
+                    int cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IRzSpinEditXEvents_SinkHelper helper = ((IRzSpinEditXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((helper.m_OnChangingDelegate != null) 

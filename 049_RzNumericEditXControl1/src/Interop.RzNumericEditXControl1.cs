@@ -547,7 +547,7 @@ namespace RzNumericEditXControl1 {
                 int _upperBound = 0;
                 RzNumericEditXControl1.IRzNumericEditXEvents_SinkHelper SinkHelper;
                 // Get count of event sinks
-                _upperBound = this.m_aEventSinkHelpers.Count;
+                _upperBound = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 // Enumerate elements until event sink match is found
                 while ((_index < _upperBound)) {
                     // Each helper fills exactly one delegate slot, so the null test skips helpers
@@ -625,7 +625,7 @@ namespace RzNumericEditXControl1 {
                 int _upperBound = 0;
                 RzNumericEditXControl1.IRzNumericEditXEvents_SinkHelper SinkHelper;
                 // Get count of event sinks
-                _upperBound = this.m_aEventSinkHelpers.Count;
+                _upperBound = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 // Enumerate elements until event sink match is found
                 while ((_index < _upperBound)) {
                     SinkHelper = ((RzNumericEditXControl1.IRzNumericEditXEvents_SinkHelper)(this.m_aEventSinkHelpers[_index]));
@@ -691,7 +691,7 @@ namespace RzNumericEditXControl1 {
                 int _upperBound = 0;
                 RzNumericEditXControl1.IRzNumericEditXEvents_SinkHelper SinkHelper;
                 // Get count of event sinks
-                _upperBound = this.m_aEventSinkHelpers.Count;
+                _upperBound = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 // Enumerate elements until event sink match is found
                 while ((_index < _upperBound)) {
                     SinkHelper = ((RzNumericEditXControl1.IRzNumericEditXEvents_SinkHelper)(this.m_aEventSinkHelpers[_index]));
@@ -756,7 +756,7 @@ namespace RzNumericEditXControl1 {
                 int _upperBound = 0;
                 RzNumericEditXControl1.IRzNumericEditXEvents_SinkHelper SinkHelper;
                 // Get count of event sinks
-                _upperBound = this.m_aEventSinkHelpers.Count;
+                _upperBound = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 // Enumerate elements until event sink match is found
                 while ((_index < _upperBound)) {
                     SinkHelper = ((RzNumericEditXControl1.IRzNumericEditXEvents_SinkHelper)(this.m_aEventSinkHelpers[_index]));
@@ -821,7 +821,7 @@ namespace RzNumericEditXControl1 {
                 int _upperBound = 0;
                 RzNumericEditXControl1.IRzNumericEditXEvents_SinkHelper SinkHelper;
                 // Get count of event sinks
-                _upperBound = this.m_aEventSinkHelpers.Count;
+                _upperBound = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 // Enumerate elements until event sink match is found
                 while ((_index < _upperBound)) {
                     SinkHelper = ((RzNumericEditXControl1.IRzNumericEditXEvents_SinkHelper)(this.m_aEventSinkHelpers[_index]));
@@ -886,7 +886,7 @@ namespace RzNumericEditXControl1 {
                 int _upperBound = 0;
                 RzNumericEditXControl1.IRzNumericEditXEvents_SinkHelper SinkHelper;
                 // Get count of event sinks
-                _upperBound = this.m_aEventSinkHelpers.Count;
+                _upperBound = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 // Enumerate elements until event sink match is found
                 while ((_index < _upperBound)) {
                     SinkHelper = ((RzNumericEditXControl1.IRzNumericEditXEvents_SinkHelper)(this.m_aEventSinkHelpers[_index]));
