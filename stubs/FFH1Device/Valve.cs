@@ -4,7 +4,8 @@
 // within the friction band. A signature test started through SIG_FLAGS runs its command (ramp or step) through
 // the valve and leaves the samples in the signature data blocks; a calibration started through CALIBRATE steps
 // through its states and leaves the raw sensor ranges, spool offset and friction it measured. Both run faster
-// than real time. Flag bytes go over the bus bit-reversed, multi-byte values big-endian.
+// than real time, though a signature runs well past the 1.5 s after which a screen first reads SIG_FLAGS to see it
+// running. Flag bytes go over the bus bit-reversed, multi-byte values big-endian.
 using System;
 
 namespace FFH1Device
@@ -61,7 +62,7 @@ namespace FFH1Device
 		private const double CountsPerPsi = 25;
 		private static readonly double[] PortZeroCounts = { 310, 305 };
 		private const double Step = 0.01;
-		private const double SignatureSeconds = 1.5;
+		private const double SignatureSeconds = 3;
 		private const double StateSeconds = 0.3;
 		private const double MeasuringSeconds = 2;
 		private const double UploadSamplesPerSecond = 500;
