@@ -60,8 +60,8 @@ namespace DeviceDriver
 
 		public virtual ValueType GetValueAnyType()
 		{
-			// Depends on GetValueString from the other part of this partial class.
-			return GetValueString().GetHashCode();
+			// Returns the chart type enum value itself.
+			return _Type;
 		}
 
 		public void SetValue(Types.eChartType type)
