@@ -270,6 +270,12 @@ namespace DeviceDriver
                                     //add the empty value
                                     list.Add(String.Empty);
                                 }
+                                else if (currentChar == '/' && futureIndex < valuesChars.Length && valuesChars[futureIndex] == '/')
+                                {
+                                    // an empty value followed by a comment
+                                    list.Add(String.Empty);
+                                    state = ValueParserState.InlineComment;
+                                }
                                 else if (currentChar == '"')
                                 {
                                     // start of string
@@ -513,9 +519,9 @@ namespace DeviceDriver
             {
                 if (lineString.EndsWith(@"\")) // the continuation backslash is detected
                 {
-                    // Each part is trimmed before joining, so the indentation of a continued line
-                    // is dropped and no space is added between the parts.
-                    this._CurrentMultiLine.Append(lineString.Substring(0, lineString.Length - 1).Trim());
+                    // Each line is trimmed before joining, so the indentation of a continued line
+                    // is dropped; whitespace before the '\' is kept between the parts.
+                    this._CurrentMultiLine.Append(lineString.Substring(0, lineString.Length - 1));
                 }
                 else
                 {
@@ -529,7 +535,7 @@ namespace DeviceDriver
             else if (lineString.EndsWith(@"\"))
             {   // begin a new multi-line
                 this._CurrentMultiLine = new StringBuilder();
-                this._CurrentMultiLine.Append(lineString.Substring(0, lineString.Length - 1).Trim());
+                this._CurrentMultiLine.Append(lineString.Substring(0, lineString.Length - 1));
                 return; // continue with the next line
             }
             

@@ -47,7 +47,8 @@ namespace DeviceDriver.Tests
                 "[Device Header]",
                 "Manufacturer = 0x000005",
                 "DeviceType = 0x0008",
-                "Device_Name = \"Valve \\\"Positioner\\\"\"",
+                "Device_Name = \"Valve \\",
+                "    \\\"Positioner\\\"\"",
                 "Manufacturer_Name = Vendor",
                 "[VFD 2 Function Block 1]",
                 "Block_Index = 1400",
@@ -62,6 +63,7 @@ namespace DeviceDriver.Tests
                 "Block_Index = 1000",
                 "DD_Item = 0x80020AF8",
                 "Profile = 0x0133",
+                "Profile_Revision = // not given",
                 "Num_Of_Parms = 41" }));
 
             CDDLibReaderFileSystem reader = new CDDLibReaderFileSystem(_dir);
