@@ -910,7 +910,11 @@ namespace DeviceDriver
             ArrayList deviceBlockInfos = new ArrayList();
 
             // GetBlockInfos returns null for a null device type, a missing file or a CFF with no
-            // blocks. That null is not checked here, so GetEnumerator would throw.
+            // blocks. In that case an empty list is returned.
+            if( foundCffBlocks == null )
+                {
+                return deviceBlockInfos;
+                }
             IEnumerator deviceBlockEnumerator = foundCffBlocks.GetEnumerator();
             if( deviceBlockEnumerator.MoveNext())
                 {

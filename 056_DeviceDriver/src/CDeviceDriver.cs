@@ -2093,7 +2093,7 @@ namespace DeviceDriver
 
 			// the block profiles provided by the DDLibReader decide the order of the root menu list.
 			RblocksReaderParamsList = GetDDLibReaderFileSystem().GetBlockInfos(this);
-			IEnumerator enumerator = RblocksReaderParamsList.GetEnumerator();
+			IEnumerator enumerator = (RblocksReaderParamsList != null ? RblocksReaderParamsList : new ArrayList()).GetEnumerator();
 			ArrayList blockProfileList = new ArrayList();
 
 			if (enumerator.MoveNext() != false)
