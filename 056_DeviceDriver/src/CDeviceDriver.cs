@@ -1882,6 +1882,7 @@ namespace DeviceDriver
             {
                 CStringWrapper sw = new CStringWrapper(managedString);
                 result = TranslateDDString(sw.c_str());
+                GC.KeepAlive(sw);
             }
             return result;
         }
