@@ -111,14 +111,17 @@ namespace DeviceDriver
 
 		private void LogWrite(string prefix, byte[] bytes)
 		{
-			if (_CommunicationLogWriter != null)
+			lock (_CommunicationLogLock)
 			{
-				StringBuilder tmpStr = new StringBuilder(prefix);
-				for (int i = 0; i < bytes.Length; i++)
+				if (_CommunicationLogWriter != null)
 				{
-					tmpStr.AppendFormat(" {0:x2}", bytes[i]);
+					StringBuilder tmpStr = new StringBuilder(prefix);
+					for (int i = 0; i < bytes.Length; i++)
+					{
+						tmpStr.AppendFormat(" {0:x2}", bytes[i]);
+					}
+					_CommunicationLogWriter.WriteLine(tmpStr);
 				}
-				_CommunicationLogWriter.WriteLine(tmpStr);
 			}
 		}
 

@@ -29,6 +29,7 @@ namespace DeviceDriver
 		private volatile bool			_bCommunicationAllowed;
 		private string					_CommunicationLogFile;
 		private StreamWriter			_CommunicationLogWriter;
+		private readonly object			_CommunicationLogLock = new object();
 
 		private const int				_ciODExpectedResponseLength = 41;
 
@@ -116,10 +117,13 @@ namespace DeviceDriver
 
 		public void Stop()
 		{
-			if(_CommunicationLogWriter != null)
+			lock (_CommunicationLogLock)
 			{
-				_CommunicationLogWriter.Close();
-				_CommunicationLogWriter = null;
+				if(_CommunicationLogWriter != null)
+				{
+					_CommunicationLogWriter.Close();
+					_CommunicationLogWriter = null;
+				}
 			}
 
 			// Cleared before pending transactions are broken, so that AddTransaction asserts on
@@ -210,18 +214,21 @@ namespace DeviceDriver
 			// read.
 			byte[] bytesRead = ReadIndex(index, 3);
 
-			if(_CommunicationLogWriter != null)
+			lock (_CommunicationLogLock)
 			{
-				StringBuilder tmpStr = new StringBuilder();
-				tmpStr.AppendFormat("R {0}:", index);
-				if(bytesRead != null)
+				if(_CommunicationLogWriter != null)
 				{
-					for(int i = 0; i < bytesRead.Length; i ++)
+					StringBuilder tmpStr = new StringBuilder();
+					tmpStr.AppendFormat("R {0}:", index);
+					if(bytesRead != null)
 					{
-						tmpStr.AppendFormat(" {0:x2}", bytesRead[i]);
+						for(int i = 0; i < bytesRead.Length; i ++)
+						{
+							tmpStr.AppendFormat(" {0:x2}", bytesRead[i]);
+						}
 					}
+					_CommunicationLogWriter.WriteLine(tmpStr);
 				}
-				_CommunicationLogWriter.WriteLine(tmpStr);
 			}
 			return bytesRead;
 		}
@@ -278,18 +285,21 @@ namespace DeviceDriver
 		{
 			byte[] bytesRead = ReadSubIndex(index, subIndex, 3);
 
-			if(_CommunicationLogWriter != null)
+			lock (_CommunicationLogLock)
 			{
-				StringBuilder tmpStr = new StringBuilder();
-				tmpStr.AppendFormat("R {0}.{1}:", index, subIndex);
-				if(bytesRead != null)
+				if(_CommunicationLogWriter != null)
 				{
-					for(int i = 0; i < bytesRead.Length; i ++)
+					StringBuilder tmpStr = new StringBuilder();
+					tmpStr.AppendFormat("R {0}.{1}:", index, subIndex);
+					if(bytesRead != null)
 					{
-						tmpStr.AppendFormat(" {0:x2}", bytesRead[i]);
+						for(int i = 0; i < bytesRead.Length; i ++)
+						{
+							tmpStr.AppendFormat(" {0:x2}", bytesRead[i]);
+						}
 					}
+					_CommunicationLogWriter.WriteLine(tmpStr);
 				}
-				_CommunicationLogWriter.WriteLine(tmpStr);
 			}
 			return bytesRead;
 		}
