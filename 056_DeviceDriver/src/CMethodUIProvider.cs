@@ -479,6 +479,7 @@ namespace DeviceDriver
             _MethodGUI_PDTAG = new CTLODataItemGeneric(_DeviceDriver, CMethodUIConstants._cstrVarName_MethodGUI_PDTAG, eTLOKind.TLOKIND_VARIABLE);
             // Single storage is set on each item before its attributes are written.
             _MethodGUI_PDTAG.SetSingleStorage(true);
+            _DeviceDriver.AddTLODataItem(_MethodGUI_PDTAG);
 
             _MethodGUI_MethodName = new CTLODataItemGeneric(_DeviceDriver, CMethodUIConstants._cstrVarName_MethodGUI_MethodName, eTLOKind.TLOKIND_VARIABLE);
             _MethodGUI_MethodName.SetSingleStorage(true);

@@ -167,6 +167,22 @@ namespace DeviceDriver.Tests
             Assert.Null(driver.TriggerObserve(driver.GetTLOAttributeId(999, 7), eOnOfflineIdx.enOnOfflineOffline, out attrFlags, out paramFlags));
         }
 
+        [Fact]
+        public void EveryItemOfTheMethodDialogMenuIsAnItemOfTheDriver()
+        {
+            CDeviceDriver driver = CreateDriver();
+            new CMethodUIProvider(driver);
+
+            tAttributeFlags flags = 0;
+            CAttrValueMenuItems items = (CAttrValueMenuItems)driver.GetTLODataItem("MethodGUI.Menu").getAttribute((short)Attribute_Tags.ITEMS, eOnOfflineIdx.cOnlineItem, ref flags);
+            Assert.Equal("MethodGUI.PDTAG", items.GetItemAttribute_Name(0));
+            for (ushort i = 0; i < items.GetItemCount(); i++)
+            {
+                CTLODataItem item = driver.GetTLODataItem(items.GetItemAttribute_TLOId(i));
+                Assert.Equal(items.GetItemAttribute_Name(i), item == null ? null : item.getTLOName());
+            }
+        }
+
         /// <summary>Test-only SDK manager: records the calls the driver makes on it.</summary>
         private class SdkManagerRecorder : RealProxy, IRemotingTypeInfo
         {
