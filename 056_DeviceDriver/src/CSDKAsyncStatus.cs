@@ -57,9 +57,9 @@ namespace DeviceDriver
     /// </summary>
     public void Break()
     {
-      // The callee reports the break through set_Status, so it is ignored if an end status was
+      // The caller reports the break through set_Status, so it is ignored if an end status was
       // already reached.
-      set_Status(SDKTYPELIBLib.enumSDKAsyncStatus.sdkASBreakByCallee);
+      set_Status(SDKTYPELIBLib.enumSDKAsyncStatus.sdkASBreakByCaller);
     }
 
     #region ISDKAsyncStatus Members
