@@ -151,9 +151,15 @@ namespace DeviceDriver
         }
       }
       while (bQueueNotEmpty);
-      // Set only after the loop sees an empty queue. AddUpdateItem resets this event under the
-      // same lock, so an item added meanwhile clears it again.
-      this._pObserverUpdateQueueEmpty.Set();
+      // Set only while the queue is seen empty under the same lock that AddUpdateItem uses to
+      // reset this event, so an item added meanwhile keeps it cleared.
+      lock (this._pPendingObserverUpdates.SyncRoot)
+      {
+        if (this._pPendingObserverUpdates.Count == 0)
+        {
+          this._pObserverUpdateQueueEmpty.Set();
+        }
+      }
       return bWorkDone;
     }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
@@ -212,6 +213,24 @@ namespace DeviceDriver.Tests
 
             Assert.Equal(new[] { "RequestOnlineConnection DeviceDriver True ", "RequestOnlineConnection DeviceDriver False " },
                 sdk.Calls.FindAll(call => call.StartsWith("RequestOnlineConnection")));
+        }
+
+        [Fact]
+        public void UpdateQueuedByAnObserverKeepsTheQueueFromReportingEmptyUntilItRan()
+        {
+            CObserverUpdateQueue queue = new CObserverUpdateQueue();
+            ManualResetEvent empty = (ManualResetEvent)typeof(CObserverUpdateQueue).GetField("_pObserverUpdateQueueEmpty", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(queue);
+            bool ran = false, reportedEmptyWhileRunning = false;
+            tObserverCallBack second = delegate(IAttributeValueBase value, tAttributeFlags f, tParamFlags p, int id, eOnOfflineIdx idx) { reportedEmptyWhileRunning = empty.WaitOne(0); ran = true; };
+            tObserverCallBack first = delegate(IAttributeValueBase value, tAttributeFlags f, tParamFlags p, int id, eOnOfflineIdx idx) { queue.AddObserverUpdate(second, value, f, p, id, idx); };
+            queue.Start();
+
+            queue.AddObserverUpdate(first, null, 0, 0, 1, eOnOfflineIdx.enOnOfflineOffline);
+            queue.WaitQueueEmpty();
+            queue.Dispose();
+
+            Assert.True(ran);
+            Assert.False(reportedEmptyWhileRunning);
         }
 
         [Fact]
