@@ -544,7 +544,7 @@ namespace DeviceDriver
 			}
 			else if ((string.Compare(libPath, _Instance.LibPath, true) != 0) ||
 					 (string.Compare(libZipPath, _Instance.ZipLibPath, true) != 0) ||
-					 (string.Compare(customLibZipPath, _Instance.CustomZipLibPath, true) != 0))
+					 (string.Compare((string.IsNullOrEmpty(customLibZipPath) ? null : customLibZipPath), _Instance.CustomZipLibPath, true) != 0))
 			{
                 string msg = String.Format(@"Failed to initialize the CZipFileAccessRedirectionProvider to new FFLib location, it is already initialized to an other location.{0}" +
                                            @"Current Location [Lib]: {1}{0}" +
