@@ -168,12 +168,13 @@ namespace RampTest
                 // only while the timer period is one second. Nothing here resets it.
                 ElapsedTime++;
 
-                labelElapsedTime.Text = ElapsedTime.ToString();
+                string sElapsed = ElapsedTime.ToString();
+                labelElapsedTime.BeginInvoke((MethodInvoker)delegate { labelElapsedTime.Text = sElapsed; });
             }
             catch (Exception e)
             {
-                // A failed label update is logged. The counter has already been incremented, so
-                // the next tick still shows the correct count.
+                // A failure to post the label update is logged. The counter has already been
+                // incremented, so the next tick still shows the correct count.
                 log.Error("timerElapsedTime_Tick Method", e);
 
             }
