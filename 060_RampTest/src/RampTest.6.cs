@@ -255,6 +255,7 @@ namespace RampTest
             catch (Exception exc)
             {
                 log.Error("Save Signature Data to file.", exc);
+                FDTUserMessage(exc.Message, enumSDKMessageBoxTypes.ENUM_SDK_MESSAGEBOXTYPES_ERROR, enumSDKMessageBoxButtonGroup.SDK_MB_BUTTONGROUP_OK, enumSDKMessageBoxButton.SDK_MB_BUTTON1);
             }
 
         }

@@ -405,6 +405,7 @@ namespace StepTest
             catch (Exception ex)
             {
                 log.Error("Save Step Test Signature Data to file.", ex);
+                FDTUserMessage(ex.Message, enumSDKMessageBoxTypes.ENUM_SDK_MESSAGEBOXTYPES_ERROR, enumSDKMessageBoxButtonGroup.SDK_MB_BUTTONGROUP_OK, enumSDKMessageBoxButton.SDK_MB_BUTTON1);
             }
         }
 
