@@ -701,19 +701,24 @@ namespace RampTest
         SetCompareRampTestSettings();
         PrintCompareReport();
 
-        c1Report1.Render();
-        printPreviewDialog1.Document = (PrintDocument)(c1Report1.Document);
-        // StandardPrintController prints without showing the progress dialog. Print sends the job
-        // straight to the printer; the preview dialog is only a holder for the document.
-        printPreviewDialog1.Document.PrintController = new StandardPrintController();
+        try
+        {
+          c1Report1.Render();
+          printPreviewDialog1.Document = (PrintDocument)(c1Report1.Document);
+          // StandardPrintController prints without showing the progress dialog. Print sends the job
+          // straight to the printer; the preview dialog is only a holder for the document.
+          printPreviewDialog1.Document.PrintController = new StandardPrintController();
 
-        printPreviewDialog1.Document.Print();
-
-        // Restores the plot and its toolbar, which PrintCompareReport hid while capturing images.
-        // If PrintCompareReport throws, its own catch still returns here, so the plot is shown
-        // again.
-        axiXYPlotXCompare.Visible = true;
-        axiXYPlotXCompare.get_ToolBar(0).Visible = true;
+          printPreviewDialog1.Document.Print();
+        }
+        finally
+        {
+          // Restores the plot and its toolbar, which PrintCompareReport hid while capturing images.
+          // If PrintCompareReport throws, its own catch still returns here, so the plot is shown
+          // again.
+          axiXYPlotXCompare.Visible = true;
+          axiXYPlotXCompare.get_ToolBar(0).Visible = true;
+        }
       }
       catch (Exception ex)
       {

@@ -100,6 +100,11 @@ public class SignatureTests
             Assert.Equal(416, Part<AxiXYPlotX>(screen, "axiXYPlotXCompare").get_Channel(25).Count);
             Assert.False(Part<AxiXYPlotX>(screen, "axiXYPlotXCompare").get_Channel(49).Visible);
             Assert.NotEqual(System.Drawing.Color.Red, Part<Label>(screen, "lblStartPositionCompare").ForeColor);
+            // This machine has no printer: printing the comparison fails and its plot is shown again.
+            Part<TabControl>(screen, "tabControl1").SelectedIndex = 1;
+            Click(screen, "btnPrintCompare");
+            Assert.True(Part<AxiXYPlotX>(screen, "axiXYPlotXCompare").Visible);
+            Part<TabControl>(screen, "tabControl1").SelectedIndex = 0;
 
             Click(screen, "buttonPrint");
             C1Report report = Field<C1Report>(screen, "c1Report1");
