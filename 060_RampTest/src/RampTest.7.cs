@@ -207,10 +207,10 @@ namespace RampTest
                     txBiDirCompare2.Text = (Convert.ToDecimal(axiXYPlotXTemp.get_Channel(24).get_DataY(4)) == 1) ? "X" : " ";
                     // The three date parts are joined with "/" without number formatting, so a
                     // fractional value would appear as written.
-                    s_CalibrationDate = Convert.ToDecimal(axiXYPlotXTemp.get_Channel(24).get_DataY(5)).ToString() + "/";
-                    s_CalibrationDate += Convert.ToDecimal(axiXYPlotXTemp.get_Channel(24).get_DataY(6)).ToString() + "/";
-                    s_CalibrationDate += Convert.ToDecimal(axiXYPlotXTemp.get_Channel(24).get_DataY(7)).ToString();
-                    txtFileDate2.Text = s_CalibrationDate;
+                    string fileDate = Convert.ToDecimal(axiXYPlotXTemp.get_Channel(24).get_DataY(5)).ToString() + "/";
+                    fileDate += Convert.ToDecimal(axiXYPlotXTemp.get_Channel(24).get_DataY(6)).ToString() + "/";
+                    fileDate += Convert.ToDecimal(axiXYPlotXTemp.get_Channel(24).get_DataY(7)).ToString();
+                    txtFileDate2.Text = fileDate;
                     txtStrokeLengthCompare2.Text = Convert.ToDecimal(axiXYPlotXTemp.get_Channel(24).get_DataY(8)).ToString("0.00");
                     txtActSizeCompare2.Text = Convert.ToDecimal(axiXYPlotXTemp.get_Channel(24).get_DataY(9)).ToString("0.00");
                     txtSingleActingComapre2.Text = (Convert.ToDecimal(axiXYPlotXTemp.get_Channel(24).get_DataY(10)) == 1) ? "X" : " ";

@@ -295,13 +295,16 @@ namespace RampTest
                 // the progress dialog.
                 printPreviewDialog1.Document.PrintController = new System.Drawing.Printing.StandardPrintController();
                 printPreviewDialog1.Document.Print();
-                axiXYPlotX1.Visible = true;
-                axiXYPlotX1.get_ToolBar(0).Visible = true;
 
             }
             catch (Exception ex)
             {
                 log.Error("Printing Exception thrown", ex);
+            }
+            finally
+            {
+                axiXYPlotX1.Visible = true;
+                axiXYPlotX1.get_ToolBar(0).Visible = true;
             }
         }
 
@@ -317,8 +320,7 @@ namespace RampTest
                 String fileName = reportDir;
 
                 // The plot is hidden while it is redrawn for each capture; buttonPrint_Click_1
-                // makes it visible again only after printing, and an exception here leaves it
-                // hidden.
+                // makes it visible again once printing ends, whether or not it succeeded.
                 axiXYPlotX1.Visible = false;
                 axiXYPlotX1.get_ToolBar(0).Visible = false;
 
@@ -527,11 +529,11 @@ namespace RampTest
                     // other value shows a blank.
                     txBiDirCompare1.Text = (decimal)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(4) == 1 ? "X" : " ";
                     // The date is rebuilt from three stored numbers joined with slashes, and it
-                    // overwrites the shared calibration date that the report later prints.
-                    s_CalibrationDate = ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(5)).ToString() + "/";
-                    s_CalibrationDate += ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(6)).ToString() + "/";
-                    s_CalibrationDate += ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(7)).ToString();
-                    txtFileDate1.Text = s_CalibrationDate;
+                    // is kept apart from the shared calibration date that the report later prints.
+                    string fileDate = ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(5)).ToString() + "/";
+                    fileDate += ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(6)).ToString() + "/";
+                    fileDate += ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(7)).ToString();
+                    txtFileDate1.Text = fileDate;
                     txtStrokeLengthCompare1.Text = ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(8)).ToString("0.00");
                     txtActSizeCompare1.Text = ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(9)).ToString("0.00");
                     txtSingleActingComapre1.Text = (decimal)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(10) == 1 ? "X" : " ";

@@ -568,13 +568,13 @@ namespace StepTest
 					// Hold Time 
 					txtHolTimeCompare1.Text = ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(2))).ToString("0.00");
 					// File Date:
-					s_CalibrationDate = ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(3))).ToString() + "/";
+					string fileDate = ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(3))).ToString() + "/";
 					// The date is rebuilt by joining the three stored numbers with "/" in stored
-					// order, so stored 12, 3, 2015 becomes "12/3/2015" with no zero padding. The
-					// same string also feeds the printed report's test date field.
-					s_CalibrationDate += ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(4))).ToString() + "/";
-					s_CalibrationDate += ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(5))).ToString();
-					txtFileDate1.Text = s_CalibrationDate;
+					// order, so stored 12, 3, 2015 becomes "12/3/2015" with no zero padding. It is
+					// kept apart from the test date that the printed report shows.
+					fileDate += ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(4))).ToString() + "/";
+					fileDate += ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(5))).ToString();
+					txtFileDate1.Text = fileDate;
 					// Single acting
 					txtSingleActingComapre1.Text = ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(6)) == 1 ? "X": " ");
 					// Sensors Available

@@ -245,10 +245,10 @@ namespace StepTest
                     txtHolTimeCompare2.Text = ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveHoldTime)).ToString("0.00");
                     // The date is built as month/day/year from three separate stored numbers, with
                     // no zero padding, e.g. 5, 3 and 2021 give "5/3/2021".
-                    s_CalibrationDate = ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationMonth)).ToString() + "/";
-                    s_CalibrationDate += ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationDay)).ToString() + "/";
-                    s_CalibrationDate += ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationYear)).ToString();
-                    txtFileDate2.Text = s_CalibrationDate;
+                    string fileDate = ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationMonth)).ToString() + "/";
+                    fileDate += ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationDay)).ToString() + "/";
+                    fileDate += ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationYear)).ToString();
+                    txtFileDate2.Text = fileDate;
                     // The flags are stored as numbers and shown as "X" for TRUE and a blank
                     // otherwise; the blank is a space so it compares equal between files.
                     txtSingleActingComapre2.Text = (decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveSingleActing) == (decimal)enumBOOL.TRUE ? "X" : " ";

@@ -64,6 +64,8 @@ public class SignatureTests
         ValveModel device = new ValveModel();
         string temp = Path.Combine(Utility.License.strLocalTemppath, "TempRamp.sig");
         string saved = Path.Combine(Utility.License.strLocalTemppath, "ramp1.sig");
+        string older = Path.Combine(Utility.License.strLocalTemppath, "ramp0.sig");
+        DateTime started = DateTime.Now;
         File.Delete(temp);
         File.Delete(saved);
         using (RampTest.RampTest screen = new RampTest.RampTest())
@@ -111,6 +113,19 @@ public class SignatureTests
             Assert.Equal("90", report.Fields["StopPosn"].Text);
             Assert.Equal("55.00", report.Fields["Spring2Value"].Text);
             Assert.True(File.Exists((string)report.Fields["RampGrph"].Picture));
+            // This machine has no printer: printing fails and the plot is shown again.
+            Assert.True(plot.Visible);
+
+            // Signatures of another year compared: the report still dates the loaded test.
+            string[] lines = File.ReadAllLines(saved);
+            lines[Array.FindIndex(lines, line => line.StartsWith("Channel 24 ")) + 8] = "7 2020";
+            File.WriteAllLines(older, lines);
+            File.Copy(saved + "prp", older + "prp", true);
+            ClickWithFile(screen, "btnFile1", older);
+            ClickWithFile(screen, "btnFile2", older);
+            Assert.Equal(started.ToString("M/d/", System.Globalization.CultureInfo.InvariantCulture) + "2020", Part<Control>(screen, "txtFileDate2").Text);
+            Click(screen, "buttonPrint");
+            Assert.Equal(started.ToString("M/d/yyyy", System.Globalization.CultureInfo.InvariantCulture), report.Fields["lblTestDateResult"].Text);
         }
     }
 
