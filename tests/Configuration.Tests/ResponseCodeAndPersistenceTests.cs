@@ -58,5 +58,8 @@ public class ResponseCodeAndPersistenceTests
         Assert.Equal("8", loaded.Persistence.OnlineData[0].VariableParameter[0].value);
         Assert.Equal("9", loaded.Persistence.OnlineData[0].FileParameter[0].ListParameter[0].ListElement[0].value);
         Assert.Throws<XmlException>(() => new DtmPersistenceManager().DeserializePersistence(xml.Replace("version=\"2\"", "")));
+        // Without host parameters nothing is saved, and loading that leaves no tree.
+        loaded.DeserializePersistence(new DtmPersistenceManager().SerializePersistence());
+        Assert.False(loaded.HasPersistence);
     }
 }

@@ -151,7 +151,7 @@ namespace ZenbeFen.iDTM.Persistence
 		{
 			_Persistence = null;
 
-			// A null or empty string skips validation, but it still goes to the serializer below.
+			// A null or empty string skips validation and leaves no tree.
 			if (persistence != null && persistence != String.Empty) 
 			{
 				try 
@@ -173,6 +173,10 @@ namespace ZenbeFen.iDTM.Persistence
 					// forward the exception up if unable to upgrade
 					throw;
 				}
+			}
+			if (persistence == null || persistence == String.Empty)
+			{
+				return;
 			}
 			XmlSerializer serializer = new XmlSerializer(typeof(DeviceTypePersistence));
 			StringReader reader = new StringReader(persistence);
