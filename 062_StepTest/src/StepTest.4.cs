@@ -151,7 +151,8 @@ namespace StepTest
             {
                 // Counts timer ticks and shows the count as the elapsed value.
                 ElapsedTime++;
-                labelElapsedTime.Text = ElapsedTime.ToString();
+                string elapsed = ElapsedTime.ToString();
+                this.BeginInvoke((MethodInvoker)delegate { labelElapsedTime.Text = elapsed; });
             }
             catch (Exception e)
             {
