@@ -112,15 +112,16 @@ namespace StepTest
 				printPreviewDialog1.Document.PrintController=new StandardPrintController(); 
 				printPreviewDialog1.Document.Print(); 
 				
-				// Restores the plot shown by PrintReport. If printing throws, this is skipped and
-				// the plot stays hidden.
-				axiPlotX1.Visible = true;
-				axiPlotX1.get_ToolBar(0).Visible = true;
-
 			}
 			catch (Exception ex)
 			{
 				log.Error("Printing Exception thrown", ex);
+			}
+			finally
+			{
+				// Restores the plot hidden by PrintReport, also when printing throws.
+				axiPlotX1.Visible = true;
+				axiPlotX1.get_ToolBar(0).Visible = true;
 			}
 
 		}

@@ -185,6 +185,8 @@ public class SignatureTests
             Click(screen, "buttonPrint");
             Assert.Equal("10.00", Field<C1Report>(screen, "c1Report1").Fields["StartPosn"].Text);
             Assert.True(File.GetLastWriteTime((string)Field<C1Report>(screen, "c1Report1").Fields["RampGrph"].Picture) > started);
+            // With no printer the print fails; the plot the report hid is shown again.
+            Assert.True(plot.Visible && plot.get_ToolBar(0).Visible);
         }
     }
 
