@@ -333,15 +333,17 @@ namespace StepTest
                 this.printPreviewDialog1.Document = (System.Drawing.Printing.PrintDocument)this.c1Report1.Document;
                 this.printPreviewDialog1.Document.PrintController = new System.Drawing.Printing.StandardPrintController();
                 this.printPreviewDialog1.Document.Print();
-
-                // PrintCompareReport hides the plot while capturing images; it is shown again here
-                // after printing.
-                this.axiXYPlotXCompare.Visible = true;
-                this.axiXYPlotXCompare.get_ToolBar(0).Visible = true;
             }
             catch (Exception pExcep)
             {
                 log.Error("Printing Exception thrown", pExcep);
+            }
+            finally
+            {
+                // PrintCompareReport hides the plot while capturing images; it is shown again here
+                // after printing, whether or not printing succeeded.
+                this.axiXYPlotXCompare.Visible = true;
+                this.axiXYPlotXCompare.get_ToolBar(0).Visible = true;
             }
         }
 

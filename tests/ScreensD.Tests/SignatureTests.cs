@@ -187,6 +187,20 @@ public class SignatureTests
             Assert.True(File.GetLastWriteTime((string)Field<C1Report>(screen, "c1Report1").Fields["RampGrph"].Picture) > started);
             // With no printer the print fails; the plot the report hid is shown again.
             Assert.True(plot.Visible && plot.get_ToolBar(0).Visible);
+            Click(screen, "buttonPrint2");
+            Assert.True(compare.Visible && compare.get_ToolBar(0).Visible);
+
+            // Signatures of another year compared: the report still dates the loaded test.
+            string older = Path.Combine(Utility.License.strLocalTemppath, "step0.stp");
+            string[] lines = File.ReadAllLines(saved);
+            lines[Array.FindIndex(lines, line => line.StartsWith("Channel 9 ")) + 6] = "5 2020";
+            File.WriteAllLines(older, lines);
+            File.Copy(saved + "prp", older + "prp", true);
+            ClickWithFile(screen, "btnFile1", older);
+            ClickWithFile(screen, "btnFile2", older);
+            Assert.Equal(started.ToString("M/d/", System.Globalization.CultureInfo.InvariantCulture) + "2020", Part<Control>(screen, "txtFileDate2").Text);
+            Click(screen, "buttonPrint");
+            Assert.Equal(started.ToString("M/d/yyyy", System.Globalization.CultureInfo.InvariantCulture), Field<C1Report>(screen, "c1Report1").Fields["lblTestDateResult"].Text);
         }
     }
 
