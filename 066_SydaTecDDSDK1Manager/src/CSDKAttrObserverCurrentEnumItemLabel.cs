@@ -159,6 +159,8 @@ namespace SydaTec.DDSDK1Manager
             if (Job is SDKJobObserverCalculateUpdate) {
                 if (this._bObserverEnabled) {
                     SDKJobObserverCalculateUpdate UpdateJob = Job as SDKJobObserverCalculateUpdate;
+                    bool bListUnchanged = UpdateJob.Module != null && this._CurrentEnumList != null
+                        && !this.AreListsDifferent(UpdateJob.UpdateValue as IAttrValueEnumList, this._CurrentEnumList);
 
                     if (this.CalculateUpdateValue(UpdateJob.UpdateValue as Types.IAttributeValueBase)) {
                         if (UpdateJob.Module != null) {
@@ -167,6 +169,9 @@ namespace SydaTec.DDSDK1Manager
                         else {
                             this.Update(this._aoCurrentValue);
                         }
+                    }
+                    else if (bListUnchanged && this._aoCurrentValue != null) {
+                        this.Update(UpdateJob.Module, this._aoCurrentValue);
                     }
                 }
                 bSuccess = true;

@@ -170,6 +170,19 @@ namespace SdkManager.Tests
         public string GetValueString() { return _Value.ToString(); }
     }
 
+    /// <summary>Enumeration items: value and the attribute id of its label, all available.</summary>
+    internal class EnumListValue : IAttrValueEnumList
+    {
+        private readonly ulong _Value;
+        private readonly int _Label;
+        internal EnumListValue(ulong value, int label) { _Value = value; _Label = label; }
+        public tListItemFlags GetItem_Flags(ushort ItemNo, IDeviceDriver me, eOnOfflineIdx Status) { return tListItemFlags.ItemAvailable; }
+        public ushort GetItemCount() { return 1; }
+        public int GetItem_Help(ushort ItemNo) { return 0; }
+        public int GetItem_Label(ushort ItemNo) { return _Label; }
+        public ulong GetItem_Value(ushort ItemNo) { return _Value; }
+    }
+
     /// <summary>
     /// Test-only device driver: TLOs by name, attribute id = TLO id * 100 + attribute index, values per
     /// attribute id and their observers; it is also the "DeviceDriver" SDK module.

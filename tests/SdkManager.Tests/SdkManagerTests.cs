@@ -253,6 +253,27 @@ namespace SdkManager.Tests
         }
 
         [Fact]
+        public void CurrentEnumItemLabelReachesEachScreenThatShowsIt()
+        {
+            TestDtm dtm = new TestDtm();
+            dtm.Driver.AddTlo("MODE", eTLOKind.TLO_ITEM);
+            dtm.Driver.SetValue("MODE", 50, new StringIdValue("Auto"));
+            dtm.Driver.SetValue("MODE", (short)eTLOAttribute.ITEM_ARRAY, new EnumListValue(8, 150));
+            dtm.Driver.SetValue("MODE", (short)eTLOAttribute.VALUE, new Enum1Value(8));
+            dtm.InitNew(null);
+            ISDKObserver observer = dtm.Manager.GetObjectObserver(dtm.Manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_ONLINE, "MODE"))
+                .GetStdAttributeObserver(enumSDKStdAttributeObserver.enumSDKStdAttributeObserverCurrentEnumItemLabel);
+            Callback first = new Callback(), second = new Callback();
+            observer.Enable(observer.Attach(1, first));
+            Assert.True(TestDtm.WaitFor(() => first.Values.Count > 0));
+
+            observer.Enable(observer.Attach(2, second));
+
+            Assert.True(TestDtm.WaitFor(() => second.Values.Count > 0));
+            Assert.Equal(new object[] { "Auto" }, (object[])second.Values[0]);
+        }
+
+        [Fact]
         public void DDProcessingEntersMenusWritesEditDisplaysAndRunsMethods()
         {
             TestDtm dtm = new TestDtm();
