@@ -138,6 +138,12 @@ namespace SydaTec.DDSDK1Manager
         {
             bool bResult = false;
 
+            if (_LabelModuleObserverHandle != -1)
+            {
+                return true;
+            }
+            ReleaseComponents();
+
             _LabelModuleHandle = _LabelModule.Attach(this, "ObserverLabelOverLabelModule");
 
             int i = _LabelModule.StartLabelObservation(_LabelModuleHandle, AccessType, ObjectObserver.VarName, "", "",(int)ObjectObserver.TLOId, out _LabelModuleObserverHandle);
