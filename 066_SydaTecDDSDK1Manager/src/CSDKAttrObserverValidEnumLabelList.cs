@@ -67,8 +67,7 @@ namespace SydaTec.DDSDK1Manager
             // newValue.
             if (newValue is Types.IAttrValueEnumList && ModuleData != null)
             {
-                // If no list has been built yet, _SdkEnumList is null and the completeness check
-                // would dereference it.
+                // If no list has been built yet, _SdkEnumList is null and nothing is sent.
                 UpdateValidEnumList(ModuleData);
             }
         }
@@ -417,7 +416,7 @@ namespace SydaTec.DDSDK1Manager
             lock (_ValueLock)
             {
                 // The temporary SDK's enum list is completed
-                if (SdkValueComplete())
+                if (_SdkEnumList != null && SdkValueComplete())
                 {
                     // Clone is shallow, but the cells only hold values and strings.
                     ValueComplete = (object[,])_SdkEnumList.Clone();
