@@ -426,6 +426,9 @@ namespace SydaTec.DDSDK1Manager {
                     break;
             }
             
+            if (_DDCDeviceDriver == null) {
+                return;
+            }
             short lTLOId = _DDCDeviceDriver.GetTLOId (c_strUserLevelVarName);
             int lTLOAttrId = _DDCDeviceDriver.GetTLOAttributeId (lTLOId, (short)XDCDataAccess.eAttributeId.ATTR_ValueMenuItem);
             this._DDCDeviceDriver.ValueMenuItemSetValue (lTLOAttrId, Types.eOnOfflineIdx.OFFLINE_IDX, userLevel, null);            

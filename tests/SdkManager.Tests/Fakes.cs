@@ -199,6 +199,7 @@ namespace SdkManager.Tests
         internal ISDKManager Manager;
         internal object PersistentData;
         internal readonly Dictionary<int, object> Written = new Dictionary<int, object>();
+        internal bool FailsToStart;
 
         internal short AddTlo(string name, eTLOKind kind)
         {
@@ -266,7 +267,7 @@ namespace SdkManager.Tests
         public void AnyMenuItemExitScope(int item, eOnOfflineIdx idx, tChangeScopeCallback callback) { Calls.Add("Exit " + item); if (callback != null) callback(eChangeScopeStatus.SCOPE_COMPLETED); }
         public void ValueMenuItemSetValue(int item, eOnOfflineIdx idx, object _value, tSetValueCallBack callback) { Written[item] = _value; if (callback != null) callback(null, 0, item, idx); }
 
-        public void StartDeviceDriver() { Calls.Add("StartDeviceDriver"); }
+        public void StartDeviceDriver() { Calls.Add("StartDeviceDriver"); if (FailsToStart) throw new InvalidOperationException("no device description"); }
         public void StopDeviceDriver() { Calls.Add("StopDeviceDriver"); }
         public void StopTransactionCreation() { }
         public bool ReadPersistency(object Data) { return true; }

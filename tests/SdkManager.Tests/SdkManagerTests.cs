@@ -349,11 +349,14 @@ namespace SdkManager.Tests
             Assert.True(TestDtm.WaitFor(() => channel.Connects == 2 && dtm.CurrentState == FDT_STATE.ONLINE));
         }
 
-        [Fact]
-        public void AuditTrailRecordsFunctionEventsWithTheirLabels()
+        [Theory]
+        [InlineData(false, "Reset executed")]
+        [InlineData(true, "RESET executed")]
+        public void AuditTrailRecordsFunctionEventsWithTheirLabels(bool driverFailsToStart, string entry)
         {
             TestDtm dtm = new TestDtm();
             dtm.Configuration.AuditTrailEnabled = true;
+            dtm.Driver.FailsToStart = driverFailsToStart;
             dtm.Driver.AddTlo("RESET", eTLOKind.TLO_METHOD);
             dtm.Driver.SetValue("RESET", 0, new StringIdValue("Reset"));
             dtm.InitNew(null);
@@ -361,7 +364,7 @@ namespace SdkManager.Tests
 
             dtm.Sdk.ISDKAuditTrail.AuditTrailFunctionEvent(new FakeModule(), "RESET", "", "RESET executed");
 
-            Assert.True(TestDtm.WaitFor(() => dtm.AuditTrail.Entries.Contains("Reset executed")));
+            Assert.True(TestDtm.WaitFor(() => dtm.AuditTrail.Entries.Contains(entry)));
         }
     }
 }
