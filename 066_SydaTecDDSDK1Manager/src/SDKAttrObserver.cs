@@ -372,9 +372,10 @@ namespace SydaTec.DDSDK1Manager
 
             // The handle is raised under the lock so that concurrent Attach calls get distinct
             // handles. For example, after three attaches the next caller gets 4.
+            int iHandle;
             lock (this)
             {
-                _iLastHandle++;
+                iHandle = ++_iLastHandle;
                 // Only the job is queued. The client entry exists after PerformAttach has run, so
                 // a handle returned here is not yet in _Modules.
                 _DTMModule.JobManager.QueueJob(new SDKJobObserverAttach(
@@ -382,10 +383,10 @@ namespace SydaTec.DDSDK1Manager
             }
             if (this.Tracer != null && this.Tracer.CheckTraceLevel(TRACE_MODULE.TM_DDSDKMGR, TRACE_LEVEL.TL_TRACE))
             {
-                LogHelper.InCallPostWork(this.Tracer, TRACE_MODULE.TM_DDSDKMGR, TRACE_LEVEL.TL_TRACE, cCtx, _iLastHandle);
+                LogHelper.InCallPostWork(this.Tracer, TRACE_MODULE.TM_DDSDKMGR, TRACE_LEVEL.TL_TRACE, cCtx, iHandle);
             }
-            // Read after the lock is released, so a concurrent Attach may already have raised it.
-            return _iLastHandle;
+            // Returns the handle taken under the lock for this call.
+            return iHandle;
         }
 
         public void PerformAttach(int hObserver, ISDKObserverCallback pSDKObserverCallback, int hInternal)
