@@ -171,9 +171,9 @@ namespace SydaTec.DDSDK1Manager
                                         // real value is expected to come later through
                                         // OnRangeAttributeUpdate.
                                         isOk &= (byFlags & Types.tAttributeFlags.eAttrFlags_InitialUpdate) == 0;
-                                        // After the first failure, later slots stay null because
-                                        // isOk stays false.
-                                        if (isOk) _Ranges[rangeCount * 2] = value.GetValueAnyType();
+                                        // Each value is stored on its own flag, so an earlier
+                                        // failure does not leave later slots null.
+                                        if ((byFlags & Types.tAttributeFlags.eAttrFlags_InitialUpdate) == 0) _Ranges[rangeCount * 2] = value.GetValueAnyType();
                                     }
                                     else
                                     {
@@ -187,7 +187,7 @@ namespace SydaTec.DDSDK1Manager
                                     if (value != null)
                                     {
                                         isOk &= (byFlags & Types.tAttributeFlags.eAttrFlags_InitialUpdate) == 0;
-                                        if (isOk) _Ranges[rangeCount * 2 + 1] = value.GetValueAnyType();
+                                        if ((byFlags & Types.tAttributeFlags.eAttrFlags_InitialUpdate) == 0) _Ranges[rangeCount * 2 + 1] = value.GetValueAnyType();
                                     }
                                     else
                                     {
