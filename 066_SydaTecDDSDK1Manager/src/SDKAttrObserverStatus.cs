@@ -89,16 +89,7 @@ namespace SydaTec.DDSDK1Manager
             //online disabled: tParamFlags_OnlineDisabled
             else if ((iFlags & Types.tParamFlags.eParamFlags_OnlineDisabled) != 0)
             {
-                // When the online-disabled flag comes in repeatedly, the status switches between
-                // disabled and enabled each time, so it depends on how many updates have arrived.
-                if (_enStatusType != enumSDKObserverStatusType.SDK_DD_STATUS_ONLINE_DISABLED)
-                {
-                    _enStatusType = enumSDKObserverStatusType.SDK_DD_STATUS_ONLINE_DISABLED;
-                }
-                else
-                {
-                    _enStatusType = enumSDKObserverStatusType.SDK_DD_STATUS_ONLINE_ENABLED;
-                }
+                _enStatusType = enumSDKObserverStatusType.SDK_DD_STATUS_ONLINE_DISABLED;
             }
             //valid: tParamFlags_Valid, tParamFlags_InvalidData
             else if ((iFlags & Types.tParamFlags.eParamFlags_Valid) != 0 || (iFlags & Types.tParamFlags.eParamFlags_InvalidData) != 0)

@@ -199,6 +199,7 @@ namespace SdkManager.Tests
         internal ISDKManager Manager;
         internal object PersistentData;
         internal readonly Dictionary<int, object> Written = new Dictionary<int, object>();
+        internal tParamFlags ParamFlags;
         internal bool FailsToStart;
 
         internal short AddTlo(string name, eTLOKind kind)
@@ -220,7 +221,7 @@ namespace SdkManager.Tests
             }
             if (observer != null)
             {
-                observer(value, tAttributeFlags.ATT_VALUE_CHANGED, 0, id, eOnOfflineIdx.eOnline);
+                observer(value, tAttributeFlags.ATT_VALUE_CHANGED, ParamFlags, id, eOnOfflineIdx.eOnline);
             }
         }
 
@@ -242,7 +243,7 @@ namespace SdkManager.Tests
         public IAttributeValueBase TriggerObserve(int attr, eOnOfflineIdx onOffline, out tAttributeFlags enAttrflags, out tParamFlags enParamflags)
         {
             enAttrflags = tAttributeFlags.ATT_VALUE_CHANGED;
-            enParamflags = 0;
+            enParamflags = ParamFlags;
             IAttributeValueBase value;
             return _Values.TryGetValue(attr, out value) ? value : null;
         }

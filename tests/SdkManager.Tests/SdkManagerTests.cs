@@ -102,6 +102,26 @@ namespace SdkManager.Tests
             Assert.True(TestDtm.WaitFor(() => callback.Got("Position")));
         }
 
+        [Fact]
+        public void StatusObserverStaysOnlineDisabledWhileTheParameterIs()
+        {
+            TestDtm dtm = new TestDtm();
+            dtm.Driver.AddTlo("PV", eTLOKind.TLO_ITEM);
+            dtm.Driver.ParamFlags = tParamFlags.eParamFlags_OnlineDisabled;
+            dtm.Driver.SetValue("PV", (short)eTLOAttribute.VALUE, new Enum1Value(1));
+            dtm.InitNew(null);
+            ISDKObserver observer = dtm.Manager.GetObjectObserver(dtm.Manager.GetObjectID(enumSDKAccessType.SDK_ACCESS_ONLINE, "PV"))
+                .GetStdAttributeObserver(enumSDKStdAttributeObserver.enumSDKStdAttributeObserverStatus);
+            Callback callback = new Callback();
+            observer.Enable(observer.Attach(1, callback));
+            Assert.True(TestDtm.WaitFor(() => callback.Values.Count == 1));
+
+            dtm.Driver.SetValue("PV", (short)eTLOAttribute.VALUE, new Enum1Value(2));
+
+            Assert.True(TestDtm.WaitFor(() => callback.Values.Count == 2));
+            Assert.Equal(enumSDKObserverStatusType.SDK_DD_STATUS_ONLINE_DISABLED, callback.Values[1]);
+        }
+
         private class SimulatedDeviceDtm : TestDtm
         {
             internal readonly Genuine::DeviceDriver.CDeviceDriver Simulated = new Genuine::DeviceDriver.CDeviceDriver();
