@@ -109,8 +109,9 @@ namespace SydaTec.DDSDK1Manager
 		/// </summary> 
 		private void SetState(CompleteStates newState)
 		{
-			// Once complete, the state no longer changes, but a further set still reaches the
-			// completion handler below and queues the job again.
+			// Once complete, the state no longer changes and a further set does not reach the
+			// completion handler below again.
+			bool wasComplete = (_enState == CompleteStates.Complete);
 			if (_enState != CompleteStates.Complete)
 			{
 				_enState |= newState;
@@ -125,7 +126,7 @@ namespace SydaTec.DDSDK1Manager
 			}
 
 			// Only a complete data set can be used by the parent
-			if (_enState == CompleteStates.Complete)
+			if (!wasComplete && _enState == CompleteStates.Complete)
 			{
 				// Completion is raised inside SetState, so the last setter to run triggers the
 				// job.
