@@ -144,22 +144,25 @@ namespace SydaTec.DDSDK1Manager.SDKDDProcessingSubs
     /// </summary>
     private void NextJob()
     {
-      _activeJob = Dequeue();
-      if (_activeJob == null)
-        // try to get low prio job instead
+      lock (_asyncJobQueue.SyncRoot)
       {
-        // A second lock is taken separately from the one in Dequeue, so a normal job enqueued in
-        // between is not seen here.
-        lock (_asyncJobQueue.SyncRoot)
+        _activeJob = Dequeue();
+        if (_activeJob == null)
+          // try to get low prio job instead
         {
-          if (_asyncJobQueuePrio2 != null && _asyncJobQueuePrio2.Count > 0)
-            _activeJob = _asyncJobQueuePrio2.Dequeue() as clsAsyncJob;
+          // The whole method holds the queue lock (re-entrant), so no normal job can be enqueued
+          // in between.
+          lock (_asyncJobQueue.SyncRoot)
+          {
+            if (_asyncJobQueuePrio2 != null && _asyncJobQueuePrio2.Count > 0)
+              _activeJob = _asyncJobQueuePrio2.Dequeue() as clsAsyncJob;
+          }
         }
-      }
-      if (_activeJob != null)
-      {
-        _MethodChangeCounterAtJobStart = _MethodStatus.NumModifications;
-        _JobManager.QueueJob(_activeJob);
+        if (_activeJob != null)
+        {
+          _MethodChangeCounterAtJobStart = _MethodStatus.NumModifications;
+          _JobManager.QueueJob(_activeJob);
+        }
       }
     }
 
