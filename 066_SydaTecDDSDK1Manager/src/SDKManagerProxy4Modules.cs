@@ -426,7 +426,7 @@ namespace SydaTec.DDSDK1Manager
                                 // variable's unit attribute, so the audit shows a readable time.
                                 // If the unit attribute is not a string id, an empty unit string
                                 // is used.
-                                if (type == tParamType.eVT_TimeValue)
+                                if (type == tParamType.eVT_TimeValue && _DDDKManager.AuditTrailHelper != null)
                                 {
                                     string allowedUnits = string.Empty;
                                     int attrUnitsTloId = _DeviceDriver.GetTLOAttributeId(id, TLO_ATTR_UNIT);
