@@ -785,6 +785,7 @@ namespace SydaTec.DDSDK1Manager
 				if (ctrlManagerProxy != null)
 				{
 					ctrlManagerProxy.Cleanup();
+					_SDKManagerProxies.Remove(instanceData.InstanceModuleId);
 				}
 				result = RemoveInstance(strInvokeId);
 
@@ -1178,15 +1179,16 @@ namespace SydaTec.DDSDK1Manager
 					instanceData.Module.Disconnect();
 				}
 				SDKManagerProxy4Modules ctrlManagerProxy = _SDKManagerProxies[instanceData.InstanceModuleId] as SDKManagerProxy4Modules;
-				if (ctrlManagerProxy != null)
+				if (bSuccess && ctrlManagerProxy != null)
 				{
 					ctrlManagerProxy.Cleanup();
+					_SDKManagerProxies.Remove(instanceData.InstanceModuleId);
 				}
 				if (bSuccess)
 				{
-					// The instance stays registered when QueryDisconnect refuses or throws. Its
-					// proxy has already been cleaned up at this point.
-					_ModuleInstances.Remove(instanceData.InvokeId);
+					// The instance stays registered when QueryDisconnect refuses or throws, and
+					// so does its proxy.
+					RemoveInstance(instanceData.InvokeId);
 				}
 				else
 				{
@@ -2505,8 +2507,8 @@ namespace SydaTec.DDSDK1Manager
 		private SDKManagerProxy4Modules GetSDKManagerProxy(SDKModuleInstanceData moduleInstanceData)
 		{
 			SDKManagerProxy4Modules result = null;
-			// A proxy is reused per instance module id, so a GUI id like "Trend-001" that is
-			// reused after close gets the earlier proxy back, already cleaned up.
+			// A proxy is reused per instance module id while it is registered; stopping or
+			// closing a module drops its proxy, so a reused id gets a new one.
 			if (_SDKManagerProxies.Contains(moduleInstanceData.InstanceModuleId))
 			{
 				result = _SDKManagerProxies[moduleInstanceData.InstanceModuleId] as SDKManagerProxy4Modules;
