@@ -1093,6 +1093,13 @@ namespace SydaTec.DDSDK1Manager
 			{
 				// get callback information
 				UpdateInfoType pInfo = (UpdateInfoType)_AttachedObservers[hCallback];
+				// an enabled callback is disabled first, so the global observer disables itself with the last one
+				if( pInfo.bEnabled == true )
+				{
+					pInfo.bEnabled = false;
+					if( (--_lEnabledCounter) == 0 )
+						_ObserverManager.Disable(_idTLO, _enAccessType);
+				}
 				// we are in xp-update loop? It is not allowed to modify the list here!
 				if( _bUpdating == false )
 				{
@@ -1106,7 +1113,7 @@ namespace SydaTec.DDSDK1Manager
 					// ..., so mark it to be removed after xp-update
 					pInfo.bEnabled = false;
 					// The entry stays in the table with bToRemove set; it is also disabled so it
-					// gets no further notifications, but _lEnabledCounter is not decremented here.
+					// gets no further notifications; _lEnabledCounter was already decremented above.
 					pInfo.bToRemove = true;
 				}
 			}
