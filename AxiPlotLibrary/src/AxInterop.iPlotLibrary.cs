@@ -763,66 +763,66 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Does nothing while a is null, so a callback that arrives then is dropped without error.
+        /// Does nothing while onMouseWheelChannel is null, so a callback that arrives then is dropped without error.
         /// Every RaiseOn method below follows the same rule with its own field.
         /// </summary>
         internal void RaiseOnOnMouseWheelChannel(object sender, IiPlotXEvents_OnMouseWheelChannelEvent e) {
-            if ((this.a != null)) {
-                this.a(sender, e);
+            if ((this.onMouseWheelChannel != null)) {
+                this.onMouseWheelChannel(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseWheelLimit(object sender, IiPlotXEvents_OnMouseWheelLimitEvent e) {
-            if ((this.b != null)) {
-                this.b(sender, e);
+            if ((this.onMouseWheelLimit != null)) {
+                this.onMouseWheelLimit(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseWheelDataCursor(object sender, IiPlotXEvents_OnMouseWheelDataCursorEvent e) {
-            if ((this.c != null)) {
-                this.c(sender, e);
+            if ((this.onMouseWheelDataCursor != null)) {
+                this.onMouseWheelDataCursor(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseWheelAnnotation(object sender, IiPlotXEvents_OnMouseWheelAnnotationEvent e) {
-            if ((this.d != null)) {
-                this.d(sender, e);
+            if ((this.onMouseWheelAnnotation != null)) {
+                this.onMouseWheelAnnotation(sender, e);
             }
         }
         
         internal void RaiseOnOnDataPointCustomizeHint(object sender, IiPlotXEvents_OnDataPointCustomizeHintEvent e) {
-            if ((this.f != null)) {
-                this.f(sender, e);
+            if ((this.onDataPointCustomizeHint != null)) {
+                this.onDataPointCustomizeHint(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseDownDataPoint(object sender, IiPlotXEvents_OnMouseDownDataPointEvent e) {
-            if ((this.g != null)) {
-                this.g(sender, e);
+            if ((this.onMouseDownDataPoint != null)) {
+                this.onMouseDownDataPoint(sender, e);
             }
         }
 
         internal void RaiseOnOnMouseMoveDataPoint(object sender, IiPlotXEvents_OnMouseMoveDataPointEvent e) {
-            if ((this.h != null)) {
-                this.h(sender, e);
+            if ((this.onMouseMoveDataPoint != null)) {
+                this.onMouseMoveDataPoint(sender, e);
             }
         }
 
         internal void RaiseOnOnMouseUpDataPoint(object sender, IiPlotXEvents_OnMouseUpDataPointEvent e) {
-            if ((this.i != null)) {
-                this.i(sender, e);
+            if ((this.onMouseUpDataPoint != null)) {
+                this.onMouseUpDataPoint(sender, e);
             }
         }
         
         internal void RaiseOnOnAnnotationMoveUser(object sender, IiPlotXEvents_OnAnnotationMoveUserEvent e) {
-            if ((this.j != null)) {
-                this.j(sender, e);
+            if ((this.onAnnotationMoveUser != null)) {
+                this.onAnnotationMoveUser(sender, e);
             }
         }
         
         internal void RaiseOnOnAnnotationResizeUser(object sender, IiPlotXEvents_OnAnnotationResizeUserEvent e) {
-            if ((this.k != null)) {
-                this.k(sender, e);
+            if ((this.onAnnotationResizeUser != null)) {
+                this.onAnnotationResizeUser(sender, e);
             }
         }
     }
