@@ -4110,11 +4110,9 @@ namespace AxVSPrinter8Lib
          // have one entry per interface parameter (1 given + 4 missing = 5), otherwise Invoke
          // throws TargetParameterCountException.
          Object [] temp0 =new Object[] {(object) text, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
          // Looks the method up by name alone. This works only while the interface declares one
          // method with that name, otherwise GetMethod throws AmbiguousMatchException.
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("StartTag");
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("StartTag");
          // Exceptions from the control arrive wrapped in TargetInvocationException, unlike the
          // direct-call overloads, which throw them unwrapped.
          mymethod0.Invoke((Object)ocx, temp0);
@@ -4138,15 +4136,11 @@ namespace AxVSPrinter8Lib
 
          // Two given values plus four missing ones fill the six parameters of the full overload
          // below.
-         Object [] temp0 =new Object[] {(object) left, (object) top, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("get_RetrieveTag");
-         String  RetVal;                   
+         Object [] temp0 =new Object[] {left, top, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_RetrieveTag");
          // Invoke returns object, so the cast assumes the control returns a string. A null result
          // stays null.
-         RetVal = (String)mymethod0.Invoke((Object)ocx, temp0);
-         return RetVal;
+         return (String)mymethod0.Invoke((Object)ocx, temp0);
 		}
 
 		public virtual string get_RetrieveTag(object left, object top, object right, object bottom, object page, object clientCoords)
@@ -4167,13 +4161,9 @@ namespace AxVSPrinter8Lib
 
          // One given value plus four missing ones fill the five parameters of the full overload.
          Object [] temp0 =new Object[] {(object) text, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("get_FindTag");
-         int      RetVal;                   
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_FindTag");
          // The unboxing cast throws if Invoke returns null or a type other than int.
-         RetVal = (int)mymethod0.Invoke((Object)ocx, temp0);
-         return RetVal;
+         return (int)mymethod0.Invoke((Object)ocx, temp0);
 		}
 
 		public virtual int get_FindTag(string text, object caseSensitive, object startPage, object endPage, object startY)
@@ -4193,13 +4183,9 @@ namespace AxVSPrinter8Lib
 			}
 
          // Same layout as get_RetrieveTag: two coordinates given, four missing.
-         Object [] temp0 =new Object[] {(object) left, (object) top, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("get_RetrieveText");
-         String  RetVal;                   
-         RetVal = (String)mymethod0.Invoke((Object)ocx, temp0);
-         return RetVal;
+         Object [] temp0 =new Object[] {left, top, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_RetrieveText");
+         return (String)mymethod0.Invoke((Object)ocx, temp0);
 		}
 
 		public virtual string get_RetrieveText(object left, object top, object right, object bottom, object page, object clientCoords)
@@ -4220,12 +4206,8 @@ namespace AxVSPrinter8Lib
 
          // Same layout as get_FindTag: text given, four options missing.
          Object [] temp0 =new Object[] {(object) text, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("get_FindText");
-         int      RetVal;                   
-         RetVal = (int)mymethod0.Invoke((Object)ocx, temp0);
-         return RetVal;
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_FindText");
+         return (int)mymethod0.Invoke((Object)ocx, temp0);
 		}
 
 		public virtual int get_FindText(string text, object caseSensitive, object startPage, object endPage, object startY)
@@ -4246,10 +4228,8 @@ namespace AxVSPrinter8Lib
 
          // Two given values plus two missing ones fill the four parameters of the full overload,
          // leaving the control to choose the right and bottom values.
-         Object [] temp0 =new Object[] {(object) left, (object) top, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("ScrollIntoView");
+         Object [] temp0 =new Object[] {left, top, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("ScrollIntoView");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
@@ -4310,10 +4290,8 @@ namespace AxVSPrinter8Lib
 
          // The missing entries sit in the middle. Row and column bounds are left to the control's
          // defaults while pVal stays last, in the sixth position the full overload uses.
-         Object [] temp0 =new Object[] {(object) setting, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, (object) pVal};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("set_TableCell");
+         Object [] temp0 =new Object[] {(object) setting, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, pVal};
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("set_TableCell");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
@@ -4339,10 +4317,8 @@ namespace AxVSPrinter8Lib
 			}
 
          // Same six-slot layout as set_TableCell: setting, four missing bounds, then pVal.
-         Object [] temp0 =new Object[] {(object) setting, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, (object) pVal};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("let_TableCell");
+         Object [] temp0 =new Object[] {(object) setting, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, pVal};
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("let_TableCell");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
@@ -4364,12 +4340,8 @@ namespace AxVSPrinter8Lib
 
          // Five slots: setting plus four missing bounds. The getter has no value parameter.
          Object [] temp0 =new Object[] {(object) setting, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("get_TableCell");
-         Object   RetVal;                   
-         RetVal = (Object)mymethod0.Invoke((Object)ocx, temp0);
-         return RetVal;
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_TableCell");
+         return mymethod0.Invoke((Object)ocx, temp0);
 		}
 
 		public virtual object get_TableCell(VSPrinter8Lib.TableCellSettings setting, object row1, object col1, object row2, object col2)
@@ -4408,10 +4380,8 @@ namespace AxVSPrinter8Lib
 
          // Three given values plus three missing ones. headerShade, bodyShade and append take the
          // control's defaults.
-         Object [] temp0 =new Object[] {(object) format, (object) header, (object) body, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("AddTableArray");
+         Object [] temp0 =new Object[] {(object) format, (object) header, body, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("AddTableArray");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
@@ -4460,9 +4430,7 @@ namespace AxVSPrinter8Lib
 
          // Same six-slot layout as AddTableArray.
          Object [] temp0 =new Object[] {(object) format, (object) header, (object) body, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("AddTable");
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("AddTable");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
@@ -4493,9 +4461,7 @@ namespace AxVSPrinter8Lib
 
          // Two slots: page plus a missing preserve argument.
          Object [] temp0 =new Object[] {(object) page, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("StartOverlay");
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("StartOverlay");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
@@ -4518,9 +4484,7 @@ namespace AxVSPrinter8Lib
          // Two slots: fileName plus a missing append argument, so the control uses its default for
          // appending.
          Object [] temp0 =new Object[] {(object) fileName, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("LoadDoc");
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("LoadDoc");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
@@ -4542,9 +4506,7 @@ namespace AxVSPrinter8Lib
 
          // Four slots: fileName plus missing compress, fromPage and toPage arguments.
          Object [] temp0 =new Object[] {(object) fileName, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("SaveDoc");
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("SaveDoc");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
@@ -4566,12 +4528,8 @@ namespace AxVSPrinter8Lib
 
          // Three slots: file name, info type and a missing index.
          Object [] temp0 =new Object[] {(object) arcFileName, (object) infoType, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("get_ArchiveInfo");
-         Object   RetVal;                   
-         RetVal = (Object)mymethod0.Invoke((Object)ocx, temp0);
-         return RetVal;
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_ArchiveInfo");
+         return mymethod0.Invoke((Object)ocx, temp0);
 		}
 
 		public virtual object get_ArchiveInfo(string arcFileName, VSPrinter8Lib.ArchiveInfoSettings infoType, object index)
@@ -4600,10 +4558,8 @@ namespace AxVSPrinter8Lib
 			}
 
          // Eight slots: five given values plus missing wrap, calc and shade arguments.
-         Object [] temp0 =new Object[] {(object) text, (object) x, (object) y, (object) width, (object) height, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("TextBox");
+         Object [] temp0 =new Object[] {(object) text, x, y, width, height, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("TextBox");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
@@ -4635,9 +4591,7 @@ namespace AxVSPrinter8Lib
          // The values are boxed into the array. Reflection writes by-reference results back into
          // the same array, not into x and y.
          Object [] temp0 =new Object[] {(object) x, (object) y, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("ClientToPage");
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("ClientToPage");
          mymethod0.Invoke((Object)ocx, temp0);
          // Copies the converted coordinates back out of the array. Without this, the caller's x
          // and y would keep their input values. The casts assume the control returns floats.
@@ -4665,10 +4619,8 @@ namespace AxVSPrinter8Lib
 
          // Seven slots: picture, left and top given, then four missing arguments (width, height,
          // align, shade).
-         Object [] temp0 =new Object[] {(object) picture, (object) left, (object) top, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("DrawPicture");
+         Object [] temp0 =new Object[] {(object) picture, left, top, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawPicture");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
@@ -4689,10 +4641,8 @@ namespace AxVSPrinter8Lib
 			}
 
          // Six slots: four corner values plus missing start and end arguments.
-         Object [] temp0 =new Object[] {(object) x1, (object) y1, (object) x2, (object) y2, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("DrawEllipse");
+         Object [] temp0 =new Object[] {x1, y1, x2, y2, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawEllipse");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
@@ -4713,10 +4663,8 @@ namespace AxVSPrinter8Lib
 			}
 
          // Five slots: centre, radius, then missing start and end arguments.
-         Object [] temp0 =new Object[] {(object) centerX, (object) centerY, (object) radius, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("DrawCircle");
+         Object [] temp0 =new Object[] {centerX, centerY, radius, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawCircle");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
@@ -4737,10 +4685,8 @@ namespace AxVSPrinter8Lib
 			}
 
          // Six slots: four corner values plus missing corner radii.
-         Object [] temp0 =new Object[] {(object) x1, (object) y1, (object) x2, (object) y2, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("DrawRectangle");
+         Object [] temp0 =new Object[] {x1, y1, x2, y2, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawRectangle");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
@@ -4762,10 +4708,8 @@ namespace AxVSPrinter8Lib
 
          // Four slots: only the first point is given. The missing second point is left to the
          // control.
-         Object [] temp0 =new Object[] {(object) x1, (object) y1, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("DrawLine");
+         Object [] temp0 =new Object[] {x1, y1, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawLine");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
@@ -4797,9 +4741,7 @@ namespace AxVSPrinter8Lib
          // Three slots, all missing, so choose, fromPage and toPage all take the control's
          // defaults.
          Object [] temp0 =new Object[] {System.Type.Missing, System.Type.Missing, System.Type.Missing};
-			System.Type paramTypes0;
-         paramTypes0 = typeof(VSPrinter8Lib.IVSPrinter);
-         System.Reflection.MethodInfo mymethod0 = paramTypes0.GetMethod("PrintDoc");
+         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("PrintDoc");
          mymethod0.Invoke((Object)ocx, temp0);
 		}
 
