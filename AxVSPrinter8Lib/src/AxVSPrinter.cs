@@ -4109,13 +4109,13 @@ namespace AxVSPrinter8Lib
          // passed as Type.Missing, which lets the control apply its own defaults. The array must
          // have one entry per interface parameter (1 given + 4 missing = 5), otherwise Invoke
          // throws TargetParameterCountException.
-         Object [] temp0 =new Object[] {(object) text, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         Object [] args =new Object[] {(object) text, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
          // Looks the method up by name alone. This works only while the interface declares one
          // method with that name, otherwise GetMethod throws AmbiguousMatchException.
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("StartTag");
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("StartTag");
          // Exceptions from the control arrive wrapped in TargetInvocationException, unlike the
          // direct-call overloads, which throw them unwrapped.
-         mymethod0.Invoke((Object)ocx, temp0);
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void StartTag(string text, object left, object top, object right, object bottom)
@@ -4136,11 +4136,11 @@ namespace AxVSPrinter8Lib
 
          // Two given values plus four missing ones fill the six parameters of the full overload
          // below.
-         Object [] temp0 =new Object[] {left, top, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_RetrieveTag");
+         Object [] args =new Object[] {left, top, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_RetrieveTag");
          // Invoke returns object, so the cast assumes the control returns a string. A null result
          // stays null.
-         return (String)mymethod0.Invoke((Object)ocx, temp0);
+         return (String)method.Invoke((Object)ocx, args);
 		}
 
 		public virtual string get_RetrieveTag(object left, object top, object right, object bottom, object page, object clientCoords)
@@ -4160,10 +4160,10 @@ namespace AxVSPrinter8Lib
 			}
 
          // One given value plus four missing ones fill the five parameters of the full overload.
-         Object [] temp0 =new Object[] {(object) text, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_FindTag");
+         Object [] args =new Object[] {(object) text, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_FindTag");
          // The unboxing cast throws if Invoke returns null or a type other than int.
-         return (int)mymethod0.Invoke((Object)ocx, temp0);
+         return (int)method.Invoke((Object)ocx, args);
 		}
 
 		public virtual int get_FindTag(string text, object caseSensitive, object startPage, object endPage, object startY)
@@ -4183,9 +4183,9 @@ namespace AxVSPrinter8Lib
 			}
 
          // Same layout as get_RetrieveTag: two coordinates given, four missing.
-         Object [] temp0 =new Object[] {left, top, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_RetrieveText");
-         return (String)mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {left, top, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_RetrieveText");
+         return (String)method.Invoke((Object)ocx, args);
 		}
 
 		public virtual string get_RetrieveText(object left, object top, object right, object bottom, object page, object clientCoords)
@@ -4205,9 +4205,9 @@ namespace AxVSPrinter8Lib
 			}
 
          // Same layout as get_FindTag: text given, four options missing.
-         Object [] temp0 =new Object[] {(object) text, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_FindText");
-         return (int)mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {(object) text, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_FindText");
+         return (int)method.Invoke((Object)ocx, args);
 		}
 
 		public virtual int get_FindText(string text, object caseSensitive, object startPage, object endPage, object startY)
@@ -4228,9 +4228,9 @@ namespace AxVSPrinter8Lib
 
          // Two given values plus two missing ones fill the four parameters of the full overload,
          // leaving the control to choose the right and bottom values.
-         Object [] temp0 =new Object[] {left, top, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("ScrollIntoView");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {left, top, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("ScrollIntoView");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void ScrollIntoView(object left, object top, object right, object bottom)
@@ -4290,9 +4290,9 @@ namespace AxVSPrinter8Lib
 
          // The missing entries sit in the middle. Row and column bounds are left to the control's
          // defaults while pVal stays last, in the sixth position the full overload uses.
-         Object [] temp0 =new Object[] {(object) setting, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, pVal};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("set_TableCell");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {(object) setting, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, pVal};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("set_TableCell");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void set_TableCell(VSPrinter8Lib.TableCellSettings setting, object row1, object col1, object row2, object col2, object pVal)
@@ -4317,9 +4317,9 @@ namespace AxVSPrinter8Lib
 			}
 
          // Same six-slot layout as set_TableCell: setting, four missing bounds, then pVal.
-         Object [] temp0 =new Object[] {(object) setting, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, pVal};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("let_TableCell");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {(object) setting, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, pVal};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("let_TableCell");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void let_TableCell(VSPrinter8Lib.TableCellSettings setting, object row1, object col1, object row2, object col2, object pVal)
@@ -4339,9 +4339,9 @@ namespace AxVSPrinter8Lib
 			}
 
          // Five slots: setting plus four missing bounds. The getter has no value parameter.
-         Object [] temp0 =new Object[] {(object) setting, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_TableCell");
-         return mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {(object) setting, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_TableCell");
+         return method.Invoke((Object)ocx, args);
 		}
 
 		public virtual object get_TableCell(VSPrinter8Lib.TableCellSettings setting, object row1, object col1, object row2, object col2)
@@ -4380,9 +4380,9 @@ namespace AxVSPrinter8Lib
 
          // Three given values plus three missing ones. headerShade, bodyShade and append take the
          // control's defaults.
-         Object [] temp0 =new Object[] {(object) format, (object) header, body, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("AddTableArray");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {(object) format, (object) header, body, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("AddTableArray");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void AddTableArray(string format, string header, object body, object headerShade, object bodyShade, object append)
@@ -4429,9 +4429,9 @@ namespace AxVSPrinter8Lib
 			}
 
          // Same six-slot layout as AddTableArray.
-         Object [] temp0 =new Object[] {(object) format, (object) header, (object) body, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("AddTable");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {(object) format, (object) header, (object) body, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("AddTable");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void AddTable(string format, string header, string body, object headerShade, object bodyShade, object append)
@@ -4460,9 +4460,9 @@ namespace AxVSPrinter8Lib
 			}
 
          // Two slots: page plus a missing preserve argument.
-         Object [] temp0 =new Object[] {(object) page, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("StartOverlay");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {(object) page, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("StartOverlay");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void StartOverlay(short page, object preserve)
@@ -4483,9 +4483,9 @@ namespace AxVSPrinter8Lib
 
          // Two slots: fileName plus a missing append argument, so the control uses its default for
          // appending.
-         Object [] temp0 =new Object[] {(object) fileName, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("LoadDoc");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {(object) fileName, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("LoadDoc");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void LoadDoc(string fileName, object append)
@@ -4505,9 +4505,9 @@ namespace AxVSPrinter8Lib
 			}
 
          // Four slots: fileName plus missing compress, fromPage and toPage arguments.
-         Object [] temp0 =new Object[] {(object) fileName, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("SaveDoc");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {(object) fileName, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("SaveDoc");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void SaveDoc(string fileName, object compress, object fromPage, object toPage)
@@ -4527,9 +4527,9 @@ namespace AxVSPrinter8Lib
 			}
 
          // Three slots: file name, info type and a missing index.
-         Object [] temp0 =new Object[] {(object) arcFileName, (object) infoType, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_ArchiveInfo");
-         return mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {(object) arcFileName, (object) infoType, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("get_ArchiveInfo");
+         return method.Invoke((Object)ocx, args);
 		}
 
 		public virtual object get_ArchiveInfo(string arcFileName, VSPrinter8Lib.ArchiveInfoSettings infoType, object index)
@@ -4558,9 +4558,9 @@ namespace AxVSPrinter8Lib
 			}
 
          // Eight slots: five given values plus missing wrap, calc and shade arguments.
-         Object [] temp0 =new Object[] {(object) text, x, y, width, height, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("TextBox");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {(object) text, x, y, width, height, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("TextBox");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void TextBox(string text, object x, object y, object width, object height, object wrap, object calc, object shade)
@@ -4590,13 +4590,13 @@ namespace AxVSPrinter8Lib
 
          // The values are boxed into the array. Reflection writes by-reference results back into
          // the same array, not into x and y.
-         Object [] temp0 =new Object[] {(object) x, (object) y, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("ClientToPage");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {(object) x, (object) y, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("ClientToPage");
+         method.Invoke((Object)ocx, args);
          // Copies the converted coordinates back out of the array. Without this, the caller's x
          // and y would keep their input values. The casts assume the control returns floats.
-         x = (float)temp0[0];
-         y = (float)temp0[1];
+         x = (float)args[0];
+         y = (float)args[1];
 		}
 
 		public virtual void ClientToPage(ref float x, ref float y, ref object page)
@@ -4619,9 +4619,9 @@ namespace AxVSPrinter8Lib
 
          // Seven slots: picture, left and top given, then four missing arguments (width, height,
          // align, shade).
-         Object [] temp0 =new Object[] {(object) picture, left, top, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawPicture");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {(object) picture, left, top, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawPicture");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void DrawPicture(stdole.IPictureDisp picture, object left, object top, object width, object height, object align, object shade)
@@ -4641,9 +4641,9 @@ namespace AxVSPrinter8Lib
 			}
 
          // Six slots: four corner values plus missing start and end arguments.
-         Object [] temp0 =new Object[] {x1, y1, x2, y2, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawEllipse");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {x1, y1, x2, y2, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawEllipse");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void DrawEllipse(object x1, object y1, object x2, object y2, object start, object end)
@@ -4663,9 +4663,9 @@ namespace AxVSPrinter8Lib
 			}
 
          // Five slots: centre, radius, then missing start and end arguments.
-         Object [] temp0 =new Object[] {centerX, centerY, radius, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawCircle");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {centerX, centerY, radius, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawCircle");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void DrawCircle(object centerX, object centerY, object radius, object start, object end)
@@ -4685,9 +4685,9 @@ namespace AxVSPrinter8Lib
 			}
 
          // Six slots: four corner values plus missing corner radii.
-         Object [] temp0 =new Object[] {x1, y1, x2, y2, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawRectangle");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {x1, y1, x2, y2, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawRectangle");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void DrawRectangle(object x1, object y1, object x2, object y2, object radius1, object radius2)
@@ -4708,9 +4708,9 @@ namespace AxVSPrinter8Lib
 
          // Four slots: only the first point is given. The missing second point is left to the
          // control.
-         Object [] temp0 =new Object[] {x1, y1, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawLine");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {x1, y1, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("DrawLine");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void DrawLine(object x1, object y1, object x2, object y2)
@@ -4740,9 +4740,9 @@ namespace AxVSPrinter8Lib
 
          // Three slots, all missing, so choose, fromPage and toPage all take the control's
          // defaults.
-         Object [] temp0 =new Object[] {System.Type.Missing, System.Type.Missing, System.Type.Missing};
-         System.Reflection.MethodInfo mymethod0 = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("PrintDoc");
-         mymethod0.Invoke((Object)ocx, temp0);
+         Object [] args =new Object[] {System.Type.Missing, System.Type.Missing, System.Type.Missing};
+         System.Reflection.MethodInfo method = typeof(VSPrinter8Lib.IVSPrinter).GetMethod("PrintDoc");
+         method.Invoke((Object)ocx, args);
 		}
 
 		public virtual void PrintDoc(object choose, object fromPage, object toPage)
