@@ -168,7 +168,7 @@ namespace isAnalogLibrary
                 m_ConnectionPointContainer.FindConnectionPoint( ref GUID , out pCP);
                 // The list is created here and nowhere else, so it exists exactly while a
                 // connection point is held.
-                m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)pCP;
+                m_ConnectionPoint = pCP;
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
         }

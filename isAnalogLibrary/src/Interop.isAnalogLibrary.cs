@@ -48,7 +48,7 @@ namespace isAnalogLibrary {
             // If this throws, m_ConnectionPoint stays null and the add_ call fails before any sink
             // is created. The next add_ call tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempEventsGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // Replaces any earlier list. Init runs only while m_ConnectionPoint is null, and the
             // remove_ methods clear it only after the last helper has left the list.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
