@@ -269,7 +269,7 @@ namespace AxisAnalogLibrary
 				// The getter creates a Font from the control's font on each read. Setting a
 				// property on the returned Font does not change the label. Assign a whole Font
 				// back to change it.
-				return (System.Drawing.Font)AxHost.GetFontFromIFont(ocx.Label1Font);
+				return AxHost.GetFontFromIFont(ocx.Label1Font);
 			}
 			set
 			{
@@ -404,7 +404,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("Label2Font", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Font)AxHost.GetFontFromIFont(ocx.Label2Font);
+				return AxHost.GetFontFromIFont(ocx.Label2Font);
 			}
 			set
 			{
@@ -588,7 +588,7 @@ namespace AxisAnalogLibrary
 				}
 				// The alpha channel is not part of an OLE color, so a color read back here is
 				// always fully opaque, whatever alpha was set.
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.PointerColor);
+				return AxHost.GetColorFromOleColor(ocx.PointerColor);
 			}
 			set
 			{
@@ -811,7 +811,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("SectionColor1", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.SectionColor1);
+				return AxHost.GetColorFromOleColor(ocx.SectionColor1);
 			}
 			set
 			{
@@ -834,7 +834,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("SectionColor2", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.SectionColor2);
+				return AxHost.GetColorFromOleColor(ocx.SectionColor2);
 			}
 			set
 			{
@@ -857,7 +857,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("SectionColor3", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.SectionColor3);
+				return AxHost.GetColorFromOleColor(ocx.SectionColor3);
 			}
 			set
 			{
@@ -880,7 +880,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("SectionColor4", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.SectionColor4);
+				return AxHost.GetColorFromOleColor(ocx.SectionColor4);
 			}
 			set
 			{
@@ -903,7 +903,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("SectionColor5", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.SectionColor5);
+				return AxHost.GetColorFromOleColor(ocx.SectionColor5);
 			}
 			set
 			{
@@ -1036,7 +1036,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("BackGroundColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.BackGroundColor);
+				return AxHost.GetColorFromOleColor(ocx.BackGroundColor);
 			}
 			set
 			{
@@ -1169,7 +1169,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("MaxPointerColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.MaxPointerColor);
+				return AxHost.GetColorFromOleColor(ocx.MaxPointerColor);
 			}
 			set
 			{
@@ -1192,7 +1192,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("MinPointerColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.MinPointerColor);
+				return AxHost.GetColorFromOleColor(ocx.MinPointerColor);
 			}
 			set
 			{
@@ -1307,7 +1307,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("TickMajorColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.TickMajorColor);
+				return AxHost.GetColorFromOleColor(ocx.TickMajorColor);
 			}
 			set
 			{
@@ -1396,7 +1396,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("TickMinorColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.TickMinorColor);
+				return AxHost.GetColorFromOleColor(ocx.TickMinorColor);
 			}
 			set
 			{
@@ -1485,7 +1485,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("TickLabelFont", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Font)AxHost.GetFontFromIFont(ocx.TickLabelFont);
+				return AxHost.GetFontFromIFont(ocx.TickLabelFont);
 			}
 			set
 			{
@@ -1727,7 +1727,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("TickLabelFontColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.TickLabelFontColor);
+				return AxHost.GetColorFromOleColor(ocx.TickLabelFontColor);
 			}
 			set
 			{
@@ -1750,7 +1750,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("Label1FontColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.Label1FontColor);
+				return AxHost.GetColorFromOleColor(ocx.Label1FontColor);
 			}
 			set
 			{
@@ -1773,7 +1773,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("Label2FontColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.Label2FontColor);
+				return AxHost.GetColorFromOleColor(ocx.Label2FontColor);
 			}
 			set
 			{
@@ -1801,7 +1801,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("BackGroundPicture", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Image)AxHost.GetPictureFromIPicture(ocx.BackGroundPicture);
+				return AxHost.GetPictureFromIPicture(ocx.BackGroundPicture);
 			}
 			set
 			{
@@ -1892,7 +1892,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("HubColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.HubColor);
+				return AxHost.GetColorFromOleColor(ocx.HubColor);
 			}
 			set
 			{
@@ -2372,7 +2372,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("FaceColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.FaceColor);
+				return AxHost.GetColorFromOleColor(ocx.FaceColor);
 			}
 			set
 			{
@@ -2839,7 +2839,7 @@ namespace AxisAnalogLibrary
             }
             // GetColorFromOleColor also understands OLE system-color values, so a pointer set to a
             // system color comes back as that system color and not as a fixed RGB value.
-            return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.GetPointersColor(index));
+            return AxHost.GetColorFromOleColor(ocx.GetPointersColor(index));
         }
 
         public virtual int GetPointersSize(int index)
@@ -3229,7 +3229,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetLimitLowerPointerColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.GetLimitLowerPointerColor(index));
+            return AxHost.GetColorFromOleColor(ocx.GetLimitLowerPointerColor(index));
         }
 
         public virtual System.Drawing.Color GetLimitUpperPointerColor(int index)
@@ -3238,7 +3238,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetLimitUpperPointerColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return (System.Drawing.Color)AxHost.GetColorFromOleColor(ocx.GetLimitUpperPointerColor(index));
+            return AxHost.GetColorFromOleColor(ocx.GetLimitUpperPointerColor(index));
         }
 
         public virtual int GetLimitPointerMargin(int index)

@@ -68,7 +68,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("Color",AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.Color = (uint)GetOleColorFromColor(value);
+				ocx.Color = GetOleColorFromColor(value);
 			}
 		}
 		[DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden), DispId(0x1b), ComAliasName("System.UInt32")]
@@ -88,7 +88,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("FontColor",AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.FontColor = (uint)GetOleColorFromColor(value);
+				ocx.FontColor = GetOleColorFromColor(value);
 			}
 		}
 		[DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden), DispId(0x1c)]

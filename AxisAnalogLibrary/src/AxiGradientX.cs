@@ -102,7 +102,7 @@ namespace AxisAnalogLibrary
 
 				 // The reverse conversion: Color.Red becomes 0x000000FF before it reaches the
 				 // control. Setting Color.FromArgb(0x12, 0x34, 0x56) gives 0x00563412.
-				 ocx.ColorStart = (uint)GetOleColorFromColor(value);
+				 ocx.ColorStart = GetOleColorFromColor(value);
 								
 			}
 		}
@@ -126,7 +126,7 @@ namespace AxisAnalogLibrary
 					throw new  AxHost. InvalidActiveXStateException("ColorStop",AxHost.ActiveXInvokeKind.PropertySet);
 				}
 
-				 ocx.ColorStop = (uint)GetOleColorFromColor(value);
+				 ocx.ColorStop = GetOleColorFromColor(value);
 								
 			}
 		}

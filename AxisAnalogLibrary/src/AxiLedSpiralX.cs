@@ -629,7 +629,7 @@ namespace AxisAnalogLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("BackGroundPicture", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((Image)(AxHost.GetPictureFromIPicture(ocx.BackGroundPicture)));
+                return AxHost.GetPictureFromIPicture(ocx.BackGroundPicture);
             }
             set
             {

@@ -189,7 +189,7 @@ namespace AxisAnalogLibrary
 				// GetColorFromOleColor turns the control's OLE colour into a Color. A value with
 				// the system-colour flag comes back as the matching system colour, not as plain
 				// RGB.
-				return ((System.Drawing.Color)(GetColorFromOleColor(ocx.PointerColor)));
+				return GetColorFromOleColor(ocx.PointerColor);
 			}
 			set
 			{
@@ -347,7 +347,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("SectionColor1", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(GetColorFromOleColor(ocx.SectionColor1)));
+				return GetColorFromOleColor(ocx.SectionColor1);
 			}
 			set
 			{
@@ -370,7 +370,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("SectionColor2", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(GetColorFromOleColor(ocx.SectionColor2)));
+				return GetColorFromOleColor(ocx.SectionColor2);
 			}
 			set
 			{
@@ -393,7 +393,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("SectionColor3", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(GetColorFromOleColor(ocx.SectionColor3)));
+				return GetColorFromOleColor(ocx.SectionColor3);
 			}
 			set
 			{
@@ -416,7 +416,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("SectionColor4", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(GetColorFromOleColor(ocx.SectionColor4)));
+				return GetColorFromOleColor(ocx.SectionColor4);
 			}
 			set
 			{
@@ -439,7 +439,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("SectionColor5", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(GetColorFromOleColor(ocx.SectionColor5)));
+				return GetColorFromOleColor(ocx.SectionColor5);
 			}
 			set
 			{
@@ -580,7 +580,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("BackGroundColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(GetColorFromOleColor(ocx.BackGroundColor)));
+				return GetColorFromOleColor(ocx.BackGroundColor);
 			}
 			set
 			{
@@ -713,7 +713,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("MaxPointerColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(GetColorFromOleColor(ocx.MaxPointerColor)));
+				return GetColorFromOleColor(ocx.MaxPointerColor);
 			}
 			set
 			{
@@ -736,7 +736,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("MinPointerColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(GetColorFromOleColor(ocx.MinPointerColor)));
+				return GetColorFromOleColor(ocx.MinPointerColor);
 			}
 			set
 			{
@@ -847,7 +847,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("TickMajorColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(GetColorFromOleColor(ocx.TickMajorColor)));
+				return GetColorFromOleColor(ocx.TickMajorColor);
 			}
 			set
 			{
@@ -936,7 +936,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("TickMinorColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(GetColorFromOleColor(ocx.TickMinorColor)));
+				return GetColorFromOleColor(ocx.TickMinorColor);
 			}
 			set
 			{
@@ -1029,7 +1029,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("TickLabelFont", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Font)(GetFontFromIFont(ocx.TickLabelFont)));
+				return GetFontFromIFont(ocx.TickLabelFont);
 			}
 			set
 			{
@@ -1230,7 +1230,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("TickLabelFontColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(GetColorFromOleColor(ocx.TickLabelFontColor)));
+				return GetColorFromOleColor(ocx.TickLabelFontColor);
 			}
 			set
 			{
@@ -1257,7 +1257,7 @@ namespace AxisAnalogLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("BackGroundPicture", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Image)(GetPictureFromIPicture(ocx.BackGroundPicture)));
+				return GetPictureFromIPicture(ocx.BackGroundPicture);
 			}
 			set
 			{
@@ -2411,7 +2411,7 @@ namespace AxisAnalogLibrary
 			}
 			// Converts the control's OLE colour to a Color. The setter, by contrast, takes a raw
 			// uint.
-			return ((System.Drawing.Color)(GetColorFromOleColor(ocx.GetPointersDisabledColor(index))));
+			return GetColorFromOleColor(ocx.GetPointersDisabledColor(index));
 		}
 		
 		public virtual bool GetPointersEnabled(int index)
@@ -2788,7 +2788,7 @@ namespace AxisAnalogLibrary
 			}
 			// Converts to Color, while SetPointersColor takes a signed int. Reading a value and
 			// writing it back needs a conversion on the way in.
-			return ((System.Drawing.Color)(GetColorFromOleColor(ocx.GetPointersColor(index))));
+			return GetColorFromOleColor(ocx.GetPointersColor(index));
 		}
 		
 		public virtual int GetPointersSize(int index)
@@ -3220,7 +3220,7 @@ namespace AxisAnalogLibrary
 			}
 			// The returned Color comes from an OLE value, so any alpha set on the way in is not
 			// preserved.
-			return ((System.Drawing.Color)(GetColorFromOleColor(ocx.GetLimitLowerPointerColor(index))));
+			return GetColorFromOleColor(ocx.GetLimitLowerPointerColor(index));
 		}
 		
 		public virtual System.Drawing.Color GetLimitUpperPointerColor(int index)
@@ -3229,7 +3229,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetLimitUpperPointerColor", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return ((System.Drawing.Color)(GetColorFromOleColor(ocx.GetLimitUpperPointerColor(index))));
+			return GetColorFromOleColor(ocx.GetLimitUpperPointerColor(index));
 		}
 		
 		public virtual int GetLimitPointerMargin(int index)

@@ -774,7 +774,7 @@ namespace AxisAnalogLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("TickLabelFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(GetFontFromIFont(this.ocx.TickLabelFont)));
+                return GetFontFromIFont(this.ocx.TickLabelFont);
             }
             set
             {
@@ -782,7 +782,7 @@ namespace AxisAnalogLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("TickLabelFont", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.TickLabelFont = ((stdole.IFontDisp)(GetIFontFromFont(((Font)(value)))));
+                this.ocx.TickLabelFont = ((stdole.IFontDisp)(GetIFontFromFont(value)));
             }
         }
         
@@ -1078,7 +1078,7 @@ namespace AxisAnalogLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("BackGroundPicture", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.BackGroundPicture)));
+                return GetPictureFromIPicture(this.ocx.BackGroundPicture);
             }
             set
             {
@@ -1086,7 +1086,7 @@ namespace AxisAnalogLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("BackGroundPicture", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.BackGroundPicture = ((stdole.IPictureDisp)(GetIPictureFromPicture(((Image)(value)))));
+                this.ocx.BackGroundPicture = ((stdole.IPictureDisp)(GetIPictureFromPicture(value)));
             }
         }
         
@@ -1553,7 +1553,7 @@ namespace AxisAnalogLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("PointerBitmap", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.PointerBitmap)));
+                return GetPictureFromIPicture(this.ocx.PointerBitmap);
             }
             set
             {
@@ -1561,7 +1561,7 @@ namespace AxisAnalogLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("PointerBitmap", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.PointerBitmap = ((stdole.IPictureDisp)(GetIPictureFromPicture(((Image)(value)))));
+                this.ocx.PointerBitmap = ((stdole.IPictureDisp)(GetIPictureFromPicture(value)));
             }
         }
         

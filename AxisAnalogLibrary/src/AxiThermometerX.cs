@@ -789,7 +789,7 @@ namespace AxisAnalogLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("TickLabelFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (Font) AxHost.GetFontFromIFont(this.ocx.TickLabelFont);
+                return AxHost.GetFontFromIFont(this.ocx.TickLabelFont);
             }
             set
             {
