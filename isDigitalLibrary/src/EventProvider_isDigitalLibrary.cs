@@ -299,7 +299,7 @@ namespace isDigitalLibrary
                 0x64, 0x23, 0x36, 0x0a, 0x5e, 0x2e, 0xd3, 0x11, 0x85, 0xbf, 0x00, 0x10, 0x5a, 0xc8, 0xb7, 0x15
              });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) ppCP;
+            this.m_ConnectionPoint = ppCP;
             // The list is created together with the connection point, so the two become live and
             // are cleared as a pair.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -35,7 +35,7 @@ using System.Runtime.InteropServices;
         
         m_ConnectionPointContainer.FindConnectionPoint(
             ref tmp_guid, out pConnectionPoint);
-        m_ConnectionPoint = (UCOMIConnectionPoint)pConnectionPoint;
+        m_ConnectionPoint = pConnectionPoint;
 
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }

@@ -35,7 +35,7 @@ namespace isDigitalLibrary
             // returned for it.
             Guid eventsIid = new Guid(new byte[] { (byte) 90, (byte) 0x23, (byte) 0x36, (byte) 10, (byte) 0x5e, (byte) 0x2e, (byte) 0xd3, (byte) 0x11, (byte) 0x85, (byte) 0xbf, (byte) 0, (byte) 0x10, (byte) 90, (byte) 200, (byte) 0xb7, (byte) 0x15 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out pCP);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             // A fresh list is made on every Init, so a provider that has been fully disconnected
             // starts again with no helpers.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -190,7 +190,7 @@ namespace isDigitalLibrary
             // An error result surfaces here as an exception. m_ConnectionPoint then stays null,
             // the caller's finally still releases the lock, and the next add tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref TmpGUID, out ConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(ConnectionPoint));
+            this.m_ConnectionPoint = ConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         

@@ -18,7 +18,7 @@ namespace isDigitalLibrary
 			// If the container has no connection point for this ID, the interop call throws. The
 			// exception leaves through the caller's finally, which still releases the lock.
 			m_ConnectionPointContainer.FindConnectionPoint (ref guid, out pCP);
-			m_ConnectionPoint = ((UCOMIConnectionPoint)(pCP));
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		

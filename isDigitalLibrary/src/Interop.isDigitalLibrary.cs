@@ -55,7 +55,7 @@ namespace isDigitalLibrary
             // A failed lookup comes back as an exception, so m_ConnectionPoint stays null and a
             // later add tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref __guid, out pLocal);
-            m_ConnectionPoint = (UCOMIConnectionPoint)pLocal;
+            m_ConnectionPoint = pLocal;
             // Any earlier sinks were all unadvised before the list was dropped, so starting empty
             // loses nothing.
             m_aEventSinkHelpers = new ArrayList();

@@ -181,7 +181,7 @@ this.m_OnChangeDelegate = null;
             // A failure reported by the container propagates out of the add accessor that called
             // Init. The finally in that accessor still releases the lock.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -177,7 +177,7 @@ namespace isDigitalLibrary
             // control.
             System.Guid g = new System.Guid(new byte[] { 0x78, 0x23, 0x36, 0x0A, 0x5E, 0x2E, 0xD3, 0x11, 0x85, 0xBF, 0x00, 0x10, 0x5A, 0xC8, 0xB7, 0x15 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)tp;
+            m_ConnectionPoint = tp;
             // A fresh list on every Init, so sinks from an earlier connection point are never
             // reused.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
