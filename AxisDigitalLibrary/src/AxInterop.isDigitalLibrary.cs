@@ -58,7 +58,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("Active", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return (bool)(ocx.Active);
+        return ocx.Active;
       }
       set
       {
@@ -84,7 +84,7 @@ namespace AxisDigitalLibrary
         // OLE colours arrive as an unsigned 0x00BBGGRR value with red in the low byte. For
         // example, 0x00563412 becomes Color.FromArgb(0x12, 0x34, 0x56). Values with the high bit
         // set name system colours. Every colour property here uses the same conversion.
-        return GetColorFromOleColor((uint)(ocx.ActiveColor));
+        return GetColorFromOleColor(ocx.ActiveColor);
       }
       set
       {
@@ -108,7 +108,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("BevelStyle", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return (isDigitalLibrary.TxiBevelStyle)(ocx.BevelStyle);
+        return ocx.BevelStyle;
       }
       set
       {
@@ -135,7 +135,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("BorderStyle", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return (isDigitalLibrary.TxiBevelStyle)(ocx.BorderStyle);
+        return ocx.BorderStyle;
       }
       set
       {
@@ -159,7 +159,7 @@ namespace AxisDigitalLibrary
         }
         // This reads the ActiveX object's own Visible property. The host's Control.Visible is a
         // separate property and is not touched here.
-        return (bool)(ocx.Visible);
+        return ocx.Visible;
       }
       set
       {
@@ -211,7 +211,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("CenterLabelText", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return (string)(ocx.CenterLabelText);
+        return ocx.CenterLabelText;
       }
       set
       {
@@ -236,7 +236,7 @@ namespace AxisDigitalLibrary
         }
         // Fonts cross the COM boundary as stdole.IFontDisp, and AxHost's helpers convert in both
         // directions.
-        return (Font)GetFontFromIFont(ocx.CenterLabelFont);
+        return GetFontFromIFont(ocx.CenterLabelFont);
       }
       set
       {
@@ -259,7 +259,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("CenterLabelFontActiveColor", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return GetColorFromOleColor((uint)(ocx.CenterLabelFontActiveColor));
+        return GetColorFromOleColor(ocx.CenterLabelFontActiveColor);
       }
       set
       {
@@ -282,7 +282,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("CenterLabelFontInactiveColor", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return GetColorFromOleColor((uint)(ocx.CenterLabelFontInactiveColor));
+        return GetColorFromOleColor(ocx.CenterLabelFontInactiveColor);
       }
       set
       {
@@ -304,7 +304,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("ShowReflection", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return (bool)(ocx.ShowReflection);
+        return ocx.ShowReflection;
       }
       set
       {
@@ -326,7 +326,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("AutoInactiveColor", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return (bool)(ocx.AutoInactiveColor);
+        return ocx.AutoInactiveColor;
       }
       set
       {
@@ -349,7 +349,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("InactiveColor", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return GetColorFromOleColor((uint)(ocx.InactiveColor));
+        return GetColorFromOleColor(ocx.InactiveColor);
       }
       set
       {
@@ -371,7 +371,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("CenterLabelWordWrap", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return (bool)(ocx.CenterLabelWordWrap);
+        return ocx.CenterLabelWordWrap;
       }
       set
       {
@@ -393,7 +393,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("CenterLabelEndsMargin", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return (int)(ocx.CenterLabelEndsMargin);
+        return ocx.CenterLabelEndsMargin;
       }
       set
       {
@@ -415,7 +415,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("CenterLabelAlignment", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return (isDigitalLibrary.TxiAlignmentHorizontal)(ocx.CenterLabelAlignment);
+        return ocx.CenterLabelAlignment;
       }
       set
       {
@@ -437,7 +437,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("UpdateFrameRate", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return (int)(ocx.UpdateFrameRate);
+        return ocx.UpdateFrameRate;
       }
       set
       {
@@ -462,7 +462,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("ComponentHandle", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return (int)(ocx.ComponentHandle);
+        return ocx.ComponentHandle;
       }
     }
             
@@ -476,7 +476,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("OptionSaveAllProperties", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return (bool)(ocx.OptionSaveAllProperties);
+        return ocx.OptionSaveAllProperties;
       }
       set
       {
@@ -498,7 +498,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("AutoFrameRate", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return (bool)(ocx.AutoFrameRate);
+        return ocx.AutoFrameRate;
       }
       set
       {
@@ -522,7 +522,7 @@ namespace AxisDigitalLibrary
         }
         // This is the ActiveX object's Width, not Control.Width of the host set by Windows Forms
         // layout. CtlHeight below works the same way with Height.
-        return (int)(ocx.Width);
+        return ocx.Width;
       }
       set
       {
@@ -544,7 +544,7 @@ namespace AxisDigitalLibrary
         {
             throw new AxHost.InvalidActiveXStateException("CtlHeight", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return (int)(ocx.Height);
+        return ocx.Height;
       }
       set
       {
@@ -634,7 +634,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetOPCItemUpdateSuspended", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (bool)ocx.GetOPCItemUpdateSuspended(index);
+ return ocx.GetOPCItemUpdateSuspended(index);
     }
     
     /// <summary>
@@ -647,7 +647,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetOPCItemDataNow", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (object)ocx.GetOPCItemDataNow(index, ref quality);
+ return ocx.GetOPCItemDataNow(index, ref quality);
     }
     
     /// <summary>
@@ -673,7 +673,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetBytesPNG", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (object)ocx.GetBytesPNG(compression);
+ return ocx.GetBytesPNG(compression);
     }
     
     public virtual void OPCItemActivateSuspend(int index)
@@ -709,7 +709,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetOPCItemGroupName", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (string)ocx.GetOPCItemGroupName(index);
+ return ocx.GetOPCItemGroupName(index);
     }
     
     public virtual bool GetOPCItemActive(int index)
@@ -718,7 +718,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetOPCItemActive", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (bool)ocx.GetOPCItemActive(index);
+ return ocx.GetOPCItemActive(index);
     }
     
     public virtual void SetOPCItemData(int index, object value)
@@ -745,7 +745,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetOPCItemQuality", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (short)ocx.GetOPCItemQuality(index);
+ return ocx.GetOPCItemQuality(index);
     }
     
     public virtual object GetOPCItemData(int index)
@@ -754,7 +754,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetOPCItemData", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (object)ocx.GetOPCItemData(index);
+ return ocx.GetOPCItemData(index);
     }
     
     public virtual void OPCItemUpdateSuspend(int index)
@@ -812,7 +812,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetBytesJPEG", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (object)ocx.GetBytesJPEG(compression, progressive);
+ return ocx.GetBytesJPEG(compression, progressive);
     }
     
     public virtual int GetObjectPointer()
@@ -821,7 +821,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetObjectPointer", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (int)ocx.GetObjectPointer();
+ return ocx.GetObjectPointer();
     }
     
     public virtual void OPCItemLoaded(int index)
@@ -893,7 +893,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetOPCItemUpdateRate", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (int)ocx.GetOPCItemUpdateRate(index);
+ return ocx.GetOPCItemUpdateRate(index);
     }
     
     public virtual bool GetOPCItemAutoConnect(int index)
@@ -902,7 +902,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetOPCItemAutoConnect", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (bool)ocx.GetOPCItemAutoConnect(index);
+ return ocx.GetOPCItemAutoConnect(index);
     }
     
     public virtual string GetOPCItemPropertyName(int index)
@@ -911,7 +911,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetOPCItemPropertyName", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (string)ocx.GetOPCItemPropertyName(index);
+ return ocx.GetOPCItemPropertyName(index);
     }
     
     public virtual string GetOPCItemItemName(int index)
@@ -920,7 +920,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetOPCItemItemName", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (string)ocx.GetOPCItemItemName(index);
+ return ocx.GetOPCItemItemName(index);
     }
     
     public virtual string GetOPCItemServerName(int index)
@@ -929,7 +929,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetOPCItemServerName", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (string)ocx.GetOPCItemServerName(index);
+ return ocx.GetOPCItemServerName(index);
     }
     
     public virtual string GetOPCItemComputerName(int index)
@@ -938,7 +938,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("GetOPCItemComputerName", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (string)ocx.GetOPCItemComputerName(index);
+ return ocx.GetOPCItemComputerName(index);
     }
     
     public virtual void OPCItemDeactivate(int index)
@@ -974,7 +974,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("OPCItemCount", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (int)ocx.OPCItemCount();
+ return ocx.OPCItemCount();
     }
     
     public virtual int OPCAddItem()
@@ -983,7 +983,7 @@ namespace AxisDigitalLibrary
       {
         throw new AxHost.InvalidActiveXStateException("OPCAddItem", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
- return (int)ocx.OPCAddItem();
+ return ocx.OPCAddItem();
     }
     
     public virtual void SaveImageToJPEG(string fileName, int compression, bool progressive)

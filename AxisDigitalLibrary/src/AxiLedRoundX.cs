@@ -52,7 +52,7 @@ namespace AxisDigitalLibrary
 				{
 					throw new AxHost.InvalidActiveXStateException("ActiveColor",AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.ActiveColor = (uint)GetOleColorFromColor(value);
+				ocx.ActiveColor = GetOleColorFromColor(value);
 			}
 		}
 		public virtual void AboutBox()

@@ -132,7 +132,7 @@ namespace AxisDigitalLibrary
                     throw new AxHost.InvalidActiveXStateException("PanelFontInactive", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 // Reads the COM font and converts it into a managed Font.
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(ocx.PanelFontInactive)));
+                return AxHost.GetFontFromIFont(ocx.PanelFontInactive);
             }
             set
             {
@@ -156,7 +156,7 @@ namespace AxisDigitalLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("PanelFontActive", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(ocx.PanelFontActive)));
+                return AxHost.GetFontFromIFont(ocx.PanelFontActive);
             }
             set
             {
