@@ -36,7 +36,7 @@ namespace iPlotLibrary
 			// The IID must match the component's event interface, or no connection point is found.
 			m_ConnectionPointContainer.FindConnectionPoint(ref IID_IiPlotLabelXEvents, out tmpConnectionPoint);
 
-			m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

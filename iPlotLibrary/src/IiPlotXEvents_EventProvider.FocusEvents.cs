@@ -43,7 +43,7 @@ namespace iPlotLibrary
 							// Each sink carries one delegate per event, so only sinks created for
 							// this event have a non-null field here; delegate Equals matches the
 							// same target and method.
-							if (iiplotxSH.m_OnGotFocusDataViewDelegate != null && ((iiplotxSH.m_OnGotFocusDataViewDelegate.Equals((IiPlotXEvents_OnGotFocusDataViewEventHandler)h))))
+							if (iiplotxSH.m_OnGotFocusDataViewDelegate != null && ((iiplotxSH.m_OnGotFocusDataViewDelegate.Equals(h))))
 							{
 								// The sink leaves the list before Unadvise, so if Unadvise throws,
 								// the list no longer holds a sink the component may still call.
@@ -140,7 +140,7 @@ namespace iPlotLibrary
 
 							// Only sinks whose GotFocusLegend field was set by
 							// add_OnGotFocusLegend can match.
-							if (iiplotxSH.m_OnGotFocusLegendDelegate != null && ((iiplotxSH.m_OnGotFocusLegendDelegate.Equals((IiPlotXEvents_OnGotFocusLegendEventHandler)h))))
+							if (iiplotxSH.m_OnGotFocusLegendDelegate != null && ((iiplotxSH.m_OnGotFocusLegendDelegate.Equals(h))))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 
@@ -218,7 +218,7 @@ namespace iPlotLibrary
 						{
 							IiPlotXEvents_SinkHelper iiplotxSH = ((IiPlotXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 
-							if (iiplotxSH.m_OnLostFocusChannelDelegate != null && ((iiplotxSH.m_OnLostFocusChannelDelegate.Equals((IiPlotXEvents_OnLostFocusChannelEventHandler)h))))
+							if (iiplotxSH.m_OnLostFocusChannelDelegate != null && ((iiplotxSH.m_OnLostFocusChannelDelegate.Equals(h))))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 
@@ -294,7 +294,7 @@ namespace iPlotLibrary
 						{
 							IiPlotXEvents_SinkHelper iiplotxSH = ((IiPlotXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 
-							if (iiplotxSH.m_OnLostFocusXAxisDelegate != null && ((iiplotxSH.m_OnLostFocusXAxisDelegate.Equals((IiPlotXEvents_OnLostFocusXAxisEventHandler)h))))
+							if (iiplotxSH.m_OnLostFocusXAxisDelegate != null && ((iiplotxSH.m_OnLostFocusXAxisDelegate.Equals(h))))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 
@@ -370,7 +370,7 @@ namespace iPlotLibrary
 						{
 							IiPlotXEvents_SinkHelper iiplotxSH = ((IiPlotXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 
-							if (iiplotxSH.m_OnLostFocusYAxisDelegate != null && ((iiplotxSH.m_OnLostFocusYAxisDelegate.Equals((IiPlotXEvents_OnLostFocusYAxisEventHandler)h))))
+							if (iiplotxSH.m_OnLostFocusYAxisDelegate != null && ((iiplotxSH.m_OnLostFocusYAxisDelegate.Equals(h))))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 
@@ -446,7 +446,7 @@ namespace iPlotLibrary
 						{
 							IiPlotXEvents_SinkHelper iiplotxSH = ((IiPlotXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 
-							if (iiplotxSH.m_OnLostFocusDataCursorDelegate != null && ((iiplotxSH.m_OnLostFocusDataCursorDelegate.Equals((IiPlotXEvents_OnLostFocusDataCursorEventHandler)h))))
+							if (iiplotxSH.m_OnLostFocusDataCursorDelegate != null && ((iiplotxSH.m_OnLostFocusDataCursorDelegate.Equals(h))))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 
@@ -522,7 +522,7 @@ namespace iPlotLibrary
 						{
 							IiPlotXEvents_SinkHelper iiplotxSH = ((IiPlotXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 
-							if (iiplotxSH.m_OnLostFocusDataViewDelegate != null && ((iiplotxSH.m_OnLostFocusDataViewDelegate.Equals((IiPlotXEvents_OnLostFocusDataViewEventHandler)h))))
+							if (iiplotxSH.m_OnLostFocusDataViewDelegate != null && ((iiplotxSH.m_OnLostFocusDataViewDelegate.Equals(h))))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 
@@ -598,7 +598,7 @@ namespace iPlotLibrary
 						{
 							IiPlotXEvents_SinkHelper iiplotxSH = ((IiPlotXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 
-							if (iiplotxSH.m_OnLostFocusLegendDelegate != null && ((iiplotxSH.m_OnLostFocusLegendDelegate.Equals((IiPlotXEvents_OnLostFocusLegendEventHandler)h))))
+							if (iiplotxSH.m_OnLostFocusLegendDelegate != null && ((iiplotxSH.m_OnLostFocusLegendDelegate.Equals(h))))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 
@@ -675,7 +675,7 @@ namespace iPlotLibrary
 						{
 							IiPlotXEvents_SinkHelper iiplotxSH = ((IiPlotXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 
-							if (iiplotxSH.m_OnLimitLine1PositionChangeDelegate != null && ((iiplotxSH.m_OnLimitLine1PositionChangeDelegate.Equals((IiPlotXEvents_OnLimitLine1PositionChangeEventHandler)h))))
+							if (iiplotxSH.m_OnLimitLine1PositionChangeDelegate != null && ((iiplotxSH.m_OnLimitLine1PositionChangeDelegate.Equals(h))))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 
@@ -752,7 +752,7 @@ namespace iPlotLibrary
 						{
 							IiPlotXEvents_SinkHelper iiplotxSH = ((IiPlotXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 
-							if (iiplotxSH.m_OnLimitLine2PositionChangeDelegate != null && ((iiplotxSH.m_OnLimitLine2PositionChangeDelegate.Equals((IiPlotXEvents_OnLimitLine2PositionChangeEventHandler)h))))
+							if (iiplotxSH.m_OnLimitLine2PositionChangeDelegate != null && ((iiplotxSH.m_OnLimitLine2PositionChangeDelegate.Equals(h))))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 
@@ -828,7 +828,7 @@ namespace iPlotLibrary
 						{
 							IiPlotXEvents_SinkHelper iiplotxSH = ((IiPlotXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 
-							if (iiplotxSH.m_OnBeforeLoadPropertiesDelegate != null && ((iiplotxSH.m_OnBeforeLoadPropertiesDelegate.Equals((IiPlotXEvents_OnBeforeLoadPropertiesEventHandler)h))))
+							if (iiplotxSH.m_OnBeforeLoadPropertiesDelegate != null && ((iiplotxSH.m_OnBeforeLoadPropertiesDelegate.Equals(h))))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 
@@ -904,7 +904,7 @@ namespace iPlotLibrary
 						{
 							IiPlotXEvents_SinkHelper iiplotxSH = ((IiPlotXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 
-							if (iiplotxSH.m_OnAfterLoadPropertiesDelegate != null && ((iiplotxSH.m_OnAfterLoadPropertiesDelegate.Equals((IiPlotXEvents_OnAfterLoadPropertiesEventHandler)h))))
+							if (iiplotxSH.m_OnAfterLoadPropertiesDelegate != null && ((iiplotxSH.m_OnAfterLoadPropertiesDelegate.Equals(h))))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 

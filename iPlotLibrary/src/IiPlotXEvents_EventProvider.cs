@@ -38,7 +38,7 @@ namespace iPlotLibrary
 			// If this throws, m_ConnectionPoint stays null, so the add that called Init fails and
 			// the next add tries again.
 			m_ConnectionPointContainer.FindConnectionPoint (ref riid, out ppCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+			m_ConnectionPoint = ppCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList ();
 		}
 

@@ -36,7 +36,7 @@ namespace iPlotLibrary
             // FindConnectionPoint fails if the component has no point for this IID.
             m_ConnectionPointContainer.FindConnectionPoint(ref IID_IiScopeChannelXEvents, out tmpConnectionPoint);
 
-            m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+            m_ConnectionPoint = tmpConnectionPoint;
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -31,7 +31,7 @@ namespace iPlotLibrary
             // The out value is cast without a null check, so the container must support this
             // interface for later Advise calls to work.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guidCP, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -754,7 +754,7 @@ namespace iPlotLibrary
             IConnectionPoint ppCP = null;
             Guid guidCP = new Guid(new byte[] { 0x9b, 0x39, 0xfb, 0x81, 0x8e, 0xbc, 0x27, 0x44, 0xa8, 0x66, 0x76, 0x31, 0xb9, 0x5e, 0xf3, 150 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guidCP, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -800,7 +800,7 @@ namespace iPlotLibrary
             IConnectionPoint ppCP = null;
             Guid guidCP = new Guid(new byte[] { 0x80, 0x90, 0xe3, 60, 0x76, 0x1f, 180, 0x43, 0x99, 0x16, 0xd6, 0x59, 0x43, 0x10, 0x65, 0x93 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guidCP, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -9,7 +9,7 @@ internal sealed partial class IiXYPlotXEvents_EventProvider : IDisposable {
 /// an empty sink list. It runs lazily on the first subscription, and again after the last sink is
 /// removed, because removing the last sink clears both fields.
 /// </summary>
-private void Init () { IConnectionPoint cp = null ;  Guid guid = new Guid ( new System.Byte[] { 0xFc , 0xAA , 0xC6 , 0xD5 , 0xA2 , 0x44 , 0x2c , 0x49 , 0x91 , 0xa8 , 0x87 , 0x72 , 0x8a , 0x39 , 0x17 , 0x03} ); m_ConnectionPointContainer.FindConnectionPoint ( ref guid , out cp ); m_ConnectionPoint = ( IConnectionPoint ) cp ; m_aEventSinkHelpers = new ArrayList (); }
+private void Init () { IConnectionPoint cp = null ;  Guid guid = new Guid ( new System.Byte[] { 0xFc , 0xAA , 0xC6 , 0xD5 , 0xA2 , 0x44 , 0x2c , 0x49 , 0x91 , 0xa8 , 0x87 , 0x72 , 0x8a , 0x39 , 0x17 , 0x03} ); m_ConnectionPointContainer.FindConnectionPoint ( ref guid , out cp ); m_ConnectionPoint = cp ; m_aEventSinkHelpers = new ArrayList (); }
 /// <summary>
 /// Each add creates its own sink helper and its own Advise cookie, even for the same event, so N
 /// subscriptions mean N connections on the control. The lock on this instance makes the null check

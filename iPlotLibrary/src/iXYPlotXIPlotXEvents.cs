@@ -193,7 +193,7 @@ namespace iPlotLibrary
                 aEventSink.m_OnMouseDownDataViewDelegate = a;
                 // The sink is listed only after Advise returns. If Advise throws, nothing is
                 // listed and the finally still releases the lock.
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -269,7 +269,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseDownLegendDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -340,7 +340,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseDownChannelDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -408,7 +408,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseDownLimitDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -477,7 +477,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseDownDataCursorDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -545,7 +545,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseDownAnnotationDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -616,7 +616,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseUpXAxisDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -684,7 +684,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseUpYAxisDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -752,7 +752,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseUpDataViewDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -820,7 +820,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseUpLegendDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -889,7 +889,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseUpChannelDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -956,7 +956,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseUpLimitDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -1024,7 +1024,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseUpDataCursorDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -1092,7 +1092,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseUpAnnotationDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -1161,7 +1161,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseMoveXAxisDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -1228,7 +1228,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseMoveYAxisDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
@@ -1297,7 +1297,7 @@ namespace iPlotLibrary
                 m_ConnectionPoint.Advise(aEventSink, out dwCookie);
                 aEventSink.m_dwCookie = dwCookie;
                 aEventSink.m_OnMouseMoveDataViewDelegate = a;
-                m_aEventSinkHelpers.Add(((iPlotLibrary.IiXYPlotXEvents_SinkHelper)(aEventSink)));
+                m_aEventSinkHelpers.Add(aEventSink);
             }
             finally
             {
