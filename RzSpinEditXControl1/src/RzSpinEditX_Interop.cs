@@ -141,7 +141,7 @@ namespace RzSpinEditXControl1 {
             // by interface id.
             tempUUID = new Guid(0x716009D7, 0xA1DB, 0x4D81, 0x83, 0x67, 0xFA, 0x77, 0x53, 0x21, 0xFB, 0xD4);
             m_ConnectionPointContainer.FindConnectionPoint(ref tempUUID, out tempConnectionPoint);
-            m_ConnectionPoint = ((UCOMIConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
