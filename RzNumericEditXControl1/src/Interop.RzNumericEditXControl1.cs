@@ -496,7 +496,7 @@ namespace RzNumericEditXControl1 {
             // Query connection point container for specified interface
             m_ConnectionPointContainer.FindConnectionPoint(ref m_uuidIRzNumericEditXEvents, out pCP);
             // Set pointer property
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // Create instance of ArrayList to store sink cookies and delegates
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
