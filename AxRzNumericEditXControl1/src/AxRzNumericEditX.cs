@@ -1282,7 +1282,7 @@ namespace AxRzNumericEditXControl1
 		{
 			if ((OnMouseLeave != null)) 
 			{
-				OnMouseLeave((object)sender, e);
+				OnMouseLeave(sender, e);
 			}
 		}
 
@@ -1290,7 +1290,7 @@ namespace AxRzNumericEditXControl1
 		{
 			if ((OnMouseEnter != null)) 
 			{
-				OnMouseEnter((object)sender, e);
+				OnMouseEnter(sender, e);
 			}
 		}
 
@@ -1301,7 +1301,7 @@ namespace AxRzNumericEditXControl1
 		{
 			if ((OnKeyPress != null)) 
 			{
-				OnKeyPress((object)sender, e);
+				OnKeyPress(sender, e);
 			}
 		}
 
@@ -1309,7 +1309,7 @@ namespace AxRzNumericEditXControl1
 		{
 			if ((OnDblClick != null)) 
 			{
-				OnDblClick((object)sender, e);
+				OnDblClick(sender, e);
 			}
 		}
 
@@ -1317,7 +1317,7 @@ namespace AxRzNumericEditXControl1
 		{
 			if ((OnClick != null)) 
 			{
-				OnClick((object)sender, e);
+				OnClick(sender, e);
 			}
 		}
 
@@ -1325,7 +1325,7 @@ namespace AxRzNumericEditXControl1
 		{
 			if ((OnChange != null)) 
 			{
-				OnChange((object)sender, e);
+				OnChange(sender, e);
 			}
 		}
 	}
