@@ -128,26 +128,22 @@ namespace AxisAnalogLibrary {
         /// Index only; there is no data to return here, so nothing is copied back.
         /// </summary>
         public virtual void OnNewOPCData(int index) {
-            IiAnalogDisplayXEvents_OnNewOPCDataEvent e = new IiAnalogDisplayXEvents_OnNewOPCDataEvent(index);
-            this.parent.RaiseOnOnNewOPCData(parent, e);
+            this.parent.RaiseOnOnNewOPCData(parent, new IiAnalogDisplayXEvents_OnNewOPCDataEvent(index));
         }
         
         /// <summary>
         /// Mouse arguments are passed by value, so nothing a handler changes reaches the control.
         /// </summary>
         public virtual void OnMouseUp(short button, short shift, int x, int y) {
-            IiAnalogDisplayXEvents_OnMouseUpEvent e = new IiAnalogDisplayXEvents_OnMouseUpEvent(button, shift, x, y);
-            this.parent.RaiseOnOnMouseUp(parent, e);
+            this.parent.RaiseOnOnMouseUp(parent, new IiAnalogDisplayXEvents_OnMouseUpEvent(button, shift, x, y));
         }
         
         public virtual void OnMouseMove(short shift, int x, int y) {
-            IiAnalogDisplayXEvents_OnMouseMoveEvent e = new IiAnalogDisplayXEvents_OnMouseMoveEvent(shift, x, y);
-            this.parent.RaiseOnOnMouseMove(parent, e);
+            this.parent.RaiseOnOnMouseMove(parent, new IiAnalogDisplayXEvents_OnMouseMoveEvent(shift, x, y));
         }
         
         public virtual void OnMouseDown(short button, short shift, int x, int y) {
-            IiAnalogDisplayXEvents_OnMouseDownEvent e = new IiAnalogDisplayXEvents_OnMouseDownEvent(button, shift, x, y);
-            this.parent.RaiseOnOnMouseDown(parent, e);
+            this.parent.RaiseOnOnMouseDown(parent, new IiAnalogDisplayXEvents_OnMouseDownEvent(button, shift, x, y));
         }
         
         /// <summary>
@@ -155,18 +151,15 @@ namespace AxisAnalogLibrary {
         /// nothing flows back to the control.
         /// </summary>
         public virtual void OnDblClick() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnOnDblClick(parent, e);
+            this.parent.RaiseOnOnDblClick(parent, new System.EventArgs());
         }
         
         public virtual void OnClick() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnOnClick(parent, e);
+            this.parent.RaiseOnOnClick(parent, new System.EventArgs());
         }
         
         public virtual void OnChange() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnOnChange(parent, e);
+            this.parent.RaiseOnOnChange(parent, new System.EventArgs());
         }
     }
 }

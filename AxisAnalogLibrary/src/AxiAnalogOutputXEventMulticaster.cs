@@ -182,8 +182,7 @@ namespace AxisAnalogLibrary
         /// </summary>
         public virtual void OnChangeUser()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnChangeUser(parent, e);
+            parent.RaiseOnOnChangeUser(parent, new System.EventArgs());
         }
         public virtual void OnKeyUp(ref short key, short shift)
         {
@@ -256,18 +255,15 @@ namespace AxisAnalogLibrary
         }
         public virtual void OnDblClick()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnDblClick(parent, e);
+            parent.RaiseOnOnDblClick(parent, new System.EventArgs());
         }
         public virtual void OnClick()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnClick(parent, e);
+            parent.RaiseOnOnClick(parent, new System.EventArgs());
         }
         public virtual void OnChange()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnChange(parent, e);
+            parent.RaiseOnOnChange(parent, new System.EventArgs());
         }
     }
 }

@@ -151,27 +151,23 @@ public class AxiGradientXEventMulticaster:
 
 	public virtual void OnMouseMove(short shift, int x, int y)
 	{
-		IiGradientXEvents_OnMouseMoveEvent e = new IiGradientXEvents_OnMouseMoveEvent(shift, x, y);
-		parent.RaiseOnOnMouseMove(parent, e);
+		parent.RaiseOnOnMouseMove(parent, new IiGradientXEvents_OnMouseMoveEvent(shift, x, y));
 	}
 
 	public virtual void OnMouseDown(short button, short shift, int x, int y)
 	{
-		IiGradientXEvents_OnMouseDownEvent e = new IiGradientXEvents_OnMouseDownEvent(button, shift, x, y);
-		parent.RaiseOnOnMouseDown(parent, e);
+		parent.RaiseOnOnMouseDown(parent, new IiGradientXEvents_OnMouseDownEvent(button, shift, x, y));
 	}
 
 	public virtual void OnDblClick()
 	{
 		// Click events carry no values, so a plain EventArgs is used.
-		System.EventArgs e = new System.EventArgs();
-		parent.RaiseOnOnDblClick(parent, e);
+		parent.RaiseOnOnDblClick(parent, new System.EventArgs());
 	}
 
 	public virtual void OnClick()
 	{
-		System.EventArgs e = new System.EventArgs();
-		parent.RaiseOnOnClick(parent, e);
+		parent.RaiseOnOnClick(parent, new System.EventArgs());
 	}
 
 	#endregion

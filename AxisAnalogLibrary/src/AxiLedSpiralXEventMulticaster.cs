@@ -214,70 +214,59 @@ namespace AxisAnalogLibrary
         
         public virtual void OnPositionOverLimit(int limitIndex)
         {
-            IiLedSpiralXEvents_OnPositionOverLimitEvent e = new IiLedSpiralXEvents_OnPositionOverLimitEvent(limitIndex);
-            parent.RaiseOnOnPositionOverLimit(parent, e);
+            parent.RaiseOnOnPositionOverLimit(parent, new IiLedSpiralXEvents_OnPositionOverLimitEvent(limitIndex));
         }
         
         public virtual void OnPositionUnderMin()
         {
             // Events that carry no arguments use a plain EventArgs, so handlers cannot send
             // anything back for them.
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnPositionUnderMin(parent, e);
+            parent.RaiseOnOnPositionUnderMin(parent, new System.EventArgs());
         }
         
         public virtual void OnPositionOverMax()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnPositionOverMax(parent, e);
+            parent.RaiseOnOnPositionOverMax(parent, new System.EventArgs());
         }
         
         public virtual void OnMouseUp(short button, short shift, int x, int y)
         {
-            IiLedSpiralXEvents_OnMouseUpEvent e = new IiLedSpiralXEvents_OnMouseUpEvent(button, shift, x, y);
-            parent.RaiseOnOnMouseUp(parent, e);
+            parent.RaiseOnOnMouseUp(parent, new IiLedSpiralXEvents_OnMouseUpEvent(button, shift, x, y));
         }
         
         public virtual void OnMouseMove(short shift, int x, int y)
         {
-            IiLedSpiralXEvents_OnMouseMoveEvent e = new IiLedSpiralXEvents_OnMouseMoveEvent(shift, x, y);
-            parent.RaiseOnOnMouseMove(parent, e);
+            parent.RaiseOnOnMouseMove(parent, new IiLedSpiralXEvents_OnMouseMoveEvent(shift, x, y));
         }
         
         public virtual void OnMouseDown(short button, short shift, int x, int y)
         {
-            IiLedSpiralXEvents_OnMouseDownEvent e = new IiLedSpiralXEvents_OnMouseDownEvent(button, shift, x, y);
-            parent.RaiseOnOnMouseDown(parent, e);
+            parent.RaiseOnOnMouseDown(parent, new IiLedSpiralXEvents_OnMouseDownEvent(button, shift, x, y));
         }
         
         public virtual void OnDblClick()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnDblClick(parent, e);
+            parent.RaiseOnOnDblClick(parent, new System.EventArgs());
         }
         
         public virtual void OnClick()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnClick(parent, e);
+            parent.RaiseOnOnClick(parent, new System.EventArgs());
         }
         
         public virtual void OnCurrentMinChange()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnCurrentMinChange(parent, e);
+            parent.RaiseOnOnCurrentMinChange(parent, new System.EventArgs());
         }
         
         public virtual void OnCurrentMaxChange()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnCurrentMaxChange(parent, e);
+            parent.RaiseOnOnCurrentMaxChange(parent, new System.EventArgs());
         }
         
         public virtual void OnPositionChange()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnPositionChange(parent, e);
+            parent.RaiseOnOnPositionChange(parent, new System.EventArgs());
         }
     }
 }

@@ -131,13 +131,11 @@ namespace AxisAnalogLibrary
 		}
         public virtual void OnPointerPositionChanged(int index)
         {
-            IiLinearGaugeXEvents_OnPointerPositionChangedEvent e = new IiLinearGaugeXEvents_OnPointerPositionChangedEvent(index);
-            parent.RaiseOnOnPointerPositionChanged(parent, e);
+            parent.RaiseOnOnPointerPositionChanged(parent, new IiLinearGaugeXEvents_OnPointerPositionChangedEvent(index));
         }
 		public virtual void OnClickPointer(int index)
 		{
-			IiLinearGaugeXEvents_OnClickPointerEvent e = new IiLinearGaugeXEvents_OnClickPointerEvent(index);
-			parent.RaiseOnOnClickPointer(parent, e);
+			parent.RaiseOnOnClickPointer(parent, new IiLinearGaugeXEvents_OnClickPointerEvent(index));
 		}
 		/// <summary>
 		/// Only key is passed by ref. Shift is a plain value parameter, so changes a handler makes
@@ -176,8 +174,7 @@ namespace AxisAnalogLibrary
 		}
 		public virtual void OnNewOPCData(int index)
 		{
-			IiLinearGaugeXEvents_OnNewOPCDataEvent e = new IiLinearGaugeXEvents_OnNewOPCDataEvent(index);
-			parent.RaiseOnOnNewOPCData(parent, e);
+			parent.RaiseOnOnNewOPCData(parent, new IiLinearGaugeXEvents_OnNewOPCDataEvent(index));
 		}
 		/// <summary>
 		/// A handler may replace e.displayText. The final value is passed back to the control
@@ -191,13 +188,11 @@ namespace AxisAnalogLibrary
 		}
 		public virtual void OnPositionUnderLimit(int limitIndex)
 		{
-			IiLinearGaugeXEvents_OnPositionUnderLimitEvent e = new IiLinearGaugeXEvents_OnPositionUnderLimitEvent(limitIndex);
-			parent.RaiseOnOnPositionUnderLimit(parent, e);
+			parent.RaiseOnOnPositionUnderLimit(parent, new IiLinearGaugeXEvents_OnPositionUnderLimitEvent(limitIndex));
 		}
 		public virtual void OnPositionOverLimit(int limitIndex)
 		{
-			IiLinearGaugeXEvents_OnPositionOverLimitEvent e = new IiLinearGaugeXEvents_OnPositionOverLimitEvent(limitIndex);
-			parent.RaiseOnOnPositionOverLimit(parent, e);
+			parent.RaiseOnOnPositionOverLimit(parent, new IiLinearGaugeXEvents_OnPositionOverLimitEvent(limitIndex));
 		}
 		
 		/// <summary>
@@ -206,60 +201,50 @@ namespace AxisAnalogLibrary
 		/// </summary>
 		public virtual void OnPositionUnderMin()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnPositionUnderMin(parent, e);
+			parent.RaiseOnOnPositionUnderMin(parent, new System.EventArgs());
 		}
 		
 		public virtual void OnPositionOverMax()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnPositionOverMax(parent, e);
+			parent.RaiseOnOnPositionOverMax(parent, new System.EventArgs());
 		}
 		
 		public virtual void OnMouseUp(short button, short shift, int x, int y)
 		{
-			IiLinearGaugeXEvents_OnMouseUpEvent e = new IiLinearGaugeXEvents_OnMouseUpEvent(button, shift, x, y);
-			parent.RaiseOnOnMouseUp(parent, e);
+			parent.RaiseOnOnMouseUp(parent, new IiLinearGaugeXEvents_OnMouseUpEvent(button, shift, x, y));
 		}
 		public virtual void OnMouseMove(short shift, int x, int y)
 		{
-			IiLinearGaugeXEvents_OnMouseMoveEvent e = new IiLinearGaugeXEvents_OnMouseMoveEvent(shift, x, y);
-			parent.RaiseOnOnMouseMove(parent, e);
+			parent.RaiseOnOnMouseMove(parent, new IiLinearGaugeXEvents_OnMouseMoveEvent(shift, x, y));
 		}
 		public virtual void OnMouseDown(short button, short shift, int x, int y)
 		{
-			IiLinearGaugeXEvents_OnMouseDownEvent e = new IiLinearGaugeXEvents_OnMouseDownEvent(button, shift, x, y);
-			parent.RaiseOnOnMouseDown(parent, e);
+			parent.RaiseOnOnMouseDown(parent, new IiLinearGaugeXEvents_OnMouseDownEvent(button, shift, x, y));
 		}
 		
 		public virtual void OnDblClick()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnDblClick(parent, e);
+			parent.RaiseOnOnDblClick(parent, new System.EventArgs());
 		}
 		
 		public virtual void OnClick()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnClick(parent, e);
+			parent.RaiseOnOnClick(parent, new System.EventArgs());
 		}
 		
 		public virtual void OnCurrentMinChange()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnCurrentMinChange(parent, e);
+			parent.RaiseOnOnCurrentMinChange(parent, new System.EventArgs());
 		}
 		
 		public virtual void OnCurrentMaxChange()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnCurrentMaxChange(parent, e);
+			parent.RaiseOnOnCurrentMaxChange(parent, new System.EventArgs());
 		}
 		
 		public virtual void OnPositionChange()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnPositionChange(parent, e);
+			parent.RaiseOnOnPositionChange(parent, new System.EventArgs());
 		}
 	}
 }

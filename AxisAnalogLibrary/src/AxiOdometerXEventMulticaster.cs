@@ -131,39 +131,32 @@ namespace AxisAnalogLibrary {
         /// No value travels back here, since the data has already been applied.
         /// </summary>
         public virtual void OnNewOPCData(int index) {
-            IiOdometerXEvents_OnNewOPCDataEvent e= new IiOdometerXEvents_OnNewOPCDataEvent(index);
-            parent.RaiseOnOnNewOPCData(parent, e);
+            parent.RaiseOnOnNewOPCData(parent, new IiOdometerXEvents_OnNewOPCDataEvent(index));
         }
         
         public virtual void OnMouseUp(short button, short shift, int x, int y) {
-            IiOdometerXEvents_OnMouseUpEvent e= new IiOdometerXEvents_OnMouseUpEvent(button, shift, x, y);
-            parent.RaiseOnOnMouseUp(parent, e);
+            parent.RaiseOnOnMouseUp(parent, new IiOdometerXEvents_OnMouseUpEvent(button, shift, x, y));
         }
         
         public virtual void OnMouseMove(short shift, int x, int y) {
-            IiOdometerXEvents_OnMouseMoveEvent e= new IiOdometerXEvents_OnMouseMoveEvent(shift, x, y);
-            parent.RaiseOnOnMouseMove(parent, e);
+            parent.RaiseOnOnMouseMove(parent, new IiOdometerXEvents_OnMouseMoveEvent(shift, x, y));
         }
         
         public virtual void OnMouseDown(short button, short shift, int x, int y) {
-            IiOdometerXEvents_OnMouseDownEvent e= new IiOdometerXEvents_OnMouseDownEvent(button, shift, x, y);
-            parent.RaiseOnOnMouseDown(parent, e);
+            parent.RaiseOnOnMouseDown(parent, new IiOdometerXEvents_OnMouseDownEvent(button, shift, x, y));
         }
         
         public virtual void OnDblClick() {
             // These events carry no payload, so a fresh empty EventArgs is passed each time.
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnDblClick(parent, e);
+            parent.RaiseOnOnDblClick(parent, new System.EventArgs());
         }
         
         public virtual void OnClick() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnClick(parent, e);
+            parent.RaiseOnOnClick(parent, new System.EventArgs());
         }
         
         public virtual void OnChange() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnChange(parent, e);
+            parent.RaiseOnOnChange(parent, new System.EventArgs());
         }
     }
 }

@@ -59,26 +59,22 @@ namespace AxisAnalogLibrary
         /// </summary>
         public virtual void OnNewOPCData(int index)
         {
-            IiSevenSegmentAnalogXEvents_OnNewOPCDataEvent e = new IiSevenSegmentAnalogXEvents_OnNewOPCDataEvent(index);
-            this.parent.RaiseOnOnNewOPCData(this.parent, e);
+            this.parent.RaiseOnOnNewOPCData(this.parent, new IiSevenSegmentAnalogXEvents_OnNewOPCDataEvent(index));
         }
 
         public virtual void OnMouseUp(short button, short shift, int x, int y)
         {
-            IiSevenSegmentAnalogXEvents_OnMouseUpEvent e = new IiSevenSegmentAnalogXEvents_OnMouseUpEvent(button, shift, x, y);
-            this.parent.RaiseOnOnMouseUp(this.parent, e);
+            this.parent.RaiseOnOnMouseUp(this.parent, new IiSevenSegmentAnalogXEvents_OnMouseUpEvent(button, shift, x, y));
         }
 
         public virtual void OnMouseMove(short shift, int x, int y)
         {
-            IiSevenSegmentAnalogXEvents_OnMouseMoveEvent e = new IiSevenSegmentAnalogXEvents_OnMouseMoveEvent(shift, x, y);
-            this.parent.RaiseOnOnMouseMove(this.parent, e);
+            this.parent.RaiseOnOnMouseMove(this.parent, new IiSevenSegmentAnalogXEvents_OnMouseMoveEvent(shift, x, y));
         }
 
         public virtual void OnMouseDown(short button, short shift, int x, int y)
         {
-            IiSevenSegmentAnalogXEvents_OnMouseDownEvent e = new IiSevenSegmentAnalogXEvents_OnMouseDownEvent(button, shift, x, y);
-            this.parent.RaiseOnOnMouseDown(this.parent, e);
+            this.parent.RaiseOnOnMouseDown(this.parent, new IiSevenSegmentAnalogXEvents_OnMouseDownEvent(button, shift, x, y));
         }
 
         /// <summary>
@@ -87,20 +83,17 @@ namespace AxisAnalogLibrary
         /// </summary>
         public virtual void OnDblClick()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnOnDblClick(this.parent, e);
+            this.parent.RaiseOnOnDblClick(this.parent, new EventArgs());
         }
 
         public virtual void OnClick()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnOnClick(this.parent, e);
+            this.parent.RaiseOnOnClick(this.parent, new EventArgs());
         }
 
         public virtual void OnValueChange()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnOnValueChange(this.parent, e);
+            this.parent.RaiseOnOnValueChange(this.parent, new EventArgs());
         }
     }
 }

@@ -174,8 +174,7 @@ namespace AxisAnalogLibrary
         }
         public virtual void OnNewOPCData(int index)
         {
-            IiThermometerXEvents_OnNewOPCDataEvent e = new IiThermometerXEvents_OnNewOPCDataEvent(index);
-            parent.RaiseOnOnNewOPCData(parent, e);
+            parent.RaiseOnOnNewOPCData(parent, new IiThermometerXEvents_OnNewOPCDataEvent(index));
         }
         public virtual void OnCustomizeTickLabel(int index, ref string displayText)
         {
@@ -190,13 +189,11 @@ namespace AxisAnalogLibrary
         /// </summary>
         public virtual void OnPositionUnderLimit(int limitIndex)
         {
-            IiThermometerXEvents_OnPositionUnderLimitEvent e = new IiThermometerXEvents_OnPositionUnderLimitEvent(limitIndex);
-            parent.RaiseOnOnPositionUnderLimit(parent, e);
+            parent.RaiseOnOnPositionUnderLimit(parent, new IiThermometerXEvents_OnPositionUnderLimitEvent(limitIndex));
         }
         public virtual void OnPositionOverLimit(int limitIndex)
         {
-            IiThermometerXEvents_OnPositionOverLimitEvent e = new IiThermometerXEvents_OnPositionOverLimitEvent(limitIndex);
-            parent.RaiseOnOnPositionOverLimit(parent, e);
+            parent.RaiseOnOnPositionOverLimit(parent, new IiThermometerXEvents_OnPositionOverLimitEvent(limitIndex));
         }
         /// <summary>
         /// Limit-free notifications carry no data, so a fresh EventArgs is passed and nothing is
@@ -204,53 +201,43 @@ namespace AxisAnalogLibrary
         /// </summary>
         public virtual void OnPositionUnderMin()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnPositionUnderMin(parent, e);
+            parent.RaiseOnOnPositionUnderMin(parent, new System.EventArgs());
         }
         public virtual void OnPositionOverMax()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnPositionOverMax(parent, e);
+            parent.RaiseOnOnPositionOverMax(parent, new System.EventArgs());
         }
         public virtual void OnMouseUp(short button, short shift, int x, int y)
         {
-            IiThermometerXEvents_OnMouseUpEvent e = new IiThermometerXEvents_OnMouseUpEvent(button, shift, x, y);
-            parent.RaiseOnOnMouseUp(parent, e);
+            parent.RaiseOnOnMouseUp(parent, new IiThermometerXEvents_OnMouseUpEvent(button, shift, x, y));
         }
         public virtual void OnMouseMove(short shift, int x, int y)
         {
-            IiThermometerXEvents_OnMouseMoveEvent e = new IiThermometerXEvents_OnMouseMoveEvent(shift, x, y);
-            parent.RaiseOnOnMouseMove(parent, e);
+            parent.RaiseOnOnMouseMove(parent, new IiThermometerXEvents_OnMouseMoveEvent(shift, x, y));
         }
         public virtual void OnMouseDown(short button, short shift, int x, int y)
         {
-            IiThermometerXEvents_OnMouseDownEvent e = new IiThermometerXEvents_OnMouseDownEvent(button, shift, x, y);
-            parent.RaiseOnOnMouseDown(parent, e);
+            parent.RaiseOnOnMouseDown(parent, new IiThermometerXEvents_OnMouseDownEvent(button, shift, x, y));
         }
         public virtual void OnDblClick()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnDblClick(parent, e);
+            parent.RaiseOnOnDblClick(parent, new System.EventArgs());
         }
         public virtual void OnClick()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnClick(parent, e);
+            parent.RaiseOnOnClick(parent, new System.EventArgs());
         }
         public virtual void OnCurrentMinChange()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnCurrentMinChange(parent, e);
+            parent.RaiseOnOnCurrentMinChange(parent, new System.EventArgs());
         }
         public virtual void OnCurrentMaxChange()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnCurrentMaxChange(parent, e);
+            parent.RaiseOnOnCurrentMaxChange(parent, new System.EventArgs());
         }
         public virtual void OnPositionChange()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnPositionChange(parent, e);
+            parent.RaiseOnOnPositionChange(parent, new System.EventArgs());
         }
     }
 }

@@ -192,8 +192,7 @@ namespace AxisAnalogLibrary
 		/// </summary>					
 		public virtual void OnNewOPCData(int index)
 		{
-			IiKnobXEvents_OnNewOPCDataEvent e = new IiKnobXEvents_OnNewOPCDataEvent(index);
-			parent.RaiseOnOnNewOPCData(parent, e);
+			parent.RaiseOnOnNewOPCData(parent, new IiKnobXEvents_OnNewOPCDataEvent(index));
 		}
 
 		/// <summary>
@@ -202,8 +201,7 @@ namespace AxisAnalogLibrary
 		public virtual void OnPositionChangeUser()
 		{
 			// Events without details from the control carry an empty EventArgs.
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnPositionChangeUser(parent, e);
+			parent.RaiseOnOnPositionChangeUser(parent, new System.EventArgs());
 		}
 
 		/// <summary>
@@ -211,8 +209,7 @@ namespace AxisAnalogLibrary
 		/// </summary>					
 		public virtual void OnPositionUnderLimit(int limitIndex)
 		{
-			IiKnobXEvents_OnPositionUnderLimitEvent e = new IiKnobXEvents_OnPositionUnderLimitEvent(limitIndex);
-			parent.RaiseOnOnPositionUnderLimit(parent, e);
+			parent.RaiseOnOnPositionUnderLimit(parent, new IiKnobXEvents_OnPositionUnderLimitEvent(limitIndex));
 		}
 
 		/// <summary>
@@ -220,8 +217,7 @@ namespace AxisAnalogLibrary
 		/// </summary>					
 		public virtual void OnPositionOverLimit(int limitIndex)
 		{
-			IiKnobXEvents_OnPositionOverLimitEvent e = new IiKnobXEvents_OnPositionOverLimitEvent(limitIndex);
-			parent.RaiseOnOnPositionOverLimit(parent, e);
+			parent.RaiseOnOnPositionOverLimit(parent, new IiKnobXEvents_OnPositionOverLimitEvent(limitIndex));
 		}
 
 		/// <summary>
@@ -251,8 +247,7 @@ namespace AxisAnalogLibrary
 		/// </summary>					
 		public virtual void OnPositionChangeFinished()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnPositionChangeFinished(parent, e);
+			parent.RaiseOnOnPositionChangeFinished(parent, new System.EventArgs());
 		}
 
 
@@ -274,8 +269,7 @@ namespace AxisAnalogLibrary
 		/// </summary>					
 		public virtual void OnPositionUnderMin()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnPositionUnderMin(parent, e);
+			parent.RaiseOnOnPositionUnderMin(parent, new System.EventArgs());
 		}
 
 		/// <summary>
@@ -283,8 +277,7 @@ namespace AxisAnalogLibrary
 		/// </summary>					
 		public virtual void OnPositionOverMax()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnPositionOverMax(parent, e);
+			parent.RaiseOnOnPositionOverMax(parent, new System.EventArgs());
 		}
 
 
@@ -295,8 +288,7 @@ namespace AxisAnalogLibrary
 		{
 			// Mouse up and mouse down pass button, shift and coordinates as received, with nothing
 			// returned to the control.
-			IiKnobXEvents_OnMouseUpEvent e = new IiKnobXEvents_OnMouseUpEvent(button, shift, x, y);
-			parent.RaiseOnOnMouseUp(parent, e);
+			parent.RaiseOnOnMouseUp(parent, new IiKnobXEvents_OnMouseUpEvent(button, shift, x, y));
 		}
 
 		/// <summary>
@@ -304,8 +296,7 @@ namespace AxisAnalogLibrary
 		/// </summary>					
 		public virtual void OnMouseMove(short shift, int x, int y)
 		{
-			IiKnobXEvents_OnMouseMoveEvent e = new IiKnobXEvents_OnMouseMoveEvent(shift, x, y);
-			parent.RaiseOnOnMouseMove(parent, e);
+			parent.RaiseOnOnMouseMove(parent, new IiKnobXEvents_OnMouseMoveEvent(shift, x, y));
 		}
 
 		/// <summary>
@@ -313,8 +304,7 @@ namespace AxisAnalogLibrary
 		/// </summary>					
 		public virtual void OnMouseDown(short button, short shift, int x, int y)
 		{
-			IiKnobXEvents_OnMouseDownEvent e = new IiKnobXEvents_OnMouseDownEvent(button, shift, x, y);
-			parent.RaiseOnOnMouseDown(parent, e);
+			parent.RaiseOnOnMouseDown(parent, new IiKnobXEvents_OnMouseDownEvent(button, shift, x, y));
 		}
 
 		/// <summary>
@@ -322,8 +312,7 @@ namespace AxisAnalogLibrary
 		/// </summary>					
 		public virtual void OnDblClick()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnDblClick(parent, e);
+			parent.RaiseOnOnDblClick(parent, new System.EventArgs());
 		}
 
 		/// <summary>
@@ -331,8 +320,7 @@ namespace AxisAnalogLibrary
 		/// </summary>					
 		public virtual void OnClick()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnClick(parent, e);
+			parent.RaiseOnOnClick(parent, new System.EventArgs());
 		}
 
 		/// <summary>
@@ -340,8 +328,7 @@ namespace AxisAnalogLibrary
 		/// </summary>					
 		public virtual void OnCurrentMinChange()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnCurrentMinChange(parent, e);
+			parent.RaiseOnOnCurrentMinChange(parent, new System.EventArgs());
 		}
 
 		/// <summary>
@@ -349,8 +336,7 @@ namespace AxisAnalogLibrary
 		/// </summary>					
 		public virtual void OnCurrentMaxChange()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnCurrentMaxChange(parent, e);
+			parent.RaiseOnOnCurrentMaxChange(parent, new System.EventArgs());
 		}
 
 		/// <summary>
@@ -358,8 +344,7 @@ namespace AxisAnalogLibrary
 		/// </summary>					
 		public virtual void OnPositionChange()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnPositionChange(parent, e);
+			parent.RaiseOnOnPositionChange(parent, new System.EventArgs());
 		}
 
 		/// <summary>

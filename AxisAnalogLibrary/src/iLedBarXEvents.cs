@@ -277,8 +277,7 @@ namespace AxisAnalogLibrary
       {
           // Only the limit index is forwarded. Handlers cannot veto or alter the limit crossing,
           // because nothing is read back from the event object.
-          IiLedBarXEvents_OnPositionUnderLimitEvent e = new IiLedBarXEvents_OnPositionUnderLimitEvent(limitIndex);
-          parent.RaiseOnOnPositionUnderLimit(parent, e);
+          parent.RaiseOnOnPositionUnderLimit(parent, new IiLedBarXEvents_OnPositionUnderLimitEvent(limitIndex));
       }
 
       /// <summary>
@@ -287,8 +286,7 @@ namespace AxisAnalogLibrary
       /// </summary>
       public virtual void OnPositionOverLimit(int limitIndex)
       {
-          IiLedBarXEvents_OnPositionOverLimitEvent e = new IiLedBarXEvents_OnPositionOverLimitEvent(limitIndex);
-          parent.RaiseOnOnPositionOverLimit(parent, e);
+          parent.RaiseOnOnPositionOverLimit(parent, new IiLedBarXEvents_OnPositionOverLimitEvent(limitIndex));
       }
 
       /// <summary>
@@ -299,8 +297,7 @@ namespace AxisAnalogLibrary
       {
           // These notifications carry no arguments, so a fresh empty EventArgs is passed. Handlers
           // get no data beyond the sender.
-          System.EventArgs e = new System.EventArgs();
-          parent.RaiseOnOnPositionUnderMin(parent, e);
+          parent.RaiseOnOnPositionUnderMin(parent, new System.EventArgs());
       }
 
       /// <summary>
@@ -309,8 +306,7 @@ namespace AxisAnalogLibrary
       /// </summary>
       public virtual void OnPositionOverMax()
       {
-          System.EventArgs e = new System.EventArgs();
-          parent.RaiseOnOnPositionOverMax(parent, e);
+          parent.RaiseOnOnPositionOverMax(parent, new System.EventArgs());
       }
 
       /// <summary>
@@ -322,8 +318,7 @@ namespace AxisAnalogLibrary
           // Mouse events are notify-only. Coordinates and button state are copied into the event
           // object but never read back, so a handler's changes to them have no effect on the
           // control.
-          IiLedBarXEvents_OnMouseUpEvent e = new IiLedBarXEvents_OnMouseUpEvent(button, shift, x, y);
-          parent.RaiseOnOnMouseUp(parent, e);
+          parent.RaiseOnOnMouseUp(parent, new IiLedBarXEvents_OnMouseUpEvent(button, shift, x, y));
       }
 
       /// <summary>
@@ -332,8 +327,7 @@ namespace AxisAnalogLibrary
       /// </summary>
       public virtual void OnMouseMove(short shift, int x, int y)
       {
-          IiLedBarXEvents_OnMouseMoveEvent e = new IiLedBarXEvents_OnMouseMoveEvent(shift, x, y);
-          parent.RaiseOnOnMouseMove(parent, e);
+          parent.RaiseOnOnMouseMove(parent, new IiLedBarXEvents_OnMouseMoveEvent(shift, x, y));
       }
 
       /// <summary>
@@ -342,8 +336,7 @@ namespace AxisAnalogLibrary
       /// </summary>
       public virtual void OnMouseDown(short button, short shift, int x, int y)
       {
-          IiLedBarXEvents_OnMouseDownEvent e = new IiLedBarXEvents_OnMouseDownEvent(button, shift, x, y);
-          parent.RaiseOnOnMouseDown(parent, e);
+          parent.RaiseOnOnMouseDown(parent, new IiLedBarXEvents_OnMouseDownEvent(button, shift, x, y));
       }
 
       /// <summary>
@@ -352,8 +345,7 @@ namespace AxisAnalogLibrary
       /// </summary>
       public virtual void OnDblClick()
       {
-          System.EventArgs e = new System.EventArgs();
-          parent.RaiseOnOnDblClick(parent, e);
+          parent.RaiseOnOnDblClick(parent, new System.EventArgs());
       }
 
       /// <summary>
@@ -362,8 +354,7 @@ namespace AxisAnalogLibrary
       /// </summary>
       public virtual void OnClick()
       {
-          System.EventArgs e = new System.EventArgs();
-          parent.RaiseOnOnClick(parent, e);
+          parent.RaiseOnOnClick(parent, new System.EventArgs());
       }
 
       /// <summary>
@@ -372,8 +363,7 @@ namespace AxisAnalogLibrary
       /// </summary>
       public virtual void OnCurrentMinChange()
       {
-          System.EventArgs e = new System.EventArgs();
-          parent.RaiseOnOnCurrentMinChange(parent, e);
+          parent.RaiseOnOnCurrentMinChange(parent, new System.EventArgs());
       }
 
       /// <summary>
@@ -382,8 +372,7 @@ namespace AxisAnalogLibrary
       /// </summary>
       public virtual void OnCurrentMaxChange()
       {
-          System.EventArgs e = new System.EventArgs();
-          parent.RaiseOnOnCurrentMaxChange(parent, e);
+          parent.RaiseOnOnCurrentMaxChange(parent, new System.EventArgs());
       }
 
       /// <summary>
@@ -392,8 +381,7 @@ namespace AxisAnalogLibrary
       /// </summary>
       public virtual void OnPositionChange()
       {
-          System.EventArgs e = new System.EventArgs();
-          parent.RaiseOnOnPositionChange(parent, e);
+          parent.RaiseOnOnPositionChange(parent, new System.EventArgs());
       }
 
 		} // class AxiLedBarXEventMulticaster

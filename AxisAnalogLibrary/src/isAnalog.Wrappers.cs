@@ -377,14 +377,12 @@ namespace AxisAnalogLibrary
 		{
 			// This event carries no values, so a plain EventArgs is passed and nothing returns to
 			// the control.
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnDblClick (parent, e);
+			parent.RaiseOnOnDblClick (parent, new System.EventArgs());
 		}
 
 		public virtual void OnClick ()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnClick (parent, e);
+			parent.RaiseOnOnClick (parent, new System.EventArgs());
 		}
 
 		public virtual void OnBeforeUserChange (String oldValue, 
@@ -418,14 +416,12 @@ namespace AxisAnalogLibrary
 
 		public virtual void OnChangeUser ()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnChangeUser (parent, e);
+			parent.RaiseOnOnChangeUser (parent, new System.EventArgs());
 		}
 
 		public virtual void OnChange ()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnChange (parent, e);
+			parent.RaiseOnOnChange (parent, new System.EventArgs());
 		}
 	}
 	#endregion

@@ -138,23 +138,19 @@ namespace AxisAnalogLibrary {
     }
     
     public virtual void OnNewOPCData(int index) {
-      IiSliderXEvents_OnNewOPCDataEvent e = new IiSliderXEvents_OnNewOPCDataEvent(index);
-      parent.RaiseOnOnNewOPCData(parent, e);
+      parent.RaiseOnOnNewOPCData(parent, new IiSliderXEvents_OnNewOPCDataEvent(index));
     }
     
     public virtual void OnPositionChangeUser() {
-      System.EventArgs e = new System.EventArgs();
-      parent.RaiseOnOnPositionChangeUser(parent, e);
+      parent.RaiseOnOnPositionChangeUser(parent, new System.EventArgs());
     }
     
     public virtual void OnPositionUnderLimit(int limitIndex) {
-      IiSliderXEvents_OnPositionUnderLimitEvent e = new IiSliderXEvents_OnPositionUnderLimitEvent(limitIndex);
-      parent.RaiseOnOnPositionUnderLimit(parent, e);
+      parent.RaiseOnOnPositionUnderLimit(parent, new IiSliderXEvents_OnPositionUnderLimitEvent(limitIndex));
     }
     
     public virtual void OnPositionOverLimit(int limitIndex) {
-      IiSliderXEvents_OnPositionOverLimitEvent e = new IiSliderXEvents_OnPositionOverLimitEvent(limitIndex);
-      parent.RaiseOnOnPositionOverLimit(parent, e);
+      parent.RaiseOnOnPositionOverLimit(parent, new IiSliderXEvents_OnPositionOverLimitEvent(limitIndex));
     }
     
     public virtual void OnKeyUp(ref short key, short shift) {
@@ -173,8 +169,7 @@ namespace AxisAnalogLibrary {
     }
     
     public virtual void OnPositionChangeFinished() {
-      System.EventArgs e = new System.EventArgs();
-      parent.RaiseOnOnPositionChangeFinished(parent, e);
+      parent.RaiseOnOnPositionChangeFinished(parent, new System.EventArgs());
     }
     
     public virtual void OnCustomizeTickLabel(int index, ref string displayText) {
@@ -188,53 +183,43 @@ namespace AxisAnalogLibrary {
     }
     
     public virtual void OnPositionOverMax() {
-      System.EventArgs e = new System.EventArgs();
-      parent.RaiseOnOnPositionOverMax(parent, e);
+      parent.RaiseOnOnPositionOverMax(parent, new System.EventArgs());
     }
     
     public virtual void OnPositionUnderMin() {
-      System.EventArgs e = new System.EventArgs();
-      parent.RaiseOnOnPositionUnderMin(parent, e);
+      parent.RaiseOnOnPositionUnderMin(parent, new System.EventArgs());
     }
     
     public virtual void OnMouseUp(short button, short shift, int x, int y) {
-      IiSliderXEvents_OnMouseUpEvent e = new IiSliderXEvents_OnMouseUpEvent(button, shift, x, y);
-      parent.RaiseOnOnMouseUp(parent, e);
+      parent.RaiseOnOnMouseUp(parent, new IiSliderXEvents_OnMouseUpEvent(button, shift, x, y));
     }
     
     public virtual void OnMouseMove(short shift, int x, int y) {
-      IiSliderXEvents_OnMouseMoveEvent e = new IiSliderXEvents_OnMouseMoveEvent(shift, x, y);
-      parent.RaiseOnOnMouseMove(parent, e);
+      parent.RaiseOnOnMouseMove(parent, new IiSliderXEvents_OnMouseMoveEvent(shift, x, y));
     }
     
     public virtual void OnMouseDown(short button, short shift, int x, int y) {
-      IiSliderXEvents_OnMouseDownEvent e = new IiSliderXEvents_OnMouseDownEvent(button, shift, x, y);
-      parent.RaiseOnOnMouseDown(parent, e);
+      parent.RaiseOnOnMouseDown(parent, new IiSliderXEvents_OnMouseDownEvent(button, shift, x, y));
     }
     
     public virtual void OnDblClick() {
-      System.EventArgs e = new System.EventArgs();
-      parent.RaiseOnOnDblClick(parent, e);
+      parent.RaiseOnOnDblClick(parent, new System.EventArgs());
     }
     
     public virtual void OnClick() {
-      System.EventArgs e = new System.EventArgs();
-      parent.RaiseOnOnClick(parent, e);
+      parent.RaiseOnOnClick(parent, new System.EventArgs());
     }
     
     public virtual void OnCurrentMinChange() {
-      System.EventArgs e = new System.EventArgs();
-      parent.RaiseOnOnCurrentMinChange(parent, e);
+      parent.RaiseOnOnCurrentMinChange(parent, new System.EventArgs());
     }
     
     public virtual void OnCurrentMaxChange() {
-      System.EventArgs e = new System.EventArgs();
-      parent.RaiseOnOnCurrentMaxChange(parent, e);
+      parent.RaiseOnOnCurrentMaxChange(parent, new System.EventArgs());
     }
     
     public virtual void OnPositionChange() {
-      System.EventArgs e = new System.EventArgs();
-      parent.RaiseOnOnPositionChange(parent, e);
+      parent.RaiseOnOnPositionChange(parent, new System.EventArgs());
     }
     
     public virtual void OnKeyPress(ref short key) {
