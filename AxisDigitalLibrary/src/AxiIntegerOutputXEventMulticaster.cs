@@ -45,14 +45,12 @@ namespace AxisDigitalLibrary
         /// </summary>
         public virtual void OnMouseUp(short button,short shift,int x,int y)
         {
-            IiIntegerOutputXEvents_OnMouseUpEvent e = new IiIntegerOutputXEvents_OnMouseUpEvent(button, shift, x, y);
-            parent.RaiseOnOnMouseUp(parent, e);
+            parent.RaiseOnOnMouseUp(parent, new IiIntegerOutputXEvents_OnMouseUpEvent(button, shift, x, y));
         }
 
         public virtual void OnMouseMove(short shift,int x,int y)
         {
-            IiIntegerOutputXEvents_OnMouseMoveEvent e = new IiIntegerOutputXEvents_OnMouseMoveEvent(shift, x, y);
-            parent.RaiseOnOnMouseMove(parent, e);
+            parent.RaiseOnOnMouseMove(parent, new IiIntegerOutputXEvents_OnMouseMoveEvent(shift, x, y));
         }
 
         /// <summary>
@@ -61,8 +59,7 @@ namespace AxisDigitalLibrary
         /// </summary>
         public virtual void OnMouseDown(short button,short shift,int x,int y)
         {
-            IiIntegerOutputXEvents_OnMouseDownEvent e = new IiIntegerOutputXEvents_OnMouseDownEvent(button, shift, x, y);
-            parent.RaiseOnOnMouseDown(parent, e);
+            parent.RaiseOnOnMouseDown(parent, new IiIntegerOutputXEvents_OnMouseDownEvent(button, shift, x, y));
         }
 
         /// <summary>
@@ -98,14 +95,12 @@ namespace AxisDigitalLibrary
         /// </summary>
         public virtual void OnDblClick()
         {
-            EventArgs e = new EventArgs();
-            parent.RaiseOnOnDblClick(parent, e);
+            parent.RaiseOnOnDblClick(parent, new EventArgs());
         }
 
         public virtual void OnClick()
         {
-            EventArgs e = new EventArgs();
-            parent.RaiseOnOnClick(parent, e);
+            parent.RaiseOnOnClick(parent, new EventArgs());
         }
 
         /// <summary>
@@ -126,14 +121,12 @@ namespace AxisDigitalLibrary
         /// </summary>
         public virtual void OnNewOPCData(int index)
         {
-            IiIntegerOutputXEvents_OnNewOPCDataEvent e = new IiIntegerOutputXEvents_OnNewOPCDataEvent(index);
-            parent.RaiseOnOnNewOPCData(parent, e);
+            parent.RaiseOnOnNewOPCData(parent, new IiIntegerOutputXEvents_OnNewOPCDataEvent(index));
         }
 
         public virtual void OnChange()
         {
-            EventArgs e = new EventArgs();
-            parent.RaiseOnOnChange(parent, e);
+            parent.RaiseOnOnChange(parent, new EventArgs());
         }
 
         /// <summary>
@@ -152,8 +145,7 @@ namespace AxisDigitalLibrary
         /// </summary>
         public virtual void OnChangeUser()
         {
-            EventArgs e = new EventArgs();
-            parent.RaiseOnOnChangeUser(parent, e);
+            parent.RaiseOnOnChangeUser(parent, new EventArgs());
         }
     }
     /// <summary>

@@ -14,44 +14,37 @@ namespace AxisDigitalLibrary
 
         public virtual void OnChange()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnOnChange(this.parent, e);
+            this.parent.RaiseOnOnChange(this.parent, new EventArgs());
         }
 
         public virtual void OnClick()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnOnClick(this.parent, e);
+            this.parent.RaiseOnOnClick(this.parent, new EventArgs());
         }
 
         public virtual void OnDblClick()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnOnDblClick(this.parent, e);
+            this.parent.RaiseOnOnDblClick(this.parent, new EventArgs());
         }
 
         public virtual void OnMouseDown(short Button, short Shift, int X, int Y)
         {
-            IiLedRectangleXEvents_OnMouseDownEvent e = new IiLedRectangleXEvents_OnMouseDownEvent(Button, Shift, X, Y);
-            this.parent.RaiseOnOnMouseDown(this.parent, e);
+            this.parent.RaiseOnOnMouseDown(this.parent, new IiLedRectangleXEvents_OnMouseDownEvent(Button, Shift, X, Y));
         }
 
         public virtual void OnMouseMove(short Shift, int X, int Y)
         {
-            IiLedRectangleXEvents_OnMouseMoveEvent e = new IiLedRectangleXEvents_OnMouseMoveEvent(Shift, X, Y);
-            this.parent.RaiseOnOnMouseMove(this.parent, e);
+            this.parent.RaiseOnOnMouseMove(this.parent, new IiLedRectangleXEvents_OnMouseMoveEvent(Shift, X, Y));
         }
 
         public virtual void OnMouseUp(short Button, short Shift, int X, int Y)
         {
-            IiLedRectangleXEvents_OnMouseUpEvent e = new IiLedRectangleXEvents_OnMouseUpEvent(Button, Shift, X, Y);
-            this.parent.RaiseOnOnMouseUp(this.parent, e);
+            this.parent.RaiseOnOnMouseUp(this.parent, new IiLedRectangleXEvents_OnMouseUpEvent(Button, Shift, X, Y));
         }
 
         public virtual void OnNewOPCData(int Index)
         {
-            IiLedRectangleXEvents_OnNewOPCDataEvent e = new IiLedRectangleXEvents_OnNewOPCDataEvent(Index);
-            this.parent.RaiseOnOnNewOPCData(this.parent, e);
+            this.parent.RaiseOnOnNewOPCData(this.parent, new IiLedRectangleXEvents_OnNewOPCDataEvent(Index));
         }
 
         public virtual void OnBeforeNewOPCData(int Index, ref object Data)

@@ -14,32 +14,27 @@ namespace AxisDigitalLibrary
 
         public virtual void OnPositionChange()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnOnPositionChange(this.parent, e);
+            this.parent.RaiseOnOnPositionChange(this.parent, new EventArgs());
         }
 
         public virtual void OnPositionChangeUser()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnOnPositionChangeUser(this.parent, e);
+            this.parent.RaiseOnOnPositionChangeUser(this.parent, new EventArgs());
         }
 
         public virtual void OnClick()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnOnClick(this.parent, e);
+            this.parent.RaiseOnOnClick(this.parent, new EventArgs());
         }
 
         public virtual void OnDblClick()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnOnDblClick(this.parent, e);
+            this.parent.RaiseOnOnDblClick(this.parent, new EventArgs());
         }
 
         public virtual void OnNewOPCData(int Index)
         {
-            isDigitalLibrary.IiSwitchPanelXEvents_OnNewOPCDataEvent e = new isDigitalLibrary.IiSwitchPanelXEvents_OnNewOPCDataEvent(Index);
-            this.parent.RaiseOnOnNewOPCData(this.parent, e);
+            this.parent.RaiseOnOnNewOPCData(this.parent, new isDigitalLibrary.IiSwitchPanelXEvents_OnNewOPCDataEvent(Index));
         }
 
         public virtual void OnBeforeNewOPCData(int Index, ref object Data)
@@ -51,20 +46,17 @@ namespace AxisDigitalLibrary
 
         public virtual void OnMouseDown(short Button, short Shift, int X, int Y)
         {
-            isDigitalLibrary.IiSwitchPanelXEvents_OnMouseDownEvent e = new isDigitalLibrary.IiSwitchPanelXEvents_OnMouseDownEvent(Button, Shift, X, Y);
-            this.parent.RaiseOnOnMouseDown(this.parent, e);
+            this.parent.RaiseOnOnMouseDown(this.parent, new isDigitalLibrary.IiSwitchPanelXEvents_OnMouseDownEvent(Button, Shift, X, Y));
         }
 
         public virtual void OnMouseMove(short Shift, int X, int Y)
         {
-            isDigitalLibrary.IiSwitchPanelXEvents_OnMouseMoveEvent e = new isDigitalLibrary.IiSwitchPanelXEvents_OnMouseMoveEvent(Shift, X, Y);
-            this.parent.RaiseOnOnMouseMove(this.parent, e);
+            this.parent.RaiseOnOnMouseMove(this.parent, new isDigitalLibrary.IiSwitchPanelXEvents_OnMouseMoveEvent(Shift, X, Y));
         }
 
         public virtual void OnMouseUp(short Button, short Shift, int X, int Y)
         {
-            isDigitalLibrary.IiSwitchPanelXEvents_OnMouseUpEvent e = new isDigitalLibrary.IiSwitchPanelXEvents_OnMouseUpEvent(Button, Shift, X, Y);
-            this.parent.RaiseOnOnMouseUp(this.parent, e);
+            this.parent.RaiseOnOnMouseUp(this.parent, new isDigitalLibrary.IiSwitchPanelXEvents_OnMouseUpEvent(Button, Shift, X, Y));
         }
 
         public virtual void OnKeyPress(ref short Key)
@@ -90,8 +82,7 @@ namespace AxisDigitalLibrary
 
         public virtual void OnPositionChangeFinished()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnOnPositionChangeFinished(this.parent, e);
+            this.parent.RaiseOnOnPositionChangeFinished(this.parent, new EventArgs());
         }
     }
 }

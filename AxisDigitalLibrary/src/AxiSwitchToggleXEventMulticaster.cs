@@ -38,8 +38,7 @@ namespace AxisDigitalLibrary
 
         public virtual void OnMouseUp(short Button, short Shift, int X, int Y)
         {
-            IiSwitchToggleXEvents_OnMouseUpEvent e = new IiSwitchToggleXEvents_OnMouseUpEvent(Button, Shift, X, Y);
-            this.parent.RaiseOnOnMouseUp(this.parent, e);
+            this.parent.RaiseOnOnMouseUp(this.parent, new IiSwitchToggleXEvents_OnMouseUpEvent(Button, Shift, X, Y));
         }
 
         public virtual void OnKeyDown(ref short Key, short Shift)
