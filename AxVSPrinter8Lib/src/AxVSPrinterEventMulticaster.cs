@@ -309,8 +309,7 @@ namespace AxVSPrinter8Lib
         /// </summary>
         public virtual void AfterUserScroll()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnAfterUserScroll(this.parent, e);
+            parent.RaiseOnAfterUserScroll(this.parent, new System.EventArgs());
         }
         /// <summary>
         /// cancel starts with the component's value and goes back as the handler leaves it. If no
@@ -326,8 +325,7 @@ namespace AxVSPrinter8Lib
 
         public virtual void AfterUserPage()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnAfterUserPage(this.parent, e);
+            parent.RaiseOnAfterUserPage(this.parent, new System.EventArgs());
         }
 
         /// <summary>
@@ -343,8 +341,7 @@ namespace AxVSPrinter8Lib
         }
         public virtual void AfterUserZoom()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnAfterUserZoom(this.parent, e);
+            parent.RaiseOnAfterUserZoom(this.parent, new System.EventArgs());
         }
 
         /// <summary>
@@ -364,32 +361,27 @@ namespace AxVSPrinter8Lib
         /// </summary>
         public virtual void ReadyStateChange(int readyState)
         {
-            _IVSPrinterEvents_ReadyStateChangeEvent e = new _IVSPrinterEvents_ReadyStateChangeEvent(readyState);
-            parent.RaiseOnReadyStateChange(this.parent, e);
+            parent.RaiseOnReadyStateChange(this.parent, new _IVSPrinterEvents_ReadyStateChangeEvent(readyState));
         }
 
         public virtual void AfterFooter()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnAfterFooter(this.parent, e);
+            parent.RaiseOnAfterFooter(this.parent, new System.EventArgs());
         }
 
         public virtual void AfterHeader()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnAfterHeader(this.parent, e);
+            parent.RaiseOnAfterHeader(this.parent, new System.EventArgs());
         }
 
         public virtual void BeforeFooter()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnBeforeFooter(this.parent, e);
+            parent.RaiseOnBeforeFooter(this.parent, new System.EventArgs());
         }
 
         public virtual void BeforeHeader()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnBeforeHeader(this.parent, e);
+            parent.RaiseOnBeforeHeader(this.parent, new System.EventArgs());
         }
 
         /// <summary>
@@ -417,43 +409,35 @@ namespace AxVSPrinter8Lib
 
         public virtual void ResetDC()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnResetDC(this.parent, e);
+            parent.RaiseOnResetDC(this.parent, new System.EventArgs());
         }
         public virtual void Error()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnErrorEvent(this.parent, e);
+            parent.RaiseOnErrorEvent(this.parent, new System.EventArgs());
         }
         public virtual void EndDoc()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnEndDocEvent(this.parent, e);
+            parent.RaiseOnEndDocEvent(this.parent, new System.EventArgs());
         }
         public virtual void EndPage()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnEndPage(this.parent, e);
+            parent.RaiseOnEndPage(this.parent, new System.EventArgs());
         }
         public virtual void NewPage()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnNewPageEvent(this.parent, e);
+            parent.RaiseOnNewPageEvent(this.parent, new System.EventArgs());
         }
         public virtual void NewColumn()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnNewColumnEvent(this.parent, e);
+            parent.RaiseOnNewColumnEvent(this.parent, new System.EventArgs());
         }
         public virtual void NewLine()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnNewLine(this.parent, e);
+            parent.RaiseOnNewLine(this.parent, new System.EventArgs());
         }
         public virtual void StartDoc()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnStartDocEvent(this.parent, e);
+            parent.RaiseOnStartDocEvent(this.parent, new System.EventArgs());
         }
 
         /// <summary>
@@ -497,31 +481,26 @@ namespace AxVSPrinter8Lib
         /// </summary>
         public virtual void MouseUp(short button, short shift, float x, float y)
         {
-            _IVSPrinterEvents_MouseUpEvent e = new _IVSPrinterEvents_MouseUpEvent(button, shift, x, y);
-            parent.RaiseOnMouseUpEvent(this.parent, e);
+            parent.RaiseOnMouseUpEvent(this.parent, new _IVSPrinterEvents_MouseUpEvent(button, shift, x, y));
         }
 
         public virtual void MouseMove(short button, short shift, float x, float y)
         {
-            _IVSPrinterEvents_MouseMoveEvent e = new _IVSPrinterEvents_MouseMoveEvent(button, shift, x, y);
-            parent.RaiseOnMouseMoveEvent(this.parent, e);
+            parent.RaiseOnMouseMoveEvent(this.parent, new _IVSPrinterEvents_MouseMoveEvent(button, shift, x, y));
         }
 
         public virtual void MouseDown(short button, short shift, float x, float y)
         {
-            _IVSPrinterEvents_MouseDownEvent e = new _IVSPrinterEvents_MouseDownEvent(button, shift, x, y);
-            parent.RaiseOnMouseDownEvent(this.parent, e);
+            parent.RaiseOnMouseDownEvent(this.parent, new _IVSPrinterEvents_MouseDownEvent(button, shift, x, y));
         }
 
         public virtual void DblClick()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnDblClick(this.parent, e);
+            parent.RaiseOnDblClick(this.parent, new System.EventArgs());
         }
         public virtual void Click()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnClickEvent(this.parent, e);
+            parent.RaiseOnClickEvent(this.parent, new System.EventArgs());
         }
 
     }
