@@ -113,8 +113,7 @@ public partial class AxiXYPlotX : AxHost
         }
         // The channel comes back as a live COM interface on the control's own object, so changes
         // made through it show on the chart without copying anything back.
-        iPlotLibrary.iXYPlotChannelX ret = ocx.get_Channel(index);
-        return ret;
+        return ocx.get_Channel(index);
     }
     /// <summary>
     /// The name is matched by the control, not by this wrapper; the outcome for an unknown or null
@@ -126,8 +125,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChannelByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        iPlotLibrary.iXYPlotChannelX ret = ocx.GetChannelByName(value);
-        return ret;
+        return ocx.GetChannelByName(value);
     }
     public virtual iPlotLibrary.iPlotLegendX GetLegendByName(string value)
     {
@@ -135,8 +133,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLegendByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        iPlotLibrary.iPlotLegendX ret = ocx.GetLegendByName(value);
-        return ret;
+        return ocx.GetLegendByName(value);
     }
     public virtual iPlotLibrary.iPlotTableX GetTableByName(string value)
     {
@@ -144,8 +141,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTableByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        iPlotLibrary.iPlotTableX ret = ocx.GetTableByName(value);
-        return ret;
+        return ocx.GetTableByName(value);
     }
     public virtual iPlotLibrary.iPlotAxisX GetXAxisByName(string value)
     {
@@ -153,8 +149,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetXAxisByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        iPlotLibrary.iPlotAxisX ret = ocx.GetXAxisByName(value);
-        return ret;
+        return ocx.GetXAxisByName(value);
     }
     public virtual iPlotLibrary.iPlotAxisX GetYAxisByName(string value)
     {
@@ -162,8 +157,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetYAxisByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        iPlotLibrary.iPlotAxisX ret = ocx.GetYAxisByName(value);
-        return ret;
+        return ocx.GetYAxisByName(value);
     }
     public virtual iPlotLibrary.iPlotDataViewX GetDataViewByName(string value)
     {
@@ -171,8 +165,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDataViewByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        iPlotLibrary.iPlotDataViewX ret = ocx.GetDataViewByName(value);
-        return ret;
+        return ocx.GetDataViewByName(value);
     }
     public virtual iPlotLibrary.iPlotDataCursorX GetDataCursorByName(string value)
     {
@@ -180,8 +173,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDataCursorByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        iPlotLibrary.iPlotDataCursorX ret = ocx.GetDataCursorByName(value);
-        return ret;
+        return ocx.GetDataCursorByName(value);
     }
     public virtual iPlotLibrary.iPlotLimitX GetLimitByName(string value)
     {
@@ -189,8 +181,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLimitByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        iPlotLibrary.iPlotLimitX ret = ocx.GetLimitByName(value);
-        return ret;
+        return ocx.GetLimitByName(value);
     }
     public virtual iPlotLibrary.iPlotLabelX GetLabelByName(string value)
     {
@@ -198,8 +189,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLabelByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        iPlotLibrary.iPlotLabelX ret = ocx.GetLabelByName(value);
-        return ret;
+        return ocx.GetLabelByName(value);
     }
     public virtual iPlotLibrary.iPlotAnnotationX GetAnnotationByName(string value)
     {
@@ -207,8 +197,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnnotationByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        iPlotLibrary.iPlotAnnotationX ret = ocx.GetAnnotationByName(value);
-        return ret;
+        return ocx.GetAnnotationByName(value);
     }
     /// <summary>
     /// The PNG data comes back as a plain object because it crosses COM as a variant; callers cast
@@ -222,8 +211,7 @@ public partial class AxiXYPlotX : AxHost
         }
         // The compression level is passed through as given; the wrapper does not clamp it to any
         // range.
-        object ret = ocx.GetBytesPNG(compression);
-        return ret;
+        return ocx.GetBytesPNG(compression);
     }
     /// <summary>
     /// The file is written by the control in its own process context, so a relative fileName
@@ -254,8 +242,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Table", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        iPlotLibrary.iPlotTableX ret = ocx.get_Table(index);
-        return ret;
+        return ocx.get_Table(index);
     }
     /// <summary>
     /// The returned int is the index of the new table, suitable for get_Table and DeleteTable.
@@ -266,8 +253,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddTable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int ret = ocx.AddTable();
-        return ret;
+        return ocx.AddTable();
     }
     /// <summary>
     /// Deleting a table may move the indexes of the tables after it, so indexes saved earlier
@@ -334,8 +320,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDataViewIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int ret = ocx.GetDataViewIndexByName(value);
-        return ret;
+        return ocx.GetDataViewIndexByName(value);
     }
     public virtual int GetToolBarIndexByName(string value)
     {
@@ -343,8 +328,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetToolBarIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int ret = ocx.GetToolBarIndexByName(value);
-        return ret;
+        return ocx.GetToolBarIndexByName(value);
     }
     public virtual int GetLegendIndexByName(string value)
     {
@@ -352,8 +336,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLegendIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int ret = ocx.GetLegendIndexByName(value);
-        return ret;
+        return ocx.GetLegendIndexByName(value);
     }
     public virtual int GetAnnotationIndexByName(string value)
     {
@@ -361,8 +344,7 @@ public partial class AxiXYPlotX : AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnnotationIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int ret = ocx.GetAnnotationIndexByName(value);
-        return ret;
+        return ocx.GetAnnotationIndexByName(value);
     }
 }
 }

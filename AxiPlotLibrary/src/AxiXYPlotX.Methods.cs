@@ -24,8 +24,7 @@ namespace AxiPlotLibrary
             }
             // value is forwarded as given, empty or null included. Name matching rules belong to
             // the control.
-            int result = this.ocx.GetDataCursorIndexByName(value);
-            return result;
+            return this.ocx.GetDataCursorIndexByName(value);
         }
         
         /// <summary>
@@ -37,8 +36,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLabelIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetLabelIndexByName(value);
-            return result;
+            return this.ocx.GetLabelIndexByName(value);
         }
         
         /// <summary>
@@ -51,8 +49,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLimitIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetLimitIndexByName(value);
-            return result;
+            return this.ocx.GetLimitIndexByName(value);
         }
         
         /// <summary>
@@ -64,8 +61,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTableIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetTableIndexByName(value);
-            return result;
+            return this.ocx.GetTableIndexByName(value);
         }
         
         /// <summary>
@@ -78,8 +74,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetToolBarByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotToolBarX result = this.ocx.GetToolBarByName(value);
-            return result;
+            return this.ocx.GetToolBarByName(value);
         }
         
         /// <summary>
@@ -242,8 +237,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddTranslation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddTranslation(originalString, replacementString);
-            return result;
+            return this.ocx.AddTranslation(originalString, replacementString);
         }
         
         public virtual int TranslationCount()
@@ -252,8 +246,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TranslationCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.TranslationCount();
-            return result;
+            return this.ocx.TranslationCount();
         }
         
         /// <summary>
@@ -265,8 +258,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTranslationOriginalString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetTranslationOriginalString(index);
-            return result;
+            return this.ocx.GetTranslationOriginalString(index);
         }
         
         /// <summary>
@@ -279,8 +271,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTranslationReplacementString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetTranslationReplacementString(index);
-            return result;
+            return this.ocx.GetTranslationReplacementString(index);
         }
         
         /// <summary>
@@ -293,8 +284,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Labels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLabelX result = this.ocx.get_Labels(index);
-            return result;
+            return this.ocx.get_Labels(index);
         }
         
         /// <summary>
@@ -306,8 +296,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddLabel();
-            return result;
+            return this.ocx.AddLabel();
         }
         
         /// <summary>
@@ -342,8 +331,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBytesJPEG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object result = this.ocx.GetBytesJPEG(compression, progressive);
-            return result;
+            return this.ocx.GetBytesJPEG(compression, progressive);
         }
         
         public virtual int GetObjectPointer()
@@ -352,8 +340,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetObjectPointer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetObjectPointer();
-            return result;
+            return this.ocx.GetObjectPointer();
         }
         
         public virtual void CopyToClipBoard()
@@ -548,8 +535,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DataCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotDataCursorX result = this.ocx.get_DataCursor(index);
-            return result;
+            return this.ocx.get_DataCursor(index);
         }
         
         /// <summary>
@@ -561,8 +547,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDataCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddDataCursor();
-            return result;
+            return this.ocx.AddDataCursor();
         }
         
         /// <summary>
@@ -592,8 +577,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Limit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLimitX result = this.ocx.get_Limit(index);
-            return result;
+            return this.ocx.get_Limit(index);
         }
         
         /// <summary>
@@ -605,8 +589,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLimit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddLimit();
-            return result;
+            return this.ocx.AddLimit();
         }
         
         /// <summary>
@@ -715,8 +698,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddAnnotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddAnnotation();
-            return result;
+            return this.ocx.AddAnnotation();
         }
         
         public virtual iPlotLibrary.iPlotAnnotationX get_Annotation(int index)
@@ -725,8 +707,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Annotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAnnotationX result = this.ocx.get_Annotation(index);
-            return result;
+            return this.ocx.get_Annotation(index);
         }
         
         /// <summary>
@@ -739,8 +720,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChannelIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetChannelIndexByName(value);
-            return result;
+            return this.ocx.GetChannelIndexByName(value);
         }
         
         /// <summary>
@@ -753,8 +733,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetXAxisIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetXAxisIndexByName(value);
-            return result;
+            return this.ocx.GetXAxisIndexByName(value);
         }
         
         /// <summary>
@@ -767,8 +746,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetYAxisIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetYAxisIndexByName(value);
-            return result;
+            return this.ocx.GetYAxisIndexByName(value);
         }
         
         public virtual void PrintChart()
@@ -799,8 +777,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_XAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAxisX result = this.ocx.get_XAxis(index);
-            return result;
+            return this.ocx.get_XAxis(index);
         }
         
         public virtual iPlotLibrary.iPlotAxisX get_YAxis(int index)
@@ -809,8 +786,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_YAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAxisX result = this.ocx.get_YAxis(index);
-            return result;
+            return this.ocx.get_YAxis(index);
         }
         
         public virtual iPlotLibrary.iPlotLegendX get_Legend(int index)
@@ -819,8 +795,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Legend", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLegendX result = this.ocx.get_Legend(index);
-            return result;
+            return this.ocx.get_Legend(index);
         }
         
         public virtual iPlotLibrary.iPlotToolBarX get_ToolBar(int index)
@@ -829,8 +804,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ToolBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotToolBarX result = this.ocx.get_ToolBar(index);
-            return result;
+            return this.ocx.get_ToolBar(index);
         }
         
         public virtual iPlotLibrary.iPlotDataViewX get_DataView(int index)
@@ -839,8 +813,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DataView", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotDataViewX result = this.ocx.get_DataView(index);
-            return result;
+            return this.ocx.get_DataView(index);
         }
         
         /// <summary>
@@ -897,8 +870,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddXAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddXAxis();
-            return result;
+            return this.ocx.AddXAxis();
         }
         
         public virtual int AddYAxis()
@@ -907,8 +879,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddYAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddYAxis();
-            return result;
+            return this.ocx.AddYAxis();
         }
         
         public virtual int AddLegend()
@@ -917,8 +888,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLegend", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddLegend();
-            return result;
+            return this.ocx.AddLegend();
         }
         
         public virtual int AddToolBar()
@@ -927,8 +897,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddToolBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddToolBar();
-            return result;
+            return this.ocx.AddToolBar();
         }
         
         public virtual int AddDataView()
@@ -937,8 +906,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDataView", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddDataView();
-            return result;
+            return this.ocx.AddDataView();
         }
         
         public virtual int AddChannel()
@@ -947,8 +915,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddChannel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddChannel();
-            return result;
+            return this.ocx.AddChannel();
         }
         
         public virtual void RemoveAllXAxes()
