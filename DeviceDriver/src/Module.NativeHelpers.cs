@@ -218,8 +218,8 @@ internal partial class Module {
 	#endregion
 
 	#region Delegator instances
-	public static unsafe CCommunicationsProviderDelegator* mb;
-	public static unsafe CMethodUIProviderDelegator* mc;
-	public static unsafe CDDSBuiltinDelegator* mh;
+	public static unsafe CCommunicationsProviderDelegator* communicationsProviderDelegator;
+	public static unsafe CMethodUIProviderDelegator* methodUIProviderDelegator;
+	public static unsafe CDDSBuiltinDelegator* builtinDelegator;
 	#endregion
 }

@@ -26,32 +26,32 @@ internal partial class Module {
 
 	#region Creating the unmanaged communications provider delegator
 	/// <summary>
-	/// Created lazily and cached in mb; later calls return the same instance. Not guarded against
+	/// Created lazily and cached in communicationsProviderDelegator; later calls return the same instance. Not guarded against
 	/// concurrent first calls.
 	/// </summary>
 	public static unsafe CCommunicationsProviderDelegator* GetCommunicationsProviderDelegator() {
-		if(mb == null)
+		if(communicationsProviderDelegator == null)
 		{
 			// Eight bytes of native storage; the constructor anq fills it in.
-			CCommunicationsProviderDelegator* px = (CCommunicationsProviderDelegator*) Module.@new(8);
+			CCommunicationsProviderDelegator* delegator = (CCommunicationsProviderDelegator*) Module.@new(8);
 			try {
-				if(px!=null)
+				if(delegator!=null)
 				{
-					mb = Module.anq(px);
+					communicationsProviderDelegator = Module.anq(delegator);
 				}
 				else
 				{
-					mb = null;
+					communicationsProviderDelegator = null;
 				}
 			} finally {
-				// If construction left mb null, which includes construction throwing, the raw
+				// If construction left communicationsProviderDelegator null, which includes construction throwing, the raw
 				// storage is freed here so it does not leak.
-				if(mb == null) {
-					Module.delete(px);
+				if(communicationsProviderDelegator == null) {
+					Module.delete(delegator);
 				}
 			}
 		}
-		return mb;
+		return communicationsProviderDelegator;
 	}
 
 	#endregion
@@ -72,28 +72,28 @@ internal partial class Module {
 
 	#region Creating an unmanaged delegator
 	/// <summary>
-	/// Same lazy, cached pattern as the communications delegator, stored in mc.
+	/// Same lazy, cached pattern as the communications delegator, stored in methodUIProviderDelegator.
 	/// </summary>
 	public static unsafe CMethodUIProviderDelegator* GetMethodUIProviderDelegator() {
-		if(mc == null)
+		if(methodUIProviderDelegator == null)
 		{
-			CMethodUIProviderDelegator* px = (CMethodUIProviderDelegator*) Module.@new(8);
+			CMethodUIProviderDelegator* delegator = (CMethodUIProviderDelegator*) Module.@new(8);
 			try {
-				if(px!=null)
+				if(delegator!=null)
 				{
-					mc = Module.ant(px);
+					methodUIProviderDelegator = Module.ant(delegator);
 				}
 				else
 				{
-					mc = null;
+					methodUIProviderDelegator = null;
 				}
 			} finally {
-				if(mc == null) {
-					Module.delete(px);
+				if(methodUIProviderDelegator == null) {
+					Module.delete(delegator);
 				}
 			}
 		}
-		return mc;
+		return methodUIProviderDelegator;
 	}
 
 	#endregion
@@ -111,11 +111,11 @@ internal partial class Module {
 	/// </summary>
 	[System.Runtime.CompilerServices.SpecialName]
 	public static unsafe CDDSBuiltinDelegator* InitializeBuiltinDelegator(CDDSBuiltinDelegator* e) {
-	System.Runtime.InteropServices.GCHandle rx;
+	System.Runtime.InteropServices.GCHandle handle;
 	// The handle starts with no target; its target is set later.
-	rx = System.Runtime.InteropServices.GCHandle.Alloc(null);
-	System.IntPtr lx = (System.IntPtr) rx;
-	*((int*)e)=lx.ToInt32();
+	handle = System.Runtime.InteropServices.GCHandle.Alloc(null);
+	System.IntPtr handleValue = (System.IntPtr) handle;
+	*((int*)e)=handleValue.ToInt32();
 	return e;
 	}
 	#endregion
@@ -125,25 +125,25 @@ internal partial class Module {
 	/// Four bytes is just enough for the single stored handle.
 	/// </summary>
 	public static unsafe CDDSBuiltinDelegator* GetBuiltinDelegator() {
-		if(mh == null)
+		if(builtinDelegator == null)
 		{
-			CDDSBuiltinDelegator* px = (CDDSBuiltinDelegator*) Module.@new(4);
+			CDDSBuiltinDelegator* delegator = (CDDSBuiltinDelegator*) Module.@new(4);
 			try {
-				if(px!=null)
+				if(delegator!=null)
 				{
-					mh = Module.InitializeBuiltinDelegator(px);
+					builtinDelegator = Module.InitializeBuiltinDelegator(delegator);
 				}
 				else
 				{
-					mh = null;
+					builtinDelegator = null;
 				}
 			} finally {
-				if(mh == null) {
-					Module.delete(px);
+				if(builtinDelegator == null) {
+					Module.delete(delegator);
 				}
 			}
 		}
-		return mh;
+		return builtinDelegator;
 	}
 
 	#endregion
@@ -184,12 +184,12 @@ internal partial class Module {
 	/// through this slot.
 	/// </summary>
 	public static unsafe void FreeDispatcherHandle(ci* e) {
-	System.Runtime.InteropServices.GCHandle rx;
-	IntPtr d;
-	d = new IntPtr();
-	d = new System.IntPtr( *((int*)e));
-	rx = (System.Runtime.InteropServices.GCHandle) d;
-	rx.Free();
+	System.Runtime.InteropServices.GCHandle handle;
+	IntPtr handleValue;
+	handleValue = new IntPtr();
+	handleValue = new System.IntPtr( *((int*)e));
+	handle = (System.Runtime.InteropServices.GCHandle) handleValue;
+	handle.Free();
 	*((int*)e)=0;
 	}
 
@@ -198,17 +198,17 @@ internal partial class Module {
 	/// refer to the same managed object, and no new handle is made.
 	/// </summary>
 	public static unsafe ci* AssignDispatcherHandle(ci* e,ci* r) {
-	IntPtr i;
-	System.Runtime.InteropServices.GCHandle ny;
-	IntPtr by;
-	by = new IntPtr();
-	by = new System.IntPtr( *((int*)r));
-	System.Runtime.InteropServices.GCHandle dy = (System.Runtime.InteropServices.GCHandle) by;
-	CCallbackDispatcher bx = (CCallbackDispatcher) dy.Target;
-	i = new IntPtr();
-	i = new System.IntPtr( *((int*)e));
-	ny = (System.Runtime.InteropServices.GCHandle) i;
-	ny.Target = bx;
+	IntPtr targetHandleValue;
+	System.Runtime.InteropServices.GCHandle targetHandle;
+	IntPtr sourceHandleValue;
+	sourceHandleValue = new IntPtr();
+	sourceHandleValue = new System.IntPtr( *((int*)r));
+	System.Runtime.InteropServices.GCHandle sourceHandle = (System.Runtime.InteropServices.GCHandle) sourceHandleValue;
+	CCallbackDispatcher dispatcher = (CCallbackDispatcher) sourceHandle.Target;
+	targetHandleValue = new IntPtr();
+	targetHandleValue = new System.IntPtr( *((int*)e));
+	targetHandle = (System.Runtime.InteropServices.GCHandle) targetHandleValue;
+	targetHandle.Target = dispatcher;
 	return e;
 	}
 	#endregion
@@ -218,11 +218,11 @@ internal partial class Module {
 	/// Throws if the stored handle is zero or has already been freed.
 	/// </summary>
 	public static unsafe CCallbackDispatcher GetDispatcher(ci* e) {
-	IntPtr i;
-	i = new IntPtr();
-	i = new System.IntPtr( *((int*)e));
-	System.Runtime.InteropServices.GCHandle iy = (System.Runtime.InteropServices.GCHandle) i;
-	return (CCallbackDispatcher) iy.Target;
+	IntPtr handleValue;
+	handleValue = new IntPtr();
+	handleValue = new System.IntPtr( *((int*)e));
+	System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle) handleValue;
+	return (CCallbackDispatcher) handle.Target;
 	}
 	#endregion
 
@@ -257,8 +257,8 @@ internal partial class Module {
 	/// leaving an empty vector.
 	/// </summary>
 	public static unsafe void ReleaseVectorStorage(std.bj* e) {
-	uint tmp0=(uint)(*(uint *)((byte*)e+0x4));
-	if (tmp0!=0) {Module.delete ((void*)tmp0);}*((uint*)((byte*)e+0x4))=0;;*((uint*)((byte*)e+0x8))=0;;*((uint*)((byte*)e+0x0C))=0;;return;
+	uint buffer=(uint)(*(uint *)((byte*)e+0x4));
+	if (buffer!=0) {Module.delete ((void*)buffer);}*((uint*)((byte*)e+0x4))=0;;*((uint*)((byte*)e+0x8))=0;;*((uint*)((byte*)e+0x0C))=0;;return;
 	}
 	#endregion
 
@@ -276,13 +276,13 @@ internal partial class Module {
 
 	#region Reading a variable's container when its class flags are set
 	public static unsafe int GetVarContainer(VMVar* e) {
-		int d;
+		int container;
 		// A container value exists only when flag 0x20 or 0x10 is set in the byte at 0xA0;
 		// otherwise 0 is returned.
 		if(((0x20 & *(sbyte*)((byte*)e+0x0A0))>0)||((0x10 & *(sbyte*)((byte*)e+0x0A0))>0))
-		d=(*(int*)((byte*)e+0x0B0));
-		else d=(0);
-	return d;
+		container=(*(int*)((byte*)e+0x0B0));
+		else container=(0);
+	return container;
 	}
 	#endregion
 
@@ -324,21 +324,21 @@ internal partial class Module {
 	/// written even if the assertion aborts.
 	/// </summary>
 	public static unsafe void ReportFatal(sbyte* message) {
-		string sx = new string((sbyte*)message);
-		CoDIA.Infrastructure.Logging.Log.Fatal(typeof(DeviceDriver.CDeviceDriver), sx);
-		CAssertion.Fail(sx);
+		string text = new string((sbyte*)message);
+		CoDIA.Infrastructure.Logging.Log.Fatal(typeof(DeviceDriver.CDeviceDriver), text);
+		CAssertion.Fail(text);
 	return;
 	}
 	#endregion
 
 	#region Releasing the handle held by a gq
 	public static unsafe void FreeHandle(gq* e) {
-	System.Runtime.InteropServices.GCHandle ry;
-	IntPtr ay;
-	ay = new IntPtr();
-	ay = new System.IntPtr( *((int*)e));
-	ry = (System.Runtime.InteropServices.GCHandle) ay;
-	ry.Free();
+	System.Runtime.InteropServices.GCHandle handle;
+	IntPtr handleValue;
+	handleValue = new IntPtr();
+	handleValue = new System.IntPtr( *((int*)e));
+	handle = (System.Runtime.InteropServices.GCHandle) handleValue;
+	handle.Free();
 	*((int*)e)=0;
 	}
 	#endregion
