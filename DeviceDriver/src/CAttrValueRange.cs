@@ -16,14 +16,14 @@ public partial class CAttrValueRange:IAttrValueRange
 	{
 		// The high half holds the TLO id and the low 13 bits hold the item number, with 0xA000
 		// marking a maximum. For example, id 2 and item 1 give 0x0002A001.
-		return (_TLOId << 16) | ((Int32)(ItemNo & 0x1FFF) | 0xA000);
+		return (_TLOId << 16) | ((ItemNo & 0x1FFF) | 0xA000);
 	}
 
 	public virtual Int32 GetMinimumAttributeId(UInt16 ItemNo)
 	{
 		// Same layout as the maximum, with 0xC000 marking a minimum. For example, id 2 and item 1
 		// give 0x0002C001.
-		return (_TLOId << 16) | ((Int32)(ItemNo & 0x1FFF) | 0xC000);
+		return (_TLOId << 16) | ((ItemNo & 0x1FFF) | 0xC000);
 	}
 
 	public virtual tListItemFlags GetItem_Flags(UInt16 ItemNo, IDeviceDriver me, eOnOfflineIdx Status)

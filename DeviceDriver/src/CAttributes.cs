@@ -77,7 +77,7 @@ namespace DeviceDriver
         public CAttrValueSignedInt2(object value)
         {
             // Convert.ToInt16 throws OverflowException for values outside -32768..32767.
-            Int16 sValue = (Int16)Convert.ToInt16(value);
+            Int16 sValue = Convert.ToInt16(value);
             _value = sValue;
             _strValue = Convert.ToString(sValue);
         }
@@ -120,7 +120,7 @@ namespace DeviceDriver
 
         public CAttrValueSignedInt4(object value)
         {
-            Int32 iValue = (Int32)Convert.ToInt32(value);
+            Int32 iValue = Convert.ToInt32(value);
             _value = iValue;
             _strValue = Convert.ToString(iValue);  
         }
@@ -164,7 +164,7 @@ namespace DeviceDriver
         public CAttrValueUnsignedInt1(object value)
         {
             // Convert.ToByte throws OverflowException outside 0..255 and does not truncate.
-            Byte sbValue = (Byte)Convert.ToByte(value);
+            Byte sbValue = Convert.ToByte(value);
             _value = sbValue;
             _strValue = Convert.ToString(sbValue);
         }
@@ -208,7 +208,7 @@ namespace DeviceDriver
         public CAttrValueUnsignedInt2(object value)
         {
             // Convert.ToUInt16 throws OverflowException outside 0..65535.
-            UInt16 sValue = (UInt16)Convert.ToUInt16(value);
+            UInt16 sValue = Convert.ToUInt16(value);
             _value = sValue;
             _strValue = Convert.ToString(sValue);
         }
@@ -253,7 +253,7 @@ namespace DeviceDriver
         {
             // Convert.ToUInt32 throws OverflowException for negative values or values above
             // 4294967295.
-            UInt32 uiValue=(UInt32)Convert.ToUInt32(value);
+            UInt32 uiValue=Convert.ToUInt32(value);
             _value=uiValue;
             _strValue = Convert.ToString(uiValue);
         }
@@ -296,7 +296,7 @@ namespace DeviceDriver
 
         public CAttrValueEnum1(object value)
         {
-            Byte bValue=(Byte)Convert.ToByte(value);
+            Byte bValue=Convert.ToByte(value);
             _byValue = bValue;
             _strValue = Convert.ToString(bValue);
         }
@@ -342,7 +342,7 @@ namespace DeviceDriver
 
         public CAttrValueEnum2(object value)
         {
-            UInt16 wValue=(UInt16)Convert.ToUInt16(value);
+            UInt16 wValue=Convert.ToUInt16(value);
             _dwValue= wValue;
             _strValue = Convert.ToString(wValue);
         }
@@ -386,7 +386,7 @@ namespace DeviceDriver
 
         public CAttrValueEnum4(object value)
         {
-            UInt32 dwValue=(UInt32)Convert.ToUInt32(value);
+            UInt32 dwValue=Convert.ToUInt32(value);
             _dwValue = dwValue;
             _strValue = Convert.ToString(dwValue);
         }
@@ -421,7 +421,7 @@ namespace DeviceDriver
 
         public CAttrValueBitEnum4(object value)
         {
-            _dwValue=(UInt32)Convert.ToUInt32(value);
+            _dwValue=Convert.ToUInt32(value);
             _strValue = Convert.ToString(_dwValue);
         }
 

@@ -141,9 +141,9 @@ namespace DeviceDriver
         {
             if (_BlockInfoOnline != null)
             {
-                return (ushort)_BlockInfoOnline.get_StartIndex();
+                return _BlockInfoOnline.get_StartIndex();
             }
-            return (ushort)_BlockInfoOffline.get_StartIndex();
+            return _BlockInfoOffline.get_StartIndex();
         }
 
         public UInt32 GetBlockDDItemId()
@@ -428,7 +428,7 @@ namespace DeviceDriver
         {
             DbC.Assert(this, methodName != null, "'methodName' argument is null reference");
 
-            VMMethod* method = (VMMethod*)Module.c2n_tlo.string_table_find(GetVMBlock(enOnOffline)->methods, methodName);
+            VMMethod* method = Module.c2n_tlo.string_table_find(GetVMBlock(enOnOffline)->methods, methodName);
             DbC.Assert(this, method != (VMMethod*)0, String.Format("AddMethodTLO: Unable to locate Method: {0}", new String(methodName)));
 
             return AddTLODataItemOFC((VMBlockItem*)method, enOnOffline);
@@ -438,7 +438,7 @@ namespace DeviceDriver
         {
             DbC.Assert(this, menuName != null, "'menuName' argument is null reference");
 
-            VMMenu* menu = (VMMenu*)Module.c2n_tlo.string_table_find(GetVMBlock(enOnOffline)->menus, menuName);
+            VMMenu* menu = Module.c2n_tlo.string_table_find(GetVMBlock(enOnOffline)->menus, menuName);
             DbC.Assert(this, menu != (VMMenu*)0, String.Format("AddMenuTLO: Unable to locate Menu: {0}", new String(menuName)));
 
             return AddTLODataItemOFC((VMBlockItem*)menu, enOnOffline);

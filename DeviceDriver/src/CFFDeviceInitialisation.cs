@@ -186,7 +186,7 @@ public partial class CFFDeviceInitialisation
         for(int bytecounter = 0; bytecounter < 4; ++bytecounter)
         {
             // Builds four bytes big-endian: 00 00 01 02 gives 258.
-            val = (uint)(data[bytecounter + position] + (val * 256)); 
+            val = data[bytecounter + position] + (val * 256); 
         }
         return val;
     }

@@ -358,7 +358,7 @@ namespace DeviceDriver
                 new CAttrValueEnum1((byte)methodStatus),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             // Observers are triggered explicitly because setAttribute alone is not relied on to
             // notify them.
             _MethodGUI_MethodStatus.TriggerObservers((short)Attribute_Tags.VALUE, eOnOfflineIdx.cOfflineItem, true, false);
@@ -369,7 +369,7 @@ namespace DeviceDriver
                 new CAttrValueEnum1((byte)guiStatus),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_GUIStatus.TriggerObservers((short)Attribute_Tags.VALUE, eOnOfflineIdx.cOfflineItem, true, false);
         }
 
@@ -383,7 +383,7 @@ namespace DeviceDriver
                 new CAttrValueBitEnum4(visibleElements),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_VisibleDialogElements.TriggerObservers((short)Attribute_Tags.VALUE, eOnOfflineIdx.cOfflineItem, true, false);
         }
         private void SetIconStatus(uint iconStatus)
@@ -392,7 +392,7 @@ namespace DeviceDriver
                 new CAttrValueEnum1((byte)iconStatus),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_Icon.TriggerObservers((short)Attribute_Tags.VALUE, eOnOfflineIdx.cOfflineItem, true, false);
         }
 
@@ -402,7 +402,7 @@ namespace DeviceDriver
                 new CAttrValueEnum1((byte)buttonStatus),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_ButtonBarAbort.TriggerObservers((short)Attribute_Tags.VALUE, eOnOfflineIdx.cOfflineItem, true, false);
         }
 
@@ -412,7 +412,7 @@ namespace DeviceDriver
                 new CAttrValueEnum1((byte)buttonStatus),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_DialogButton1.TriggerObservers((short)Attribute_Tags.VALUE, eOnOfflineIdx.cOfflineItem, true, false);
         }
 
@@ -422,7 +422,7 @@ namespace DeviceDriver
                 new CAttrValueStringEUC(methodName),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_MethodName.TriggerObservers((short)Attribute_Tags.VALUE, eOnOfflineIdx.cOfflineItem, true, false);
         }
 
@@ -435,7 +435,7 @@ namespace DeviceDriver
                 new CAttrValueStringEUC(methodName),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_PromptMessage.TriggerObservers((short)Attribute_Tags.VALUE, eOnOfflineIdx.cOfflineItem, true, false);
         }
 
@@ -445,7 +445,7 @@ namespace DeviceDriver
                 new CAttrValueStringAscii(editFieldVarName),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_EditFieldVarName.TriggerObservers((short)Attribute_Tags.VALUE, eOnOfflineIdx.cOfflineItem, true, false);
         }
 
@@ -455,7 +455,7 @@ namespace DeviceDriver
                 new CAttrValueStringEUC(choices),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_Choices.TriggerObservers((short)Attribute_Tags.VALUE, eOnOfflineIdx.cOfflineItem, true, false);
         }
 
@@ -465,7 +465,7 @@ namespace DeviceDriver
                 new CAttrValueSignedInt4(choicesResult),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_ChoicesResult.TriggerObservers((short)Attribute_Tags.VALUE, eOnOfflineIdx.cOfflineItem, true, false);
         }
 
@@ -487,12 +487,12 @@ namespace DeviceDriver
                 new CAttrValueStringEUC(String.Empty),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_MethodName.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _DeviceDriver.AddTLODataItem(_MethodGUI_MethodName);
 
             _MethodGUI_MethodStatus = new CTLODataItemGeneric(_DeviceDriver, CMethodUIConstants._cstrVarName_MethodGUI_MethodStatus, eTLOKind.TLOKIND_VARIABLE);
@@ -501,12 +501,12 @@ namespace DeviceDriver
                 new CAttrValueEnum1((byte)0),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_MethodStatus.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             // When the user interface stops observing the method status, OnStopObserveMethodStatus
             // aborts the running method and releases any waiting dialog.
             _MethodGUI_MethodStatus.SetOnStopObserveCallback(OnStopObserveMethodStatus);
@@ -518,12 +518,12 @@ namespace DeviceDriver
                 new CAttrValueEnum1((byte)0),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_GUIStatus.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             // TypeOfValue names the concrete value class for the items whose values are written
             // from outside, such as the status, buttons and choice results.
             _MethodGUI_GUIStatus.TypeOfValue = typeof(CAttrValueEnum1);
@@ -536,12 +536,12 @@ namespace DeviceDriver
                 new CAttrValueEnum1((byte)(vmMethodAccessMode_t.METHOD_ACCESS_ONLINE_OR_OFFLINE)),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_MethodAccessMode.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _DeviceDriver.AddTLODataItem(_MethodGUI_MethodAccessMode);
 
             _MethodGUI_ButtonBarAbort = new CTLODataItemGeneric(_DeviceDriver, CMethodUIConstants._cstrVarName_MethodGUI_ButtonBarAbort, eTLOKind.TLOKIND_VARIABLE);
@@ -550,12 +550,12 @@ namespace DeviceDriver
                 new CAttrValueEnum1((byte)0),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_ButtonBarAbort.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_ButtonBarAbort.TypeOfValue = typeof(CAttrValueEnum1);
             _DeviceDriver.AddTLODataItem(_MethodGUI_ButtonBarAbort);
 
@@ -565,12 +565,12 @@ namespace DeviceDriver
                 new CAttrValueBitEnum4(0),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_VisibleDialogElements.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _DeviceDriver.AddTLODataItem(_MethodGUI_VisibleDialogElements);
 
             _MethodGUI_Choices = new CTLODataItemGeneric(_DeviceDriver, CMethodUIConstants._cstrVarName_MethodGUI_Choices, eTLOKind.TLOKIND_VARIABLE);
@@ -579,12 +579,12 @@ namespace DeviceDriver
                 new CAttrValueStringEUC(String.Empty),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_Choices.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _DeviceDriver.AddTLODataItem(_MethodGUI_Choices);
 
             _MethodGUI_ChoicesResult = new CTLODataItemGeneric(_DeviceDriver, CMethodUIConstants._cstrVarName_MethodGUI_ChoicesResult, eTLOKind.TLOKIND_VARIABLE);
@@ -593,12 +593,12 @@ namespace DeviceDriver
                 new CAttrValueSignedInt4(0),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_ChoicesResult.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_ChoicesResult.TypeOfValue = typeof(CAttrValueSignedInt4);
             _DeviceDriver.AddTLODataItem(_MethodGUI_ChoicesResult);
 
@@ -608,12 +608,12 @@ namespace DeviceDriver
                 new CAttrValueStringEUC(String.Empty),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_MultiChoices.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _DeviceDriver.AddTLODataItem(_MethodGUI_MultiChoices);
 
             _MethodGUI_MultiChoicesResult = new CTLODataItemGeneric(_DeviceDriver, CMethodUIConstants._cstrVarName_MethodGUI_MultiChoicesResult, eTLOKind.TLOKIND_VARIABLE);
@@ -622,12 +622,12 @@ namespace DeviceDriver
                 new CAttrValueUnsignedInt4(0),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_MultiChoicesResult.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_MultiChoicesResult.TypeOfValue = typeof(CAttrValueUnsignedInt4);
             _DeviceDriver.AddTLODataItem(_MethodGUI_MultiChoicesResult);
 
@@ -637,12 +637,12 @@ namespace DeviceDriver
                 new CAttrValueStringEUC(String.Empty),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_PromptMessage.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _DeviceDriver.AddTLODataItem(_MethodGUI_PromptMessage);
 
             _MethodGUI_Icon = new CTLODataItemGeneric(_DeviceDriver, CMethodUIConstants._cstrVarName_MethodGUI_Icon, eTLOKind.TLOKIND_VARIABLE);
@@ -651,12 +651,12 @@ namespace DeviceDriver
                 new CAttrValueEnum1((byte)0),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_Icon.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _DeviceDriver.AddTLODataItem(_MethodGUI_Icon);
 
             _MethodGUI_EditFieldVarName = new CTLODataItemGeneric(_DeviceDriver, CMethodUIConstants._cstrVarName_MethodGUI_EditFieldVarName, eTLOKind.TLOKIND_VARIABLE);
@@ -665,12 +665,12 @@ namespace DeviceDriver
                 new CAttrValueStringAscii(String.Empty),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_EditFieldVarName.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _DeviceDriver.AddTLODataItem(_MethodGUI_EditFieldVarName);
 
             _MethodGUI_DialogButton1 = new CTLODataItemGeneric(_DeviceDriver, CMethodUIConstants._cstrVarName_MethodGUI_DialogButton1, eTLOKind.TLOKIND_VARIABLE);
@@ -679,12 +679,12 @@ namespace DeviceDriver
                 new CAttrValueEnum1((byte)0),
                 (short)Attribute_Tags.VALUE,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_DialogButton1.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOfflineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_DialogButton1.TypeOfValue = typeof(CAttrValueEnum1);
             _DeviceDriver.AddTLODataItem(_MethodGUI_DialogButton1);
 
@@ -708,7 +708,7 @@ namespace DeviceDriver
                 new CAttrValueStringId(CMethodUIConstants._cstrVarName_MethodGUI_Menu),
                 (short)Attribute_Tags.LABEL,
                 eOnOfflineIdx.cOnlineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
 
             // The menu lists the items in this order, each one identified by its TLO id and name.
             CAttrValueMenuItems menu_items = new CAttrValueMenuItems();
@@ -743,12 +743,12 @@ namespace DeviceDriver
                 menu_items,
                 (short)Attribute_Tags.ITEMS,
                 eOnOfflineIdx.cOnlineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _MethodGUI_Menu.setAttribute(
                 new CAttrValueBoolean(true),
                 (short)Attribute_Tags.WRITE_PROTECTED,
                 eOnOfflineIdx.cOnlineItem,
-                (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
             _DeviceDriver.AddTLODataItem(_MethodGUI_Menu);
 
 
@@ -912,70 +912,70 @@ namespace DeviceDriver
                     new CAttrValueStringId(String.Empty),
                     (short)Attribute_Tags.DOWNLOAD_DIR,
                     eOnOfflineIdx.cOnlineItem,
-                    (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                    tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
                 dataItem.setAttribute(
                     new CAttrValueStringId(String.Empty),
                     (short)Attribute_Tags.UNIT_REL_ITEM,
                     eOnOfflineIdx.cOnlineItem,
-                    (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                    tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
                 dataItem.setAttribute(
                     null,
                     (short)Attribute_Tags.DEFAULT_VALUE,
                     eOnOfflineIdx.cOnlineItem,
-                    (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                    tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
                 dataItem.setAttribute(
                     new CAttrValueHandling(true, true),
                     (short)Attribute_Tags.HANDLING,
                     eOnOfflineIdx.cOnlineItem,
-                    (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                    tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
                 dataItem.setAttribute(
                     new CAttrValueStringId(String.Empty),
                     (short)Attribute_Tags.HELP,
                     eOnOfflineIdx.cOnlineItem,
-                    (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                    tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
                 dataItem.setAttribute(
                     new CAttrValueStringId(String.Empty),
                     (short)Attribute_Tags.LABEL,
                     eOnOfflineIdx.cOnlineItem,
-                    (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                    tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
                 dataItem.setAttribute(
                     new CAttrValueStringId(String.Empty),
                     (short)Attribute_Tags.VALIDITY,
                     eOnOfflineIdx.cOnlineItem,
-                    (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                    tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
                 dataItem.setAttribute(
                     null,
                     (short)Attribute_Tags.MAX_VALUE,
                     eOnOfflineIdx.cOnlineItem,
-                    (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                    tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
                 dataItem.setAttribute(
                     new CAttrValueStringId(String.Empty),
                     (short)Attribute_Tags.DEBUG_INFO,
                     eOnOfflineIdx.cOnlineItem,
-                    (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                    tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
                 // The TYPE attribute combines the size, the parameter kind and the requested
                 // interface type chosen above.
                 dataItem.setAttribute(
                     new CAttrValueVariableType(size, paramType, varType),
                     (short)Attribute_Tags.TYPE,
                     eOnOfflineIdx.cOnlineItem,
-                    (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                    tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
                 dataItem.setAttribute(
                     new CAttrValueString(String.Empty),
                     (short)Attribute_Tags.VIEW,
                     eOnOfflineIdx.cOnlineItem,
-                    (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                    tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
                 dataItem.setAttribute(
                     new CAttrValueBoolean(true),
                     (short)Attribute_Tags.WRITE_PROTECTED,
                     eOnOfflineIdx.cOnlineItem,
-                    (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                    tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
                 // The initial value is the zero or empty instance created for this type.
                 dataItem.setAttribute(
                     clz,
                     (short)Attribute_Tags.VALUE,
                     eOnOfflineIdx.cOnlineItem,
-                    (tAttributeFlags)(tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE));
+                    tAttributeFlags.NO_CACHING | tAttributeFlags.NO_INITIALIZE);
                 dataItem.TypeOfValue = typeOfValue;
                 _DeviceDriver.AddTLODataItem(dataItem);
             }
@@ -1090,7 +1090,7 @@ namespace DeviceDriver
                 if (_MethodInformation.Count > 0)
                 {
                     // Unlike SetGuiStarting, this label is published without translation.
-                    label = (_MethodInformation[0] as MethodInfo).Label as string;
+                    label = (_MethodInformation[0] as MethodInfo).Label;
                 }
             }
             finally

@@ -80,7 +80,7 @@ namespace DeviceDriver
 			{
 				// Makes sure the data item is obtained before it is written.
 				ObtainDatasetModified();
-				_DatasetModified.SetValue((short)ClassAttr.CLASS_ATTR_VALUE, eOnOfflineIdx.EOIOffline, (object)(int)1, null);
+				_DatasetModified.SetValue((short)ClassAttr.CLASS_ATTR_VALUE, eOnOfflineIdx.EOIOffline, (object)1, null);
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace DeviceDriver
 			// reset before serialising so that the stored content already carries the cleared
 			// state.
 			ObtainDatasetModified();
-			_DatasetModified.SetValue((short)ClassAttr.CLASS_ATTR_VALUE, eOnOfflineIdx.EOIOffline, (object)(int)0, null);
+			_DatasetModified.SetValue((short)ClassAttr.CLASS_ATTR_VALUE, eOnOfflineIdx.EOIOffline, (object)0, null);
 
 			return SerializePersistence();
 		}

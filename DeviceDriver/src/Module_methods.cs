@@ -246,7 +246,7 @@ internal partial class Module {
 	/// </summary>
 	public static unsafe void* DestroyInterpreterDeviceImage(InterpreterDeviceImage* e, uint p) {
 	Module.InterpreterDeviceImageDestruct(e);
-	if ((p & 0x00000001) == 1) { Module.delete((InterpreterDeviceImage *)e); }
+	if ((p & 0x00000001) == 1) { Module.delete(e); }
 	return (void*)(e);
 	}
 	#endregion
@@ -257,7 +257,7 @@ internal partial class Module {
 	/// leaving an empty vector.
 	/// </summary>
 	public static unsafe void ReleaseVectorStorage(std.bj* e) {
-	uint buffer=(uint)(*(uint *)((byte*)e+0x4));
+	uint buffer=(*(uint *)((byte*)e+0x4));
 	if (buffer!=0) {Module.delete ((void*)buffer);}*((uint*)((byte*)e+0x4))=0;;*((uint*)((byte*)e+0x8))=0;;*((uint*)((byte*)e+0x0C))=0;;return;
 	}
 	#endregion
@@ -316,7 +316,7 @@ internal partial class Module {
 
 	#region Error handling callbacks
 	public static int fail_builtin_on_comm_error() {
-	return (int)1;
+	return 1;
 	}
 
 	/// <summary>
@@ -324,7 +324,7 @@ internal partial class Module {
 	/// written even if the assertion aborts.
 	/// </summary>
 	public static unsafe void ReportFatal(sbyte* message) {
-		string text = new string((sbyte*)message);
+		string text = new string(message);
 		CoDIA.Infrastructure.Logging.Log.Fatal(typeof(DeviceDriver.CDeviceDriver), text);
 		CAssertion.Fail(text);
 	return;
