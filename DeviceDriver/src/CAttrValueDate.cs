@@ -22,14 +22,12 @@ public partial class CAttrValueDate:IParamValueDate
 
 	public virtual String GetValueString()
 	{
-		UInt32 i = _Date.ToUInt32();
-		return i.ToString();
+		return _Date.ToUInt32().ToString();
 	}
 
 	public virtual DateTime GetDateValue()
 	{
-		DateTime value = _Date.Value;
-		return value;
+		return _Date.Value;
     }
 
 	public virtual Byte[] GetValueBytes()
@@ -59,8 +57,7 @@ public partial class CAttrValueDate:IParamValueDate
 	public virtual void SetValueParts(Byte byDayOfMonth, Byte byMonth, Byte byYearSince1900)
 	{
 		// EddDate takes the year first, which is the opposite order from the parameter list.
-		EddDate tmp_date = new EddDate(byYearSince1900, byMonth, byDayOfMonth);
-		_Date = tmp_date;
+		_Date = new EddDate(byYearSince1900, byMonth, byDayOfMonth);
 	}
 
 	private EddDate _Date;

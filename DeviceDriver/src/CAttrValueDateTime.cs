@@ -23,8 +23,7 @@ public partial class CAttrValueDateTime:IParamValueDateTime
 
 	public virtual String GetValueString()
 	{
-		UInt64 i = _DateTime.ToUInt64();
-		return i.ToString();
+		return _DateTime.ToUInt64().ToString();
 	}
 
 	public virtual DateTime GetDateAndTimeValue()
@@ -54,8 +53,7 @@ public partial class CAttrValueDateTime:IParamValueDateTime
 	public unsafe virtual void GetValueParts(ref UInt16 millisec, ref Byte minute, ref Byte hour, ref Byte dayOfWeek, 
 		ref Byte dayOfMonth, ref Byte month, ref Byte yearSince1900, ref Boolean dst)
 	{
-		DateTime dt = _DateTime.Value;
-		DateTime dtOld = dt;
+		DateTime dtOld = _DateTime.Value;
 		// Seconds and milliseconds are combined into one count; for example, 12.345 s gives 12345.
 		millisec = (UInt16)(dtOld.Second*1000 + dtOld.Millisecond);
 		minute = (Byte)dtOld.Minute;

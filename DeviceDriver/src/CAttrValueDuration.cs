@@ -23,8 +23,7 @@ public partial class CAttrValueDuration:IParamValueDuration
 
 	public virtual String GetValueString()
 	{
-		UInt64 i = _Duration.ToUInt64();
-		return i.ToString();
+		return _Duration.ToUInt64().ToString();
 	}
 
 	public virtual Byte[] GetValueBytes()
@@ -48,23 +47,20 @@ public partial class CAttrValueDuration:IParamValueDuration
 	{
 		TimeSpan tsInMidnightOld;
 
-		TimeSpan ts = _Duration.Value;
-		TimeSpan tsOld = ts;
+		TimeSpan tsOld = _Duration.Value;
 		// Only whole days go into the day count, and it is cut to 16 bits.
 		numberOfDays = (UInt16)tsOld.Days;
 		tsInMidnightOld = TimeSpan.FromDays(tsOld.Days);
 
 		// Removing the whole days leaves the time within the day. For example, 1 day and 90 s
 		// gives 90000 ms.
-		TimeSpan tmpTS = tsOld.Subtract(tsInMidnightOld);
-		tsOld = tmpTS;
+		tsOld = tsOld.Subtract(tsInMidnightOld);
 		numberOfMillisecondsSinceMidnight = (UInt32)tsOld.TotalMilliseconds;
 	}
 
 	public virtual void SetValueParts(UInt32 numberOfMillisecondsSinceMidnight, UInt16 numberOfDays)
 	{
-		EddDuration tmp_dur = new EddDuration(numberOfDays, numberOfMillisecondsSinceMidnight);
-		_Duration = tmp_dur;
+		_Duration = new EddDuration(numberOfDays, numberOfMillisecondsSinceMidnight);
 	}
 
 	private EddDuration _Duration;

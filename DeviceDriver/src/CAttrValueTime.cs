@@ -23,8 +23,7 @@ public partial class CAttrValueTime:IParamValueTime
 
 	public virtual String GetValueString()
 	{
-		UInt64 i = _Time.ToUInt64();
-		return i.ToString();
+		return _Time.ToUInt64().ToString();
 	}
 
 	public virtual DateTime GetTimeValue()
@@ -63,8 +62,7 @@ public partial class CAttrValueTime:IParamValueTime
 	{
 		// The milliseconds are reinterpreted as signed, so values above Int32.MaxValue become
 		// negative.
-		EddTime tmp_time = new EddTime(numOfDaysSince1stJan84, unchecked((Int32)msSinceMidnight));
-		_Time = tmp_time;
+		_Time = new EddTime(numOfDaysSince1stJan84, unchecked((Int32)msSinceMidnight));
 	}
 
 	private EddTime _Time;

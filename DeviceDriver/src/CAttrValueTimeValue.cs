@@ -21,8 +21,7 @@ public partial class CAttrValueTimeValue:IParamValueTimeValue
 		// The stored count is in units of 1/32 ms. One unit is 312.5 ticks, so halving and
 		// multiplying by 625 converts it. Halving first drops an odd unit; for example, 3 units
 		// give 625 ticks, not 937.
-		Int64 _timespanvalue = System.Convert.ToInt64(_TimeValue.Value) / 2 * 625;
-		msTimeSpan_value = new TimeSpan(_timespanvalue);
+		msTimeSpan_value = new TimeSpan(System.Convert.ToInt64(_TimeValue.Value) / 2 * 625);
 				
 		return msTimeSpan_value;
 	}
@@ -65,8 +64,7 @@ public partial class CAttrValueTimeValue:IParamValueTimeValue
 
 	public virtual void SetValueParts(Int64 numberOfMillisecondsDiv32)
 	{
-		EddTimeValue tmp_timeValue = new EddTimeValue(System.Convert.ToInt64(numberOfMillisecondsDiv32));
-		_TimeValue = tmp_timeValue;
+		_TimeValue = new EddTimeValue(System.Convert.ToInt64(numberOfMillisecondsDiv32));
 	}
 
 	private EddTimeValue _TimeValue;

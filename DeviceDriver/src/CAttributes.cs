@@ -558,8 +558,7 @@ namespace DeviceDriver
         /// </summary>
         public virtual byte[] GetValue()
         {
-            UTF8Encoding UTF8Encoder = new UTF8Encoding();
-            return UTF8Encoder.GetBytes(m_ValueString);
+            return new UTF8Encoding().GetBytes(m_ValueString);
         }
 
         public virtual Int32 GetLength()
