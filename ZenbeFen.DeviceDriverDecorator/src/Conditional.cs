@@ -165,8 +165,7 @@ namespace ZenbeFen.DeviceDriverDecorator
 				{
 					_inputsAreValid = IsInputValid;
 					_EvaluationResult = newvalue;
-					ResultChangedEventArgs eventargs=new ResultChangedEventArgs(_EvaluationResult,_inputsAreValid);
-					OnResultChanged(eventargs);
+					OnResultChanged(new ResultChangedEventArgs(_EvaluationResult,_inputsAreValid));
 				}
 			}
 		}

@@ -345,8 +345,7 @@ namespace ZenbeFen.DeviceDriverDecorator
 			// custom TLO
 			else
 			{
-				CustomTLO customTLO = (CustomTLO)_CustomTLOs[0x7fff - tloId];
-				return customTLO.TloName;
+				return ((CustomTLO)_CustomTLOs[0x7fff - tloId]).TloName;
 			}
 
 		}
@@ -503,8 +502,7 @@ namespace ZenbeFen.DeviceDriverDecorator
 		{
 			if(tloAttributeId > _NextCustomAttributeId)
 			{
-				string text = string.Format("Overflow of Top-Level-Object attribute Ids: {0}>{1}", tloAttributeId, _NextCustomAttributeId);
-				throw new TLODatasetException(text);
+				throw new TLODatasetException(string.Format("Overflow of Top-Level-Object attribute Ids: {0}>{1}", tloAttributeId, _NextCustomAttributeId));
 			}
 		}
 
@@ -527,8 +525,7 @@ namespace ZenbeFen.DeviceDriverDecorator
 			}
 			catch(Exception exception)
 			{
-				string message = String.Format("Accessed invalid TLO attribute with id {0}.", attr);
-				throw new TLODatasetException(message, exception);
+				throw new TLODatasetException(String.Format("Accessed invalid TLO attribute with id {0}.", attr), exception);
 			}
 
 			if(attributeValue is ILocalizableAttribute)
@@ -584,8 +581,7 @@ namespace ZenbeFen.DeviceDriverDecorator
 			}
 			catch(Exception exception)
 			{
-				string message = String.Format("Accessed invalid TLO attribute with id {0}.", attr);
-				throw new TLODatasetException(message, exception);
+				throw new TLODatasetException(String.Format("Accessed invalid TLO attribute with id {0}.", attr), exception);
 			} 
 			
 			if (attributeValue is AttrValueBoolean)

@@ -197,8 +197,7 @@ namespace ZenbeFen.DeviceDriverDecorator.Configuration
             XmlSerializer xmlSerializer = new XmlSerializer(typeof(DeviceDriverDecoratorConfiguration));
             // The result is cast without a check; a root element that does not match makes
             // Deserialize throw, and Load wraps that exception.
-            Object extensionConfigurationObject = xmlSerializer.Deserialize(xmlDocument);
-            return (DeviceDriverDecoratorConfiguration)extensionConfigurationObject;
+            return (DeviceDriverDecoratorConfiguration)xmlSerializer.Deserialize(xmlDocument);
         }
 
        

@@ -192,8 +192,7 @@ namespace DeviceDriver
 
 			// The genuine driver is initialized last, after the decorator's own setup, and always,
 			// even if that setup failed.
-			SDKTYPELIBLib.ISDKModule sdkDriverInterface = (SDKTYPELIBLib.ISDKModule)_DeviceDriver;
-			sdkDriverInterface.Initialize(moduleID, lFunctionId, bstrInitialization, pSDKManager);
+			((SDKTYPELIBLib.ISDKModule)_DeviceDriver).Initialize(moduleID, lFunctionId, bstrInitialization, pSDKManager);
 		}
 
 		#endregion - Initialize() -
