@@ -33,25 +33,25 @@ public partial class CAttrValueDate:IParamValueDate
 	public virtual Byte[] GetValueBytes()
 	{
 		// Only the low 24 bits are written, high byte first: day, then month, then year.
-		UInt32 int32 = _Date.ToUInt32();
-		Byte[] byte3 = new Byte[3];
-		byte3.Initialize();
+		UInt32 packedValue = _Date.ToUInt32();
+		Byte[] bytes = new Byte[3];
+		bytes.Initialize();
 
-		byte3[0] = (Byte)(int32 >> 16 & 255);
-		byte3[1] = (Byte)(int32 >> 8 & 255);
-		byte3[2] = (Byte)(int32 & 255);
+		bytes[0] = (Byte)(packedValue >> 16 & 255);
+		bytes[1] = (Byte)(packedValue >> 8 & 255);
+		bytes[2] = (Byte)(packedValue & 255);
 
-		return byte3;
+		return bytes;
 	}
 
 	public virtual void GetValueParts(ref Byte byDayOfMonth, ref Byte byMonth, ref Byte byYearSince1900)
 	{
-		UInt32 int32 = _Date.ToUInt32();
+		UInt32 packedValue = _Date.ToUInt32();
 		// Day is bits 16-23, month is bits 8-15, and the year offset is bits 0-7. For example,
 		// 0x0F0764 gives day 15, month 7 and year offset 100.
-		byDayOfMonth = (Byte)(int32 >> 16 & 255);
-		byMonth = (Byte)(int32 >> 8 & 255);
-		byYearSince1900 = (Byte)(int32 & 255);
+		byDayOfMonth = (Byte)(packedValue >> 16 & 255);
+		byMonth = (Byte)(packedValue >> 8 & 255);
+		byYearSince1900 = (Byte)(packedValue & 255);
 	}
 
 	public virtual void SetValueParts(Byte byDayOfMonth, Byte byMonth, Byte byYearSince1900)

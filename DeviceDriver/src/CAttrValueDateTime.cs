@@ -34,20 +34,20 @@ public partial class CAttrValueDateTime:IParamValueDateTime
 
 	public unsafe virtual Byte[] GetValueBytes()
 	{
-		UInt64 int64 = _DateTime.ToUInt64();
+		UInt64 packedValue = _DateTime.ToUInt64();
 		// There are seven bytes, so the low 56 bits are written, high byte first.
-		Byte[] byte6 = new Byte[7];
-		byte6.Initialize();
+		Byte[] bytes = new Byte[7];
+		bytes.Initialize();
 
-		byte6[0] = (Byte)(int64 >> 48 & 255);
-		byte6[1] = (Byte)(int64 >> 40 & 255);
-		byte6[2] = (Byte)(int64 >> 32 & 255);
-		byte6[3] = (Byte)(int64 >> 24 & 255);
-		byte6[4] = (Byte)(int64 >> 16 & 255);
-		byte6[5] = (Byte)(int64 >> 8 & 255);
-		byte6[6] = (Byte)(int64 & 255);
+		bytes[0] = (Byte)(packedValue >> 48 & 255);
+		bytes[1] = (Byte)(packedValue >> 40 & 255);
+		bytes[2] = (Byte)(packedValue >> 32 & 255);
+		bytes[3] = (Byte)(packedValue >> 24 & 255);
+		bytes[4] = (Byte)(packedValue >> 16 & 255);
+		bytes[5] = (Byte)(packedValue >> 8 & 255);
+		bytes[6] = (Byte)(packedValue & 255);
 
-		return byte6;
+		return bytes;
 	}
 
 	public unsafe virtual void GetValueParts(ref UInt16 millisec, ref Byte minute, ref Byte hour, ref Byte dayOfWeek, 

@@ -35,18 +35,18 @@ public partial class CAttrValueTime:IParamValueTime
 	public virtual Byte[] GetValueBytes()
 	{
 		// Only the low 48 bits are written, high byte first.
-		UInt64 int64 = _Time.ToUInt64();
-		Byte[] byte6 = new Byte[6];
-		byte6.Initialize();
+		UInt64 packedValue = _Time.ToUInt64();
+		Byte[] bytes = new Byte[6];
+		bytes.Initialize();
 
-		byte6[0] = (Byte)(int64 >> 40 & 255);
-		byte6[1] = (Byte)(int64 >> 32 & 255);
-		byte6[2] = (Byte)(int64 >> 24 & 255);
-		byte6[3] = (Byte)(int64 >> 16 & 255);
-		byte6[4] = (Byte)(int64 >> 8 & 255);
-		byte6[5] = (Byte)(int64 & 255);
+		bytes[0] = (Byte)(packedValue >> 40 & 255);
+		bytes[1] = (Byte)(packedValue >> 32 & 255);
+		bytes[2] = (Byte)(packedValue >> 24 & 255);
+		bytes[3] = (Byte)(packedValue >> 16 & 255);
+		bytes[4] = (Byte)(packedValue >> 8 & 255);
+		bytes[5] = (Byte)(packedValue & 255);
 
-		return byte6;
+		return bytes;
 	}
 
 	public virtual void GetValueParts(ref UInt32 msSinceMidnight, ref UInt16 numOfDaysSince1stJan84)

@@ -40,18 +40,18 @@ public partial class CAttrValueTimeValue:IParamValueTimeValue
 	public virtual Byte[] GetValueBytes()
 	{
 		// All 8 bytes are written, high byte first.
-		Int64 int64 = System.Convert.ToInt64(_TimeValue.Value);
-		Byte[] byte8 = new Byte[8];
-		byte8.Initialize();
-		byte8[0] = (Byte)(int64 >> 56 & 255);
-		byte8[1] = (Byte)(int64 >> 48 & 255);
-		byte8[2] = (Byte)(int64 >> 40 & 255);
-		byte8[3] = (Byte)(int64 >> 32 & 255);
-		byte8[4] = (Byte)(int64 >> 24 & 255);
-		byte8[5] = (Byte)(int64 >> 16 & 255);
-		byte8[6] = (Byte)(int64 >> 8 & 255);
-		byte8[7] = (Byte)(int64 & 255);
-		return byte8;
+		Int64 packedValue = System.Convert.ToInt64(_TimeValue.Value);
+		Byte[] bytes = new Byte[8];
+		bytes.Initialize();
+		bytes[0] = (Byte)(packedValue >> 56 & 255);
+		bytes[1] = (Byte)(packedValue >> 48 & 255);
+		bytes[2] = (Byte)(packedValue >> 40 & 255);
+		bytes[3] = (Byte)(packedValue >> 32 & 255);
+		bytes[4] = (Byte)(packedValue >> 24 & 255);
+		bytes[5] = (Byte)(packedValue >> 16 & 255);
+		bytes[6] = (Byte)(packedValue >> 8 & 255);
+		bytes[7] = (Byte)(packedValue & 255);
+		return bytes;
 	}
 
 	/// <summary>

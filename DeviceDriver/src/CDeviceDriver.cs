@@ -945,15 +945,15 @@ namespace DeviceDriver
 			try
 			{
 				IEnumerator enumerator = _FFDeviceBlocks.GetEnumerator();
-				CFFDeviceBlock p;
+				CFFDeviceBlock block;
 				while (enumerator.MoveNext())
 				{
-					p = enumerator.Current as CFFDeviceBlock;
+					block = enumerator.Current as CFFDeviceBlock;
 					// The lookup always uses the online block info, whatever data set the caller
 					// works on.
-					if (p.GetBlockInfo(Types.eOnOfflineIdx.enOnOfflineOnline).get_StartIndex() == objectIndexShort)
+					if (block.GetBlockInfo(Types.eOnOfflineIdx.enOnOfflineOnline).get_StartIndex() == objectIndexShort)
 					{
-						*(int*)instance = p.GetInstanceNumber();
+						*(int*)instance = block.GetInstanceNumber();
 						result = 0;
 						break;
 					}
@@ -1520,13 +1520,13 @@ namespace DeviceDriver
 			try
 			{
 				IEnumerator enumerator = _FFDeviceBlocks.GetEnumerator();
-				CFFDeviceBlock p;
+				CFFDeviceBlock block;
 				while (enumerator.MoveNext())
 				{
-					p = enumerator.Current as CFFDeviceBlock;
-					if (itemId == p.GetBlockDDItemId() && instanceNumber == p.GetInstanceNumber())
+					block = enumerator.Current as CFFDeviceBlock;
+					if (itemId == block.GetBlockDDItemId() && instanceNumber == block.GetInstanceNumber())
 					{
-						found = p;
+						found = block;
 						break;
 					}
 				}
@@ -1545,16 +1545,16 @@ namespace DeviceDriver
 			try
 			{
 				IEnumerator enumerator = _FFDeviceBlocks.GetEnumerator();
-				CFFDeviceBlock p;
+				CFFDeviceBlock block;
 				while (enumerator.MoveNext())
 				{
-					p = enumerator.Current as CFFDeviceBlock;
+					block = enumerator.Current as CFFDeviceBlock;
 					// Only blocks already initialised for the requested data set match.
-					if (blockInfo.get_DDItemId() == p.GetBlockDDItemId()
-						&& blockInfo.get_StartIndex() == p.GetBlockStartIndex()
-						&& p.IsInitialized(enOnOffline) == true)
+					if (blockInfo.get_DDItemId() == block.GetBlockDDItemId()
+						&& blockInfo.get_StartIndex() == block.GetBlockStartIndex()
+						&& block.IsInitialized(enOnOffline) == true)
 					{
-						found = p;
+						found = block;
 						break;
 					}
 				}
@@ -1739,12 +1739,12 @@ namespace DeviceDriver
 
 		public bool Get_IsShowMenusNIView()
 		{
-			string s;
+			string showMenus;
 			bool isShowMenusNIView = false;
 
-			s = _Configuration.GetString(_cfgKeyShowMenus);
+			showMenus = _Configuration.GetString(_cfgKeyShowMenus);
 			// The match is case-insensitive against the NI view key.
-			if ((s != null) && (s.ToLower().Equals(_cfgKeyShowNIView)))
+			if ((showMenus != null) && (showMenus.ToLower().Equals(_cfgKeyShowNIView)))
 			{
 				isShowMenusNIView = true;
 			}

@@ -86,9 +86,9 @@ namespace DeviceDriver
       /// </summary>
       public override bool Equals(object obj)
       {
-        CSpecializedRefreshTime SecializedRefreshTime = obj as CSpecializedRefreshTime;
-        if (SecializedRefreshTime != null)
-          return object.ReferenceEquals(this.AffectedDataItem, SecializedRefreshTime.AffectedDataItem) && object.ReferenceEquals(this.CausingDataItem, SecializedRefreshTime.CausingDataItem);
+        CSpecializedRefreshTime other = obj as CSpecializedRefreshTime;
+        if (other != null)
+          return object.ReferenceEquals(this.AffectedDataItem, other.AffectedDataItem) && object.ReferenceEquals(this.CausingDataItem, other.CausingDataItem);
         return false;
       }
 

@@ -26,15 +26,15 @@ namespace DeviceDriver
             // initialisation, so the first reads never trigger a refresh.
             if ((enOnOffline == Types.eOnOfflineIdx.OOI_ONLINE) && (success == true) && (_DeviceDriver.IsOnlineInitialisationComplete))
             {
-                Types.tAttributeFlags AttributeFlags=0;
-                oldValueX = this.getAttribute((short)(Types.eParamAttributeIndex.PAI_VALUE), Types.eOnOfflineIdx.OOI_ONLINE, ref AttributeFlags) as CAttrValueUnsignedInt2;
+                Types.tAttributeFlags oldValueFlags=0;
+                oldValueX = this.getAttribute((short)(Types.eParamAttributeIndex.PAI_VALUE), Types.eOnOfflineIdx.OOI_ONLINE, ref oldValueFlags) as CAttrValueUnsignedInt2;
             }
             // The base read replaces the stored value, so the old value has to be fetched first.
             base.OnReadComplete(success, enOnOffline);
             if (oldValueX != null)
             {
-                Types.tAttributeFlags AttributeFlags0 = 0;
-                CAttrValueUnsignedInt2 newValueX = this.getAttribute((short)(Types.eParamAttributeIndex.PAI_VALUE), enOnOffline, ref AttributeFlags0) as CAttrValueUnsignedInt2;
+                Types.tAttributeFlags newValueFlags = 0;
+                CAttrValueUnsignedInt2 newValueX = this.getAttribute((short)(Types.eParamAttributeIndex.PAI_VALUE), enOnOffline, ref newValueFlags) as CAttrValueUnsignedInt2;
                 bool hasChanged = oldValueX.GetValue() != newValueX.GetValue() ? true : false;
                 if (hasChanged) 
                 {
