@@ -1841,10 +1841,9 @@ namespace DeviceDriver
 
         public void ExecuteStaticRefreshes(bool value)
         {
-            Boolean sw = true;
             // Static refreshes run only when triggered static refresh is configured. Blocks
             // without an ST_REV item of the expected type are skipped.
-            if (UseTriggeredStaticRefresh == sw)
+            if (UseTriggeredStaticRefresh)
             {
                 IEnumerator enumerator = _FFDeviceBlocks.GetEnumerator();
                 if (enumerator.MoveNext())
