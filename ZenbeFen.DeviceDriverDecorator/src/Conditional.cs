@@ -377,7 +377,7 @@ namespace ZenbeFen.DeviceDriverDecorator
 				if(tlokind==Types.eTLOKind.eTLOKind_Variable)
 				{
 					// get the value is special index value
-					int attrId = _DeviceDriver.GetTLOAttributeId(tloId, 7);
+					int attrId = _DeviceDriver.GetTLOAttributeId(tloId, (short)Types.eTLOAttribute.VALUE);
 					
 					#region TST073
 					Types.tObserverCallBack observer = new Types.tObserverCallBack(HandleCallback);
@@ -433,7 +433,7 @@ namespace ZenbeFen.DeviceDriverDecorator
 			short tloId=_DeviceDriver.GetTLOId(tloName);
 			if(tloId!=0)
 			{
-				int attrId=_DeviceDriver.GetTLOAttributeId(tloId,7);
+				int attrId=_DeviceDriver.GetTLOAttributeId(tloId,(short)Types.eTLOAttribute.VALUE);
 
 				#region TST073
 				// Only observers that were registered by this node are stopped. Returns false if
