@@ -164,9 +164,9 @@ namespace DeviceDriver
         public CAttrValueUnsignedInt1(object value)
         {
             // Convert.ToByte throws OverflowException outside 0..255 and does not truncate.
-            Byte sbValue = Convert.ToByte(value);
-            _value = sbValue;
-            _strValue = Convert.ToString(sbValue);
+            Byte bValue = Convert.ToByte(value);
+            _value = bValue;
+            _strValue = Convert.ToString(bValue);
         }
 
         public virtual ValueType GetValueAnyType()
@@ -208,9 +208,9 @@ namespace DeviceDriver
         public CAttrValueUnsignedInt2(object value)
         {
             // Convert.ToUInt16 throws OverflowException outside 0..65535.
-            UInt16 sValue = Convert.ToUInt16(value);
-            _value = sValue;
-            _strValue = Convert.ToString(sValue);
+            UInt16 wValue = Convert.ToUInt16(value);
+            _value = wValue;
+            _strValue = Convert.ToString(wValue);
         }
 
         public virtual ValueType GetValueAnyType()
