@@ -185,9 +185,9 @@ namespace ZenbeFen.DeviceDriverDecorator
 			{
 				
 				// This throws if the condition was not registered with AddCondition first.
-				Hashtable trueTolFalseObservers=FindConditional(((typeValidity)attributeValue).Condition.CondRef);
+				Hashtable conditionals=FindConditional(((typeValidity)attributeValue).Condition.CondRef);
 				
-				ddcAttribute = _CustomAttributeFactory.CreateAttribute(customTLO.TLOKind, attributeIndex, attributeValue,trueTolFalseObservers);
+				ddcAttribute = _CustomAttributeFactory.CreateAttribute(customTLO.TLOKind, attributeIndex, attributeValue,conditionals);
 			}
 			else
 			{
@@ -243,11 +243,11 @@ namespace ZenbeFen.DeviceDriverDecorator
 			Conditional conditional = new Conditional(_OriginalDeviceDriver, (Configuration.Condition)conditionRootNode, Types.eOnOfflineIdx.eValues_OnLine_IDX);
 			Conditional conditionalOffline = new Conditional(_OriginalDeviceDriver, (Configuration.Condition)conditionRootNode, Types.eOnOfflineIdx.eValuesOffline_IDX);
         
-			Hashtable trueTolFalseObservers=new Hashtable();
-			trueTolFalseObservers.Add(Types.eOnOfflineIdx.eValues_OnLine_IDX,conditional);
-			trueTolFalseObservers.Add(Types.eOnOfflineIdx.eValuesOffline_IDX,conditionalOffline);
+			Hashtable conditionals=new Hashtable();
+			conditionals.Add(Types.eOnOfflineIdx.eValues_OnLine_IDX,conditional);
+			conditionals.Add(Types.eOnOfflineIdx.eValuesOffline_IDX,conditionalOffline);
 
-			_Conditions.Add(conditionRootNode.name,trueTolFalseObservers);
+			_Conditions.Add(conditionRootNode.name,conditionals);
 		}
 
 		#region IAttributeIDTable Members
