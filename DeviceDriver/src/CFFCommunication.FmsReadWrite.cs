@@ -115,12 +115,12 @@ namespace DeviceDriver
 			{
 				if (_CommunicationLogWriter != null)
 				{
-					StringBuilder tmpStr = new StringBuilder(prefix);
+					StringBuilder logLine = new StringBuilder(prefix);
 					for (int i = 0; i < bytes.Length; i++)
 					{
-						tmpStr.AppendFormat(" {0:x2}", bytes[i]);
+						logLine.AppendFormat(" {0:x2}", bytes[i]);
 					}
-					_CommunicationLogWriter.WriteLine(tmpStr);
+					_CommunicationLogWriter.WriteLine(logLine);
 				}
 			}
 		}

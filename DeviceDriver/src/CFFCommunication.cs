@@ -218,16 +218,16 @@ namespace DeviceDriver
 			{
 				if(_CommunicationLogWriter != null)
 				{
-					StringBuilder tmpStr = new StringBuilder();
-					tmpStr.AppendFormat("R {0}:", index);
+					StringBuilder logLine = new StringBuilder();
+					logLine.AppendFormat("R {0}:", index);
 					if(bytesRead != null)
 					{
 						for(int i = 0; i < bytesRead.Length; i ++)
 						{
-							tmpStr.AppendFormat(" {0:x2}", bytesRead[i]);
+							logLine.AppendFormat(" {0:x2}", bytesRead[i]);
 						}
 					}
-					_CommunicationLogWriter.WriteLine(tmpStr);
+					_CommunicationLogWriter.WriteLine(logLine);
 				}
 			}
 			return bytesRead;
@@ -289,16 +289,16 @@ namespace DeviceDriver
 			{
 				if(_CommunicationLogWriter != null)
 				{
-					StringBuilder tmpStr = new StringBuilder();
-					tmpStr.AppendFormat("R {0}.{1}:", index, subIndex);
+					StringBuilder logLine = new StringBuilder();
+					logLine.AppendFormat("R {0}.{1}:", index, subIndex);
 					if(bytesRead != null)
 					{
 						for(int i = 0; i < bytesRead.Length; i ++)
 						{
-							tmpStr.AppendFormat(" {0:x2}", bytesRead[i]);
+							logLine.AppendFormat(" {0:x2}", bytesRead[i]);
 						}
 					}
-					_CommunicationLogWriter.WriteLine(tmpStr);
+					_CommunicationLogWriter.WriteLine(logLine);
 				}
 			}
 			return bytesRead;
