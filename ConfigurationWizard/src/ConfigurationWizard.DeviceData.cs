@@ -36,7 +36,7 @@ namespace ConfigurationWizard
                     // Calibration tab is showing is timerRead rearmed, to fire after 500 ms and
                     // then every 500 ms. On other tabs the timer keeps whatever period it already
                     // had.
-                    case 2025:
+                    case ciCALIBRATE:
                         {
                             
                             byte dipSwitch;
@@ -49,7 +49,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2107:
+                    case ciControlConfig:
                         {
                             // SetBitOrder runs on the raw byte before any mask is tested, so the
                             // masks below apply to its result, not to the byte as it arrived.
@@ -80,7 +80,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2095:
+                    case ciActArea:
                         {
                             byte[] pistonArea;
                             // Every multi-byte value is copied before Array.Reverse, so the
@@ -105,7 +105,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2089:
+                    case ciActManuf:
                         {
                             byte setManu;
                             setManu = data[0];
@@ -153,7 +153,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2094:
+                    case ciActModel:
                         {
                             byte setModel;
                             setModel = data[0];
@@ -177,7 +177,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2064:
+                    case ciINTERNAL_TEMP_UNITS:
                         {
                             byte[] setTempUnits;
                             // Only byte 0 is used. The clone and the self-assignment on the next
@@ -205,13 +205,13 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2062:
+                    case ciTRAVEL_ACCUM_UNITS:
                         // The reply bytes are not read. The travel unit is always set to index 0,
                         // even for an empty reply.
                         comboBoxTravelUnits.SelectedIndex = 0; // Only One Option right now
                         break;
 
-                    case 2063:
+                    case ciPRESSURE_UNITS:
                         {
                             byte[] setPressureUnits;
                             setPressureUnits = (byte[])data.Clone();
@@ -286,7 +286,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2096:
+                    case ciSpringType:
                         {
                             byte springType;
                             springType = data[0];
@@ -329,7 +329,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2090:
+                    case ciActFailAction:
                         {
                             byte failPos;
                             failPos = data[0];
@@ -361,7 +361,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2093:
+                    case ciActType:
                         {
                             byte[] actuatorType;
                             actuatorType = (byte[])data.Clone();
@@ -409,7 +409,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2103:
+                    case ciCalDate:
                         {
                             byte[] status;
                             string calDate;
@@ -425,7 +425,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2104:
+                    case ciCalWho:
                         {
                             byte[] status;
                             string cailBY;
@@ -443,7 +443,7 @@ namespace ConfigurationWizard
                        
                         break;
 
-                    case 2040:
+                    case ciCalPress:
                         {
                             byte[] setminSupplyPressure;
                             setminSupplyPressure = (byte[])data.Clone();
@@ -455,7 +455,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2210: // Gauge Port1 Raw Count  int
+                    case ciRawPort1: // Gauge Port1 Raw Count  int
                         {
                             byte[] status;
 
@@ -470,7 +470,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2067:
+                    case ciSOFTWARE_VER_MAJOR:
                         {
                             byte[] status;
 
@@ -483,7 +483,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2068:
+                    case ciSOFTWARE_VER_MINOR:
                         {
                             byte[] status;
 
@@ -494,7 +494,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2214: // Gauge Port2 Raw Count int
+                    case ciRawPort2: // Gauge Port2 Raw Count int
                         {
                             byte[] status;
 
@@ -518,8 +518,8 @@ namespace ConfigurationWizard
                     // Both status words share this code. The constants below pick which update
                     // runs, so each label must equal one of ciUserInterfaceActive or
                     // ciUserInterfaceInstant, or that reply updates nothing.
-                    case 2183:
-                    case 2184:  // Active and Instant status Bits
+                    case ciUserInterfaceInstant:
+                    case ciUserInterfaceActive:  // Active and Instant status Bits
                         {
                             // Unlike the other cases, these two bytes are converted in place in
                             // ReplyData's own array, and the byte order is not reversed.
@@ -549,7 +549,7 @@ namespace ConfigurationWizard
                         break;
 
                     #region Calibration
-                    case 2176:
+                    case ciHALL_OFFSET:
                         {
                             byte[] status;
 
@@ -564,7 +564,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2028:
+                    case ciP_GAIN:
                         {
                             byte[] status;
                             
@@ -575,7 +575,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2030:
+                    case ciD_GAIN:
                         {
                             byte[] status;
                             Int16 gain;
@@ -592,7 +592,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2029:
+                    case ciI_GAIN:
                         {
                             byte[] status;
                             Int16 gain;
@@ -608,7 +608,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2186:
+                    case ciP_GAIN_MULT:
                         {
                             byte[] status;
 
@@ -619,7 +619,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2203:
+                    case ciRawPositionLow:
                         {
                             byte[] status;
 
@@ -634,7 +634,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2204:
+                    case ciRawPositionHigh:
                         {
                             byte[] status;
 
@@ -645,7 +645,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2205:
+                    case ciRawPositionRange:
                         {
                             byte[] status;
 
@@ -656,7 +656,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2207:
+                    case ciRawPort1Low:
                         {
                             byte[] status;
 
@@ -667,7 +667,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2208:
+                    case ciRawPort1High:
                         {
                             byte[] status;
 
@@ -678,7 +678,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2209:
+                    case ciRawPort1Range:
                         {
                             byte[] status;
 
@@ -689,7 +689,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2211:
+                    case ciRawPort2Low:
                         {
                             byte[] status;
 
@@ -700,7 +700,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2212:
+                    case ciRawPort2High:
                         {
                             byte[] status;
 
@@ -711,7 +711,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2213:
+                    case ciRawPort2Range:
                         {
                             byte[] status;
 
@@ -723,7 +723,7 @@ namespace ConfigurationWizard
                         break;
 
 
-                    case 2171:
+                    case ciPRESSURE_STATUS:
                         {
                             byte calibrationFlags;
                             // SetBitOrder is applied before the flags are stored. updateBits must
@@ -736,7 +736,7 @@ namespace ConfigurationWizard
                         break;
                     #endregion
                     #region Comm 15
-                    case 2084:
+                    case ciValveSN:
                         {
                             byte[] serNum;
                             serNum = (byte[])data.Clone();
@@ -746,7 +746,7 @@ namespace ConfigurationWizard
                             textBoxSerialNumber.Text = serilaNum.Trim();
                         }
                         break;
-                    case 2070:
+                    case ciValveManID:
                         {
                             byte setValveManu;
                             setValveManu = data[0];
@@ -772,7 +772,7 @@ namespace ConfigurationWizard
                             }
                         }
                         break;
-                    case 2072:
+                    case ciValveModel:
                         {
                             byte valveModel;
                             valveModel = data[0];
@@ -921,7 +921,7 @@ namespace ConfigurationWizard
                         }
 
                         break;
-                    case 2073:
+                    case ciValveSize:
                         {
                             byte bodySize;
                             bodySize = data[0];
@@ -1037,7 +1037,7 @@ namespace ConfigurationWizard
                             }
                         }
                         break;
-                    case 2076:
+                    case ciValveMaterial:
                         {
                             byte material;
                             material = data[0];
@@ -1099,7 +1099,7 @@ namespace ConfigurationWizard
                             }
                         }
                         break;
-                    case 2079:
+                    case ciValveDirection:
                         {
                             byte direction;
                             direction = data[0];
@@ -1133,7 +1133,7 @@ namespace ConfigurationWizard
                             }
                         }
                         break;
-                    case 2075:
+                    case ciValveConnections:
                         {
                             byte connection;
                             connection = data[0];
@@ -1171,7 +1171,7 @@ namespace ConfigurationWizard
                             }
                         }
                         break;
-                    case 2074:
+                    case ciValveClass:
                         {
                             byte assClass;
                             assClass = data[0];
@@ -1255,7 +1255,7 @@ namespace ConfigurationWizard
                             }
                         }
                         break;
-                    case 2078:
+                    case ciValveLeak:
                         {
                             byte leakClass;
                             leakClass = data[0];
@@ -1294,7 +1294,7 @@ namespace ConfigurationWizard
                             }
                         }
                         break;
-                    case 2080:
+                    case ciVALVE_TRIMMAT:
                         {
                             byte assMaterial;
                             assMaterial = data[0];
@@ -1328,7 +1328,7 @@ namespace ConfigurationWizard
                             }
                         }
                         break;
-                    case 2081:
+                    case ciVALVE_TRIMCHAR:
                         {
                             byte assTrimChar;
                             assTrimChar = data[0];
@@ -1358,7 +1358,7 @@ namespace ConfigurationWizard
                             }
                         }
                         break;
-                    case 2082:
+                    case ciVALVE_TRIMTYPE:
                         {
                             byte trimType;
                             trimType = data[0];
@@ -1428,7 +1428,7 @@ namespace ConfigurationWizard
                             }
                         }
                         break;
-                    case 2083:
+                    case ciVALVE_TRIMNO:
                         {
                             byte trimSize;
                             trimSize = data[0];
@@ -1550,7 +1550,7 @@ namespace ConfigurationWizard
                             }
                         }
                         break;
-                    case 2077:
+                    case ciVALVE_PACKTYPE:
                         {
                             byte assPacking;
                             assPacking = data[0];
@@ -1584,7 +1584,7 @@ namespace ConfigurationWizard
                             }
                         }
                         break;
-                    case 2085:
+                    case ciSTEM_DIAM:
                         {
                             byte[] stemDia;
                             stemDia = (byte[])data.Clone();
@@ -1595,7 +1595,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2047:
+                    case ciStrokeLength:
                         {
                             byte[] strokeLength;
                             strokeLength = (byte[])data.Clone();
@@ -1610,7 +1610,7 @@ namespace ConfigurationWizard
                         
                         }
                         break;
-                    case 2033:
+                    case ciFINAL_VALUE_CUTOFF_HI:
                         {
                             byte[] strokeLength;
                             strokeLength = (byte[])data.Clone();
@@ -1623,7 +1623,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2034:
+                    case ciFINAL_VALUE_CUTOFF_LO:
                         {
                             byte[] strokeLength;
                             strokeLength = (byte[])data.Clone();
@@ -1633,7 +1633,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2037:
+                    case ciSTROKE_TIME_OPEN:
                         {
                             byte[] strokeTime;
                             strokeTime = (byte[])data.Clone();
@@ -1644,7 +1644,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2038:
+                    case ciSTROKE_TIME_CLOSE:
                         {
                             byte[] strokeTime;
                             strokeTime = (byte[])data.Clone();
@@ -1655,7 +1655,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2043:
+                    case ciCYCLE_CNTR_DEADBAND:
                         {
 
                             byte[] cycleDeadband;
@@ -1665,7 +1665,7 @@ namespace ConfigurationWizard
                             numericCycleDeadBand.Value = (decimal)BitConverter.ToSingle(cycleDeadband, 0);
                         }
                         break;
-                    case 2046:
+                    case ciTRAVEL_ACCUM_DEADBAND:
                         {
                             byte[] deadband;
                             deadband = (byte[])data.Clone();
@@ -1675,7 +1675,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2035:
+                    case ciSTOP_HI_POS:
                         {
                             byte[] setSoftLimitsHigh;
                             setSoftLimitsHigh = (byte[])data.Clone();
@@ -1686,7 +1686,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2036:
+                    case ciSTOP_LO_POS:
                         {
                             byte[] setSoftLimitsLow;
                             setSoftLimitsLow = (byte[])data.Clone();
@@ -1697,7 +1697,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2048:
+                    case ciPOS_ALERT_HI:
                         {
                             byte[] setHighSetpoint;
                             setHighSetpoint = (byte[])data.Clone();
@@ -1707,7 +1707,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2049:
+                    case ciPOS_ALERT_LO:
                         {
                             byte[] setLowSetpoint;
                             setLowSetpoint = (byte[])data.Clone();
@@ -1717,7 +1717,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2050:
+                    case ciPOS_DEADBAND:
                         {
                             byte[] setDeviationError;
                             setDeviationError = (byte[])data.Clone();
@@ -1727,7 +1727,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2051:
+                    case ciPOS_DEVIATION_TIME:
                         {
                             byte[] setDeviationTime;
                             setDeviationTime = (byte[])data.Clone();
@@ -1744,7 +1744,7 @@ namespace ConfigurationWizard
                         break;
                     #endregion
 
-                    case 2316:
+                    case ciTRAVEL_ACCUM:
                         {
                             byte[] travel;
                             travel = (byte[])data.Clone();
@@ -1757,7 +1757,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2318:
+                    case ciTRAVEL_ACCUM_LIM:
                         {
                             byte[] travelLimit;
                             travelLimit = (byte[])data.Clone();
@@ -1767,7 +1767,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2320:
+                    case ciCYCLE_CNTR:
                         {
                             byte[] cycle;
                             cycle = (byte[])data.Clone();
@@ -1779,7 +1779,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2322:
+                    case ciCYCLE_CNTR_LIM:
                         {
                             byte[] cycleLimit;
                             cycleLimit = (byte[])data.Clone();
@@ -1791,7 +1791,7 @@ namespace ConfigurationWizard
                         }
                         break;
 
-                    case 2372:
+                    case FRICTION_STARTING:
                         {
                             byte[] status;
                             int friction;

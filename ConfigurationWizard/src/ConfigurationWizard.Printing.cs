@@ -96,9 +96,9 @@ namespace ConfigurationWizard
             // Stroke Calibration Report
             startReadTransaction(ciHALL_OFFSET);         // Hall Offset/ILO
             startReadTransaction(ciP_GAIN);              // P Gain
-            startReadTransaction(2029);                  // I Gain
+            startReadTransaction(ciI_GAIN);                  // I Gain
             startReadTransaction(ciD_GAIN);              // D Gain
-            startReadTransaction(2186);
+            startReadTransaction(ciP_GAIN_MULT);
 
             // Friction Starting Point
             startReadTransaction(FRICTION_STARTING);

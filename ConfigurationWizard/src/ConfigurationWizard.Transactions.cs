@@ -727,7 +727,7 @@ namespace ConfigurationWizard
             timerRead.Change(Timeout.Infinite, Timeout.Infinite);
 
             startReadTransaction(ciPort1);
-            startReadTransaction(2023u);
+            startReadTransaction(ciPort2);
             startReadTransaction(ciRawPort1);
             startReadTransaction(ciRawPort2);
             startReadTransaction(ciPRESSURE_STATUS);

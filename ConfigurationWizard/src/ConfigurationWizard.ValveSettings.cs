@@ -149,7 +149,7 @@ namespace ConfigurationWizard
         private void readValveTrimPackingInfo()
         {
             //Stroke Length
-            startReadTransaction(2047u);
+            startReadTransaction(ciStrokeLength);
 
             //Valve Trim Material
             startReadTransaction(ciVALVE_TRIMMAT);
@@ -182,7 +182,7 @@ namespace ConfigurationWizard
 
             // The decimal value is narrowed to float, so very precise values are rounded.
             float dblValue = (float)numericUpDownStrokeLength.Value;
-            WriteFloatValue(2047u, dblValue, "XDTB_MAIN[0].PARAM.STROKE_LENGTH");
+            WriteFloatValue(ciStrokeLength, dblValue, "XDTB_MAIN[0].PARAM.STROKE_LENGTH");
 
             dblValue = (float)numericUpDownStemDia.Value;
             WriteFloatValue(ciSTEM_DIAM, dblValue, "XDTB_MAIN[0].PARAM.STEM_DIAM");
@@ -458,7 +458,7 @@ namespace ConfigurationWizard
             startReadTransaction(ciTRAVEL_ACCUM_DEADBAND);
             // Stroke length is read here too, so the cycle tab's length field is filled from the
             // device.
-            startReadTransaction(2047u); //added for read stroke length in cycle tab page            
+            startReadTransaction(ciStrokeLength); //added for read stroke length in cycle tab page            
         }
         private void buttonRetrieveCounters_Click(object sender, EventArgs e)
         {
@@ -487,7 +487,7 @@ namespace ConfigurationWizard
                 dblValue = (float)numericLength.Value;
                 // Stroke length (2047) is also written from the Trim tab. Whichever tab applies
                 // last sets the device value.
-                WriteFloatValue(2047u, dblValue, "XDTB_MAIN[0].PARAM.STROKE_LENGTH");
+                WriteFloatValue(ciStrokeLength, dblValue, "XDTB_MAIN[0].PARAM.STROKE_LENGTH");
                 dblValue = (float)numericTravelLimit.Value;
                 // The travel limit is written to the diagnostics block (XDTB_MD), not the main
                 // block that the read list uses.

@@ -240,7 +240,7 @@ namespace RampTest
                 index = readObject.Index;
                 switch ( index )
                 {
-                    case 2040:
+                    case ciPRESSURE_SUPPLY_CAL_REF:
                         {
                             // The device sends big-endian values. The reply is cloned before
                             // reversing, so the buffer stored in the request object keeps its
@@ -250,7 +250,7 @@ namespace RampTest
                             _pressureReference = BitConverter.ToSingle( data, 0 );
                             break;
                         }
-                    case 2047:
+                    case ciStrokeLength:
                         {
                             byte[] data = (byte[])newVar.Clone();
                             Array.Reverse( data );
@@ -273,7 +273,7 @@ namespace RampTest
                         SigStopTextBox.Text = value.ToString( "0.00" );
                         _sigStop = value;
                         break;
-                    case 2058:
+                    case ciRampRate:
                         Array.Reverse( newVar );
                         value = BitConverter.ToSingle( newVar, 0 );
                         TextBoxDuration.Text = value.ToString( "0.00" );
@@ -288,7 +288,7 @@ namespace RampTest
                             _numberOfSamples = (int)Math.Ceiling( 100f / _durationRamp * 60f / _holdTime );
                         }
                         break;
-                    case 2059:
+                    case ciSIG_HOLD:
                         Array.Reverse( newVar );
                         value = BitConverter.ToSingle( newVar, 0 );
                         TextBoxHoldTime.Text = value.ToString( "0.00" );
@@ -379,28 +379,28 @@ namespace RampTest
                         updatePressUnits( newVar[0] );
                         b_ciPressureUnits = newVar[0];
                         break;
-                    case 2072:
+                    case ciValveModel:
                         s_ciValveModel = GetValveModel( newVar[0] );
                         break;
-                    case 2073:
+                    case ciValveSize:
                         s_ciValveSize = GetValveSize( newVar[0] );
                         break;
                     case ciValveDirection:
                         s_ciValveDirection = SetValveDirection( newVar[0] );
                         break;
-                    case 2089:
+                    case ciActManuf:
                         s_ciActManuf = GetActManufacturer( newVar[0] );
                         break;
-                    case 2090:
+                    case ciActFailAction:
                         s_ciActFailAction = GetFailPosition( newVar[0] );
                         break;
-                    case 2093:
+                    case ciActType:
                         s_ciActType = GetActType( newVar[0] );
                         break;
-                    case 2094:
+                    case ciActModel:
                         s_ciActModel = setActuatorModel( newVar[0] );
                         break;
-                    case 2095:
+                    case ciActArea:
                         {
                             byte[] data = (byte[])newVar.Clone();
                             Array.Reverse( data );
@@ -408,7 +408,7 @@ namespace RampTest
                             txtActuatorSize.Text = _actuatorArea.ToString( "0.00" );
                             break;
                         }
-                    case 2096:
+                    case ciSpringType:
                         s_ciSpringType = GetSpringType( newVar[0] );
                         break;
                     case ciSigCounter:
@@ -420,34 +420,34 @@ namespace RampTest
                         break;
                     // Indices 2238 to 2262 are consecutive signature data blocks. Index 2263 is
                     // the last block and ends the acquisition.
-                    case 2238:
-                    case 2239:
-                    case 2240:
-                    case 2241:
-                    case 2242:
-                    case 2243:
-                    case 2244:
-                    case 2245:
-                    case 2246:
-                    case 2247:
-                    case 2248:
-                    case 2249:
-                    case 2250:
-                    case 2251:
-                    case 2252:
-                    case 2253:
-                    case 2254:
-                    case 2255:
-                    case 2256:
-                    case 2257:
-                    case 2258:
-                    case 2259:
-                    case 2260:
-                    case 2261:
-                    case 2262:
+                    case ciSigData1:
+                    case ciSigData2:
+                    case ciSigData3:
+                    case ciSigData4:
+                    case ciSigData5:
+                    case ciSigData6:
+                    case ciSigData7:
+                    case ciSigData8:
+                    case ciSigData9:
+                    case ciSigData10:
+                    case ciSigData11:
+                    case ciSigData12:
+                    case ciSigData13:
+                    case ciSigData14:
+                    case ciSigData15:
+                    case ciSigData16:
+                    case ciSigData17:
+                    case ciSigData18:
+                    case ciSigData19:
+                    case ciSigData20:
+                    case ciSigData21:
+                    case ciSigData22:
+                    case ciSigData23:
+                    case ciSigData24:
+                    case ciSigData25:
                         updateDataField( newVar );
                         break;
-                    case 2263:
+                    case ciSigData26:
                         if ( !_bAborted )
                         {
                             finishSignatureData( newVar );
