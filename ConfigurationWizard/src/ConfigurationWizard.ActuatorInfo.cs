@@ -38,8 +38,8 @@ namespace ConfigurationWizard
             // The numbers 3 and 4 tell apart the observers for the port 1 and port 2 pressure
             // variables. Each call adds a new observer to the list, so calling this method again
             // adds two more.
-            observers.Add(new Observer(this, _SDKManager, c_sVarPORT_1_PRESSURE, 3, enumSDKStdAttributeObserver.SDKSTD_ATTR_VALUE, AccessType));
-            observers.Add(new Observer(this, _SDKManager, c_sVarPORT_2_PRESSURE, 4, enumSDKStdAttributeObserver.SDKSTD_ATTR_VALUE, AccessType));
+            observers.Add(new Observer(this, _SDKManager, c_sVarPORT_1_PRESSURE, (ushort)e_ObserverVariable.Port1Pressure, enumSDKStdAttributeObserver.SDKSTD_ATTR_VALUE, AccessType));
+            observers.Add(new Observer(this, _SDKManager, c_sVarPORT_2_PRESSURE, (ushort)e_ObserverVariable.Port2Pressure, enumSDKStdAttributeObserver.SDKSTD_ATTR_VALUE, AccessType));
         }
 
         /// <summary>

@@ -736,13 +736,13 @@ namespace ConfigurationWizard
             observers.Add(new Observer(this,
             _SDKManager,
             c_sVarPORT_1_PRESSURE,
-            3,
+            (ushort)e_ObserverVariable.Port1Pressure,
                 SDKTYPELIBLib.enumSDKStdAttributeObserver.ATTR_ObserverBroadcastObjectChangeValue,
                 AccessType));
             observers.Add(new Observer(this,
                     _SDKManager,
                     c_sVarPORT_2_PRESSURE,
-                    4,
+                    (ushort)e_ObserverVariable.Port2Pressure,
                 SDKTYPELIBLib.enumSDKStdAttributeObserver.ATTR_ObserverBroadcastObjectChangeValue,
                 AccessType));
             startReadTransaction(ciCALIBRATE);

@@ -56,12 +56,12 @@ namespace RampTest
         {
             try
             {
-                observers.Add(new AlarmTemplate.Observer(_SDKWrapper, _SDKManager, c_sVarUSER_INTERFACE_ACTIVE, 5, enumSDKStdAttributeObserver.SDKOBSSTDATTR_VALUE, AccessType));
+                observers.Add(new AlarmTemplate.Observer(_SDKWrapper, _SDKManager, c_sVarUSER_INTERFACE_ACTIVE, c_hObserverUSER_INTERFACE_ACTIVE, enumSDKStdAttributeObserver.SDKOBSSTDATTR_VALUE, AccessType));
                 observers.Add(new AlarmTemplate.Observer(_SDKWrapper, _SDKManager, c_sVarActualMode, c_hObserverActualMode, enumSDKStdAttributeObserver.SDKOBSSTDATTR_VALUE, AccessType));
-                observers.Add(new AlarmTemplate.Observer(_SDKWrapper, _SDKManager, c_sVarSigFlags, 1, enumSDKStdAttributeObserver.SDKOBSSTDATTR_VALUE, AccessType));
-                observers.Add(new AlarmTemplate.Observer(_SDKWrapper, _SDKManager, c_sVarPressUnits, 2, enumSDKStdAttributeObserver.SDKOBSSTDATTR_VALUE, AccessType));
-                observers.Add(new AlarmTemplate.Observer(_SDKWrapper, _SDKManager, c_sVarUserMode, 3, enumSDKStdAttributeObserver.SDKOBSSTDATTR_VALUE, enumSDKAccessType.SDKACCESS_READ));
-                observers.Add(new AlarmTemplate.Observer(_SDKWrapper, _SDKManager, c_sVarTag, 4, enumSDKStdAttributeObserver.SDKOBSSTDATTR_VALUE, enumSDKAccessType.SDKACCESS_READ));
+                observers.Add(new AlarmTemplate.Observer(_SDKWrapper, _SDKManager, c_sVarSigFlags, c_hObserverSigFlags, enumSDKStdAttributeObserver.SDKOBSSTDATTR_VALUE, AccessType));
+                observers.Add(new AlarmTemplate.Observer(_SDKWrapper, _SDKManager, c_sVarPressUnits, c_hObserverPressUnits, enumSDKStdAttributeObserver.SDKOBSSTDATTR_VALUE, AccessType));
+                observers.Add(new AlarmTemplate.Observer(_SDKWrapper, _SDKManager, c_sVarUserMode, c_hObserverUserMode, enumSDKStdAttributeObserver.SDKOBSSTDATTR_VALUE, enumSDKAccessType.SDKACCESS_READ));
+                observers.Add(new AlarmTemplate.Observer(_SDKWrapper, _SDKManager, c_sVarTag, c_hObserverTag, enumSDKStdAttributeObserver.SDKOBSSTDATTR_VALUE, enumSDKAccessType.SDKACCESS_READ));
 
             }
             catch (Exception e)

@@ -93,13 +93,13 @@ namespace StepTest
                 // The numbers 0 to 4 are the ids the observer callbacks use to tell the variables
                 // apart, so they must stay distinct. The order they are added in does not have to
                 // match them.
-                observers.Add(new Observer(this, _SDKManager, c_sVarActualMode, 0, enumSDKStdAttributeObserver.VALUE_OBSERVER, this.AccessType));
-                observers.Add(new Observer(this, _SDKManager, c_sVarSigFlags, 1, enumSDKStdAttributeObserver.VALUE_OBSERVER, this.AccessType));
-                observers.Add(new Observer(this, _SDKManager, c_sVarPressUnits, 2, enumSDKStdAttributeObserver.VALUE_OBSERVER, this.AccessType));
+                observers.Add(new Observer(this, _SDKManager, c_sVarActualMode, c_hObserverActualMode, enumSDKStdAttributeObserver.VALUE_OBSERVER, this.AccessType));
+                observers.Add(new Observer(this, _SDKManager, c_sVarSigFlags, c_hObserverSigFlags, enumSDKStdAttributeObserver.VALUE_OBSERVER, this.AccessType));
+                observers.Add(new Observer(this, _SDKManager, c_sVarPressUnits, c_hObserverPressUnits, enumSDKStdAttributeObserver.VALUE_OBSERVER, this.AccessType));
                 // Tag and user mode are always observed read-only, whatever the module's access
                 // type.
-                observers.Add(new Observer(this, _SDKManager, c_sVarTag, 4, enumSDKStdAttributeObserver.VALUE_OBSERVER, enumSDKAccessType.ACCESS_TYPE_READ));
-                observers.Add(new Observer(this, _SDKManager, c_sVarUserMode, 3, enumSDKStdAttributeObserver.VALUE_OBSERVER, enumSDKAccessType.ACCESS_TYPE_READ));
+                observers.Add(new Observer(this, _SDKManager, c_sVarTag, c_hObserverTag, enumSDKStdAttributeObserver.VALUE_OBSERVER, enumSDKAccessType.ACCESS_TYPE_READ));
+                observers.Add(new Observer(this, _SDKManager, c_sVarUserMode, c_hObserverUserMode, enumSDKStdAttributeObserver.VALUE_OBSERVER, enumSDKAccessType.ACCESS_TYPE_READ));
              }
             catch (Exception e)
             {

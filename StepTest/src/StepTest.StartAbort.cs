@@ -288,17 +288,17 @@ namespace StepTest
 				int observerType= (int)hObserver;
 				switch(observerType)
 				{
-					case 0://ciTBBlockMode
+					case c_hObserverActualMode://ciTBBlockMode
 						_blockMode= System.Convert.ToByte(varNewValue);
 
 						break;		
-					case 1://ciSigFlags
+					case c_hObserverSigFlags://ciSigFlags
 						updateSigFlags(System.Convert.ToByte(varNewValue));		
 						break;
-					case 2://ciPressureUnits
+					case c_hObserverPressUnits://ciPressureUnits
 						updatePressUnits(System.Convert.ToByte(varNewValue));
 						break;
-					case 4:
+					case c_hObserverTag:
 						s_ciValveTag = varNewValue.ToString();
 						break;
 				}
