@@ -80,7 +80,7 @@ namespace RampTest
                     _bAborted = false;
                     ElapsedTime = 0;
                     // ReSharper disable once ArrangeThisQualifier
-                    this.timerElapsedTime.Change(c_hObserverActualMode, c_hObserverActualMode);
+                    this.timerElapsedTime.Change(1000, 1000);
                     _indexOfData = 0;
                     _addToIndex = 0;
                     _indexOfProgressBar = 0;
@@ -169,11 +169,11 @@ namespace RampTest
                     // The run is started by writing the signature flags. This value is also kept
                     // in _sigFlag so resetSigComplete can clear one bit without changing the
                     // others.
-                    _sigFlag = 0x9;
+                    _sigFlag = SDCSignatureFlags.START_SIG;
                     byte bVal = _sigFlag;
 
                     // Polling of the flags every 500 ms starts before the start write is issued.
-                    this.timerReadSigFlags.Change(c_hObserverActualMode, 500);
+                    this.timerReadSigFlags.Change(1000, 500);
 
                     bVal = SetBitOrder(bVal);
                     sigFlags[0] = bVal;
