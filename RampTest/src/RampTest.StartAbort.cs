@@ -141,26 +141,26 @@ namespace RampTest
                     // order, little-endian on Windows, so the bytes are reversed to send the most
                     // significant byte first.
                     float fVal = System.Convert.ToSingle(SigStartTextBox.Text);
-                    _sigStart = (float)System.Convert.ToSingle(fVal);
+                    _sigStart = System.Convert.ToSingle(fVal);
                     lret = System.BitConverter.GetBytes(fVal);
                     System.Array.Reverse(lret);
                     startWriteTransaction(ciSigStart, lret);
 
 
                     fVal = System.Convert.ToSingle(SigStopTextBox.Text);
-                    _sigStop = (float)System.Convert.ToSingle(fVal);
+                    _sigStop = System.Convert.ToSingle(fVal);
                     lret = System.BitConverter.GetBytes(fVal);
                     System.Array.Reverse(lret);
                     startWriteTransaction(ciSigStop, lret);
 
                     fVal = System.Convert.ToSingle(TextBoxHoldTime.Text);
-                    _holdTime = (float)System.Convert.ToSingle(fVal);
+                    _holdTime = System.Convert.ToSingle(fVal);
                     lret = System.BitConverter.GetBytes(fVal);
                     System.Array.Reverse(lret);
                     startWriteTransaction(ciSIG_HOLD, lret);
 
                     fVal = System.Convert.ToSingle(TextBoxDuration.Text);
-                    _durationRamp = (float)System.Convert.ToSingle(fVal);
+                    _durationRamp = System.Convert.ToSingle(fVal);
                     lret = System.BitConverter.GetBytes(fVal);
                     System.Array.Reverse(lret);
                     startWriteTransaction(ciRampRate, lret);

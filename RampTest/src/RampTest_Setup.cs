@@ -521,26 +521,26 @@ namespace RampTest
                     // start, 1 stop, 2 hold time, 3 duration, 4 bidirectional flag, 5 to 7 date
                     // parts, 8 stroke length, 9 actuator size, 10 single acting flag, 11 sensors
                     // flag, 12 to 14 spring results, 15 pressure unit code.
-                    txtStartPosition1Compare.Text = ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(0)).ToString("0.00");
-                    txtStopPosition1Compare.Text = ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(1)).ToString("0.00");
-                    txtHolTimeCompare1.Text = ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(2)).ToString("0.00");
-                    txtDurationCompare1.Text = ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(3)).ToString("0.00");
+                    txtStartPosition1Compare.Text = ((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(0).ToString("0.00");
+                    txtStopPosition1Compare.Text = ((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(1).ToString("0.00");
+                    txtHolTimeCompare1.Text = ((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(2).ToString("0.00");
+                    txtDurationCompare1.Text = ((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(3).ToString("0.00");
                     // The flags count as set only when the stored value equals exactly 1; any
                     // other value shows a blank.
                     txBiDirCompare1.Text = (decimal)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(4) == 1 ? "X" : " ";
                     // The date is rebuilt from three stored numbers joined with slashes, and it
                     // is kept apart from the shared calibration date that the report later prints.
-                    string fileDate = ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(5)).ToString() + "/";
-                    fileDate += ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(6)).ToString() + "/";
-                    fileDate += ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(7)).ToString();
+                    string fileDate = ((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(5).ToString() + "/";
+                    fileDate += ((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(6).ToString() + "/";
+                    fileDate += ((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(7).ToString();
                     txtFileDate1.Text = fileDate;
-                    txtStrokeLengthCompare1.Text = ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(8)).ToString("0.00");
-                    txtActSizeCompare1.Text = ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(9)).ToString("0.00");
+                    txtStrokeLengthCompare1.Text = ((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(8).ToString("0.00");
+                    txtActSizeCompare1.Text = ((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(9).ToString("0.00");
                     txtSingleActingComapre1.Text = (decimal)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(10) == 1 ? "X" : " ";
                     txtSensorsAvaCompare1.Text = (decimal)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(11) == 1 ? "X" : " ";
-                    lblSpringInitialCompare1.Text = ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(12)).ToString("0.00");
-                    lblSpringFinalCompare1.Text = ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(13)).ToString("0.00");
-                    lblSpringRateCompare1.Text = ((double)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(14)).ToString("0.00");
+                    lblSpringInitialCompare1.Text = ((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(12).ToString("0.00");
+                    lblSpringFinalCompare1.Text = ((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(13).ToString("0.00");
+                    lblSpringRateCompare1.Text = ((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(14).ToString("0.00");
                     byte pressTemp = (byte)((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).get_DataY(15);
                     updatePressUnitsCompare(pressTemp);
                     txtTagName1.Text = ((IiXYPlotChannelX)axiXYPlotXTemp.get_Channel(24)).TitleText;

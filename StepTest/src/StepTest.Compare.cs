@@ -563,23 +563,23 @@ namespace StepTest
 					// Read Step Test Settings:
 
 					// Start position 
-					txtStartPosition1Compare.Text = ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(0))).ToString("0.00");
+					txtStartPosition1Compare.Text = ((decimal)axiXYPlotXTemp.get_Channel(9).get_DataY(0)).ToString("0.00");
 					// Stop position 
-					txtStopPosition1Compare.Text = ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(1))).ToString("0.00");
+					txtStopPosition1Compare.Text = ((decimal)axiXYPlotXTemp.get_Channel(9).get_DataY(1)).ToString("0.00");
 					// Hold Time 
-					txtHolTimeCompare1.Text = ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(2))).ToString("0.00");
+					txtHolTimeCompare1.Text = ((decimal)axiXYPlotXTemp.get_Channel(9).get_DataY(2)).ToString("0.00");
 					// File Date:
-					string fileDate = ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(3))).ToString() + "/";
+					string fileDate = ((decimal)axiXYPlotXTemp.get_Channel(9).get_DataY(3)).ToString() + "/";
 					// The date is rebuilt by joining the three stored numbers with "/" in stored
 					// order, so stored 12, 3, 2015 becomes "12/3/2015" with no zero padding. It is
 					// kept apart from the test date that the printed report shows.
-					fileDate += ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(4))).ToString() + "/";
-					fileDate += ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(5))).ToString();
+					fileDate += ((decimal)axiXYPlotXTemp.get_Channel(9).get_DataY(4)).ToString() + "/";
+					fileDate += ((decimal)axiXYPlotXTemp.get_Channel(9).get_DataY(5)).ToString();
 					txtFileDate1.Text = fileDate;
 					// Single acting
-					txtSingleActingComapre1.Text = ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(6)) == 1 ? "X": " ");
+					txtSingleActingComapre1.Text = ((decimal)axiXYPlotXTemp.get_Channel(9).get_DataY(6) == 1 ? "X": " ");
 					// Sensors Available
-					txtSensorsAvaCompare1.Text = ((decimal)((double)axiXYPlotXTemp.get_Channel(9).get_DataY(7)) == 1 ? "X": " ");
+					txtSensorsAvaCompare1.Text = ((decimal)axiXYPlotXTemp.get_Channel(9).get_DataY(7) == 1 ? "X": " ");
 					// Tag Name
 					txtTagName1.Text = axiXYPlotXTemp.get_Channel(9).TitleText;
 					toolTip1.SetToolTip( txtTagName1, GetLanguageVersion(txtTagName1.Text) );

@@ -285,7 +285,7 @@ namespace StepTest
 			
 				// Only handles 0, 1, 2 and 4 are acted on. Others fall through. Convert.ToByte
 				// throws for values above 255, and that is logged.
-				int observerType= (int)hObserver;
+				int observerType= hObserver;
 				switch(observerType)
 				{
 					case c_hObserverActualMode://ciTBBlockMode

@@ -240,19 +240,19 @@ namespace StepTest
                     this.axiXYPlotXTemp.LoadDataFromFile(strFilename);
                     // The info channel stores the test settings as Y values indexed by
                     // enumStrokeValidationDataPoints rather than as curve points.
-                    txtStartPosition2Compare.Text = ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveStartPosition)).ToString("0.00");
-                    txtStopPosition2Compare.Text = ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveEndPosition)).ToString("0.00");
-                    txtHolTimeCompare2.Text = ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveHoldTime)).ToString("0.00");
+                    txtStartPosition2Compare.Text = ((decimal)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveStartPosition)).ToString("0.00");
+                    txtStopPosition2Compare.Text = ((decimal)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveEndPosition)).ToString("0.00");
+                    txtHolTimeCompare2.Text = ((decimal)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveHoldTime)).ToString("0.00");
                     // The date is built as month/day/year from three separate stored numbers, with
                     // no zero padding, e.g. 5, 3 and 2021 give "5/3/2021".
-                    string fileDate = ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationMonth)).ToString() + "/";
-                    fileDate += ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationDay)).ToString() + "/";
-                    fileDate += ((decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationYear)).ToString();
+                    string fileDate = ((decimal)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationMonth)).ToString() + "/";
+                    fileDate += ((decimal)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationDay)).ToString() + "/";
+                    fileDate += ((decimal)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.CalibrationYear)).ToString();
                     txtFileDate2.Text = fileDate;
                     // The flags are stored as numbers and shown as "X" for TRUE and a blank
                     // otherwise; the blank is a space so it compares equal between files.
-                    txtSingleActingComapre2.Text = (decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveSingleActing) == (decimal)enumBOOL.TRUE ? "X" : " ";
-                    txtSensorsAvaCompare2.Text = (decimal)(double)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveSensorAvailable) == (decimal)enumBOOL.TRUE ? "X" : " ";
+                    txtSingleActingComapre2.Text = (decimal)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveSingleActing) == (decimal)enumBOOL.TRUE ? "X" : " ";
+                    txtSensorsAvaCompare2.Text = (decimal)((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).get_DataY((int)enumStrokeValidationDataPoints.ValveSensorAvailable) == (decimal)enumBOOL.TRUE ? "X" : " ";
                     txtTagName2.Text = ((iPlotLibrary.IiPlotChannelX)this.axiXYPlotXTemp.get_Channel((int)enumStepTestChannels.ChannelInfo)).TitleText;
                     toolTip1.SetToolTip(txtTagName2, GetLanguageVersion(txtTagName2.Text));
                     toolTip1.SetToolTip(txtFileName2, GetLanguageVersion(strFilename));
