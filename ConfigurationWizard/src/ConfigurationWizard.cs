@@ -57,11 +57,11 @@ namespace ConfigurationWizard
             {
                 try
                 {
-                int a = GetWindowLongA(iptrWinHandle, _ciGWL_EXSTYLE);
-                a |= _ciWS_EX_CONTROLPARENT;
+                int winStyle = GetWindowLongA(iptrWinHandle, _ciGWL_EXSTYLE);
+                winStyle |= _ciWS_EX_CONTROLPARENT;
                 // The return value of SetWindowLong is the previous style, not the new one, so the
                 // reassigned value is not the style now in effect.
-                a = SetWindowLong(iptrWinHandle, _ciGWL_EXSTYLE, a);
+                winStyle = SetWindowLong(iptrWinHandle, _ciGWL_EXSTYLE, winStyle);
                 }
                 catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
                 {

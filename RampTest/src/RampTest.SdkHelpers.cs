@@ -879,10 +879,10 @@ namespace RampTest
     {
       private Double _posnX;
       private Double _thrustY;
-      public ThrustvPosData(Double val1, Double val2)
+      public ThrustvPosData(Double posnX, Double thrustY)
       {
-        _posnX = val1;
-        _thrustY = val2;
+        _posnX = posnX;
+        _thrustY = thrustY;
       }
       public Double PosnX
       {
