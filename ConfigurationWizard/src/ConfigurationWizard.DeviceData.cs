@@ -56,7 +56,7 @@ namespace ConfigurationWizard
                             // Example: if the result is 0x2B (binary 0010 1011), bits 1, 2 and 8
                             // are set and the switch is on, CPS is active, pressure control is
                             // enabled, and bit 32 picks actuation index 0.
-                            local_Control_Config = (byte)ValveSightModules.AlarmTemplate.SetBitOrder(data[0]);
+                            local_Control_Config = ValveSightModules.AlarmTemplate.SetBitOrder(data[0]);
 
                             // Bit 1 drives the on/off switch, bit 2 sets CPS active and bit 8
                             // enables pressure control. Bit 4 and the bits above 32 are not read
@@ -67,7 +67,7 @@ namespace ConfigurationWizard
                             // Holds the same converted value as local_Control_Config, in a
                             // separate field. Code that later changes local_Control_Config leaves
                             // this one unchanged.
-                            Initial_ControlConfig = (byte)ValveSightModules.AlarmTemplate.SetBitOrder(data[0]);
+                            Initial_ControlConfig = ValveSightModules.AlarmTemplate.SetBitOrder(data[0]);
 
                             // Bit 32 set selects actuation type index 0, and clear selects index
                             // 1. This is tested on Initial_ControlConfig, not
@@ -526,8 +526,8 @@ namespace ConfigurationWizard
                             // BitConverter therefore takes data[0] as the low byte and data[1] as
                             // the high byte. Example: converted bytes 04 01 give statusWord
                             // 0x0104, which is 260.
-                            data[0] = (byte)ValveSightModules.AlarmTemplate.SetBitOrder(data[0]);
-                            data[1] = (byte)ValveSightModules.AlarmTemplate.SetBitOrder(data[1]);
+                            data[0] = ValveSightModules.AlarmTemplate.SetBitOrder(data[0]);
+                            data[1] = ValveSightModules.AlarmTemplate.SetBitOrder(data[1]);
 
                             UInt16 statusWord;
                             statusWord = BitConverter.ToUInt16(data, 0);
@@ -728,7 +728,7 @@ namespace ConfigurationWizard
                             byte calibrationFlags;
                             // SetBitOrder is applied before the flags are stored. updateBits must
                             // run after setCalibrationFlags so it sees the new flags.
-                            calibrationFlags = (byte)ValveSightModules.AlarmTemplate.SetBitOrder(data[0]);
+                            calibrationFlags = ValveSightModules.AlarmTemplate.SetBitOrder(data[0]);
 
                             setCalibrationFlags(calibrationFlags);
                             updateBits();

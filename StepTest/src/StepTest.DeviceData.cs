@@ -286,7 +286,7 @@ namespace StepTest
                         {
                             byte[] newVar = (byte[])readValue.Clone();
                             System.Array.Reverse(newVar);
-                            _pressureReference = ((float)(BitConverter.ToSingle(newVar, 0)));
+                            _pressureReference = BitConverter.ToSingle(newVar, 0);
                         }
                         break;
 
@@ -294,7 +294,7 @@ namespace StepTest
                         {
                             byte[] newVar = (byte[])readValue.Clone();
                             System.Array.Reverse(newVar);
-                            _actuatorArea = ((float)(BitConverter.ToSingle(newVar, 0)));
+                            _actuatorArea = BitConverter.ToSingle(newVar, 0);
                         }
                         break;
 
@@ -389,7 +389,7 @@ namespace StepTest
                         if (!_bAborted)
                         {
                             System.Array.Reverse(readValue);
-                            _sigCounter = ((UInt16)(BitConverter.ToUInt16(readValue, 0)));
+                            _sigCounter = BitConverter.ToUInt16(readValue, 0);
                         }
                         break;
 
@@ -651,23 +651,23 @@ namespace StepTest
 
                     lblTestStatus.Text = GetLanguageVersion("3400ACQUIRINGDATAPOINT") + " (" + _indexOfProgressBar.ToString() + ")...";
 
-                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(1)).AddXY((_indexOfData * _signatureTimeDuration / _numberOfSamples), (float)((Int16)(BitConverter.ToInt16(newVar, i)) * 0.01));
+                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(1)).AddXY((_indexOfData * _signatureTimeDuration / _numberOfSamples), (float)(BitConverter.ToInt16(newVar, i) * 0.01));
 
                     // Position is kept in a local because channels 6 and 7 use it as their X
                     // value, to plot pressure against position.
-                    pos = (float)((Int16)(BitConverter.ToInt16(newVar, (i - 2))) * 0.01);
+                    pos = (float)(BitConverter.ToInt16(newVar, (i - 2)) * 0.01);
                     ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(0)).AddXY((_indexOfData * _signatureTimeDuration / _numberOfSamples), pos);
 
-                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(4)).AddXY((_indexOfData * _signatureTimeDuration / _numberOfSamples), (float)((Int16)(BitConverter.ToInt16(newVar, (i - 4))) * 0.01));
+                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(4)).AddXY((_indexOfData * _signatureTimeDuration / _numberOfSamples), (float)(BitConverter.ToInt16(newVar, (i - 4)) * 0.01));
 
-                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(5)).AddXY((_indexOfData * _signatureTimeDuration / _numberOfSamples), (float)((Int16)(BitConverter.ToInt16(newVar, (i - 6))) * 0.01));
+                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(5)).AddXY((_indexOfData * _signatureTimeDuration / _numberOfSamples), (float)(BitConverter.ToInt16(newVar, (i - 6)) * 0.01));
 
-                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(2)).AddXY((_indexOfData * (_signatureTimeDuration) / _numberOfSamples), (float)((Int16)(BitConverter.ToInt16(newVar, (i - 8))) * 0.01 * _pressureReference * 0.01));
-                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(3)).AddXY((_indexOfData * (_signatureTimeDuration) / _numberOfSamples), (float)((Int16)(BitConverter.ToInt16(newVar, (i - 10))) * 0.01 * _pressureReference * 0.01));
-                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(8)).AddXY((_indexOfData * (_signatureTimeDuration) / _numberOfSamples), (float)((Int16)(BitConverter.ToInt16(newVar, (i - 12))) * 0.01 * _pressureReference * 0.01));
+                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(2)).AddXY((_indexOfData * (_signatureTimeDuration) / _numberOfSamples), (float)(BitConverter.ToInt16(newVar, (i - 8)) * 0.01 * _pressureReference * 0.01));
+                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(3)).AddXY((_indexOfData * (_signatureTimeDuration) / _numberOfSamples), (float)(BitConverter.ToInt16(newVar, (i - 10)) * 0.01 * _pressureReference * 0.01));
+                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(8)).AddXY((_indexOfData * (_signatureTimeDuration) / _numberOfSamples), (float)(BitConverter.ToInt16(newVar, (i - 12)) * 0.01 * _pressureReference * 0.01));
                     
-                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(6)).AddXY(pos, (float)((Int16)(BitConverter.ToInt16(newVar, (i - 8))) * 0.01 * _pressureReference * 0.01));
-                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(7)).AddXY(pos, (float)((Int16)(BitConverter.ToInt16(newVar, (i - 10))) * 0.01 * _pressureReference * 0.01));
+                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(6)).AddXY(pos, (float)(BitConverter.ToInt16(newVar, (i - 8)) * 0.01 * _pressureReference * 0.01));
+                    ((iPlotLibrary.IiPlotChannelX)this.axiPlotX1.get_Channel(7)).AddXY(pos, (float)(BitConverter.ToInt16(newVar, (i - 10)) * 0.01 * _pressureReference * 0.01));
 
                     // _indexOfData counts samples across all blocks, so the time axis keeps
                     // running from one block to the next. For example, with a duration of 60 and
