@@ -903,8 +903,8 @@ namespace StepTest
                 // The bit order is converted back with the same mapping used when reading flags,
                 // so the device sees its own layout.
                 writeData = ValveSightModules.AlarmTemplate.SetBitOrder(writeData);
-                readVar[0] = (byte)writeData;
-                startWriteTransaction(ciSigFlags, (byte[])readVar);
+                readVar[0] = writeData;
+                startWriteTransaction(ciSigFlags, readVar);
             }
             catch (Exception e)
             {
