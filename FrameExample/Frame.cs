@@ -258,7 +258,7 @@ namespace FrameExample
 				lock (_Windows) _Windows.Remove(invokeId);
 				dtm.CloseActiveXModule(functionId, invokeId);
 			};
-			// 066 starts a module through a queued job and answers false for it; the module reports itself once initialised.
+			// The SDK manager (SydaTec.DDSDK1Manager) starts a module through a queued job and answers false for it; the module reports itself once initialised.
 			((IDtm)_Dtm).PrivateDialogEnabled(true);
 			dtm.StartActiveXModule(functionId, invokeId, control);
 			// That job starts the module on the control's thread: the window is handed on once a job queued after it has run.
