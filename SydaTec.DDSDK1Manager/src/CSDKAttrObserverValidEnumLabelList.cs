@@ -241,7 +241,7 @@ namespace SydaTec.DDSDK1Manager
                     {
                         // The list and the SDK array are swapped together, so callbacks never see
                         // a mismatched pair.
-                        _DeviceDriverEnumList = (Types.IAttrValueEnumList)enumList;
+                        _DeviceDriverEnumList = enumList;
                         _SdkEnumList = sdkEnumList;
                     }
 

@@ -650,17 +650,17 @@ namespace SydaTec.DDSDK1Manager
 
         void ISDKInteractionMessageMediator.SendMessage(ISDKInteractionMessage message)
         {
-            ((ISDKInteractionMessageMediator)(_SDKManager as ISDKInteractionMessageMediator)).SendMessage(message);
+            (_SDKManager as ISDKInteractionMessageMediator).SendMessage(message);
         }
 
         void ISDKInteractionMessageMediator.RegisterReceiver(string moduleID, ISDKInteractionMessageReceiver receiver)
         {
-            ((ISDKInteractionMessageMediator)(_SDKManager as ISDKInteractionMessageMediator)).RegisterReceiver(moduleID, receiver);
+            (_SDKManager as ISDKInteractionMessageMediator).RegisterReceiver(moduleID, receiver);
         }
 
         void ISDKInteractionMessageMediator.UnregisterReceiver(string moduleID)
         {
-            ((ISDKInteractionMessageMediator)(_SDKManager as ISDKInteractionMessageMediator)).UnregisterReceiver(moduleID);
+            (_SDKManager as ISDKInteractionMessageMediator).UnregisterReceiver(moduleID);
         }
 
         #endregion

@@ -82,7 +82,7 @@ namespace SydaTec.DDSDK1Manager
 				// With a null device driver none of these fields are set, so later calls that use
 				// _Tracer or _DTMModule would find them null.
 				_DDCDeviceDriver = pDeviceDriver;
-				_Tracer = (ZenbeFen.Tracer.CWTracer)dtmModule.Tracer;
+				_Tracer = dtmModule.Tracer;
 				_DTMModule = dtmModule;
 				_SDKManager = sdkManager;
 			}
