@@ -447,8 +447,7 @@ namespace DDFDTFrameWork
         }
         public DeviceDriverAccess.IDeviceDriver GetDeviceDriver()
         {
-            DeviceDriverAccess.IDeviceDriver devDriver = DDFDTFrameWorkComm.GetDeviceDriver(DtmModule);
-            return devDriver;
+            return DDFDTFrameWorkComm.GetDeviceDriver(DtmModule);
         }
     };
     #endregion

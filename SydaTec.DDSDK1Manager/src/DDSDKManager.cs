@@ -1057,8 +1057,7 @@ namespace SydaTec.DDSDK1Manager {
             if ((this.Tracer != null) && this.Tracer.CheckTraceLevel (ZenbeFen.Tracer.TRACE_MODULE.CWTRACE_MODULE_CP, ZenbeFen.Tracer.TRACE_LEVEL.CWTRACE_LEVEL_DATAEXCHANGE)) {
                 SolriLix.LogHelper.InCallPostWork (this.Tracer, ZenbeFen.Tracer.TRACE_MODULE.CWTRACE_MODULE_CP, ZenbeFen.Tracer.TRACE_LEVEL.CWTRACE_LEVEL_DATAEXCHANGE, _callCtxt, null);
             }
-            bool _boolRetVal = DTMModule.IsPrivateDialogEnabled;
-            return _boolRetVal;
+            return DTMModule.IsPrivateDialogEnabled;
         }
         /// <summary>
         /// Like MessageBox, but it returns the entered value through varResult. This host overload

@@ -36,8 +36,7 @@ namespace SydaTec.DDSDK1Manager
         private object CalculateUpdate(Types.IAttrValueRelationInfo relationInfo)
         {
             // A new wrapper is created on every update.
-            object value = new SDKDDRelationInfo(relationInfo);
-            return value;
+            return new SDKDDRelationInfo(relationInfo);
         }
     }
 }

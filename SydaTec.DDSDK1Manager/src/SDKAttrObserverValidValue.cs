@@ -87,8 +87,7 @@ namespace SydaTec.DDSDK1Manager
 			if (newValue is IParamValueString)
 			{
 				IParamValueString strVal = (IParamValueString)newValue;
-				string sVal = strVal.GetValueString();
-				return sVal;
+				return strVal.GetValueString();
 			}
 			else if (newValue is IParamValueStringOctet || newValue is IParamValueStringBit)
 			{

@@ -56,8 +56,7 @@ namespace SydaTec.DDSDK1Manager
             if (newValue is IParamValueString)
             {
                 IParamValueString valString = (IParamValueString)newValue;
-                string strValue = valString.GetValueString();
-                return strValue;
+                return valString.GetValueString();
             }
             // IParamValueStringOctet inherits IAttrValueSingleValueBase
             else if (newValue is IParamValueStringOctet || newValue is IParamValueStringBit)

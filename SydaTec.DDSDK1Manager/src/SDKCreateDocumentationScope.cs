@@ -28,8 +28,7 @@ namespace SydaTec.DDSDK1Manager
         /// <returns></returns>
         public static implicit operator CWGenericBase.DocumentationFinished(SDKCreateDocumentationScope me)
         {
-            CWGenericBase.DocumentationFinished result = new DocumentationFinished(me.DocumentationFinished);
-            return result;
+            return new DocumentationFinished(me.DocumentationFinished);
         }
 
         public void Run()

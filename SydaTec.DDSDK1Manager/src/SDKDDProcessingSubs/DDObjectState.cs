@@ -117,8 +117,7 @@ namespace SydaTec.DDSDK1Manager.SDKDDProcessingSubs
 
     private bool getBoolBit(eDDObjectState bit)
     {
-      bool result = (_state & bit) == bit;
-      return result;
+      return (_state & bit) == bit;
     }
 
     private void setBoolBit(eDDObjectState bit, bool setValue)
