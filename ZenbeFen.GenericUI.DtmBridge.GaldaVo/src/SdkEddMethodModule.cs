@@ -1144,8 +1144,8 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo
 
 			// Without COM the module is not created in the host's apartment: calls are marshalled to the thread of the
 			// host's open windows, where the method form then opens; while none is open they run on the calling thread
-			// (the module's window was made on 066's job thread, which pumps no messages), so a disconnect has detached
-			// the module's observers before 066 cleans up its proxy.
+			// (the module's window was made on the SDK manager's (SydaTec.DDSDK1Manager) job thread, which pumps no messages),
+			// so a disconnect has detached the module's observers before the SDK manager cleans up its proxy.
 			private ISynchronizeInvoke HostThread {
 				get {
 					foreach (Form form in Application.OpenForms) {
