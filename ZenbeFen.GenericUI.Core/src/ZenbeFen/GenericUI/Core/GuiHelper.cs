@@ -250,7 +250,7 @@ namespace ZenbeFen.GenericUI.Core
         /// </summary>
         public static int CompareNumerics(object num1, object num2)
         {
-            int num = 0;
+            int result = 0;
 
             if (num1 != null || num2 != null)
             {
@@ -259,53 +259,53 @@ namespace ZenbeFen.GenericUI.Core
                     // Both 'num1' and 'num2' != null
                     if (num1.GetType() != num2.GetType() && IsNumeric(num1) && IsNumeric(num2))
                     {
-                        num = (num1 is float || num1 is double || num2 is float || num2 is double)
+                        result = (num1 is float || num1 is double || num2 is float || num2 is double)
                             ? Convert.ToDouble(num1).CompareTo(Convert.ToDouble(num2))
                             : Convert.ToDecimal(num1).CompareTo(Convert.ToDecimal(num2));
                     }
                     else if (num1 is int)
                     {
-                        num = ((int)num1).CompareTo(num2);
+                        result = ((int)num1).CompareTo(num2);
                     }
                     else if (num1 is float)
                     {
-                        num = ((float)num1).CompareTo(num2);
+                        result = ((float)num1).CompareTo(num2);
                     }
                     else if (num1 is double)
                     {
-                        num = ((double)num1).CompareTo(num2);
+                        result = ((double)num1).CompareTo(num2);
                     }
                     else if (num1 is byte)
                     {
-                        num = ((byte)num1).CompareTo(num2);
+                        result = ((byte)num1).CompareTo(num2);
                     }
                     else if (num1 is sbyte)
                     {
-                        num = ((sbyte)num1).CompareTo(num2);
+                        result = ((sbyte)num1).CompareTo(num2);
                     }
                     else if (num1 is uint)
                     {
-                        num = ((uint)num1).CompareTo(num2);
+                        result = ((uint)num1).CompareTo(num2);
                     }
                     else if (num1 is short)
                     {
-                        num = ((short)num1).CompareTo(num2);
+                        result = ((short)num1).CompareTo(num2);
                     }
                     else if (num1 is ushort)
                     {
-                        num = ((ushort)num1).CompareTo(num2);
+                        result = ((ushort)num1).CompareTo(num2);
                     }
                     else if (num1 is long)
                     {
-                        num = ((long)num1).CompareTo(num2);
+                        result = ((long)num1).CompareTo(num2);
                     }
                     else if (num1 is ulong)
                     {
-                        num = ((ulong)num1).CompareTo(num2);
+                        result = ((ulong)num1).CompareTo(num2);
                     }
                     else if (num1 is decimal)
                     {
-                        num = ((decimal)num1).CompareTo(num2);
+                        result = ((decimal)num1).CompareTo(num2);
                     }
                     else
 
@@ -319,7 +319,7 @@ namespace ZenbeFen.GenericUI.Core
                         throw new ArgumentException("The 'num2' argument must be of numeric type.");
                     }
 
-                    num = -1;
+                    result = -1;
                 }
                 else
                 {
@@ -329,11 +329,11 @@ namespace ZenbeFen.GenericUI.Core
                         throw new ArgumentException("The 'num1' argument must be of numeric type.");
                     }
 
-                    num = 1;
+                    result = 1;
                 }
             }
 
-            return num;
+            return result;
         }
 
         /// <summary>
@@ -341,13 +341,13 @@ namespace ZenbeFen.GenericUI.Core
         /// </summary>
         public static int CompareObjects(object obj1, object obj2)
         {
-            int num = 0;
+            int result = 0;
 
             if (obj1 != null || obj2 != null)
             {
                 if (obj1 is IComparable && obj2 is IComparable)
                 {
-                    num = ((IComparable)obj1).CompareTo(obj2);
+                    result = ((IComparable)obj1).CompareTo(obj2);
                 }
                 else if (obj1 is IList && obj2 is IList)
                 {
@@ -357,14 +357,14 @@ namespace ZenbeFen.GenericUI.Core
 
                     if (list1.Count != list2.Count)
                     {
-                        num = list1.Count < list2.Count ? -1 : 1;
+                        result = list1.Count < list2.Count ? -1 : 1;
                     }
                     else
                     {
                         for (int i = 0; i < list1.Count; i++)
                         {
-                            num = CompareObjects(list1[i], list2[i]);
-                            if (num != 0)
+                            result = CompareObjects(list1[i], list2[i]);
+                            if (result != 0)
                             {
                                 break;
                             }
@@ -375,11 +375,11 @@ namespace ZenbeFen.GenericUI.Core
                 {
                     // When neither branch applies and both are non-null but different, the result
                     // is 1, whatever their order.
-                    num = (obj1 == null ? -1 : 1);
+                    result = (obj1 == null ? -1 : 1);
                 }
             }
 
-            return num;
+            return result;
         }
 
         /// <summary>
@@ -521,16 +521,16 @@ namespace ZenbeFen.GenericUI.Core
                         bool withSpace = flags.IndexOf(' ') != -1;
                         bool withZero = flags.IndexOf('0') != -1;
                         bool withSharp = flags.IndexOf('#') != -1;
-                        string w1 = match.Groups[2].Success ? match.Groups[2].Value : string.Empty;
+                        string widthText = match.Groups[2].Success ? match.Groups[2].Value : string.Empty;
                         // A width longer than int.MaxValue digits makes int.Parse throw here,
                         // outside the try block.
-                        int width1 = w1.Length > 0 ? int.Parse(w1) : 0;
-                        bool withW2 = match.Groups[3].Success;
-                        string w2 = withW2 ? match.Groups[3].Value : string.Empty;
-                        int width2 = w2.Length > 0 ? int.Parse(w2) : 0;
-                        // A bare "." gives precision 0, and w2 becomes "0" rather than empty, so
+                        int width = widthText.Length > 0 ? int.Parse(widthText) : 0;
+                        bool withPrecision = match.Groups[3].Success;
+                        string precisionText = withPrecision ? match.Groups[3].Value : string.Empty;
+                        int precision = precisionText.Length > 0 ? int.Parse(precisionText) : 0;
+                        // A bare "." gives precision 0, and precisionText becomes "0" rather than empty, so
                         // "%.d" still means zero precision.
-                        w2 = withW2 ? width2.ToString() : string.Empty;
+                        precisionText = withPrecision ? precision.ToString() : string.Empty;
                         string format = match.Groups[5].Success ? match.Groups[5].Value : string.Empty;
 
                         if (withPlus)
@@ -557,7 +557,7 @@ namespace ZenbeFen.GenericUI.Core
                             if (withZero)
                             {
                                 // If the 0 and - flags both appear, the 0 flag is ignored.
-                                withZero = withW2 && format == "o";
+                                withZero = withPrecision && format == "o";
                             }
                         }
 
@@ -565,9 +565,9 @@ namespace ZenbeFen.GenericUI.Core
 
                         // The field is padded through composite alignment, so "%5d" builds "{0,5}"
                         // and "%-5d" builds "{0,-5}". A width of 0 or 1 never pads.
-                        if (width1 > 1)
+                        if (width > 1)
                         {
-                            alignmentFormat = string.Format(",{0}{1}", withMinus ? "-" : "", width1);
+                            alignmentFormat = string.Format(",{0}{1}", withMinus ? "-" : "", width);
                             alignmentFormat = string.Format("{{0{0}}}", alignmentFormat);
                         }
 
@@ -632,10 +632,10 @@ namespace ZenbeFen.GenericUI.Core
                                         }
 
                                         resultValue = Convert.ToChar(value).ToString();
-                                        if (withZero && width1 > resultValue.Length)
+                                        if (withZero && width > resultValue.Length)
                                         {
-                                            string format2 = string.Format("{{0:d{0}}}", (width1 - resultValue.Length));
-                                            resultValue = string.Format("{0}{1}", string.Format(format2, 0), resultValue);
+                                            string paddingFormat = string.Format("{{0:d{0}}}", (width - resultValue.Length));
+                                            resultValue = string.Format("{0}{1}", string.Format(paddingFormat, 0), resultValue);
                                         }
 
                                         resultValue = string.Format(alignmentFormat, resultValue);
@@ -666,7 +666,7 @@ namespace ZenbeFen.GenericUI.Core
                                                 break;
                                         }
 
-                                        resultValue = string.Format("{{0:d{0}}}", w2);
+                                        resultValue = string.Format("{{0:d{0}}}", precisionText);
                                         resultValue = string.Format(resultValue, value);
 
                                         // A negative number already carries its sign, so a '+' or
@@ -683,10 +683,10 @@ namespace ZenbeFen.GenericUI.Core
                                             // for the prefix. For example, "%05d" with -42 pads
                                             // "-42" to "00-42", then the sign is moved to the
                                             // front, giving "-0042".
-                                            if ((withW2 ? width2 : width1) > resultValue.Length + extraFlag.Length)
+                                            if ((withPrecision ? precision : width) > resultValue.Length + extraFlag.Length)
                                             {
-                                                string format2 = string.Format("{{0:d{0}}}", ((withW2 ? width2 : width1) - (resultValue.Length + extraFlag.Length)));
-                                                resultValue = string.Format("{0}{1}", string.Format(format2, 0), resultValue);
+                                                string paddingFormat = string.Format("{{0:d{0}}}", ((withPrecision ? precision : width) - (resultValue.Length + extraFlag.Length)));
+                                                resultValue = string.Format("{0}{1}", string.Format(paddingFormat, 0), resultValue);
                                                 int minusSignIndex = resultValue.IndexOf('-');
                                                 if (minusSignIndex > 0)
                                                 {
@@ -753,16 +753,16 @@ namespace ZenbeFen.GenericUI.Core
                                             // precision, and a zero is padded to it even when it
                                             // is already that long. Otherwise a single leading 0
                                             // is added, so 8 gives "010".
-                                            int cLen = (withW2 && (width2 > resultValue.Length || value.Equals(Convert.ChangeType(0, value.GetType()))) ? width2 : resultValue.Length + 1);
+                                            int cLen = (withPrecision && (precision > resultValue.Length || value.Equals(Convert.ChangeType(0, value.GetType()))) ? precision : resultValue.Length + 1);
                                             resultValue = resultValue.PadLeft(cLen, '0');
                                         }
 
                                         if (withZero)
                                         {
-                                            if ((withW2 ? width2 : width1) > resultValue.Length)
+                                            if ((withPrecision ? precision : width) > resultValue.Length)
                                             {
-                                                string format2 = string.Format("{{0:d{0}}}", ((withW2 ? width2 : width1) - resultValue.Length));
-                                                resultValue = string.Format("{0}{1}", string.Format(format2, 0), resultValue);
+                                                string paddingFormat = string.Format("{{0:d{0}}}", ((withPrecision ? precision : width) - resultValue.Length));
+                                                resultValue = string.Format("{0}{1}", string.Format(paddingFormat, 0), resultValue);
                                             }
                                         }
 
@@ -805,14 +805,14 @@ namespace ZenbeFen.GenericUI.Core
                                                 value = (ulong)double.Parse((string)value);
                                                 break;
                                         }
-                                        resultValue = string.Format("{{0:d{0}}}", w2);
+                                        resultValue = string.Format("{{0:d{0}}}", precisionText);
                                         resultValue = string.Format(resultValue, value);
                                         if (withZero)
                                         {
-                                            if ((withW2 ? width2 : width1) > resultValue.Length)
+                                            if ((withPrecision ? precision : width) > resultValue.Length)
                                             {
-                                                string format2 = string.Format("{{0:d{0}}}", ((withW2 ? width2 : width1) - resultValue.Length));
-                                                resultValue = string.Format("{0}{1}", string.Format(format2, 0), resultValue);
+                                                string paddingFormat = string.Format("{{0:d{0}}}", ((withPrecision ? precision : width) - resultValue.Length));
+                                                resultValue = string.Format("{0}{1}", string.Format(paddingFormat, 0), resultValue);
                                             }
                                         }
 
@@ -855,7 +855,7 @@ namespace ZenbeFen.GenericUI.Core
                                         // The "x" or "X" .NET specifier keeps the case of the
                                         // conversion letter, and the precision becomes the minimum
                                         // digit count.
-                                        resultValue = string.Format("{{0:{0}{1}}}", format, w2);
+                                        resultValue = string.Format("{{0:{0}{1}}}", format, precisionText);
                                         resultValue = string.Format(resultValue, value);
                                         extraFlag = string.Empty;
                                         if (withSharp)
@@ -873,10 +873,10 @@ namespace ZenbeFen.GenericUI.Core
                                             // Without a precision, the prefix counts toward the
                                             // width, so "%#06x" with 255 gives "0x00ff". The
                                             // prefix is placed before the zeros.
-                                            if ((withW2 ? width2 : (width1 - extraFlag.Length)) > resultValue.Length)
+                                            if ((withPrecision ? precision : (width - extraFlag.Length)) > resultValue.Length)
                                             {
-                                                string format2 = string.Format("{{0:d{0}}}", ((withW2 ? width2 : (width1 - extraFlag.Length)) - resultValue.Length));
-                                                resultValue = string.Format("{0}{1}{2}", extraFlag, string.Format(format2, 0), resultValue);
+                                                string paddingFormat = string.Format("{{0:d{0}}}", ((withPrecision ? precision : (width - extraFlag.Length)) - resultValue.Length));
+                                                resultValue = string.Format("{0}{1}{2}", extraFlag, string.Format(paddingFormat, 0), resultValue);
                                                 isZeroPadded = true;
                                             }
                                         }
@@ -903,16 +903,16 @@ namespace ZenbeFen.GenericUI.Core
                                             value = double.Parse(value.ToString());
                                         }
 
-                                        if (!withW2)
+                                        if (!withPrecision)
                                         {
                                             // C's default precision is 6. For "g"/"G" the .NET
                                             // specifier reads it as significant digits, and for
                                             // "e" it yields a three-digit exponent, so the output
                                             // can differ from C.
-                                            w2 = "6";
+                                            precisionText = "6";
                                         }
 
-                                        resultValue = string.Format("{{0:{0}{1}}}", format, w2);
+                                        resultValue = string.Format("{{0:{0}{1}}}", format, precisionText);
                                         resultValue = string.Format(resultValue, value);
                                         if (!resultValue.StartsWith("-"))
                                         {
@@ -942,10 +942,10 @@ namespace ZenbeFen.GenericUI.Core
 
                                         if (withZero)
                                         {
-                                            if (width1 > resultValue.Length)
+                                            if (width > resultValue.Length)
                                             {
-                                                string format2 = string.Format("{{0:d{0}}}", (width1 - resultValue.Length));
-                                                resultValue = string.Format("{0}{1}", string.Format(format2, 0), resultValue);
+                                                string paddingFormat = string.Format("{{0:d{0}}}", (width - resultValue.Length));
+                                                resultValue = string.Format("{0}{1}", string.Format(paddingFormat, 0), resultValue);
                                                 int minusSignIndex = resultValue.IndexOf('-');
                                                 // After zero padding the sign may sit behind the
                                                 // zeros. It is moved to the front unless it is the
@@ -983,23 +983,23 @@ namespace ZenbeFen.GenericUI.Core
                                 case "s":
                                     {
                                         resultValue = value.ToString();
-                                        if (withW2)
+                                        if (withPrecision)
                                         {
                                             // For "%s" the precision cuts the text to at most that
                                             // many characters.
-                                            if (resultValue.Length > width2)
+                                            if (resultValue.Length > precision)
                                             {
-                                                resultValue = resultValue.Substring(0, width2);
+                                                resultValue = resultValue.Substring(0, precision);
                                             }
                                         }
 
                                         if (withZero)
                                         {
-                                            if (width1 > resultValue.Length)
+                                            if (width > resultValue.Length)
                                             {
-                                                string format2 = string.Format("{{0:d{0}}}", (width1 - resultValue.Length));
+                                                string paddingFormat = string.Format("{{0:d{0}}}", (width - resultValue.Length));
                                                 // Unlike C, "%0Ns" pads strings with zeros too.
-                                                resultValue = string.Format("{0}{1}", string.Format(format2, 0), resultValue);
+                                                resultValue = string.Format("{0}{1}", string.Format(paddingFormat, 0), resultValue);
                                             }
                                         }
 
