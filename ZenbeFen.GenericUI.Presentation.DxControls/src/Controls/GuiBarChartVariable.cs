@@ -856,8 +856,8 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
             // _LockUpdateCount (set to 1000 in Dispose) also suppresses drawing.
             if (Width < 10 || Height < 10 || _LockUpdateCount > 0 || MinValue >= MaxValue)
             {
-                using (SolidBrush text = new SolidBrush(BackColor))
-                    pe.Graphics.FillRectangle(text, ClientRectangle);
+                using (SolidBrush backgroundBrush = new SolidBrush(BackColor))
+                    pe.Graphics.FillRectangle(backgroundBrush, ClientRectangle);
                 return;
             }
 
@@ -896,8 +896,8 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
                 using (Graphics bitmapGraphics = Graphics.FromImage(_BarChartBitmap))
                 {
                     // Paint Background
-                    using (SolidBrush text2 = new SolidBrush(BackColor))
-                        bitmapGraphics.FillRectangle(text2, rectangle);
+                    using (SolidBrush backgroundBrush = new SolidBrush(BackColor))
+                        bitmapGraphics.FillRectangle(backgroundBrush, rectangle);
 
                     bitmapGraphics.SmoothingMode = SmoothingMode.HighQuality;
                     bitmapGraphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
