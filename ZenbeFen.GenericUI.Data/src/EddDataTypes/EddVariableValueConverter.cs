@@ -478,7 +478,7 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
                             }
                         case EddVariableTypeCode.BIT_ENUMERATED:
                             {
-                            StringBuilder str2 = new StringBuilder();
+                            StringBuilder labels = new StringBuilder();
 
                             UInt64 value = Convert.ToUInt64(nativeValue);
                             foreach (IEddEnumItem enumItem in enumItems)
@@ -490,14 +490,14 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
                                 // enumItems.
                                 if ((value & flag) == flag)
                                     {
-                                    if (str2.Length > 0)
+                                    if (labels.Length > 0)
                                         {
-                                        str2.Append(_BitEnumFlagsSeparator);
+                                        labels.Append(_BitEnumFlagsSeparator);
                                         }
-                                    str2.Append(enumItem.Label);
+                                    labels.Append(enumItem.Label);
                                     }
                                 }
-                            str = str2.ToString();
+                            str = labels.ToString();
                             break;
                             }
                         case EddVariableTypeCode.ENUMERATED:
