@@ -151,7 +151,7 @@ namespace ZenbeFen.GenericUI.Data.DtmDataTypes
 
       // Comparing the values, not the references, avoids events when an equal user object is set
       // again.
-      if (((IComparable)_User).CompareTo(value) != 0)
+      if (_User.CompareTo(value) != 0)
       {
         _User = value;
         this.OnUserChanged();
@@ -180,7 +180,7 @@ namespace ZenbeFen.GenericUI.Data.DtmDataTypes
 
       // As with SetUser, an equal but distinct data-source instance leaves the stored value and
       // subscribers unchanged.
-      if (((IComparable)_DataSource).CompareTo(value) != 0)
+      if (_DataSource.CompareTo(value) != 0)
       {
         _DataSource = value;
         this.OnDataSourceChanged();

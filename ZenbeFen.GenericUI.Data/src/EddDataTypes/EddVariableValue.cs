@@ -221,7 +221,7 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
                 GenericUI.EddDataTypes.IEddVariableValue other = (GenericUI.EddDataTypes.IEddVariableValue)obj;
 
                 if ((this.NativeValue is IComparable) && (other.NativeValue != null)
-                    && (this.NativeValue.GetType() == ((object)other.NativeValue).GetType()))
+                    && (this.NativeValue.GetType() == other.NativeValue.GetType()))
                 {
                     result = (this.NativeValue as IComparable).CompareTo(other.NativeValue);
                 }
@@ -242,7 +242,7 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
 
                 if (result == 0)
                 {
-                    result = ((IComparable)this.VariableType).CompareTo(other.VariableType);
+                    result = this.VariableType.CompareTo(other.VariableType);
                 }
             }
 

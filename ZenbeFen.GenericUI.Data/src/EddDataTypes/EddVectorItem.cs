@@ -185,7 +185,7 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
                     if (!equals && (leftEx.Variable != null) && (rightEx.Variable != null))
                     {
                         // Compare only based on the reference with EDD, but not data type (which type stores the reference)
-                        equals = ((IComparable)leftEx.Variable.EntityRef).CompareTo(rightEx.Variable.EntityRef) == 0;
+                        equals = leftEx.Variable.EntityRef.CompareTo(rightEx.Variable.EntityRef) == 0;
                     }
                     else if (!equals && (leftEx.Variable == null) && (rightEx.Variable == null))
                     {

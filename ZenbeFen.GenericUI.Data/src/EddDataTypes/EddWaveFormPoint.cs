@@ -218,7 +218,7 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
                         if ((_VariableX != null) && (par.VariableX != null))
                         {
                             // Compare only based on the reference with EDD, but not data type (which type stores the reference)
-                            result = ((IComparable)_VariableX.EntityRef).CompareTo(par.VariableX.EntityRef);
+                            result = _VariableX.EntityRef.CompareTo(par.VariableX.EntityRef);
                         }
                         else if ((_VariableX == null) && (par.VariableX == null))
                         {
@@ -237,7 +237,7 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
                             if ((_VariableY != null) && (par.VariableY != null))
                             {
                                 // Compare only based on the reference with EDD, but not data type (which type stores the reference)
-                                result = ((IComparable)_VariableY.EntityRef).CompareTo(par.VariableY.EntityRef);
+                                result = _VariableY.EntityRef.CompareTo(par.VariableY.EntityRef);
                             }
                             else if ((_VariableY == null) && (par.VariableY == null))
                             {

@@ -43,7 +43,7 @@ namespace ZenbeFen.GenericUI.Data.EddEntities
       /// </summary>
       protected EddChartBase(IEddEntityRef entityRef, EddMenuItemQualifiers menuQualifiers, IEddEntity parentEntity) : base(entityRef, menuQualifiers, parentEntity)
          {
-         DbC.Require((object)this, entityRef.EntityType == EddEntityType.Chart, "The 'entityRef' argument must refer to an Chart.");
+         DbC.Require(this, entityRef.EntityType == EddEntityType.Chart, "The 'entityRef' argument must refer to an Chart.");
 
          // The property objects are created after the base constructor has run, and each gets this
          // entity as its owner. They are not yet initialized at this point; that happens in

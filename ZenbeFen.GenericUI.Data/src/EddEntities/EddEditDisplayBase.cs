@@ -28,7 +28,7 @@ namespace ZenbeFen.GenericUI.Data.EddEntities
       /// </summary>
       protected EddEditDisplayBase(IEddEntityRef entityRef, EddMenuItemQualifiers menuQualifiers, IEddEntity parentEntity) : base(entityRef, menuQualifiers, parentEntity)
          {
-         DbC.Require((object)this, entityRef.EntityType == EddEntityType.EditDisplay, "The 'entityRef' argument must refer to an EditDisplay.");
+         DbC.Require(this, entityRef.EntityType == EddEntityType.EditDisplay, "The 'entityRef' argument must refer to an EditDisplay.");
          _LabelProperty = new EddLabelProperty(this);
          _EditDisplayItemsProperty = new EddEditDisplayItemsProperty(this);
          

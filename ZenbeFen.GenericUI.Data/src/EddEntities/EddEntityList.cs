@@ -86,7 +86,7 @@ namespace ZenbeFen.GenericUI.Data.EddEntities
             for (Int32 index = startIndex; index < List.Count; index++)
                {
                IEddEntityRef innerEntityRef = this[index].EntityRef;
-               if (((IComparable)innerEntityRef).CompareTo(entityRef) == 0)
+               if (innerEntityRef.CompareTo(entityRef) == 0)
                   return index;
                }
             }
