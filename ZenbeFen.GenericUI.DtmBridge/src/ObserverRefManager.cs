@@ -114,7 +114,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.Observers
 		//-----------------------------------------------------------------------------------
 		public virtual IObserver GetObserver(Type observerType, IEddEntity context, EddAccessType accessType)
 		{
-			return this.GetObserver(observerType, (object)context, new object[] { accessType });
+			return this.GetObserver(observerType, context, new object[] { accessType });
 		}
 		//-----------------------------------------------------------------------------------
 		public virtual IObserver GetObserver(Type observerType, object context, params object[] args)

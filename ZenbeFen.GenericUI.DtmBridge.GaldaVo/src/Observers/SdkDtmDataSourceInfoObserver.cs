@@ -82,7 +82,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
             currentValue.DataSourceType, newDataSourceState);
           // The comparison relies on the value implementing IComparable; an equal result means no
           // change is published.
-          if (((IComparable)currentValue).CompareTo(newValue) != 0)
+          if (currentValue.CompareTo(newValue) != 0)
           {
             arguments.Value = newValue;
           }

@@ -94,7 +94,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                                                   currentValue.IsOemUser);
           // A new user info object is published only if it compares unequal to the current one, so
           // a repeated role does not trigger a notification.
-          if (((IComparable)currentValue).CompareTo(newValue) != 0)
+          if (currentValue.CompareTo(newValue) != 0)
           {
             arguments.Value = newValue;
           }

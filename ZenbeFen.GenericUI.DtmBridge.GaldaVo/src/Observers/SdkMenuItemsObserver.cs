@@ -332,7 +332,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                     {
                         for (int i = 0; i < tOldEddMenuItems.Length; i++)
                         {
-                            if (((IComparable)tOldEddMenuItems[i]).CompareTo(tEddMenuItems[i]) != 0)
+                            if (tOldEddMenuItems[i].CompareTo(tEddMenuItems[i]) != 0)
                             {
                                 arguments.Value = tEddMenuItems;
                                 break;

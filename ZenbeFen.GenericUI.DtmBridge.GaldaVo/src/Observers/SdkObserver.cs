@@ -379,7 +379,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                     {
                         for (int i = 0; i < oldValue.Length; i++)
                         {
-                            if (((IComparable)oldValue[i]).CompareTo(newValue[i]) != 0)
+                            if (oldValue[i].CompareTo(newValue[i]) != 0)
                             {
                                 arguments.Value = newValue;
                                 break;
@@ -463,7 +463,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                     {
                         for (int i = 0; i < oldValue.Length; i++)
                         {
-                            if (((IComparable)oldValue[i]).CompareTo(newValue[i]) != 0)
+                            if (oldValue[i].CompareTo(newValue[i]) != 0)
                             {
                                 arguments.Value = newValue;
                                 break;
@@ -681,7 +681,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                     {
                         for (int i = 0; i < oldValue.Length; i++)
                         {
-                            if (((IComparable)oldValue[i]).CompareTo(newValue[i]) != 0)
+                            if (oldValue[i].CompareTo(newValue[i]) != 0)
                             {
                                 arguments.Value = newValue;
                                 break;
@@ -937,7 +937,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                     {
                         for (int i = 0; i < oldValue.Length; i++)
                         {
-                            if (((IComparable)oldValue[i]).CompareTo(newValue[i]) != 0)
+                            if (oldValue[i].CompareTo(newValue[i]) != 0)
                             {
                                 arguments.Value = newValue;
                                 break;

@@ -101,7 +101,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                 {
                     // Create methods reached here must take (object context, object[] args),
                     // unlike the entity overloads, which take a single SdkObjectObserver.
-                    e.Observer = CreateObserver(createObserverMethod, e.Context, (object[])e.Arguments);
+                    e.Observer = CreateObserver(createObserverMethod, e.Context, e.Arguments);
                 }
             }
 

@@ -70,13 +70,13 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                 // handler. A constant start or step never triggers a refresh.
                 if(_XValues.VariableX != null)
                 {
-                    ((IEddVariableValueProperty)_XValues.VariableX).VariableValueChanged +=
+                    _XValues.VariableX.VariableValueChanged +=
                         OnXValuesChanged;
                 }
 
                 if(_XValues.VariableY != null)
                 {
-                    ((IEddVariableValueProperty)_XValues.VariableY).VariableValueChanged +=
+                    _XValues.VariableY.VariableValueChanged +=
                         OnXValuesChanged;
                 }
             }
@@ -94,13 +94,13 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                     // keeps a reference to this object and can still raise OnXValuesChanged.
                     if(_XValues.VariableX != null)
                     {
-                        ((IEddVariableValueProperty) _XValues.VariableX).VariableValueChanged -=
+                        _XValues.VariableX.VariableValueChanged -=
                             OnXValuesChanged;
                     }
 
                     if(_XValues.VariableY != null)
                     {
-                        ((IEddVariableValueProperty)_XValues.VariableY).VariableValueChanged -=
+                        _XValues.VariableY.VariableValueChanged -=
                             OnXValuesChanged;
                     }
 
@@ -160,7 +160,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                                 // The returned points get their own clone of the Y variable. The
                                 // caller can then release them without releasing the variable that
                                 // this object still owns.
-                                point.VariableY = (IEddVariable)yCoordinateVariable.Clone();
+                                point.VariableY = yCoordinateVariable.Clone();
                             }
 
                             list.Add(point);
@@ -508,7 +508,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                             // Each point is compared with the point at the same position through
                             // IComparable. The first difference replaces all points, and the loop
                             // stops there.
-                            if(((IComparable)observedPoints[i]).CompareTo(parsedPoints[i]) != 0)
+                            if(observedPoints[i].CompareTo(parsedPoints[i]) != 0)
                             {
                                 arguments.Value = parsedPoints;
                                 break;
@@ -578,7 +578,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                 {
                     // No variable is created without a live bridge. The result is null and the
                     // coordinate is skipped.
-                    if((_DtmBridge != null) && (!((IDisposedProperty)_DtmBridge).IsDisposed))
+                    if((_DtmBridge != null) && (!_DtmBridge.IsDisposed))
                     {
                         // Each call creates a new variable, even for a name that was already seen.
                         // Every point coordinate therefore owns its own variable.

@@ -128,7 +128,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.SdkLayer
 
 		private void OnGuiLockLevelChanged(object sender, EventArgs e)
 		{
-			if (Plugin != null && DtmBridge != null && !DtmBridge.IsDisposed && !DtmBridge.Disposing && DtmBridge.DtmUserInterface != null && !((IDisposedProperty)DtmBridge.DtmUserInterface).IsDisposed) {
+			if (Plugin != null && DtmBridge != null && !DtmBridge.IsDisposed && !DtmBridge.Disposing && DtmBridge.DtmUserInterface != null && !DtmBridge.DtmUserInterface.IsDisposed) {
 				// The plugin is locked when the lock level is above zero, the data source is
 				// NotAvailable, or the user role is Observer.
 				bool locked = DtmBridge.DtmUserInterface.GuiLockLevel > 0;
