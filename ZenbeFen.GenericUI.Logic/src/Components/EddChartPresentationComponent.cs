@@ -183,7 +183,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
         /// </summary>
         protected EddChart Entity
         {
-            get { return (EddChart)ManagedItemInternal.Entity; }
+            get { return ManagedItemInternal.Entity; }
         }
 
         /// <summary>

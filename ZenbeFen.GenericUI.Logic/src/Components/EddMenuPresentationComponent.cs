@@ -563,7 +563,7 @@ namespace ZenbeFen.GenericUI.Logic.Components
                 bool isDisposedItem = false;
                 if (childItem is IDisposedProperty)
                 {
-                  isDisposedItem = ((IDisposedProperty) childItem).IsDisposed;
+                  isDisposedItem = childItem.IsDisposed;
                 }
                 if (isDisposedItem)
                 {

@@ -103,38 +103,38 @@ namespace ZenbeFen.GenericUI.Logic.Controls
 
         public string Name
         {
-            get { return ((IGuiControl)this.Control).Name; }
-            set { ((IGuiControl)this.Control).Name = value; }
+            get { return this.Control.Name; }
+            set { this.Control.Name = value; }
         }
 
         public event EventHandler Click
         {
-            add { ((IGuiControl)this.Control).Click += value; }
-            remove { ((IGuiControl)this.Control).Click -= value; }
+            add { this.Control.Click += value; }
+            remove { this.Control.Click -= value; }
         }
 
         public bool Enabled
         {
-            get { return ((IGuiControl)this.Control).Enabled; }
-            set { ((IGuiControl)this.Control).Enabled = value; }
+            get { return this.Control.Enabled; }
+            set { this.Control.Enabled = value; }
         }
 
         public event EventHandler EnabledChanged
         {
-            add { ((IGuiControl)this.Control).EnabledChanged += value; }
-            remove { ((IGuiControl)this.Control).EnabledChanged -= value; }
+            add { this.Control.EnabledChanged += value; }
+            remove { this.Control.EnabledChanged -= value; }
         }
 
         public bool Visible
         {
-            get { return ((IGuiControl)this.Control).Visible; }
-            set { ((IGuiControl)this.Control).Visible = value; }
+            get { return this.Control.Visible; }
+            set { this.Control.Visible = value; }
         }
 
         public event EventHandler VisibleChanged
         {
-            add { ((IGuiControl)this.Control).VisibleChanged += value; }
-            remove { ((IGuiControl)this.Control).VisibleChanged -= value; }
+            add { this.Control.VisibleChanged += value; }
+            remove { this.Control.VisibleChanged -= value; }
         }
 
         #endregion IGuiControl Member
@@ -285,7 +285,7 @@ namespace ZenbeFen.GenericUI.Logic.Controls
         {
             DbC.RequireParameterNotNull(this, msg);
 
-            ((IGuiControl)this.Control).Visible = msg.Visible;
+            this.Control.Visible = msg.Visible;
         }
 
         protected virtual DtmIdentificationAreaContentManager CreateContentManager()
@@ -331,7 +331,7 @@ namespace ZenbeFen.GenericUI.Logic.Controls
                     this._ContentManager.LogoRightSideChanged += this.OnContentManagerLogoRightSideChanged;
 
                     this._ContentManager.Initialize(this.DtmBridge.DtmUserInterface);
-                    ((GuiDataComponent)this._ContentManager).Initialize(this.DtmBridge);
+                    this._ContentManager.Initialize(this.DtmBridge);
                 }
 
                 return this._ContentManager;
@@ -405,7 +405,7 @@ namespace ZenbeFen.GenericUI.Logic.Controls
                 return;
             }
 
-            ((IGuiControl)this.Control).Enabled = userInterface.GuiLockLevel == 0;
+            this.Control.Enabled = userInterface.GuiLockLevel == 0;
         }
 
         #endregion Control Event Handler Member

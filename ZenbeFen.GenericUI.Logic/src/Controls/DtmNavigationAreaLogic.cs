@@ -226,7 +226,7 @@ namespace ZenbeFen.GenericUI.Logic.Controls
 		{
 			DbC.RequireParameterNotNull(this, msg);
 
-			((IGuiControl)this.Control).Visible = msg.NavigationAreaVisible;
+			this.Control.Visible = msg.NavigationAreaVisible;
 		}
 
 		protected virtual void OnNavigationTreeSelectedItemChanged(IDtmNavigationTree sender)
@@ -357,7 +357,7 @@ namespace ZenbeFen.GenericUI.Logic.Controls
 			// example, a GUI level of 0 with one pending lock message still locks.
 			bool locked = this._GuiLockLevel != 0 || this._OwnLockLevel != 0;
 
-			((IGuiControl)this.Control).Enabled = !locked;
+			this.Control.Enabled = !locked;
 
 			foreach (IDtmNavigationTree tree in this.NavigationTrees)
 			{
@@ -373,7 +373,7 @@ namespace ZenbeFen.GenericUI.Logic.Controls
 		{
 			foreach (IDtmNavigationTree tree in this.NavigationTrees)
 			{
-				if (((IGuiControl)tree).Enabled)
+				if (tree.Enabled)
 				{
 					tree.Focus();
 					return;

@@ -285,11 +285,11 @@ namespace ZenbeFen.GenericUI.Logic.Controls
         protected virtual void InitializeBarItems()
         {
             this._ConnectionStateBarItem = this.Items.CreateStaticTextItem("ConnectionStateBarItem");
-            this._ConnectionStateBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
+            this._ConnectionStateBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
             this._ConnectionStateBarItem.TextVisible = true;
 
             this._CommunicationInProgressBarItem = this.Items.CreateStaticTextItem("CommunicationInProgressBarItem");
-            this._CommunicationInProgressBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
+            this._CommunicationInProgressBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
             this._CommunicationInProgressBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DtmStatusBarItems.CommunicationInProgress);
             this._CommunicationInProgressBarItem.BeginGroup = true;
 
@@ -298,7 +298,7 @@ namespace ZenbeFen.GenericUI.Logic.Controls
             this._CommunicationInProgressIconSwitch = true;
 
             this._DataSourceBarItem = this.Items.CreateStaticTextItem("DataSourceItem");
-            this._DataSourceBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
+            this._DataSourceBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
             this._DataSourceBarItem.BeginGroup = true;
 
             this._SecondDataSourceBarItem = this.Items.CreateStaticTextItem("SecondDataSourceItem");
@@ -307,11 +307,11 @@ namespace ZenbeFen.GenericUI.Logic.Controls
             this._SecondDataSourceBarItem.Visible = false;
 
             this._DatasetStateBarItem = this.Items.CreateStaticTextItem("DatasetStateItem");
-            this._DatasetStateBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
+            this._DatasetStateBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
             this._DatasetStateBarItem.BeginGroup = true;
 
             this._DeviceDirectChangesBarItem = this.Items.CreateStaticTextItem("DeviceDirectChangesBarItem");
-            this._DeviceDirectChangesBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
+            this._DeviceDirectChangesBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
             this._DeviceDirectChangesBarItem.BeginGroup = true;
 
             this._DirectEditModeBarItem = this.Items.CreateStaticTextItem("DirectEditModeBarItem");
@@ -319,17 +319,17 @@ namespace ZenbeFen.GenericUI.Logic.Controls
             // event updates it afterwards.
             if (this.DtmBridge.GuiConfiguration.DtmSettings.EditMode == DtmEditMode.DirectMode)
             {
-                this._DirectEditModeBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmDeviceState.DirectMode);
+                this._DirectEditModeBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmDeviceState.DirectMode);
                 this._DirectEditModeBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DtmDeviceState.DirectMode);
             }
             else
             {
-                this._DirectEditModeBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
+                this._DirectEditModeBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
             }
             this._DirectEditModeBarItem.BeginGroup = true;
 
             this._DeviceDiagnosisStatusBarItem = this.Items.CreateStaticTextItem("DeviceDiagnosisStatusBarItem");
-            this._DeviceDiagnosisStatusBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
+            this._DeviceDiagnosisStatusBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
             this._DeviceDiagnosisStatusBarItem.BeginGroup = true;
 
             this._UserRoleBarItem = this.Items.CreateStaticTextItem("UserRoleBarItem");
@@ -372,32 +372,32 @@ namespace ZenbeFen.GenericUI.Logic.Controls
             switch (state)
             {
                 case DtmConnectionState.None:
-                    this._ConnectionStateBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
+                    this._ConnectionStateBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
                     this._ConnectionStateBarItem.Text = string.Empty;
                     this._ConnectionStateBarItem.Tooltip = string.Empty;
                     break;
                 case DtmConnectionState.Connecting:
-                    this._ConnectionStateBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmConnectionState.Connecting);
+                    this._ConnectionStateBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmConnectionState.Connecting);
                     this._ConnectionStateBarItem.Text = this.DtmBridge.ResourceManager.GetString(GuiResources.DtmConnectionState.ConnectingCaption);
                     this._ConnectionStateBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DtmConnectionState.ConnectingTooltip);
                     break;
                 case DtmConnectionState.Connected:
-                    this._ConnectionStateBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmConnectionState.Connected);
+                    this._ConnectionStateBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmConnectionState.Connected);
                     this._ConnectionStateBarItem.Text = this.DtmBridge.ResourceManager.GetString(GuiResources.DtmConnectionState.ConnectedCaption);
                     this._ConnectionStateBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DtmConnectionState.ConnectedTooltip);
                     break;
                 case DtmConnectionState.Disconnecting:
-                    this._ConnectionStateBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmConnectionState.Disconnecting);
+                    this._ConnectionStateBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmConnectionState.Disconnecting);
                     this._ConnectionStateBarItem.Text = this.DtmBridge.ResourceManager.GetString(GuiResources.DtmConnectionState.DisconnectingCaption);
                     this._ConnectionStateBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DtmConnectionState.DisconnectingTooltip);
                     break;
                 case DtmConnectionState.Disconnected:
-                    this._ConnectionStateBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmConnectionState.Disconnected);
+                    this._ConnectionStateBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmConnectionState.Disconnected);
                     this._ConnectionStateBarItem.Text = this.DtmBridge.ResourceManager.GetString(GuiResources.DtmConnectionState.DisconnectedCaption);
                     this._ConnectionStateBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DtmConnectionState.DisconnectedTooltip);
                     break;
                 case DtmConnectionState.DisconnectedDisturbed:
-                    this._ConnectionStateBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmConnectionState.DisconnectedDisturbed);
+                    this._ConnectionStateBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmConnectionState.DisconnectedDisturbed);
                     this._ConnectionStateBarItem.Text = this.DtmBridge.ResourceManager.GetString(GuiResources.DtmConnectionState.DisconnectedDisturbedCaption);
                     this._ConnectionStateBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DtmConnectionState.DisconnectedDisturbedTooltip);
                     break;
@@ -417,7 +417,7 @@ namespace ZenbeFen.GenericUI.Logic.Controls
         {
             // Each call swaps the image once. The blinking effect comes only from repeated
             // CommunicationProgress events; no timer drives it.
-            this._CommunicationInProgressBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(
+            this._CommunicationInProgressBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(
                 (this._CommunicationInProgressIconSwitch) ?
                     GuiResources.Images.DtmStatusBarItems.CommunicationInProgress1 :
                     GuiResources.Images.DtmStatusBarItems.CommunicationInProgress2);
@@ -445,9 +445,9 @@ namespace ZenbeFen.GenericUI.Logic.Controls
             // used and the second item is hidden.
             if (dataSourceInfo.DataSourceType == DtmDataSourceType.DatasetAndDevice)
             {
-                this._DataSourceBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage((datasetLocked) ? GuiResources.Images.DtmDataSource.DatasetLocked : GuiResources.Images.DtmDataSource.Dataset);
+                this._DataSourceBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage((datasetLocked) ? GuiResources.Images.DtmDataSource.DatasetLocked : GuiResources.Images.DtmDataSource.Dataset);
                 this._DataSourceBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString((datasetLocked) ? GuiResources.DtmDataSource.DatasetLocked : GuiResources.DtmDataSource.Dataset);
-                this._SecondDataSourceBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage((deviceLocked) ? GuiResources.Images.DtmDataSource.DeviceLocked : GuiResources.Images.DtmDataSource.Device);
+                this._SecondDataSourceBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage((deviceLocked) ? GuiResources.Images.DtmDataSource.DeviceLocked : GuiResources.Images.DtmDataSource.Device);
                 this._SecondDataSourceBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString((deviceLocked) ? GuiResources.DtmDataSource.DeviceLocked : GuiResources.DtmDataSource.Device);
                 this._SecondDataSourceBarItem.Visible = true;
             }
@@ -458,14 +458,14 @@ namespace ZenbeFen.GenericUI.Logic.Controls
                 this._SecondDataSourceBarItem.Visible = false;
                 if (dataSourceInfo.DataSourceType == DtmDataSourceType.Dataset)
                 {
-                    this._DataSourceBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage((datasetLocked) ? GuiResources.Images.DtmDataSource.DatasetLocked : GuiResources.Images.DtmDataSource.Dataset);
+                    this._DataSourceBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage((datasetLocked) ? GuiResources.Images.DtmDataSource.DatasetLocked : GuiResources.Images.DtmDataSource.Dataset);
                     this._DataSourceBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString((datasetLocked) ? GuiResources.DtmDataSource.DatasetLocked : GuiResources.DtmDataSource.Dataset);
                 }
                 else
                 {
                     // Every type other than DatasetAndDevice and Dataset is drawn as the device,
                     // including any value that the branches above do not name.
-                    this._DataSourceBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage((deviceLocked) ? GuiResources.Images.DtmDataSource.DeviceLocked : GuiResources.Images.DtmDataSource.Device);
+                    this._DataSourceBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage((deviceLocked) ? GuiResources.Images.DtmDataSource.DeviceLocked : GuiResources.Images.DtmDataSource.Device);
                     this._DataSourceBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString((deviceLocked) ? GuiResources.DtmDataSource.DeviceLocked : GuiResources.DtmDataSource.Device);
                 }
             }
@@ -484,16 +484,16 @@ namespace ZenbeFen.GenericUI.Logic.Controls
             switch (state)
             {
                 case DtmDatasetState.None:
-                    this._DatasetStateBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
+                    this._DatasetStateBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.Empty);
                     this._DatasetStateBarItem.Text = string.Empty;
                     this._DatasetStateBarItem.Tooltip = string.Empty;
                     break;
                 case DtmDatasetState.ValidModified:
-                    this._DatasetStateBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmDatasetState.ValidModified);
+                    this._DatasetStateBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmDatasetState.ValidModified);
                     this._DatasetStateBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DtmDatasetState.ValidModified);
                     break;
                 case DtmDatasetState.InvalidModified:
-                    this._DatasetStateBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmDatasetState.InvalidModified);
+                    this._DatasetStateBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmDatasetState.InvalidModified);
                     this._DatasetStateBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DtmDatasetState.InvalidModified);
                     break;
                 default:
@@ -515,27 +515,27 @@ namespace ZenbeFen.GenericUI.Logic.Controls
             switch (diagnosisStatus)
             {
                 case DeviceDiagnosisStatus.Failure:
-                    this._DeviceDiagnosisStatusBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DeviceDiagnosisStatus.Failure);
+                    this._DeviceDiagnosisStatusBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DeviceDiagnosisStatus.Failure);
                     this._DeviceDiagnosisStatusBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DeviceDiagnosisStatus.Failure);
                     break;
                 case DeviceDiagnosisStatus.FunctionalCheck:
-                    this._DeviceDiagnosisStatusBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DeviceDiagnosisStatus.FunctionalCheck);
+                    this._DeviceDiagnosisStatusBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DeviceDiagnosisStatus.FunctionalCheck);
                     this._DeviceDiagnosisStatusBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DeviceDiagnosisStatus.FunctionalCheck);
                     break;
                 case DeviceDiagnosisStatus.OffSpecification:
-                    this._DeviceDiagnosisStatusBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DeviceDiagnosisStatus.OffSpecification);
+                    this._DeviceDiagnosisStatusBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DeviceDiagnosisStatus.OffSpecification);
                     this._DeviceDiagnosisStatusBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DeviceDiagnosisStatus.OffSpecification);
                     break;
                 case DeviceDiagnosisStatus.MaintenanceRequired:
-                    this._DeviceDiagnosisStatusBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DeviceDiagnosisStatus.MaintenanceRequired);
+                    this._DeviceDiagnosisStatusBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DeviceDiagnosisStatus.MaintenanceRequired);
                     this._DeviceDiagnosisStatusBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DeviceDiagnosisStatus.MaintenanceRequired);
                     break;
                 case DeviceDiagnosisStatus.OutputSignalValid:
-                    this._DeviceDiagnosisStatusBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DeviceDiagnosisStatus.OutputSignalValid);
+                    this._DeviceDiagnosisStatusBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DeviceDiagnosisStatus.OutputSignalValid);
                     this._DeviceDiagnosisStatusBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DeviceDiagnosisStatus.OutputSignalValid);
                     break;
                 case DeviceDiagnosisStatus.DiagnosisDeactivated:
-                    this._DeviceDiagnosisStatusBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DeviceDiagnosisStatus.DiagnosisDeactivated);
+                    this._DeviceDiagnosisStatusBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(GuiResources.Images.DeviceDiagnosisStatus.DiagnosisDeactivated);
                     this._DeviceDiagnosisStatusBarItem.Tooltip = this.DtmBridge.ResourceManager.GetString(GuiResources.DeviceDiagnosisStatus.DiagnosisDeactivated);
                     break;
                 default:
@@ -552,7 +552,7 @@ namespace ZenbeFen.GenericUI.Logic.Controls
         {
             // When no direct changes are pending, the glyph and tooltip are both cleared, so the
             // item shows as empty.
-            this._DeviceDirectChangesBarItem.Glyph = (Image)this.DtmBridge.ResourceManager.GetImage(
+            this._DeviceDirectChangesBarItem.Glyph = this.DtmBridge.ResourceManager.GetImage(
                 (directChangesAvailable) ? GuiResources.Images.DtmDeviceState.DirectChanges : GuiResources.Images.Common.Empty);
 
             // Reset, if not available.

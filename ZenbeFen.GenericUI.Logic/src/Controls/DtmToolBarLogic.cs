@@ -599,7 +599,7 @@ namespace ZenbeFen.GenericUI.Logic.Controls
 			IGuiBarButtonItem barButtonItem = items.CreateButtonItem(function);
 			barButtonItem.BeginGroup = beginGroup;
 			barButtonItem.TextVisible = true;
-			barButtonItem.Glyph = (Image) DtmBridge.ResourceManager.GetImage(imageResource);
+			barButtonItem.Glyph = DtmBridge.ResourceManager.GetImage(imageResource);
 			barButtonItem.Visible = true;
 			barButtonItem.Tooltip = function;
 			barButtonItem.TextVisible = true;

@@ -193,7 +193,7 @@ namespace ZenbeFen.GenericUI.Logic.EddEntities {
 
       // This handler is only subscribed when ParentMenu is not null, and it relies on that menu
       // implementing IEddMenuItemsProperty.
-      foreach(var menuItem in ((GenericUI.EddEntities.Properties.IEddMenuItemsProperty)ParentMenu).MenuItems) {
+      foreach(var menuItem in ParentMenu.MenuItems) {
         var entityMenuItem = menuItem as EddDataTypes.IEddEntityMenuItem;
         // Items are matched by entity reference, and the first match wins. Its qualifiers
         // overwrite the entity's own, which raises MenuQualifiersChanged and refreshes visibility
@@ -272,7 +272,7 @@ namespace ZenbeFen.GenericUI.Logic.EddEntities {
         // The menu-items handler writes qualifiers into the entity, so any entity under a menu
         // needs them.
         DbC.Assert(this, MenuQualifiersProperty != null, "The Entity is parented by EDD Menu, but don't implements IEddMenuQualifiersProperty interface.");
-        (ParentMenu as GenericUI.EddEntities.Properties.IEddMenuItemsProperty).MenuItemsChanged += OnParentMenu_MenuItemsChanged;
+        ParentMenu.MenuItemsChanged += OnParentMenu_MenuItemsChanged;
       }
 
       // ParentEntityStateMachine monitoring:
@@ -304,7 +304,7 @@ namespace ZenbeFen.GenericUI.Logic.EddEntities {
       if(ParentMenu != null) {
         // Skips unsubscribing from a menu that is already disposed.
         if(!(ParentMenu is IDisposedProperty) || !(ParentMenu as IDisposedProperty).IsDisposed) { // Stop monitor only undisposed menu
-          (ParentMenu as GenericUI.EddEntities.Properties.IEddMenuItemsProperty).MenuItemsChanged -= OnParentMenu_MenuItemsChanged;
+          ParentMenu.MenuItemsChanged -= OnParentMenu_MenuItemsChanged;
         }
       }
 

@@ -155,7 +155,7 @@ namespace ZenbeFen.GenericUI.Presentation.Components
       {
         for(int i = startIndex; i < this.List.Count; i++)
         {
-          IEddManagedItem mi = (IEddManagedItem)this[i];
+          IEddManagedItem mi = this[i];
           // Entries match on menu item type first; for non-entity menu items the first entry of
           // the same type is returned, even if it wraps a different instance.
           if(mi.MenuItem.MenuItemType == menuItem.MenuItemType)
