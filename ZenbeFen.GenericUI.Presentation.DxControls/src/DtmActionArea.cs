@@ -26,7 +26,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
         #endregion Fields
 
         public DtmActionArea(): base() {
-            _ControlLogic = new DtmActionAreaLogic((IDtmActionArea)this);
+            _ControlLogic = new DtmActionAreaLogic(this);
             _ControlLogic.ActionButtonsChanged += OnActionButtonsChanged;
 
             InitializeComponent();

@@ -269,7 +269,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
 				// get presentation element and set it's parent
 				IEddMenuControl control = ControlLogic.GetRootItemControl();
 				if(control != null) {
-					((IEddEmbeddedPresentationElement)control).SetParentLayoutController(_LayoutController);
+					control.SetParentLayoutController(_LayoutController);
 				}
 			} else {
 				_LayoutController.RequestLayoutUpdate();

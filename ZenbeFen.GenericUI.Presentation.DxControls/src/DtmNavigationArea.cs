@@ -167,8 +167,8 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
 				NavAreaTabs.ResumeLayout();
 			}
 
-			((IGuiInteractionClient) navTree).Initialize(DtmBridge.DtmUserInterface);
-			((IGuiDataComponent) navTree).Initialize(DtmBridge);
+			navTree.Initialize(DtmBridge.DtmUserInterface);
+			navTree.Initialize(DtmBridge);
 			navTree.RootItem = rootItem;
 
 			if (select) {

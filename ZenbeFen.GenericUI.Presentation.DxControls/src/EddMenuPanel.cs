@@ -135,7 +135,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
 			// component, not done here.
 			DbC.Require(this, presentationComponent.MenuControl == this, "The 'presentationComponent' doesn't relates to this control.");
 			SetPresentationElements(presentationComponent.PresentationElements);
-			(_PresentationComponent as IEddPresentationComponent).RequestLayoutChangedEvent();
+			_PresentationComponent.RequestLayoutChangedEvent();
 		}
 
 
@@ -153,7 +153,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
 				// Plug-in menus do not subscribe to layout-changed events, so the component never
 				// triggers a cell layout for them.
 				if (pluginStyle.IsPluginDefined)
-					UpdatePresentationPlugin(value.DtmBridge, pluginStyle, ((IEddManagedEntityItem)(_PresentationComponent as IEddPresentationComponent).ManagedItem).Entity.EntityName);
+					UpdatePresentationPlugin(value.DtmBridge, pluginStyle, ((IEddManagedEntityItem)_PresentationComponent.ManagedItem).Entity.EntityName);
 				else
 					SubscribePresentationComponentEvents();
 
@@ -187,7 +187,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
 					_LayoutController.RequestLayoutUpdate();
 				else
 					if (_PresentationComponent != null)
-						(_PresentationComponent as IEddPresentationComponent).RequestLayoutChangedEvent();
+						_PresentationComponent.RequestLayoutChangedEvent();
 		}
 
 
@@ -1118,14 +1118,14 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
 		private void SubscribePresentationComponentEvents()
 		{
 			if (_PresentationComponent != null)
-				(_PresentationComponent as IEddPresentationComponent).LayoutChanged += new EventHandler(OnPresentationComponentLayoutChanged);
+				_PresentationComponent.LayoutChanged += new EventHandler(OnPresentationComponentLayoutChanged);
 		}
 
 
 		private void UnsubscribePresentationComponentEvents()
 		{
 			if (_PresentationComponent != null)
-				(_PresentationComponent as IEddPresentationComponent).LayoutChanged -= new EventHandler(OnPresentationComponentLayoutChanged);
+				_PresentationComponent.LayoutChanged -= new EventHandler(OnPresentationComponentLayoutChanged);
 		}
 
 

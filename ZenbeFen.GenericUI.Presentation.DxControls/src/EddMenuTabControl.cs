@@ -116,7 +116,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
                 // the component stays non-rendering.
                 if (_Disposing == false)
                 {
-                    ((IEddMenuPresentationComponent)_PresentationComponent).CanRenderPresentationElements = true;
+                    _PresentationComponent.CanRenderPresentationElements = true;
                 }
             }
         }

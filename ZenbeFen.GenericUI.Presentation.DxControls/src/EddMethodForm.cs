@@ -718,7 +718,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
                     }//if
 
                     _MenuDisplay.Initialize(MethodModule.DtmBridge);
-                    _MenuDisplay.Initialize((IGuiInteractionManager)MethodModule.DtmBridge.DtmUserInterface);
+                    _MenuDisplay.Initialize(MethodModule.DtmBridge.DtmUserInterface);
                     _MenuDisplay.UseTabPagesNavigator = false;
 
                     _MenuDisplayButtonsPanel = new GuiFlowLayoutPanel();

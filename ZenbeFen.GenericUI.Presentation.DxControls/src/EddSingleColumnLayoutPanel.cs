@@ -338,7 +338,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
       public Boolean IsDisposed {
         // Also true while the owning panel is disposing, so no element lays itself out during
         // teardown.
-        get { return ((IDisposedProperty)PresentationComponent).IsDisposed || (Container._Disposing); }
+        get { return PresentationComponent.IsDisposed || (Container._Disposing); }
       }
 
       public Boolean IsLayoutBreak {
@@ -622,7 +622,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
         }
 
         if (Presentation.Button != null) {
-          ((IEddEmbeddedPresentationElement)Presentation.Button).SetParentLayoutController(controller);
+          Presentation.Button.SetParentLayoutController(controller);
         }
       }
 
@@ -632,7 +632,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
       /// </summary>
       private void OnPresentationLayoutControllerChanged(object sender, EventArgs e) {
         if (Presentation.Button != null) {
-          ((IEddEmbeddedPresentationElement)Presentation.Button).SetParentLayoutController(Container.LayoutController);
+          Presentation.Button.SetParentLayoutController(Container.LayoutController);
         }
       }
 
@@ -689,13 +689,13 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
         }
 
         if (Presentation.Image != null) {
-          ((IEddEmbeddedPresentationElement)Presentation.Image).SetParentLayoutController(controller);
+          Presentation.Image.SetParentLayoutController(controller);
         }
       }
 
       private void OnPresentationLayoutControllerChanged(object sender, EventArgs e) {
         if (Presentation.Image != null) {
-          ((IEddEmbeddedPresentationElement)Presentation.Image).SetParentLayoutController(Container.LayoutController);
+          Presentation.Image.SetParentLayoutController(Container.LayoutController);
         }
       }
 
@@ -772,13 +772,13 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
         }
 
         if (Presentation.MenuControl != null) {
-          ((IEddEmbeddedPresentationElement)Presentation.MenuControl).SetParentLayoutController(controller);
+          Presentation.MenuControl.SetParentLayoutController(controller);
         }
       }
 
       private void OnPresentationLayoutControllerChanged(object sender, EventArgs e) {
         if (Presentation.MenuControl != null) {
-          ((IEddEmbeddedPresentationElement)Presentation.MenuControl).SetParentLayoutController(Container.LayoutController);
+          Presentation.MenuControl.SetParentLayoutController(Container.LayoutController);
         }
       }
 
@@ -842,13 +842,13 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls {
         }
 
         if (Presentation.Button != null) {
-          ((IEddEmbeddedPresentationElement)Presentation.Button).SetParentLayoutController(controller);
+          Presentation.Button.SetParentLayoutController(controller);
         }
       }
 
       private void OnPresentationLayoutControllerChanged(object sender, EventArgs e) {
         if (Presentation.Button != null) {
-          ((IEddEmbeddedPresentationElement)Presentation.Button).SetParentLayoutController(Container.LayoutController);
+          Presentation.Button.SetParentLayoutController(Container.LayoutController);
         }
       }
 

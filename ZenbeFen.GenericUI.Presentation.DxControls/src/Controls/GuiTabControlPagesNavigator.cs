@@ -182,19 +182,19 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
             _PageDescriptionBarItem.BeginGroup = true;
             _PageDescriptionBarItem.TextVisible = true;
 
-            _FirstPageBarItem.Glyph = (Image)DtmBridge.ResourceManager.GetImage(Images.TabPagesNavigator.FirstPage);
+            _FirstPageBarItem.Glyph = DtmBridge.ResourceManager.GetImage(Images.TabPagesNavigator.FirstPage);
             _FirstPageBarItem.Tooltip = DtmBridge.ResourceManager.GetString(TabPagesNavigator.FirstPage);
             _FirstPageBarItem.Click += OnFirstPageBarItemClick;
 
-            _PrevPageBarItem.Glyph = (Image)DtmBridge.ResourceManager.GetImage(Images.TabPagesNavigator.PrevPage);
+            _PrevPageBarItem.Glyph = DtmBridge.ResourceManager.GetImage(Images.TabPagesNavigator.PrevPage);
             _PrevPageBarItem.Tooltip = DtmBridge.ResourceManager.GetString(TabPagesNavigator.PrevPage);
             _PrevPageBarItem.Click += OnPrevPageBarItemClick;
 
-            _NextPageBarItem.Glyph = (Image)DtmBridge.ResourceManager.GetImage(Images.TabPagesNavigator.NextPage);
+            _NextPageBarItem.Glyph = DtmBridge.ResourceManager.GetImage(Images.TabPagesNavigator.NextPage);
             _NextPageBarItem.Tooltip = DtmBridge.ResourceManager.GetString(TabPagesNavigator.NextPage);
             _NextPageBarItem.Click += OnNextPageBarItemClick;
 
-            _LastPageBarItem.Glyph = (Image)DtmBridge.ResourceManager.GetImage(Images.TabPagesNavigator.LastPage);
+            _LastPageBarItem.Glyph = DtmBridge.ResourceManager.GetImage(Images.TabPagesNavigator.LastPage);
             _LastPageBarItem.Tooltip = DtmBridge.ResourceManager.GetString(TabPagesNavigator.LastPage);
             _LastPageBarItem.Click += OnLastPageBarItemClick;
 

@@ -307,7 +307,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
                 return;
             }
 
-            var variable = itemAsEddVariable.Entity as EddVariable;
+            var variable = itemAsEddVariable.Entity;
             if (variable == null)
             {
                 return;
@@ -332,7 +332,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
                 return;
             }
 
-            var pointer = itemAsEddVariable.Entity as EddVariable;
+            var pointer = itemAsEddVariable.Entity;
             if (pointer == null)
             {
                 DbC.Fail(this, string.Format("Cannot extract page pointer. At position {0} expected type of 'EddVariable'", position));
