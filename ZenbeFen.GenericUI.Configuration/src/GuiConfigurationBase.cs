@@ -128,8 +128,7 @@ namespace ZenbeFen.GenericUI.Configuration
         /// </summary>
         public string LocateHelpFile(string fileName)
         {
-            string path = _FileLocator.Locate(fileName);
-            return path;
+            return _FileLocator.Locate(fileName);
         }
         #endregion
     }

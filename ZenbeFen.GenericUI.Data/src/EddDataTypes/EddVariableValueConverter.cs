@@ -1202,8 +1202,7 @@ namespace ZenbeFen.GenericUI.Data.EddDataTypes
 
             try
                 {
-                IEddVariableValue variableValue = CreateVariableValue(value);
-                return variableValue;
+                return CreateVariableValue(value);
                 }
             catch (Exception ex)
                 {
