@@ -226,8 +226,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo
 			RegisterResourceFile(assembly.GetName(), resourceNamespace + ".ZenbeFen.GenericUI.Resources.Strings.resources");
 
 			// Create the resource manager.
-			IResourceManager resourceManager = CodiaResourceManager.GetResourceManager(_DeviceTypeId, _InstanceId);
-			return resourceManager;
+			return CodiaResourceManager.GetResourceManager(_DeviceTypeId, _InstanceId);
 		}
 
 		/// <summary>

@@ -41,8 +41,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Commands
       // The help command ignores the SDK and reuses the generic DtmShowHelpCommand behavior.
       DbC.RequireNotDisposed(this, this.IsDisposed);
 
-      IDtmShowHelpCommand command = new SdkDtmShowHelpCommand(this.DtmBridge, helpOrigin, helpContext);
-      return command;
+      return new SdkDtmShowHelpCommand(this.DtmBridge, helpOrigin, helpContext);
     }
 
     /// <summary>
@@ -54,8 +53,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Commands
     {
       DbC.RequireNotDisposed(this, this.IsDisposed);
 
-      IDtmShowErrorMessageCommand command = new SdkDtmShowErrorMessageCommand(this.DtmBridge, errorMessage);
-      return command;
+      return new SdkDtmShowErrorMessageCommand(this.DtmBridge, errorMessage);
     }
 
     /// <summary>
@@ -66,8 +64,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Commands
     {
       DbC.RequireNotDisposed(this, this.IsDisposed);
 
-      IDtmCloseUserInterfaceCommand command = new SdkDtmCloseUserInterfaceCommand(this.DtmBridge);
-      return command;
+      return new SdkDtmCloseUserInterfaceCommand(this.DtmBridge);
     }
 
     /// <summary>

@@ -35,8 +35,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Commands
       // Every create method fails once the factory or its bridge has been disposed.
       DbC.RequireNotDisposed(this, this.IsDisposed);
 
-      IEddEnterCommand command = new SdkEddEnterCommand(this.DtmBridge, context);
-      return command;
+      return new SdkEddEnterCommand(this.DtmBridge, context);
     }
 
     /// <summary>
@@ -48,8 +47,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Commands
     {
       DbC.RequireNotDisposed(this, this.IsDisposed);
 
-      IEddLeaveCommand command = new SdkEddLeaveCommand(this.DtmBridge, context);
-      return command;
+      return new SdkEddLeaveCommand(this.DtmBridge, context);
     }
 
     /// <summary>
@@ -62,8 +60,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Commands
     {
       DbC.RequireNotDisposed(this, this.IsDisposed);
 
-      IEddWriteCommand command = new SdkEddWriteCommand(this.DtmBridge, context, value);
-      return command;
+      return new SdkEddWriteCommand(this.DtmBridge, context, value);
     }
 
     /// <summary>
@@ -75,8 +72,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Commands
     {
       DbC.RequireNotDisposed(this, this.IsDisposed);
 
-      IEddRefreshCommand command = new SdkEddRefreshCommand(this.DtmBridge, context);
-      return command;
+      return new SdkEddRefreshCommand(this.DtmBridge, context);
     }
 
     /// <summary>
@@ -88,8 +84,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Commands
     {
       DbC.RequireNotDisposed(this, this.IsDisposed);
 
-      IEddExecuteCommand command = new SdkEddExecuteCommand(this.DtmBridge, context);
-      return command;
+      return new SdkEddExecuteCommand(this.DtmBridge, context);
     }
 
     /// <summary>
@@ -101,8 +96,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Commands
     {
       DbC.RequireNotDisposed(this, this.IsDisposed);
 
-      IEddExecuteCommand command = new SdkEddMenuExecuteCommand(this.DtmBridge, context, displayMode);
-      return command;
+      return new SdkEddMenuExecuteCommand(this.DtmBridge, context, displayMode);
     }
 
     #endregion

@@ -567,8 +567,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
 					{
 						if (reference.Type == enumSDKDDObjectType.SDK_DD_EDD_OBJECT_VARIABLE)
 						{
-							EddVariable variable = new EddVariable(new EddEntityRef(reference.Name, EddEntityType.Variable), _ParentEntity as EddGrid);
-							return variable;
+							return new EddVariable(new EddEntityRef(reference.Name, EddEntityType.Variable), _ParentEntity as EddGrid);
 						}
 						else if (reference.Type == enumSDKDDObjectType.SDK_DD_EDD_OBJECT_LABEL)
 						{

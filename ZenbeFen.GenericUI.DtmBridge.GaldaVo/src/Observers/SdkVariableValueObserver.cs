@@ -215,8 +215,7 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
       {
          // The collection holds native type codes such as "VISIBLE"; a match enables trimming of
          // padded strings.
-         bool returnValue = this._PaddedEddDataTypes.Contains(this._VariableTypeObserver.Value.NativeTypeCode);
-         return returnValue;
+         return this._PaddedEddDataTypes.Contains(this._VariableTypeObserver.Value.NativeTypeCode);
       }
 
       /// <summary>
@@ -239,11 +238,10 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
             valueToUse = (valueToUse as string).TrimEnd();
          }
 
-         EddVariableValue retValue = new EddVariableValue(
+         return new EddVariableValue(
             valueToUse,
             variableType,
             this._FormatSettings);
-         return retValue;
       }
 
       #endregion - Intern -
