@@ -729,8 +729,7 @@ namespace ZenbeFen.GenericUI.Logic.Controls
             // The bridge is cast to IDisposedProperty without a type check. This assumes every
             // bridge implements that interface; if one does not, the cast throws
             // InvalidCastException.
-            bool ret = (this.DtmBridge == null || ((IDisposedProperty)this.DtmBridge).IsDisposed);
-            return ret;
+            return (this.DtmBridge == null || ((IDisposedProperty)this.DtmBridge).IsDisposed);
         } // IsDtmBridgeNullOrDisposed()
 
         #endregion

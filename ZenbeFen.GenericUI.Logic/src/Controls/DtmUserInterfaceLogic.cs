@@ -344,8 +344,7 @@ namespace ZenbeFen.GenericUI.Logic.Controls
 
             // Returns null if the type cannot be created or does not implement
             // IDtmOnlineProtector; callers must check for that.
-            IDtmOnlineProtector dtmOnlineProtector = reference.CreateInstance() as IDtmOnlineProtector;
-            return dtmOnlineProtector;
+            return reference.CreateInstance() as IDtmOnlineProtector;
         }
     }
 }

@@ -27,8 +27,7 @@ namespace ZenbeFen.GenericUI.Logic.EddEntities {
 
     protected override bool CalculateVisibility() {
       // When display area images are off, the image is hidden whatever the other conditions say.
-      var isEntityVisible = _DisplayAreaImagesVisible ? base.CalculateVisibility() : false;
-      return isEntityVisible;
+      return _DisplayAreaImagesVisible ? base.CalculateVisibility() : false;
     }
 
     #endregion
