@@ -384,8 +384,7 @@ public class DtmNavigationTreeNode
     {
         get
         {
-            int state = _Node.StateImageIndex;
-            return state;
+            return _Node.StateImageIndex;
         }
         set
         {

@@ -45,8 +45,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
 		{
 			get
 			{
-				Size size = new Size(928, 22);
-				return size;
+				return new Size(928, 22);
 			}
 		}
 

@@ -156,8 +156,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
 		/// </summary>
 		protected override XtraTabPage CreatePage()
 		{
-			XtraTabPage page = new GuiTabPage();
-			return page;
+			return new GuiTabPage();
 		}
 		#endregion
 
