@@ -1054,8 +1054,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls
 				// overshoot.
 				if (cell.Column < 0)
 				{
-					string message = "Unhandled layouting case in SpanLayoutPanel. More complex column calculation shall be implemented.";
-					Log.Error(this, message);
+					Log.Error(this, "Unhandled layouting case in SpanLayoutPanel. More complex column calculation shall be implemented.");
 					_ColumnSpan += Math.Abs(cell.Column);
 					cell.Column = 0;
 				}

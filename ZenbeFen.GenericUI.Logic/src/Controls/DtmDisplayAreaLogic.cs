@@ -457,8 +457,7 @@ namespace ZenbeFen.GenericUI.Logic.Controls
         {
             DbC.RequireParameterNotNull(this, msg);
 
-            IEddManagedItem selectedItem = msg.SelectedItem;
-            this.SetView(selectedItem);
+            this.SetView(msg.SelectedItem);
         }
 
         protected virtual void OnGuiDtmDisplayAreaToggleImagesVisibilityMessage(IGuiDtmDisplayAreaToggleImagesVisibilityMessage msg)

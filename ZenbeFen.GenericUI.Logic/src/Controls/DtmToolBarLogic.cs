@@ -530,8 +530,7 @@ namespace ZenbeFen.GenericUI.Logic.Controls
 			}
 
 			//Notify others about the changed tool bar items
-			GuiDtmToolBarAddItemsMessage msg = new GuiDtmToolBarAddItemsMessage(items);
-			SendMessage(msg);
+			SendMessage(new GuiDtmToolBarAddItemsMessage(items));
 		}
 
 		//*****

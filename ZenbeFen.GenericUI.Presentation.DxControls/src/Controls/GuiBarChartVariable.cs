@@ -1085,8 +1085,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
             UpdateViewInfo(pe.Graphics);
             using (var gcache = new DevExpress.Utils.Drawing.GraphicsCache(new DevExpress.Utils.Drawing.DXPaintEventArgs(pe)))
             {
-                ControlGraphicsInfoArgs args = new ControlGraphicsInfoArgs(ViewInfo, gcache, ViewInfo.Bounds);
-                Painter.Draw(args);
+                Painter.Draw(new ControlGraphicsInfoArgs(ViewInfo, gcache, ViewInfo.Bounds));
             }
         }
 

@@ -99,8 +99,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
 			if (this._IsTargetMenuSpecified)
 			{
 				// Open target Menu
-				GuiDtmNavigationAreaOpenMenuMessage openMenuMessage = new GuiDtmNavigationAreaOpenMenuMessage(GenerateMenuList(_TargetMenu));
-				_GuiInteractionClient.SendMessage(openMenuMessage);
+				_GuiInteractionClient.SendMessage(new GuiDtmNavigationAreaOpenMenuMessage(GenerateMenuList(_TargetMenu)));
 			}
 		}
 

@@ -458,8 +458,7 @@ namespace ZenbeFen.GenericUI.Presentation
             if (_FocusedControl == null)
             {
                 // Replace with DTM Navigation area focus setting if the focus is out of the control set
-                GuiDtmNavigationAreaSetFocusMessage message = new GuiDtmNavigationAreaSetFocusMessage();
-                SendMessage(message);
+                SendMessage(new GuiDtmNavigationAreaSetFocusMessage());
                 return;
             }
 

@@ -34,8 +34,7 @@ namespace ZenbeFen.GenericUI.Presentation.Web
 				// Non-string values are ignored silently.
 				if (value is String)
 				{
-					String url = (String) value;
-					Navigate(url);
+					Navigate((String) value);
 				}
 			}
 		}
