@@ -403,8 +403,8 @@ namespace ZenbeFen.GenericUI.Configuration
 			// throw.
 			if (presentationSettings.IdentificationAreaStyle.IsDefined)
 			{
-				string strtdentificationAreaStyle = (string) presentationSettings.IdentificationAreaStyle.Value.Value;
-				identificationAreaStyle = (IdentificationAreaStyle) Enum.Parse(typeof(IdentificationAreaStyle), strtdentificationAreaStyle);
+				string strIdentificationAreaStyle = (string) presentationSettings.IdentificationAreaStyle.Value.Value;
+				identificationAreaStyle = (IdentificationAreaStyle) Enum.Parse(typeof(IdentificationAreaStyle), strIdentificationAreaStyle);
 			}
 			
 			// Initialize with default values
