@@ -1,4 +1,4 @@
-// Stands in for the native DD interpreter's types (the unmanaged engine behind 056's Module externs); that engine isn't rebuilt.
+// Stands in for the native DD interpreter's types (the unmanaged engine behind the Module externs of DeviceDriver); that engine isn't rebuilt.
 
 namespace std
 {

@@ -1,5 +1,5 @@
-// Stands in for the genuine device driver (056 DeviceDriver.CDeviceDriver), i.e. the native DD interpreter and the
-// device description it runs, which Mono cannot execute. The decorator (025) loads it from "<its own path>_GENUINE.dll".
+// Stands in for the genuine device driver (DeviceDriver.CDeviceDriver), i.e. the native DD interpreter and the
+// device description it runs, which Mono cannot execute. The decorator (ZenbeFen.DeviceDriverDecorator) loads it from "<its own path>_GENUINE.dll".
 // It serves the TLOs of DeviceDescription.xml (names, kinds, attributes, observation), keeps host and offline values,
 // and reads and writes device values as FMS requests through the communication server the SDK manager hands over.
 using System;

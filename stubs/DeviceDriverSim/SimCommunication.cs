@@ -1,4 +1,4 @@
-// Stands in for the device communication of the native DD interpreter (056 CFFCommunication): reads and writes
+// Stands in for the device communication of the native DD interpreter (DeviceDriver's CFFCommunication): reads and writes
 // device objects as FMS read/write index requests through the SDK communication server and waits for the answer.
 using System;
 using System.Threading;

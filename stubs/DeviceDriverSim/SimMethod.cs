@@ -1,7 +1,7 @@
 // Stands in for the methods of the device description and their execution by the native DD interpreter
-// (056 CMethodUIProvider with the interpreter's built-ins): reads the methods of DeviceDescription.xml and runs
+// (DeviceDriver's CMethodUIProvider with the interpreter's built-ins): reads the methods of DeviceDescription.xml and runs
 // their steps one method after the other, showing each step through the method dialog variables (MethodGUI.*)
-// that the method user interface (016 SdkEddMethodModule) observes and answers.
+// that the method user interface (SdkEddMethodModule of ZenbeFen.GenericUI.DtmBridge.GaldaVo) observes and answers.
 using System;
 using System.Collections;
 using System.Collections.Generic;
