@@ -11,7 +11,7 @@ using ZenbeFen.GenericUI.Presentation.Messages;
 
 namespace DtmBridge.Tests
 {
-    // Test-only stand-in for the SDK manager (066) the bridge talks to.
+    // Test-only stand-in for the SDK manager (SydaTec.DDSDK1Manager) the bridge talks to.
     class FakeSdk : ISDKManager, ISDKDDInformation3, ISDKDDProcessing, ISDKUserInteraction
     {
         public readonly Dictionary<string, FakeObject> Objects = new Dictionary<string, FakeObject>();
@@ -151,7 +151,7 @@ namespace DtmBridge.Tests
         }
     }
 
-    // Test-only host control in the place of the DTM user interface (030/019/037).
+    // Test-only host control in the place of the DTM user interface (ZenbeFen.iDTM_FF_EddUI_JALTELIN_ME_001, ZenbeFen.GenericUI.Presentation.GaldaVo, ZenbeFen.GenericUI.Presentation).
     class TestUserInterface : UserControl, IDtmUserInterface
     {
         public readonly List<IGuiMessage> Messages = new List<IGuiMessage>();

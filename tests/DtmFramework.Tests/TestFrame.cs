@@ -106,7 +106,7 @@ namespace DtmFramework.Tests
 	}
 
 	/// <summary>
-	/// A device DTM's communication as 027's is built: the converter is set when the DTM reaches the
+	/// A device DTM's communication as DDFDTFrameWork's is built: the converter is set when the DTM reaches the
 	/// offline state; the device is validated with one transaction whose answer must be "ok:identify".
 	/// </summary>
 	internal class TestComm : CWBaseDeviceComm
@@ -154,7 +154,7 @@ namespace DtmFramework.Tests
 	}
 
 	/// <summary>
-	/// A device DTM built the way 027's DDFDTFrameWorkMain is (027 is not in the build yet): its
+	/// A device DTM built the way DDFDTFrameWork's DDFDTFrameWorkMain is: its
 	/// communication, business object and licence client, the catalogue entry named by the licence,
 	/// and an About and an online function.
 	/// </summary>

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using SDKTYPELIBLib;
 
-// Test-only SDK manager in 066's place: DD objects by name with their attribute values; menu
+// Test-only SDK manager in the place of SydaTec.DDSDK1Manager: DD objects by name with their attribute values; menu
 // processing finishes at once.
 public class FakeSdkManager : ISDKManager, ISDKDDInformation3, ISDKDDProcessing
 {

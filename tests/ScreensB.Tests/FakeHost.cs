@@ -6,7 +6,7 @@ using SDKTYPELIBLib;
 using SDKTYPELIBLib.Extension.InterModuleCommunication;
 using SDKTYPELIBLib.Extension.InterModuleCommunication.CommonMessages;
 
-// 066's manager for one screen with the parts FakeSdkManager leaves out: the DD menu writes and the
+// The SDK manager (SydaTec.DDSDK1Manager) for one screen with the parts FakeSdkManager leaves out: the DD menu writes and the
 // message mediator that carries navigation requests to the hosting GUI module.
 public class FakeHost : FakeSdkManager, ISDKManager, ISDKInteractionMessageMediator, ISDKDDProcessing
 {

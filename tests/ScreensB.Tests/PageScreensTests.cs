@@ -7,7 +7,7 @@ using Xunit;
 
 public class PageScreensTests
 {
-    // Each page 066 starts from its SDKConf entry: the header shows the device, and at the lowest
+    // Each page SydaTec.DDSDK1Manager starts from its SDKConf entry: the header shows the device, and at the lowest
     // tier a page behind a licence gate stays disabled.
     [Theory]
     [InlineData(typeof(FrictionToleranceSettings.FrictionToleranceSettings), false)]

@@ -6,7 +6,7 @@ using FFH1Device;
 using FrameExample;
 
 // The start as the example frame runs it, online with the simulated positioner behind the channel:
-// opens a valve screen by its function id as 066 starts it; message boxes the DTM shows are answered
+// opens a valve screen by its function id as SydaTec.DDSDK1Manager starts it; message boxes the DTM shows are answered
 // with Yes or OK.
 public sealed class PositionerFrame : IDisposable
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using SDKFFPROTOCOLLib;
 using SDKTYPELIBLib;
 
-// Plays 066's SDK manager for one screen: DD variables by name, FMS index replies, observers.
+// Plays the SDK manager (SydaTec.DDSDK1Manager) for one screen: DD variables by name, FMS index replies, observers.
 public class FakeSdkManager : ISDKManager, ISDKUserInteraction, ISDKCommServer
 {
     public readonly Dictionary<string, object> Values = new Dictionary<string, object>();
