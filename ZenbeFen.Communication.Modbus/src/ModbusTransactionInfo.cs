@@ -47,8 +47,8 @@ namespace ZenbeFen.Communication.Modbus
 			this.RegisterStart = (UInt16)modbusProtocol.RegisterStart;
 			// The COM property comes back as object and is cast to byte[]; a different array type
 			// throws InvalidCastException here.
-			this.RequestData = (byte[])(object)modbusProtocol.RequestData;
-			this.ReplyData = (byte[])(object)modbusProtocol.ReplyData;
+			this.RequestData = (byte[])modbusProtocol.RequestData;
+			this.ReplyData = (byte[])modbusProtocol.ReplyData;
 		}
 
 
