@@ -1468,8 +1468,7 @@ namespace ZenbeFen.Communication.FFH1
         /// <returns>Always true</returns>
         public override bool ConvertDisconnectResponse(string strDisconnectResponse, ref BaseDisconnectInfo disconnectInfo)
         {
-            bool ret = true;
-            return ret;
+            return true;
         }
 
 

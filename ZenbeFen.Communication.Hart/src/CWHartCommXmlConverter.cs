@@ -391,8 +391,7 @@ namespace ZenbeFen.Communication.Hart
 		/// <returns>Returns the FDT-XML disconnect request.</returns>
 		public override string ConvertDisconnectRequest(string strCommunicationReference)
 		{
-			string strRequest = this.BuildHARTDisconnectRequestFrame(strCommunicationReference);
-			return strRequest;
+			return this.BuildHARTDisconnectRequestFrame(strCommunicationReference);
 		}
 
 		/// <summary>

@@ -98,8 +98,7 @@ namespace ZenbeFen.Communication.Modbus
             // request passes schema validation.
             if ((protocolId == ProtocolId) && (Validate(strConnectRequest)))
             {
-                CWModbusChannelConnectInfo modbusConnectInfo = new CWModbusChannelConnectInfo(callback, invokeId, strConnectRequest);
-                return modbusConnectInfo;
+                return new CWModbusChannelConnectInfo(callback, invokeId, strConnectRequest);
             }
             return null;
         }

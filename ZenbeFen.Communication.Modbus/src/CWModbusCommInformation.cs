@@ -388,8 +388,7 @@ namespace ZenbeFen.Communication.Modbus
         //
         public override String ConvertDisconnectRequest(String strCommunicationReference)
         {
-            String strDisconnectRequest = BuildModbusDisconnectRequestFrame(strCommunicationReference);
-            return strDisconnectRequest;
+            return BuildModbusDisconnectRequestFrame(strCommunicationReference);
         }
 
         public override String ConvertDisconnectRequest(BaseDisconnectInfo disconnectInfo)

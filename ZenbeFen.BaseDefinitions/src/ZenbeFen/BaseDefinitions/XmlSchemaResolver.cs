@@ -99,8 +99,7 @@ namespace ZenbeFen.BaseDefinitions
 		public override Uri ResolveUri(Uri baseUri, string relativeUri)
 		{
 			Uri absoluteUri = base.ResolveUri(baseUri, relativeUri);
-			Uri improvedUri = ImproveUri(absoluteUri);
-			return improvedUri;
+			return ImproveUri(absoluteUri);
 		}
 
 		#endregion

@@ -185,8 +185,7 @@ namespace ZenbeFen.iDTM.Persistence
 			xmlReader.XmlResolver = null;
 			try
 			{
-				object persistenceObject = serializer.Deserialize(xmlReader);
-				_Persistence = (DeviceTypePersistence)persistenceObject;
+				_Persistence = (DeviceTypePersistence)serializer.Deserialize(xmlReader);
 			}
 			finally
 			{
