@@ -371,7 +371,7 @@ namespace AxiPlotLibrary
             // The IPictureDisp from the control is turned into a managed picture by
             // AxHost.GetPictureFromIPicture and then cast to Image. A caller gets a System.Drawing
             // type, not a COM interface.
-            return AxHost.GetPictureFromIPicture(result);
+            return ((System.Drawing.Image)(AxHost.GetPictureFromIPicture(result)));
         }
         
         public virtual void RepaintAll()

@@ -31,7 +31,7 @@ namespace iPlotLibrary
             // The out value is cast without a null check, so the container must support this
             // interface for later Advise calls to work.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guidCP, out ppCP);
-            this.m_ConnectionPoint = ppCP;
+            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
