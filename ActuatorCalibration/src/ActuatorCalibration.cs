@@ -1812,16 +1812,16 @@ namespace ActuatorCalibration {
                         // match.
                         switch (recvarray[0])
                         {
-                            case 6:
+                            case c_bPressUnitPsi:
                                 comboBoxActPressUnits.SelectedIndex = 0;
                                 break;
-                            case 7:
+                            case c_bPressUnitBar:
                                 comboBoxActPressUnits.SelectedIndex = 1;
                                 break;
-                            case 10:
+                            case c_bPressUnitKGCM:
                                 comboBoxActPressUnits.SelectedIndex = 2;
                                 break;
-                            case 12:
+                            case c_bPressUnitKpa:
                                 comboBoxActPressUnits.SelectedIndex = 3;
                                 break;
                             default:
@@ -2459,16 +2459,16 @@ namespace ActuatorCalibration {
             switch (comboBoxActPressUnits.SelectedIndex)
             {
                 case 0:
-                    pressureUnits = 6; //psi
+                    pressureUnits = c_bPressUnitPsi; //psi
                     break;
                 case 1:
-                    pressureUnits = 7;//bar
+                    pressureUnits = c_bPressUnitBar;//bar
                     break;
                 case 2:
-                    pressureUnits = 10;//kg/cm^2
+                    pressureUnits = c_bPressUnitKGCM;//kg/cm^2
                     break;
                 case 3:
-                    pressureUnits = 12;//kPa
+                    pressureUnits = c_bPressUnitKpa;//kPa
                     break;
                 default:
                     // Code 0 is written when no unit is selected.
@@ -2657,19 +2657,19 @@ namespace ActuatorCalibration {
             int ticksMinor = 3;
 
             switch (unitVar) {
-                case (byte)6:	//psi
+                case c_bPressUnitPsi:	//psi
                     // This gives psi a 0 to 160 scale with 9 major ticks, that is, steps of 20.
                     newMax = 160f;
                     ticksMajor = 9;
                     ticksMinor = 3;
                     break;
-                case (byte)7:	//bar
-                case (byte)10:	//kg/cm²
+                case c_bPressUnitBar:	//bar
+                case c_bPressUnitKGCM:	//kg/cm²
                     newMax = 10f;
                     ticksMajor = 11;
                     ticksMinor = 3;
                     break;
-                case (byte)12:	//kPa
+                case c_bPressUnitKpa:	//kPa
                     // This gives kPa a 0 to 1200 scale with 7 major ticks, that is, steps of 200.
                     newMax = 1200f;
                     ticksMajor = 7;
