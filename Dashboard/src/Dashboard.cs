@@ -1255,18 +1255,18 @@ private void updateHealthGauge(AxisAnalogLibrary.AxiLinearGaugeX gaugeGreen, Axi
 			int TicksMinor = 3;//could be 0 or 3
 			switch(unitVar)
 			{
-				case 0x06://psi
+				case c_bPressUnitPsi://psi
 					PositionMax = 160.0F;
 					TicksMajor = 9;
 					TicksMinor = 3;
 					break;
-				case 0x07: //bar
-				case 0x0a: //kgcm
+				case c_bPressUnitBar: //bar
+				case c_bPressUnitKGCM: //kgcm
 					PositionMax = 10.0F;
 					TicksMajor = 11;
 					TicksMinor = 3;
 					break;
-				case 0x0C: //kpa
+				case c_bPressUnitKpa: //kpa
 					PositionMax = 1200F;
 					TicksMajor = 7;
 					TicksMinor = 3;
@@ -1396,13 +1396,13 @@ private void updateHealthGauge(AxisAnalogLibrary.AxiLinearGaugeX gaugeGreen, Axi
 				axiAnalogDisplayXTemp.UnitsText = tempUnit;
 				switch( unitVar ) //correct the scale on the gauge
 				{
-				case 0x20: //celsius
-					axiThermometerXTemp.PositionMax = 65;
+				case c_bTempUnitC: //celsius
+					axiThermometerXTemp.PositionMax = c_sTempMaxC;
 					axiAnalogDisplayXTemp.UnitsText = " deg C";
 					labelTemperatureUnit.Text = " deg C";
 					break;
-				case 0x21: //fahrenheit
-					axiThermometerXTemp.PositionMax = 150;
+				case c_bTempUnitF: //fahrenheit
+					axiThermometerXTemp.PositionMax = c_sTempMaxF;
 					axiAnalogDisplayXTemp.UnitsText = " deg F";
 					labelTemperatureUnit.Text = " deg F";
 					break;
@@ -1421,8 +1421,8 @@ private void updateHealthGauge(AxisAnalogLibrary.AxiLinearGaugeX gaugeGreen, Axi
 				SDKFFFmsWriteSubIndexRequestObject myFinalValueReqObject = null;
 				myFinalValueReqObject			= new SDKFFFmsWriteSubIndexRequestObject();
 
-				myFinalValueReqObject.Index		= 0x7df;
-				myFinalValueReqObject.SubIndex	= 0x02;
+				myFinalValueReqObject.Index		= c_bFinalPositionAddress;
+				myFinalValueReqObject.SubIndex	= c_bFinalPositionValue;
 				float newValue = 0;
 				try
 				{
@@ -1484,8 +1484,8 @@ private void updateHealthGauge(AxisAnalogLibrary.AxiLinearGaugeX gaugeGreen, Axi
 				SDKFFFmsWriteSubIndexRequestObject myFinalValueReqObject = null;
 				myFinalValueReqObject			= new SDKFFFmsWriteSubIndexRequestObject();
 
-				myFinalValueReqObject.Index		= 0x7df;
-				myFinalValueReqObject.SubIndex	= 0x02;
+				myFinalValueReqObject.Index		= c_bFinalPositionAddress;
+				myFinalValueReqObject.SubIndex	= c_bFinalPositionValue;
 					float newPos=(float)axiLinearGaugeXFinalValue.Position;
 				if((newPos <= axiLinearGaugeXFinalValue.PositionMax)&&(newPos >= axiLinearGaugeXFinalValue.PositionMin))
 				{
