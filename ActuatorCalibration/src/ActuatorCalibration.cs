@@ -1853,38 +1853,31 @@ namespace ActuatorCalibration {
                         axRzNumericEditXSupply.Value = (double)BitConverter.ToSingle(actsize, 0);
                         break;
                     case ciCALIBRATE:
-                        byte TheState = recvarray[0];
-                        ShowTheState(TheState);
+                        ShowTheState(recvarray[0]);
 
                         break;
                     case ciSpringType:
-                        byte TheST2 = recvarray[0];
-                        s_ciSpringType = GetSpringType(TheST2);
+                        s_ciSpringType = GetSpringType(recvarray[0]);
 
                         break;
                     case ciActType:
-                        byte TheType = recvarray[0];
-                        s_ciActType = GetActType(TheType);
+                        s_ciActType = GetActType(recvarray[0]);
 
                         break;
                     case ciActFailAction:
-                        byte FailP = recvarray[0];
-                        s_ciActFailAction = GetFailPosition(FailP);
+                        s_ciActFailAction = GetFailPosition(recvarray[0]);
 
                         break;
                     case ciValveModel:
-                        byte valveModel = recvarray[0];
-                        s_ciValveModel = GetValveModel(valveModel);
+                        s_ciValveModel = GetValveModel(recvarray[0]);
 
                         break;
                     case ciValveSize:
-                        byte valveSize = recvarray[0];
-                        s_ciValveSize = GetValveSize(valveSize);
+                        s_ciValveSize = GetValveSize(recvarray[0]);
 
                         break;
                     case ciValveDirection:
-                        byte valveDirection = recvarray[0];
-                        s_ciValveDirection = SetValveDirection(valveDirection);
+                        s_ciValveDirection = SetValveDirection(recvarray[0]);
                         break;
 
                     case ciRawPort1:
@@ -1915,8 +1908,7 @@ namespace ActuatorCalibration {
                         break;
                     case ciPRESSURE_STATUS:
                         // The flag byte goes through SetBitOrder before its bits are tested.
-                        byte Flags = SetBitOrder (recvarray[0]);
-                        setCalibrationFlags(Flags);
+                        setCalibrationFlags(SetBitOrder (recvarray[0]));
 
                         break;
                     case FRICTION_STARTING:
@@ -2435,8 +2427,7 @@ namespace ActuatorCalibration {
             // model ID is computed from the current list index.
             WriteInt16Value(ciActManuf, selectedManufacturer, "XDTB_MAIN[0].PARAM.ACT_MAN_ID");
             setActuatorModelID(comboBoxActModel.SelectedIndex, selectedManufacturer);
-            int Act_Size = calculateModelIndex ();
-            Calculate_Act_Area(Act_Size);
+            Calculate_Act_Area(calculateModelIndex ());
             // An area is written only when the size field is editable, that is, for "Other".
             // Listed models rely on the device knowing their area.
             if (!numericUpDownSize.ReadOnly)
@@ -3436,8 +3427,7 @@ namespace ActuatorCalibration {
         /// </summary>
         private void comboBoxActModel_SelectedIndexChanged(object sender, System.EventArgs e) {
             try {
-                int Act_Size = calculateModelIndex ();
-				Calculate_Act_Area(Act_Size);
+				Calculate_Act_Area(calculateModelIndex ());
 				buttonNext.Enabled = false;
 			} catch(Exception ex) {
                 log.Error("Exception thrown from comboBoxActModel_SelectedIndexChanged", ex);
@@ -3515,8 +3505,7 @@ namespace ActuatorCalibration {
         private static string getClassName() {
             // This names the declaring class, which works from static members where GetType() is
             // unavailable.
-            string strRet = System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.FullName;
-            return strRet;
+            return System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.FullName;
         }
 		#endregion // Disable Global Variables
 

@@ -869,8 +869,7 @@ namespace BasicLocalInterface
         /// </summary>
         private static string getClassName()
         {
-            String fullClassName = MethodInfo.GetCurrentMethod().DeclaringType.FullName;
-            return fullClassName;
+            return MethodInfo.GetCurrentMethod().DeclaringType.FullName;
         }
 
         private void labelOther_Click(object sender, System.EventArgs e)

@@ -1195,8 +1195,7 @@ namespace ControlHealth
   /// </summary>
   private static String getClassName()
   {
-   string className = System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.FullName;
-   return className;
+   return System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.FullName;
   }
  }
 }

@@ -987,8 +987,7 @@ namespace StrokeCalibration
 			string tmpclassName = "";
 			try
 			{
-			string strDeclaringType = MethodBase.GetCurrentMethod().DeclaringType.FullName;
-				tmpclassName = strDeclaringType;
+				tmpclassName = MethodBase.GetCurrentMethod().DeclaringType.FullName;
 			}
 
 			catch(Exception exp)
