@@ -1546,7 +1546,7 @@ namespace ActuatorHealth
                         double PrSuppl = Convert.ToSingle(varNewValue);
                         decimal pressureSupply = Decimal.Round((decimal)PrSuppl, 2);
                         textBoxSupplyValue.Text = pressureSupply.ToString();
-                        axiLinearGaugeAirSupply.Position = (double)PrSuppl;
+                        axiLinearGaugeAirSupply.Position = PrSuppl;
                         break;
                     case c_hObserverPRESSURE_SUPPLY_CAL_REF:
                         decimal PrSupplRef = Decimal.Round(Convert.ToDecimal(varNewValue), 2);
@@ -1555,7 +1555,7 @@ namespace ActuatorHealth
                     case c_hObserverSUPPLYPRESSUREHIGHSTARTLIMIT:
                         double HighStart = Convert.ToSingle(varNewValue);
                         HighStart = HighStart;
-                        axiLinearGaugeAirSupply.SetPointersPosition(2, (double)HighStart);
+                        axiLinearGaugeAirSupply.SetPointersPosition(2, HighStart);
                         this.numericAirHighWarn.Value = (decimal)HighStart;
                         break;
                     case c_hObserverSUPPLYPRESSURELOWSTARTLIMIT:
@@ -1565,7 +1565,7 @@ namespace ActuatorHealth
                         this.numericAirLowWarn.ValueChanged -= new System.EventHandler(this.numericAirLowWarn_ValueChanged);
                         try
                         {
-                            axiLinearGaugeAirSupply.SetPointersPosition(1, (double)LowStart);
+                            axiLinearGaugeAirSupply.SetPointersPosition(1, LowStart);
                             this.numericAirLowWarn.Value = (decimal)LowStart;
                         }
                         finally
@@ -1581,7 +1581,7 @@ namespace ActuatorHealth
                         this.numericSupplyLow.ValueChanged -= new System.EventHandler(this.numericSupplyLow_ValueChanged);
                         try
                         {
-                            axiLinearGaugeAirSupply.SetPointersPosition(3, (double)LowEnd);
+                            axiLinearGaugeAirSupply.SetPointersPosition(3, LowEnd);
                             this.numericSupplyLow.Value = (decimal)LowEnd;
                         }
                         finally
@@ -1595,7 +1595,7 @@ namespace ActuatorHealth
                         leakActual = Convert.ToSingle(varNewValue);
                         // The leak is shown to 3 places, but its limits use 2 (DecimalPlaces = 2).
                         textBoxActualLeak.Text = leakActual.ToString("0.000");
-                        axiLinearGaugeLeak.Position = (double)leakActual;
+                        axiLinearGaugeLeak.Position = leakActual;
                         break;
                     case c_hObserverPNEUMATICLEAKSTART:
                         double leakStart = Convert.ToSingle(varNewValue);
@@ -1603,7 +1603,7 @@ namespace ActuatorHealth
                         this.numericLeakWarning.ValueChanged -= new System.EventHandler(this.numericLeakWarning_ValueChanged);
                         try
                         {
-                            axiLinearGaugeLeak.SetPointersPosition(1, (double)leakStart);
+                            axiLinearGaugeLeak.SetPointersPosition(1, leakStart);
                             // The shown number is clamped to the range, as parsing the text would.
                             numericLeakWarning.Value = Math.Max(numericLeakWarning.Minimum, Math.Min(numericLeakWarning.Maximum, decimal.Parse(leakStart.ToString("0.00"))));
                         }
@@ -1625,11 +1625,11 @@ namespace ActuatorHealth
                             // out-of-range values are only logged. The other limit cases have no
                             // such check and rely on the outer catch, which drops the whole
                             // update.
-                            if ((decimal)numericLeakAlarm.Minimum <= leakEndDec
-                                && leakEndDec <= (decimal)numericLeakAlarm.Maximum)
+                            if (numericLeakAlarm.Minimum <= leakEndDec
+                                && leakEndDec <= numericLeakAlarm.Maximum)
                             {
-                                axiLinearGaugeLeak.SetPointersPosition(2, (double)leakEnd);
-                                numericLeakAlarm.Value = (decimal)leakEndDec;
+                                axiLinearGaugeLeak.SetPointersPosition(2, leakEnd);
+                                numericLeakAlarm.Value = leakEndDec;
                             }
                             else
                             {
@@ -1640,7 +1640,7 @@ namespace ActuatorHealth
                     case c_hObserverACTUATOR_RATIO:
                         double ratioActual = Convert.ToSingle(varNewValue);
                         textBoxRatioValue.Text = ratioActual.ToString("0.00");
-                        axiLinearGaugeRatio.Position = (double)ratioActual;
+                        axiLinearGaugeRatio.Position = ratioActual;
                         break;
                     // The ratio "high start" limit drives the low-alarm spin box and gauge pointer
                     // 1. Pointer 2 is the high end.
@@ -1651,7 +1651,7 @@ namespace ActuatorHealth
                         this.numericRatioLowAlarm.ValueChanged -= new System.EventHandler(this.numericRatioLowAlarm_ValueChanged);
                         try
                         {
-                            axiLinearGaugeRatio.SetPointersPosition(1, (double)ratioHighStart);
+                            axiLinearGaugeRatio.SetPointersPosition(1, ratioHighStart);
                             this.numericRatioLowAlarm.Value = (decimal)ratioHighStart;
                         }
                         finally
@@ -1663,7 +1663,7 @@ namespace ActuatorHealth
                     case c_hObserverACTUATORRATIOHIGHENDLIMIT:
                         double ratioHighEnd = Convert.ToSingle(varNewValue);
                         ratioHighEnd = ratioHighEnd;
-                        axiLinearGaugeRatio.SetPointersPosition(2, (double)ratioHighEnd);
+                        axiLinearGaugeRatio.SetPointersPosition(2, ratioHighEnd);
                         this.numericRatioHighAlarm.Value = (decimal)ratioHighEnd;
                         break;
                     // The enum texts must arrive before the unit value. setPresUnit changes

@@ -123,7 +123,7 @@ namespace AlarmConfiguration
         /// Defaults to a boxed int, not a byte array, so reading it as byte[] before a reply throws
         /// InvalidCastException.
         /// </summary>
-        private object _ReplyData = (int)0;
+        private object _ReplyData = 0;
         private uint _Index;
         private uint _ErrorOdIndex;
         private string _ErrorAdditionalInformation = "";
@@ -256,7 +256,7 @@ namespace AlarmConfiguration
         /// Defaults to a boxed int. Callers are expected to replace it with the byte array before
         /// the write is queued.
         /// </summary>
-        private object _requestData = (int)0;
+        private object _requestData = 0;
         private uint _Index;
         private uint _ErrorOdIndex;
         private string _ErrorAdditionalInformation = "";

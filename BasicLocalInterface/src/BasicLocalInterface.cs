@@ -454,8 +454,8 @@ namespace BasicLocalInterface
             try
             {
                 SDKTYPELIBLib.ISDKDDObjectID objectID = null;
-                blockObjectID = (SDKTYPELIBLib.ISDKDDObjectID)SDKManager.GetObjectID(AccessType, c_BlockName);
-                objectID = (SDKTYPELIBLib.ISDKDDObjectID)SDKManager.GetObjectID(AccessType, Address);
+                blockObjectID = SDKManager.GetObjectID(AccessType, c_BlockName);
+                objectID = SDKManager.GetObjectID(AccessType, Address);
 
 
                 SDKManager.DDProcessing.StartMenu(blockObjectID, null);

@@ -9,11 +9,11 @@ namespace PositionerHealth
     /// </summary>
     public class SDKFFFmsReadIndexRequestObject : SDKFFPROTOCOLLib.ISDKFFFmsReadIndexRequest, SDKFFPROTOCOLLib.ISDKFFFmsServiceError, SDKFFPROTOCOLLib.ISDKFFFmsCommonError
     {
-        private int _ErrorAdditionalCode = (int)0;
-        private int _ErrorClass = (int)0;
+        private int _ErrorAdditionalCode = 0;
+        private int _ErrorClass = 0;
         private uint _VfdHandle = (uint)0;
         private enumSDKFFFmsErrorType _ErrorType;
-        private int _ErrorCode = (int)0;
+        private int _ErrorCode = 0;
         /// <summary>
         /// Starts as a boxed int 0, not null, so ReplyData reads as 0 until a reply is stored; a
         /// check for null will not detect "no reply yet".
@@ -97,7 +97,7 @@ namespace PositionerHealth
     public class SDKFFFmsWriteIndexRequestObject : SDKFFPROTOCOLLib.ISDKFFFmsWriteIndexRequest, SDKFFPROTOCOLLib.ISDKFFFmsServiceError, SDKFFPROTOCOLLib.ISDKFFFmsCommonError
     {
         private int _ErrorAdditionalCode = 0;
-        private int _ErrorClass = (int)0;
+        private int _ErrorClass = 0;
         private uint _VfdHandle = (uint)0;
         private enumSDKFFFmsErrorType _ErrorType;
         private int _ErrorCode = 0;

@@ -353,7 +353,7 @@ namespace StrokeCalibration
 				{
 					case ciCALIBRATE:  //calibrate command/state
 						byte byCalState;
-						byCalState = (byte)byData[0];
+						byCalState = byData[0];
 						ShowTheState(byCalState);
 						timerRead.Change(1000, 1000); 
 						break;
@@ -375,42 +375,42 @@ namespace StrokeCalibration
 						break;
 					case ciActModel:
 						byte byActModel;
-						byActModel = (byte)byData[0];
+						byActModel = byData[0];
 						s_ciActModel = setActuatorModel((int)byActModel);
 						break;
 					case ciActManuf:
 						byte byActManuf;
-						byActManuf = (byte)byData[0];
+						byActManuf = byData[0];
 						s_ciActManuf = GetActManufacturer(byActManuf);
 						break;
 					case ciSpringType:
 						byte bySpringType;
-						bySpringType = (byte)byData[0];
+						bySpringType = byData[0];
 						s_ciSpringType = GetSpringType(bySpringType);
 						break;
 					case ciActType:
 						byte byActType;
-						byActType = (byte)byData[0];
+						byActType = byData[0];
 						s_ciActType = GetActType(byActType);
 						break;
 					case ciActFailAction:
 						byte byActFailAction;
-						byActFailAction = (byte)byData[0];
+						byActFailAction = byData[0];
 						s_ciActFailAction = GetFailPosition(byActFailAction);
 						break;
 					case ciValveModel:
 						byte byValveModel;
-						byValveModel = (byte)byData[0];
+						byValveModel = byData[0];
 						s_ciValveModel = GetValveModel(byValveModel);
 						break;
 					case ciValveSize:
 						byte byValveSize;
-						byValveSize = (byte)byData[0];
+						byValveSize = byData[0];
 						s_ciValveSize = GetValveSize(byValveSize);
 						break;
 					case ciValveDirection:
 						byte byValveDirection;
-						byValveDirection = (byte)byData[0];
+						byValveDirection = byData[0];
 						s_ciValveDirection = SetValveDirection(byValveDirection);
 						break;
 

@@ -50,7 +50,7 @@ namespace ValveHealth
             }
             set
             {
-                _workerData = (Object)value;
+                _workerData = value;
             }
         }
         public Object Result
@@ -61,7 +61,7 @@ namespace ValveHealth
             }
             set
             {
-                _result = (Object)value;
+                _result = value;
             }
         }
         public Object OwnerData
@@ -72,7 +72,7 @@ namespace ValveHealth
             }
             set
             {
-                _ownerData = (Object)value;
+                _ownerData = value;
             }
         }
         public String ErrorInformation
@@ -83,7 +83,7 @@ namespace ValveHealth
             }
             set
             {
-                _strErrorInformation = (String)value;
+                _strErrorInformation = value;
             }
         }
         public enumSDKAsyncStatus Status
