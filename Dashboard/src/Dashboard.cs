@@ -1298,7 +1298,7 @@ private void updateHealthGauge(AxisAnalogLibrary.AxiLinearGaugeX gaugeGreen, Axi
 
 		private void setSupplyPressureWarning(bool supplyPressureEnable)
 		{
-			System.Drawing.Color edtolor = Color.Gainsboro;
+			System.Drawing.Color editColor = Color.Gainsboro;
 			// A disabled supply sensor always shows the neutral grey.
 			if(supplyPressureEnable)
 			{
@@ -1317,15 +1317,15 @@ private void updateHealthGauge(AxisAnalogLibrary.AxiLinearGaugeX gaugeGreen, Axi
 				// Check if either was constructed and set col accordingly
 				if(warning)		// yellow 
 				{
-					edtolor = System.Drawing.Color.Yellow;
+					editColor = System.Drawing.Color.Yellow;
 				}
 				// The alarm is checked after the warning, so red wins when both are present.
 				if(low_alarm)	// red 
 				{
-					edtolor = System.Drawing.Color.Red;
+					editColor = System.Drawing.Color.Red;
 				}
 			}
-			axiEditXSupplyPressure.Color = edtolor;
+			axiEditXSupplyPressure.Color = editColor;
 		}
 
 		/// <summary>
