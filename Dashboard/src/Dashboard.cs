@@ -762,8 +762,8 @@ public override void Update( int hObserver, object varNewValue )
 		byte controlConfig = Convert.ToByte(varNewValue);
 		// Bit 0x20 set means not double acting. Example: 0x21 gives a single-acting actuator and
 		// the local-switches-disabled LED on, through bit 0x01.
-		bool newBoolVal = (0 != (controlConfig & 0x20));
-		Utility.Config.bDoubleActing = !newBoolVal;
+		bool bSingleActing = (0 != (controlConfig & 0x20));
+		Utility.Config.bDoubleActing = !bSingleActing;
 		updateDipSwitchsDisabledLed(controlConfig);
 		redrawScreen();
 		base.processHardware();
