@@ -1788,7 +1788,7 @@ namespace ActuatorCalibration {
                         setActuatorModelCombo(recvarray[0], comboBoxManufacturer.SelectedIndex);
                         
                         // The returned text is kept for the printed report.
-                        s_ciActModel = setActuatorModel((int)recvarray[0]);
+                        s_ciActModel = getActuatorModel((int)recvarray[0]);
                         // The area is derived from the table for every model except 105, where the
                         // value typed by the user is kept.
                         Calculate_Act_Area((int)recvarray[0]);
@@ -1877,7 +1877,7 @@ namespace ActuatorCalibration {
 
                         break;
                     case ciValveDirection:
-                        s_ciValveDirection = SetValveDirection(recvarray[0]);
+                        s_ciValveDirection = GetValveDirection(recvarray[0]);
                         break;
 
                     case ciRawPort1:
@@ -3583,7 +3583,7 @@ namespace ActuatorCalibration {
             string tempString = "";
             // Device Line 
             tempString = GetLanguageVersion("DEVTAGID") + " " + s_ciValveTag + "            ";
-            tempString = tempString + GetLanguageVersion("DEVTYPE") + " " + SetDeviceVersion();
+            tempString = tempString + GetLanguageVersion("DEVTYPE") + " " + GetDeviceVersion();
             c1Report1.Fields["DeviceLine"].Text = tempString;
             c1Report1.Fields["ActStrkFricCalTitleLbl"].Text = GetLanguageVersion("ActStrkFricCalTitleLbl");
         }

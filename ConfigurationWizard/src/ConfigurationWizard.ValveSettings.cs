@@ -869,7 +869,7 @@ namespace ConfigurationWizard
         {
             string tmpString = "";
             tmpString = GetLanguageVersion("DEVTAGID") + " " + this.textBoxTag.Text + "            ";
-            tmpString = tmpString + GetLanguageVersion("DEVTYPE") + " " + base.SetDeviceVersion();
+            tmpString = tmpString + GetLanguageVersion("DEVTYPE") + " " + base.GetDeviceVersion();
             c1Report1.Fields["DeviceLine"].Text = tmpString;
 
             c1Report1.Fields["TitleLbl"].Text = GetLanguageVersion("CfgReportTitle");
@@ -1020,7 +1020,7 @@ namespace ConfigurationWizard
 
                 // Upgrade Status
                 c1Report1.Fields["PosnUpGrLbl"].Text = GetLanguageVersion("IDC_STATICUPGSTAT");
-                c1Report1.Fields["PosnUpGrValue"].Text = base.SetDeviceVersion();
+                c1Report1.Fields["PosnUpGrValue"].Text = base.GetDeviceVersion();
 
                 // Local Lock
                 c1Report1.Fields["LocalLockLbl"].Text = GetLanguageVersion("IDC_STATICLOCALGRP") + ":";

@@ -386,7 +386,7 @@ namespace RampTest
                         s_ciValveSize = GetValveSize( newVar[0] );
                         break;
                     case ciValveDirection:
-                        s_ciValveDirection = SetValveDirection( newVar[0] );
+                        s_ciValveDirection = GetValveDirection( newVar[0] );
                         break;
                     case ciActManuf:
                         s_ciActManuf = GetActManufacturer( newVar[0] );
@@ -398,7 +398,7 @@ namespace RampTest
                         s_ciActType = GetActType( newVar[0] );
                         break;
                     case ciActModel:
-                        s_ciActModel = setActuatorModel( newVar[0] );
+                        s_ciActModel = getActuatorModel( newVar[0] );
                         break;
                     case ciActArea:
                         {

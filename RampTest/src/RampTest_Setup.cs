@@ -211,7 +211,7 @@ namespace RampTest
         {
             string tempStr;
             tempStr = GetLanguageVersion("DEVTAGID") + " " + s_ciValveTag + "            ";
-            tempStr += GetLanguageVersion("DEVTYPE") + " " + base.SetDeviceVersion();
+            tempStr += GetLanguageVersion("DEVTYPE") + " " + base.GetDeviceVersion();
             c1Report1.Fields["DeviceLine"].Text = tempStr;
             c1Report1.Fields["TitleLbl"].Text = GetLanguageVersion("RAMPREPORTTITLE");
         }

@@ -544,7 +544,7 @@ namespace StepTest
 
                     case ciActuatorModel:
                         byte rmAct_Model = (byte)readValue[0];
-                        s_ciActModel = base.setActuatorModel(rmAct_Model);
+                        s_ciActModel = base.getActuatorModel(rmAct_Model);
                         break;
 
                     case ciActManufacturer:
@@ -579,7 +579,7 @@ namespace StepTest
 
                     case ciValveDirection:
                         byte rmAct_ValveDirection = (byte)readValue[0];
-                        s_ciValveDirection = base.SetValveDirection(rmAct_ValveDirection);
+                        s_ciValveDirection = base.GetValveDirection(rmAct_ValveDirection);
                         break;
 
                     #endregion

@@ -703,7 +703,7 @@ namespace StepTest
             string szDevInfoOut = "";
             // The trailing spaces pad the tag from the device type on the same report line.
             szDevInfoOut = GetLanguageVersion("DEVTAGID") + " " + s_ciValveTag + "            ";
-            szDevInfoOut = szDevInfoOut + GetLanguageVersion("DEVTYPE") + " " + SetDeviceVersion() ;
+            szDevInfoOut = szDevInfoOut + GetLanguageVersion("DEVTYPE") + " " + GetDeviceVersion() ;
 
             // The report must define the fields DeviceLine and TitleLbl. These names are looked up
             // by string.

@@ -376,7 +376,7 @@ namespace StrokeCalibration
 					case ciActModel:
 						byte byActModel;
 						byActModel = byData[0];
-						s_ciActModel = setActuatorModel((int)byActModel);
+						s_ciActModel = getActuatorModel((int)byActModel);
 						break;
 					case ciActManuf:
 						byte byActManuf;
@@ -411,7 +411,7 @@ namespace StrokeCalibration
 					case ciValveDirection:
 						byte byValveDirection;
 						byValveDirection = byData[0];
-						s_ciValveDirection = SetValveDirection(byValveDirection);
+						s_ciValveDirection = GetValveDirection(byValveDirection);
 						break;
 
 					case ciSPOOL_OFFSET:
@@ -1086,7 +1086,7 @@ namespace StrokeCalibration
 			string PrintDevTagID;
 			PrintDevTagID = "";
 			PrintDevTagID = GetLanguageVersion("DEVTAGID") + " " + s_ciValveTag + "            ";
-			PrintDevTagID = PrintDevTagID + GetLanguageVersion("DEVTYPE") + " " + SetDeviceVersion();
+			PrintDevTagID = PrintDevTagID + GetLanguageVersion("DEVTYPE") + " " + GetDeviceVersion();
 
 			this.c1Report1.Fields["DeviceLine"].Text = PrintDevTagID;
 			this.c1Report1.Fields["StrokeTitleLbl"].Text = GetLanguageVersion("StrokeTitleLbl");

@@ -72,7 +72,7 @@ public class AlarmTemplateTests
             device.Indexes[2169] = new byte[] { 0x80 };
             ((ISDKModule)screen).Initialize("MenuAlarm", 1, "AccessType=Online", device);
 
-            Assert.Equal("MD Pro Diagnostic", screen.SetDeviceVersion());
+            Assert.Equal("MD Pro Diagnostic", screen.GetDeviceVersion());
             Assert.True(Config.bDoubleActing);
             Assert.True(Config.bPressureSensor);
             Assert.True(AlarmTemplate.statusBits[StatusBit.MECHANICAL_STATUS, StatusBit.msFRICTION_HIGH_ALARM].hardwareEnable);
@@ -132,7 +132,7 @@ public class AlarmTemplateTests
         Assert.Equal(0, AlarmTemplate.Calculate_Act_Area(200));
         using (AlarmTemplate screen = new AlarmTemplate())
         {
-            Assert.Equal("Kammer 37", screen.setActuatorModel(12));
+            Assert.Equal("Kammer 37", screen.getActuatorModel(12));
             Assert.Equal("Automax", screen.GetActManufacturer(3));
         }
     }

@@ -1322,7 +1322,7 @@ namespace ValveSightModules
                 e.Handled = true;
             }
         }
-        public string setActuatorModel(int ActModel)
+        public string getActuatorModel(int ActModel)
         {
             string actuatorModel = "Other";
             switch (ActModel)
@@ -2261,7 +2261,7 @@ namespace ValveSightModules
             }
             return (VALVETYPE);
         }
-        public string SetValveDirection(byte ValveDirection)
+        public string GetValveDirection(byte ValveDirection)
         {
             string valveDirection = "";
             switch (ValveDirection)
@@ -2290,7 +2290,7 @@ namespace ValveSightModules
             }
             return (valveDirection);
         }
-        public string SetDeviceVersion()
+        public string GetDeviceVersion()
         {
             string deviceVersion = "";
             Config.mdStates MDVALUE = Config.md;
