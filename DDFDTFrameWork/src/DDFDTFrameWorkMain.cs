@@ -314,7 +314,7 @@ namespace DDFDTFrameWork
 				if(iTLOId != 0)
 				{
 					// attribute holding the host locale
-					iWordId = DeviceDriver.GetTLOAttributeId(iTLOId, (short)7);
+					iWordId = DeviceDriver.GetTLOAttributeId(iTLOId, (short)Types.eTLOAttribute.VALUE);
 			
 					if(iWordId != 0)
 					{
