@@ -221,7 +221,7 @@ namespace ValveSightModules
                 Properties.Add("rejectRemoteRequests", true);
 
                 BinaryServerFormatterSinkProvider SinkProvider = new BinaryServerFormatterSinkProvider();
-                SinkProvider.TypeFilterLevel = TypeFilterLevel.Full;
+                SinkProvider.TypeFilterLevel = TypeFilterLevel.Low;
 
                 serverChannel = new TcpChannel(Properties, null, SinkProvider);
                 ChannelServices.RegisterChannel(serverChannel);
