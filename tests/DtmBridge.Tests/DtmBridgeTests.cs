@@ -111,6 +111,21 @@ namespace DtmBridge.Tests
         }
 
         [Fact]
+        public void Grid_orientation_observer_keeps_the_sdk_orientation()
+        {
+            FakeSdk sdk = new FakeSdk();
+            sdk.Add("valve_grid").With(enumSDKStdAttributeObserver.SDK_STD_OBSV_HORIZONTAL_ORIENTATION, (int)enumSDKDDOrientation.VERTICAL);
+            using (TestUserInterface ui = new TestUserInterface())
+            using (TestBridge bridge = StartBridge(sdk, ui))
+            {
+                IEddGridOrientationObserver orientation = (IEddGridOrientationObserver)bridge.ObserverManager.GetObserver(typeof(IEddGridOrientationObserver), new EddMenu(new EddEntityRef("valve_grid", EddEntityType.Menu)), EddAccessType.Online);
+
+                WaitFor(() => orientation.Value == EddGridOrientation.Vertical);
+                Assert.Equal(EddGridOrientation.Vertical, orientation.Value);
+            }
+        }
+
+        [Fact]
         public void Edited_variable_is_written_back_through_its_menu()
         {
             FakeSdk sdk = SdkWithSetpoint();

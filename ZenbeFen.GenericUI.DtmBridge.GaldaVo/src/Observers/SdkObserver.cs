@@ -533,11 +533,11 @@ namespace ZenbeFen.GenericUI.DtmBridge.GaldaVo.Observers
                     switch(nativevalue)
                     {
                         case enumSDKDDOrientation.VERTICAL:
-                            value = EddGridOrientation.Horizontal;
+                            value = EddGridOrientation.Vertical;
                             break;
 
                         case enumSDKDDOrientation.HORIZONTAL:
-                            value = EddGridOrientation.Vertical;
+                            value = EddGridOrientation.Horizontal;
                             break;
 
                         default:
