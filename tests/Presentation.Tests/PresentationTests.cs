@@ -426,6 +426,21 @@ namespace Presentation.Tests
             }
         }
 
+        [Fact]
+        public void ToolBarComboBoxTakesNewEnumItemsWithoutWritingItsVariable()
+        {
+            FakeBridge bridge = new FakeBridge();
+            using (EddComboBoxBarItem item = new EddComboBoxBarItem(bridge, "travel_mode"))
+            {
+                EddVariable mode = bridge.Entity<EddVariable>("travel_mode");
+                mode.VariableValue = new EddVariableValue(2, EddVariableType.Enumerated8, EddVariableValueFormatSettings.Default);
+                mode.EnumItems = new IEddEnumItem[] { new EddEnumItem(1, "Direct", null), new EddEnumItem(2, "Reverse", null) };
+
+                Assert.Equal(2, Convert.ToInt32(item.Value));
+                Assert.Empty(bridge.WrittenValues);
+            }
+        }
+
         private sealed class MethodModule : IEddMethodModule
         {
             public readonly System.Collections.Generic.List<IGuiMessage> Results = new System.Collections.Generic.List<IGuiMessage>();

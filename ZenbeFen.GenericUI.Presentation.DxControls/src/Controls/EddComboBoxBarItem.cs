@@ -103,16 +103,16 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
       // prevent update for value in get of OnEnumItemsChanged
       _ChangeInitiatedByUser = false;
       
-      // Setting the item list can raise a value change, which must not reach the variable, so the
-      // flag is cleared around it.
+      // Setting the item list and the value can raise a value change, which must not reach the
+      // variable, so the flag is cleared around them.
       DataSource = AsSender.EnumItems;
       Width = 150;
-      // enable updating of value
-      _ChangeInitiatedByUser = true;
 
       // fixe value
       object NewValue = _Entity.VariableValue.Convert.ToCompatibleValue(_Entity.EnumItems);
       Value = NewValue;
+      // enable updating of value
+      _ChangeInitiatedByUser = true;
     }
 
     #endregion
