@@ -441,6 +441,20 @@ namespace Presentation.Tests
             }
         }
 
+        [Fact]
+        public void ToolBarComboBoxFollowsTheHandlingAndTheValidityOfItsVariable()
+        {
+            FakeBridge bridge = new FakeBridge();
+            using (EddComboBoxBarItem item = new EddComboBoxBarItem(bridge, "travel_mode"))
+            {
+                EddVariable mode = bridge.Entity<EddVariable>("travel_mode");
+                mode.Handling = EddHandlingFlags.ReadOnly;
+                Assert.False(item.Visible);
+                mode.Validity = false;
+                Assert.False(item.Enabled);
+            }
+        }
+
         private sealed class MethodModule : IEddMethodModule
         {
             public readonly System.Collections.Generic.List<IGuiMessage> Results = new System.Collections.Generic.List<IGuiMessage>();

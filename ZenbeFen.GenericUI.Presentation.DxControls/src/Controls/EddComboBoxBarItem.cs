@@ -120,13 +120,13 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
 
     private void OnHandlingChanged(object sender, EventArgs e)
     {
-      Enabled = _Entity.Validity;      
+      Visible = _Entity.Handling == EddHandlingFlags.VisibleWritable;
     }
     #endregion
     #region OnValidityChanged
     private void OnValidityChanged(object sender, EventArgs e)
     {
-      Visible = _Entity.Handling == EddHandlingFlags.VisibleWritable;
+      Enabled = _Entity.Validity;      
     }
     #endregion
 
