@@ -358,6 +358,21 @@ namespace Presentation.Tests
         }
 
         [Fact]
+        public void GroupBoxIsAsWideAsItsCaption()
+        {
+            using (Form form = new Form())
+            {
+                GuiGroupBox box = new GuiGroupBox();
+                form.Controls.Add(box);
+                box.Text = "Travel deviation alarm settings";
+                form.Show();
+                int caption = TextRenderer.MeasureText(box.Text, box.Font).Width;
+                Pump(() => box.Width >= caption);
+                Assert.True(box.Width >= caption && box.Height < caption, box.Size + " for a caption " + caption + " wide");
+            }
+        }
+
+        [Fact]
         public void ToolBarAndStatusBarShowTheirItems()
         {
             FakeBridge bridge = new FakeBridge();

@@ -63,8 +63,8 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
         #region Class IGuiGroupBox Implementation
 
         /// <summary>
-        /// With a cached caption, grows the required size by the caption band. A Top or Bottom
-        /// caption swaps width and height, so its text width ends up counted in the height.
+        /// With a cached caption, grows the required size by the caption band. A Left or Right
+        /// caption swaps width and height, so its text width is counted in the height.
         /// </summary>
         protected override Size UpdateByCaption(Size sz)
         {
@@ -75,7 +75,7 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls
                 int w = GetPaddingHorizontal();
                 int h = GetPaddingVertical();
 
-                if ((CaptionLocation == DevExpress.Utils.Locations.Top) || (CaptionLocation == DevExpress.Utils.Locations.Bottom))
+                if (!HorizontalCaptionLocation)
                 {
                     w += sCaption.Height;
                     h += sCaption.Width;
