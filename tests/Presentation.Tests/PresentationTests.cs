@@ -372,6 +372,20 @@ namespace Presentation.Tests
             }
         }
 
+        private sealed class PopupPanel : GuiPopupContainerControl
+        {
+            public Size SizeFor(Size content) { return UpdateByCaption(content); }
+        }
+
+        [Fact]
+        public void PopupPanelKeepsTheSizeOfItsContent()
+        {
+            using (PopupPanel panel = new PopupPanel())
+            {
+                Assert.Equal(new Size(120, 40), panel.SizeFor(new Size(120, 40)));
+            }
+        }
+
         [Fact]
         public void ToolBarAndStatusBarShowTheirItems()
         {

@@ -30,10 +30,10 @@ namespace ZenbeFen.GenericUI.Presentation.DxControls.Controls {
             get { return Size.Empty; }
         }
         /// <summary>
-        /// Returns an empty size, so the caption never adds to the panel's size.
+        /// Returns the given size, so the caption never adds to the panel's size.
         /// </summary>
         protected override Size UpdateByCaption(Size sz) {
-            return Size.Empty;
+            return sz;
         }
         #endregion
         #region IGuiContainer
