@@ -170,9 +170,9 @@ public class DtmNavigationTreeNode
                         , node.Label
                         , node_status
                         ));
-                // A variable counts only if its tree row is shown; a hidden-flag variable that is
-                // still Ok is also skipped, but a hidden one with a worse status still counts.
-                if (!node._Node.Visible || (!node.Visible && node_status == EddEntityStatus.EddEntityOk))
+                // A variable counts only if it is shown; its Visible flag is read, because its tree
+                // row is updated only after the parents are informed.
+                if (!node.Visible || (!node.Visible && node_status == EddEntityStatus.EddEntityOk))
                     continue; // Avoid non-visible variables!
 
                 status = CalculateMax(status, node_status);
@@ -340,7 +340,7 @@ public class DtmNavigationTreeNode
 
     public bool Visible
     {
-        get { return _Node.Visible; }
+        get { return _Visible; }
         set
         {
             if (_Visible != value)

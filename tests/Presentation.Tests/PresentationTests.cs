@@ -150,6 +150,26 @@ namespace Presentation.Tests
         }
 
         [Fact]
+        public void MenuIconCountsAVariableOnceItIsShownInTheNavigationTreeAndNoLongerOnceHidden()
+        {
+            FakeBridge bridge = new FakeBridge();
+            using (Form form = new Form())
+            using (EddMenuManager manager = new EddMenuManager())
+            {
+                EddManagedMenuItem root = CreateRoot(bridge, manager, Item("travel_sp", EddEntityType.Variable));
+                Show(form, bridge, root);
+                root.RelatedTreeNode.AppendNode(root.ChildItems[0]);
+                IDtmNavigationTreeNode travel = root.ChildItems[0].RelatedTreeNode;
+                travel.State = (int)EddEntityStatus.EddEntityOk;
+
+                travel.Visible = true;
+                Assert.Equal(EddEntityStatus.EddEntityOk, (EddEntityStatus)root.RelatedTreeNode.State);
+                travel.Visible = false;
+                Assert.Equal(EddEntityStatus.EddEntityNotValid, (EddEntityStatus)root.RelatedTreeNode.State);
+            }
+        }
+
+        [Fact]
         public void HelpOfAVariableIsTheHintOfItsLabel()
         {
             FakeBridge bridge = new FakeBridge();
