@@ -73,6 +73,14 @@ namespace BaseDefinitions.Tests
         }
 
         [Fact]
+        public void SingleSprintf_HexWithHashFlagHasOnePrefix()
+        {
+            Assert.Equal("0xff", BaseFunctions.SingleSprintf("%#x", 255));
+            Assert.Equal("0XFF", BaseFunctions.SingleSprintf("%#X", 255));
+            Assert.Equal("  0xff", BaseFunctions.SingleSprintf("%#6x", 255));
+        }
+
+        [Fact]
         public void XmlSchemaResolver_FindsSchemaInFramePathThenDtmDataPath()
         {
             string frame = Path.Combine(_dir, "frame");

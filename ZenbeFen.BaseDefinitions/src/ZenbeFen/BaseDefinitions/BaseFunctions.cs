@@ -863,8 +863,8 @@ namespace ZenbeFen.BaseDefinitions
                             if (i >= 0)
                             {
                                 strRetVal = strRetVal.Remove(0, i + 1);
+                                strRetVal = "0x" + strRetVal;
                             }
-                            strRetVal = "0x" + strRetVal;
                             while (i-- > 1)
                             {
                                 strRetVal = " " + strRetVal;
