@@ -23,11 +23,7 @@ namespace ZenbeFen.Communication.FFH1
 		private const string cstrDefaultNodeIdMapping = "__DDC_ADDONS.0.NODE_ADDRESS";
 
 		private const string cstrMapLinkId = "LinkId";
-		/// <summary>
-		/// The link id is read from and saved to this resource block variable rather than an add-on
-		/// variable.
-		/// </summary>
-		private const string cstrDefaultLinkIdMapping = "__RESOURCE_BLOCK_2.0.DEV_REV"; 
+		private const string cstrDefaultLinkIdMapping = "__DDC_ADDONS.0.LINK_ID"; 
 
 
 		public FFH1BusInformation()

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Xml;
 using Xunit;
+using ZenbeFen.BaseDefinitions;
 using ZenbeFen.Communication.FFH1;
 using ZenbeFen.Tracer;
 
@@ -40,6 +41,30 @@ namespace Communication.Tests
             Assert.Equal("PD&1", vfd.SelectSingleNode("m:SMIB/m:AddressAssignment/t:PdTag/@d:tag", ns).Value);
             Assert.Equal("0", vfd.SelectSingleNode("m:NMIB/m:DlmeBasic/m:DlmeBasicInfo/m:ThisLink/@thisLink", ns).Value);
             Assert.Equal("PD&1", doc.SelectSingleNode("//*[local-name()='DtmDevice']/@f:tag", ns).Value);
+        }
+
+        [Fact]
+        public void LinkIdIsKeptApartFromTheDeviceRevision()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<p:FDT xmlns:p=\"x-schema:UserParameters.xsd\" xmlns:f=\"x-schema:FDTDataTypes.xsd\"><p:DtmDevice f:tag=\"T\"><p:BusInformation/>"
+                + "<p:ExportedVariables><f:DtmVariables>"
+                + Variable("__RESOURCE_BLOCK_2.0.DEV_REV", "<f:NumberData number=\"3\"/>")
+                + "</f:DtmVariables></p:ExportedVariables></p:DtmDevice></p:FDT>");
+            FFH1BusInformation bus = new FFH1BusInformation();
+            bus.AddProtocolNamespaces(doc.DocumentElement);
+            bus.AddBusInformationToParameters(ref doc, doc.DocumentElement.FirstChild.FirstChild, new CWTracer(null), FFH1ConverterTests.SchemaPath, Path.GetTempPath(), "");
+            Assert.Equal("0", doc.SelectSingleNode("//*[local-name()='ThisLink']/@thisLink").Value);
+
+            XmlFFParameters parameters = new XmlFFParameters("<p:FDT xmlns:p=\"x-schema:UserParameters.xsd\" xmlns:f=\"x-schema:FDTDataTypes.xsd\" xmlns:m=\"x-schema:FFManagment.xsd\">"
+                + "<p:DtmDevice><p:BusInformation><p:UserDefinedBus><m:ListOfH1NmaVfds><m:H1NmaVfd><m:NMIB><m:DlmeBasic><m:DlmeBasicInfo><m:ThisLink thisLink=\"5\"/>"
+                + "</m:DlmeBasicInfo></m:DlmeBasic></m:NMIB></m:H1NmaVfd></m:ListOfH1NmaVfds></p:UserDefinedBus></p:BusInformation><p:ExportedVariables><f:DtmVariables>"
+                + Variable("__RESOURCE_BLOCK_2.0.DEV_REV", "<f:NumberData number=\"3\"/>")
+                + "</f:DtmVariables></p:ExportedVariables></p:DtmDevice></p:FDT>", new CWTracer(null), FFH1ConverterTests.SchemaPath, Path.GetTempPath(), "");
+            bus.RetrieveBusInformationFromParameters(parameters);
+
+            Assert.Equal("5", parameters.LinkID);
+            Assert.Equal("3", parameters.GetParameter("__RESOURCE_BLOCK_2.0.DEV_REV"));
         }
     }
 }
