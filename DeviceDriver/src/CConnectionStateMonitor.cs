@@ -55,7 +55,7 @@ namespace DeviceDriver {
                     ret = ChangeState(ConnectionState.Connected);
                 } break;
                 case enumSDKConnectionState.enumStateConnecting: {
-                    ret = ChangeState(ConnectionState.Disconnecting);
+                    ret = ChangeState(ConnectionState.Connecting);
                 } break;
                 case enumSDKConnectionState.enumStateReady: {
                     ret = ChangeState(ConnectionState.Disconnected);

@@ -5,6 +5,7 @@ namespace DeviceDriver
 	/// </summary>
 	public enum ConnectionState
 	{
+		Connecting = 4,
 		Aborted = 3,
 		Disconnecting = 2,
 		Connected = 1,

@@ -216,6 +216,17 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
+        public void ConnectingReportedByTheSdkIsKeptAsConnecting()
+        {
+            CDeviceDriver driver = CreateDriver();
+
+            driver.OnConnectionStatusChange("Bus", SDKTYPELIBLib.enumSDKConnectionState.enumStateConnecting);
+
+            Assert.Equal(ConnectionState.Connecting, driver.ConnectionState.State);
+            Assert.False(driver.ConnectionState.IsDisconnecting);
+        }
+
+        [Fact]
         public void UpdateQueuedByAnObserverKeepsTheQueueFromReportingEmptyUntilItRan()
         {
             CObserverUpdateQueue queue = new CObserverUpdateQueue();
