@@ -275,9 +275,8 @@ namespace DDFDTFrameWork
                                             nOriginalAttrId = devDriver.GetTLOAttributeId(OTId, (short)eAttributeType.eAT_Value);
                                             if (nOriginalAttrId > 0)
                                             {
-                                                // The wait has no timeout; it ends only when
-                                                // SetValueCallback sees an offline value with the
-                                                // new-value flag, otherwise this thread blocks.
+                                                // The wait has no timeout; it ends when
+                                                // SetValueCallback reports the offline write done.
                                                 _SetSignal = new AutoResetEvent(false);
                                                 devDriver.ValueMenuItemSetValue(nOriginalAttrId, eOnOfflineIdx.OFFLINE_VALUE_INDEX, strPDTag, new tSetValueCallBack(SetValueCallback));
                                                 _SetSignal.WaitOne();
@@ -372,15 +371,14 @@ namespace DDFDTFrameWork
         }
 
         /// <summary>
-        /// Releases the waiting thread only for an offline value write reporting a new value while
+        /// Releases the waiting thread when an offline value write ends, whatever its flags, while
         /// a wait is in progress.
         /// </summary>
         private void SetValueCallback(IAttributeValueBase value, tParamFlags flags, int Attr, eOnOfflineIdx Status )
         {
             if (Status == eOnOfflineIdx.OFFLINE_VALUE_INDEX)
                 if (_SetSignal != null)
-                    if ((flags & tParamFlags.PF_CR_NEW_VALUE) == tParamFlags.PF_CR_NEW_VALUE)
-                        _SetSignal.Set();
+                    _SetSignal.Set();
         }
 
         private DeviceDriverAccess.IDeviceDriver GetDeviceDriver()

@@ -19,9 +19,11 @@ namespace SdkManager.Tests
         internal readonly FakeDeviceDriver Driver = new FakeDeviceDriver();
         internal readonly DDSDKManager Sdk = new DDSDKManager();
 
-        internal TestDtm()
+        internal TestDtm() : this(new CWBaseDeviceComm()) { }
+
+        internal TestDtm(CWBaseDeviceComm comm)
         {
-            InitializeComponents(new CWBaseDeviceComm(), new CWDDBusinessObject());
+            InitializeComponents(comm, new CWDDBusinessObject());
             CWFFH1CommXmlConverter converter = new CWFFH1CommXmlConverter();
             converter.SetValidationMode(ZenbeFen.Communication.BaseCommXMLConverter.XC_VALIDATION.NONE);
             CommModule.SetXMLConverter = converter;
@@ -159,6 +161,25 @@ namespace SdkManager.Tests
         public ushort GetItemCount() { return (ushort)_Names.Length; }
         public string GetItemAttribute_Name(ushort ItemNo) { return _Names[ItemNo]; }
         public eTLOKind GetItemAttribute_Kind(ushort ItemNo) { return eTLOKind.TLO_ITEM; }
+    }
+
+    internal class TagValue : IParamValueString
+    {
+        private readonly string _Value;
+        internal TagValue(string value) { _Value = value; }
+        public byte[] GetValue() { return System.Text.Encoding.ASCII.GetBytes(_Value); }
+        public int GetLength() { return _Value.Length; }
+        public ValueType GetValueAnyType() { return null; }
+        public string GetValueString() { return _Value; }
+    }
+
+    internal class UnsignedValue : IAttrValueUnsignedInteger2
+    {
+        private readonly ushort _Value;
+        internal UnsignedValue(ushort value) { _Value = value; }
+        public ushort GetValue() { return _Value; }
+        public ValueType GetValueAnyType() { return _Value; }
+        public string GetValueString() { return _Value.ToString(); }
     }
 
     internal class Enum1Value : IAttrValueEnum1

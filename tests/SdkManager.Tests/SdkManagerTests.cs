@@ -1,11 +1,14 @@
 extern alias Genuine;
 using System.Collections.Generic;
+using System.Threading;
 using CWGenericBase;
 using SDKTYPELIBLib;
 using SydaTec.DDSDK1Manager;
 using Types;
 using Xunit;
 using ZenbeFen.BaseDefinitions;
+using ZenbeFen.Communication;
+using ZenbeFen.Communication.FFH1;
 
 namespace SdkManager.Tests
 {
@@ -351,6 +354,28 @@ namespace SdkManager.Tests
 
             Assert.True(TestDtm.WaitFor(() => identified.Status != enumSDKAsyncStatus.eSDKSts_StillRunning));
             Assert.NotEqual(enumSDKAsyncStatus.eSDKSts_NoResponse, identified.Status);
+        }
+
+        [Fact]
+        public void IdentifyReplyWithAnotherTagWritesThatTagAndEndsWithoutANewValueFlag()
+        {
+            TestDtm dtm = new TestDtm(new DDFDTFrameWork.DDFDTFrameWorkComm());
+            short pdTag = dtm.Driver.AddTlo("__DDC_ADDONS.0.PD_TAG", eTLOKind.TLO_VARIABLE);
+            dtm.Driver.SetValue("__DDC_ADDONS.0.PD_TAG", (short)eTLOAttribute.VALUE, new TagValue("FV-101"));
+            dtm.Driver.AddTlo("__DDC_ADDONS.0.VFD_TAG", eTLOKind.TLO_VARIABLE);
+            dtm.Driver.SetValue("__DDC_ADDONS.0.VFD_TAG", (short)eTLOAttribute.VALUE, new TagValue("VFD"));
+            dtm.Driver.AddTlo("__DDC_ADDONS.0.NODE_ADDRESS", eTLOKind.TLO_VARIABLE);
+            dtm.Driver.SetValue("__DDC_ADDONS.0.NODE_ADDRESS", (short)eTLOAttribute.VALUE, new UnsignedValue(20));
+            dtm.InitNew(null);
+            CWFFH1SmIdentifyTransaction identify = new CWFFH1SmIdentifyTransaction(0, 20, 0) { CommError = COMMUNICATION_ERROR.CE_ERROR_OK, ReasonCode = FF_REASON_CODE.SM_IDENTIFY_NO_ERROR };
+            identify.AddResponseEntry("DEV-1", "FV-102");
+            new TransactionBlock(new TransactionQueue(identify), null, TRANSACTION_TYPE.TTYPE_COMMUNICATION, TRANSACTION_PRIORITY.HIGH, TBLOCK_ATTRIBUTES.NONE, "identify", null);
+            Thread response = new Thread(() => ((CWBaseDeviceComm)dtm.CommModule).OnTransactionResponse(identify)) { IsBackground = true };
+
+            response.Start();
+
+            Assert.True(TestDtm.WaitFor(() => !response.IsAlive));
+            Assert.Equal("FV-102", dtm.Driver.Written[pdTag * 100 + (short)eTLOAttribute.VALUE]);
         }
 
         [Fact]
