@@ -1079,8 +1079,8 @@ namespace ControlHealth
   {
    byte blockMode = (byte)newMode;
 
-   SDKTYPELIBLib.ISDKDDObjectID handcraftedBlock = null;
-   SDKTYPELIBLib.ISDKDDObjectID handcraftedBlockMode = null;
+   SDKTYPELIBLib.ISDKDDObjectID handcraftedBlock = SDKManager.GetObjectID(this.AccessType, "XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU");
+   SDKTYPELIBLib.ISDKDDObjectID handcraftedBlockMode = SDKManager.GetObjectID(this.AccessType, "XDTB_MAIN[0].PARAM.MODE_BLK.TARGET");
 
    this.SDKManager.DDProcessing.StartMenu(handcraftedBlock, null);
    this.SDKManager.DDProcessing.EnterMenuObject(handcraftedBlock, handcraftedBlockMode, null);

@@ -103,4 +103,15 @@ public class HealthPageTests
         }
     }
 
+    [Fact]
+    public void ControlHealthFromTheStartWritesTheBlockModeToThePositioner()
+    {
+        using (FromTheStart start = new FromTheStart())
+        {
+            ControlHealth.ControlHealth screen = start.Open<ControlHealth.ControlHealth>(105);
+            Call(screen, "setBlockMode", 128u);
+            Assert.True(FromTheStart.Wait(() => start.Value(2005)[0] == 0x01));
+        }
+    }
+
 }
