@@ -566,6 +566,11 @@ namespace BasicLocalInterface
                 {
                     readData[0] = SetBitOrder(readData[0]);
                     local_Control_Config = readData[0];
+                    // The further bytes carry bits 8 and up, so Apply writes the whole word back.
+                    for (int i = 1; i < readData.Length; i++)
+                    {
+                        local_Control_Config |= (uint)SetBitOrder(readData[i]) << (8 * i);
+                    }
 
                     axiSwitch_On_Off.Active = !((0 == (readData[0] & (0x01))) ? true : false);
                     // Re-arming happens only here. timerReadAll_Tick stops the timer before each

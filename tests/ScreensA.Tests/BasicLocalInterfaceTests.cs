@@ -26,4 +26,22 @@ public class BasicLocalInterfaceTests
             Assert.Equal(new byte[] { 0x00, 0x00, 0x00, 0x00 }, start.Value(2107));
         }
     }
+
+    [Fact]
+    public void ApplyKeepsTheOtherBitsOfThePositionersControlConfig()
+    {
+        using (FromTheStart start = new FromTheStart())
+        {
+            BasicLocalInterface.BasicLocalInterface screen = start.Open<BasicLocalInterface.BasicLocalInterface>(115);
+            Assert.True(FromTheStart.Wait(() => Part<AxiSwitchToggleX>(screen, "axiSwitch_On_Off").Active));
+            start.Positioner.SetValue(2107, 0, new byte[] { 0x04, 0x40, 0x00, 0x00 });
+            Click(screen, "buttonRetrieve");
+            Assert.True(FromTheStart.Wait(() => !Part<AxiSwitchToggleX>(screen, "axiSwitch_On_Off").Active));
+
+            Part<AxiSwitchToggleX>(screen, "axiSwitch_On_Off").Active = true;
+            Click(screen, "buttonApply");
+            Assert.True(FromTheStart.Wait(() => start.Value(2107)[0] == 0x84));
+            Assert.Equal(new byte[] { 0x84, 0x40, 0x00, 0x00 }, start.Value(2107));
+        }
+    }
 }
