@@ -1518,8 +1518,8 @@ namespace ActuatorHealth
         internal void setBlockMode(uint newMode)
         {
             byte mode = (byte)(newMode);
-            ISDKDDObjectID objId = null;
-            ISDKDDObjectID entryId = null;
+            ISDKDDObjectID objId = SDKManager.GetObjectID(AccessType, "XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU");
+            ISDKDDObjectID entryId = SDKManager.GetObjectID(AccessType, "XDTB_MAIN[0].PARAM.MODE_BLK.TARGET");
             SDKManager.DDProcessing.StartMenu(objId, null);
             SDKManager.DDProcessing.EnterMenuObject(objId, entryId, null);
             SDKManager.DDProcessing.ExecuteMenuObject(objId, entryId, mode, null);

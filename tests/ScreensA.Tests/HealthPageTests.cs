@@ -51,6 +51,17 @@ public class HealthPageTests
         }
     }
 
+    [Fact]
+    public void ActuatorHealthFromTheStartWritesTheBlockModeToThePositioner()
+    {
+        using (FromTheStart start = new FromTheStart())
+        {
+            ActuatorHealth.ActuatorHealth screen = start.Open<ActuatorHealth.ActuatorHealth>(104);
+            Call(screen, "setBlockMode", 128u);
+            Assert.True(FromTheStart.Wait(() => start.Value(2005)[0] == 0x01));
+        }
+    }
+
     private static ScreenDevice Control()
     {
         ScreenDevice device = new ScreenDevice();
