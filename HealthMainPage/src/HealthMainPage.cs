@@ -955,8 +955,8 @@ namespace HealthMainPage
 		{
 			// Make sure the mode is unsigned 8
 			byte blockMode = (byte)newMode;
-			SDKTYPELIBLib.ISDKDDObjectID objectID = null;
-			SDKTYPELIBLib.ISDKDDObjectID methodID = null;
+			SDKTYPELIBLib.ISDKDDObjectID objectID = SDKManager.GetObjectID(AccessType, "XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU");
+			SDKTYPELIBLib.ISDKDDObjectID methodID = SDKManager.GetObjectID(AccessType, "XDTB_MAIN[0].PARAM.MODE_BLK.TARGET");
 
 			// Start the menu
 			base.SDKManager.DDProcessing.StartMenu(objectID, null);

@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using AxisAnalogLibrary;
 using SDKTYPELIBLib;
@@ -49,6 +50,26 @@ public class HealthMainPageTests
                 FakeHost.Click(screen, button);
             }
             Assert.Equal(new[] { "MenuHealth/MenuValveHealth", "MenuHealth/MenuPositionerHealth", "MenuHealth/MenuActuatorHealth", "MenuHealth/MenuControlHealth" }, host.Navigations());
+        }
+    }
+
+    [Fact]
+    public void SetBlockModeWritesTheTargetModeThroughTheTransducerMenu()
+    {
+        FakeHost host = new FakeHost();
+        host.Values["XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU"] = null;
+        host.Values["XDTB_MAIN[0].PARAM.MODE_BLK.TARGET"] = null;
+        using (Control screen = new HealthMainPage.HealthMainPage())
+        {
+            ((ISDKModule)screen).Initialize("MenuHealth", 1, "AccessType=Online", host);
+            screen.GetType().GetMethod("setBlockMode", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { 128u });
+
+            Assert.Equal(new[] {
+                "Start XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU",
+                "Enter XDTB_MAIN[0].PARAM.MODE_BLK.TARGET",
+                "Execute XDTB_MAIN[0].PARAM.MODE_BLK.TARGET=128",
+                "Exit XDTB_MAIN[0].PARAM.MODE_BLK.TARGET",
+                "ExitMenu XDTB_MAIN[0].HANDCRAFTED_BLOCK_NIVIEW_MENU" }, host.MenuCalls.GetRange(0, 5));
         }
     }
 }
