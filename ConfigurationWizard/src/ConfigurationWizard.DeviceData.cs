@@ -57,9 +57,14 @@ namespace ConfigurationWizard
                             // are set and the switch is on, CPS is active, pressure control is
                             // enabled, and bit 32 picks actuation index 0.
                             local_Control_Config = ValveSightModules.AlarmTemplate.SetBitOrder(data[0]);
+                            // The further bytes carry bits 8 and up, so Apply writes the whole word back.
+                            for (int i = 1; i < data.Length; i++)
+                            {
+                                local_Control_Config |= (uint)ValveSightModules.AlarmTemplate.SetBitOrder(data[i]) << (8 * i);
+                            }
 
                             // Bit 1 drives the on/off switch, bit 2 sets CPS active and bit 8
-                            // enables pressure control. Bit 4 and the bits above 32 are not read
+                            // enables pressure control. Bit 4 and the bits above 32 are not tested
                             // here.
                             axiSwitch_On_Off.Active = ((local_Control_Config & 1) != 0) ? true : false;
                             ciIsCPSActive = ((local_Control_Config & 2) != 0) ? true : false;
@@ -67,7 +72,7 @@ namespace ConfigurationWizard
                             // Holds the same converted value as local_Control_Config, in a
                             // separate field. Code that later changes local_Control_Config leaves
                             // this one unchanged.
-                            Initial_ControlConfig = ValveSightModules.AlarmTemplate.SetBitOrder(data[0]);
+                            Initial_ControlConfig = local_Control_Config;
 
                             // Bit 32 set selects actuation type index 0, and clear selects index
                             // 1. This is tested on Initial_ControlConfig, not

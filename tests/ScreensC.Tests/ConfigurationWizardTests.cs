@@ -75,6 +75,24 @@ public class ConfigurationWizardTests
     }
 
     [Fact]
+    public void ApplyKeepsTheOtherBytesOfTheControlConfig()
+    {
+        ValveDevice device = Device();
+        device.Indexes[2107] = new byte[] { 0x04, 0x40, 0x00, 0x00 };
+        using (ConfigurationWizard.ConfigurationWizard screen = new ConfigurationWizard.ConfigurationWizard())
+        {
+            ((ISDKModule)screen).Initialize("MenuConfigurationWizard", 1, "AccessType=Online", device);
+            Assert.Equal(0, Part<ComboBox>(screen, "comboBoxActuationType").SelectedIndex);
+
+            Part<AxiSwitchToggleX>(screen, "axiSwitch_On_Off").Active = true;
+            Click(screen, "apply_DS");
+            Click(screen, "apply_ActuatorInfo");
+            Assert.Contains("XDTB_MAIN[0].PARAM.CONTROL_CONFIG=545", device.MenuWrites);
+            Assert.Contains("XDTB_MAIN[0].PARAM.CONTROL_CONFIG=544", device.MenuWrites);
+        }
+    }
+
+    [Fact]
     public void ASoftLowLimitAboveTheHighOneIsPulledDownBeforeItIsWritten()
     {
         ValveDevice device = Device();
