@@ -69,6 +69,24 @@ namespace GenericUILogic.Tests
         }
 
         [Fact]
+        public void ChildKindsFollowTheParentWhenItTurnsBackIntoATable()
+        {
+            FakeBridge bridge = new FakeBridge();
+            using (EddMenuManager manager = new EddMenuManager())
+            {
+                EddManagedMenuItem root = CreateRoot(bridge, manager);
+                EddManagedMenuItem menu = (EddManagedMenuItem)root.ChildItems[0];
+
+                root.Entity.Style = "WINDOW";
+                Assert.True(menu.StyleInfo.IsPageStyle);
+
+                root.Entity.Style = "TABLE";
+                Assert.False(menu.StyleInfo.IsPageStyle);
+                Assert.False(root.StyleInfo.ContainsPages);
+            }
+        }
+
+        [Fact]
         public void VariableIsShownEditedAndWrittenBack()
         {
             FakeBridge bridge = new FakeBridge();

@@ -318,12 +318,9 @@ namespace ZenbeFen.GenericUI.Logic.Components {
 				this.Item.UpdateNavTreeItemsSorting();
 			}
 			this.Item.OnStyleChanged();
-			// The kind of a child depends on this item's kind. After a change to anything other
-			// than a table, the children are recomputed recursively. A table does not trigger
-			// this.
-			if (!_IsTableStyle) {
-				UpdateChildsStyleAndVisibility();
-			}
+			// The kind of a child depends on this item's kind. After any change, including one
+			// to a table, the children are recomputed recursively.
+			UpdateChildsStyleAndVisibility();
 		}
 		//---------------------------------------------------------------------------
 		private void OnChildPageStyleChanged(bool childIsPage) {
