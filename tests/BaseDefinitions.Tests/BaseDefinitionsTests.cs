@@ -157,5 +157,27 @@ namespace BaseDefinitions.Tests
 
             Assert.Equal("c3b2", order.ToString());
         }
+
+        [Fact]
+        public void OrderedHashtable_NestedEnumerationsAreIndependent()
+        {
+            OrderedHashtable table = new OrderedHashtable();
+            table.Add("c", 3);
+            table.Add("a", 1);
+            table.Add("b", 2);
+
+            StringBuilder order = new StringBuilder();
+            foreach (DictionaryEntry outer in table)
+            {
+                order.Append(outer.Key).Append(':');
+                foreach (DictionaryEntry inner in table)
+                {
+                    order.Append(inner.Key).Append(inner.Value);
+                }
+                order.Append('|');
+            }
+
+            Assert.Equal("c:c3a1b2|a:c3a1b2|b:c3a1b2|", order.ToString());
+        }
     }
 }

@@ -97,10 +97,32 @@ namespace ZenbeFen.BaseDefinitions
 		/// <returns>An enumerator which returns the DictionaryEntry objects in the correct order</returns>
 		public override IDictionaryEnumerator GetEnumerator()
 		{
-			// The table is its own enumerator, so only one enumeration can run at a time. A nested
-			// foreach resets the outer one.
+			// Each call returns its own enumerator, so nested or overlapping enumerations do not
+			// disturb each other. _Enumerator still serves the table's own enumerator members.
 			_Enumerator = _alSortedItems.GetEnumerator ();
-			return this;
+			return new OrderedEnumerator ( this );
+		}
+
+		/// <summary>
+		/// Enumerator of its own over the keys in the order they were added
+		/// </summary>
+		private class OrderedEnumerator : IDictionaryEnumerator
+		{
+			private OrderedHashtable _table;
+			private IEnumerator _keys;
+
+			public OrderedEnumerator(OrderedHashtable table)
+			{
+				_table = table;
+				_keys = table._alSortedItems.GetEnumerator ();
+			}
+
+			public bool MoveNext() { return _keys.MoveNext (); }
+			public void Reset() { _keys.Reset (); }
+			public object Current { get { return Entry; } }
+			public object Key { get { return _keys.Current; } }
+			public object Value { get { return _table [ _keys.Current ]; } }
+			public DictionaryEntry Entry { get { return new DictionaryEntry ( Key, Value ); } }
 		}
 
 		/// <summary>
