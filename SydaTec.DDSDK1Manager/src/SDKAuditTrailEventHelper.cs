@@ -728,11 +728,12 @@ namespace SydaTec.DDSDK1Manager
 				{
 					case SDKTYPELIBLib.enumSDKVariableType.VT_BINARY:
 					case SDKTYPELIBLib.enumSDKVariableType.VT_BIT_ENUMERATED:
-					case SDKTYPELIBLib.enumSDKVariableType.VT_INDEX:
-					case SDKTYPELIBLib.enumSDKVariableType.VT_BOOLEAN:
 						// These types are shown as combinations of bit labels.
 						StartEnumLabelJob(true);	// true = use bit enum labels
 						break;
+					// Index and boolean values are looked up whole, like enumerated ones.
+					case SDKTYPELIBLib.enumSDKVariableType.VT_INDEX:
+					case SDKTYPELIBLib.enumSDKVariableType.VT_BOOLEAN:
 					case SDKTYPELIBLib.enumSDKVariableType.VT_ENUMERATED:
 					case SDKTYPELIBLib.enumSDKVariableType.VT_INTEGER: 
 					case SDKTYPELIBLib.enumSDKVariableType.VT_UNSIGNED_INTEGER:

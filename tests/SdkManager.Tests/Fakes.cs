@@ -42,6 +42,18 @@ namespace SdkManager.Tests
             AddDeviceTypeAssemblies(ref DtmInfo, new DeviceTypeInfo("Positioner", "Vendor", "", "", "", DTMACCESS.GLOBAL, "1.0", DateTime.Today));
         }
 
+        /// <summary>A DTM of device type 0x46, whose SDKConf names FakeLabelModule as its label module.</summary>
+        internal static TestDtm WithLabelModule()
+        {
+            TestDtm dtm = new TestDtm();
+            dtm.Driver.TypeId = 0x46;
+            string folder = System.IO.Path.Combine(dtm.DtmDataPath, "000123-0046-01-01");
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "SDKConf.xml"),
+                "<SDKConf><SDKModule id=\"LabelModule\"><ProgID value=\"SdkManager.Tests.FakeLabelModule\"/></SDKModule></SDKConf>");
+            return dtm;
+        }
+
         internal static bool WaitFor(Func<bool> condition)
         {
             DateTime end = DateTime.Now.AddSeconds(10);
@@ -191,6 +203,62 @@ namespace SdkManager.Tests
         public string GetValueString() { return _Value.ToString(); }
     }
 
+    /// <summary>Handling of a variable.</summary>
+    internal class HandlingValue : IAttrValueHandling
+    {
+        private readonly eHandling _Value;
+        internal HandlingValue(eHandling value) { _Value = value; }
+        public eHandling GetValue() { return _Value; }
+        public ValueType GetValueAnyType() { return _Value; }
+        public string GetValueString() { return _Value.ToString(); }
+    }
+
+    /// <summary>Type of a variable: the value interface its values are handed out as.</summary>
+    internal class VariableTypeValue : IAttrVariableType
+    {
+        private readonly Type _Type;
+        internal VariableTypeValue(Type type) { _Type = type; }
+        public tParamType GetBaseType() { return tParamType.IVT_UNSIGNED; }
+        Type IAttrVariableType.GetType() { return _Type; }
+        public ValueType GetValueAnyType() { return null; }
+        public string GetValueString() { return _Type.Name; }
+    }
+
+    /// <summary>Test-only label module (see TestDtm.WithLabelModule): answers each enum list observation with Labels.</summary>
+    internal class FakeLabelModule : ISDKModule, ISDKLabelModule
+    {
+        internal const string Labels = "1=Open|2=Closed|3=Manual";
+        private readonly Dictionary<int, ISDKLabelModuleCB> _Callbacks = new Dictionary<int, ISDKLabelModuleCB>();
+
+        public int Attach(ISDKLabelModuleCB pCallback, string bstrName) { lock (_Callbacks) { _Callbacks[_Callbacks.Count + 1] = pCallback; return _Callbacks.Count; } }
+        public void Detach(int hHandle) { }
+        public int StartLabelObservation(int hHandle, enumSDKAccessType enAccessType, string bstrVarName, string bstrMenuName, string bstrReserved, int lTLOId, out int phObserver) { phObserver = -1; return 1; }
+        public int StartEnumListObservation(int hHandle, enumSDKAccessType enAccessType, string bstrVarName, string bstrMenuName, string bstrReserved, int lTLOId, out int phObserver)
+        {
+            phObserver = hHandle;
+            ISDKLabelModuleCB callback;
+            lock (_Callbacks) callback = _Callbacks[hHandle];
+            callback.Update(hHandle, Labels);
+            return 0;
+        }
+        public void StopObservation(int hObserver) { }
+
+        public void Initialize(string moduleID, int lFunctionId, string bstrInitialization, ISDKManager pSDKManager) { }
+        public void OnConnectionStatusChange(string BusID, enumSDKConnectionState iStatus) { }
+        public void OnLanguageIDChange(string bstrNewLanguageID) { }
+        public enumSDKQueryDisconnectResult QueryDisconnect() { return enumSDKQueryDisconnectResult.SDK_QD_DISCONNECT_PREPARED; }
+        public void Disconnect() { }
+        public void LockGUI() { }
+        public void UnlockGUI() { }
+        public object GetModuleKey() { return null; }
+        public enumSDKQueryDisconnectResult QueryDestroyModule(string moduleID) { return enumSDKQueryDisconnectResult.SDK_QD_DISCONNECT_PREPARED; }
+        public object GetPersistentData() { return null; }
+        public void SetPersistentData(object varData) { }
+        public bool OnIdle(int lCount) { return false; }
+        public bool OnPrint(ref object PrintData, int lType) { return false; }
+        public bool OnFdtPrint(ref string xmlDocument) { return false; }
+    }
+
     /// <summary>Enumeration items: value and the attribute id of its label, all available.</summary>
     internal class EnumListValue : IAttrValueEnumList
     {
@@ -222,6 +290,7 @@ namespace SdkManager.Tests
         internal readonly Dictionary<int, object> Written = new Dictionary<int, object>();
         internal tParamFlags ParamFlags;
         internal bool FailsToStart;
+        internal uint TypeId = 0x45;
 
         internal short AddTlo(string name, eTLOKind kind)
         {
@@ -306,7 +375,7 @@ namespace SdkManager.Tests
         public void Continue() { }
 
         public uint ManufacturerId { get { return 0x123; } }
-        public uint DeviceTypeId { get { return 0x45; } }
+        public uint DeviceTypeId { get { return TypeId; } }
         public uint DeviceRevisionId { get { return 1; } }
         public uint DDRevisionId { get { return 1; } }
         public string DeviceName { get { return "Positioner"; } }

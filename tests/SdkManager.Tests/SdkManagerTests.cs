@@ -411,5 +411,23 @@ namespace SdkManager.Tests
 
             Assert.True(TestDtm.WaitFor(() => dtm.AuditTrail.Entries.Contains(entry)));
         }
+
+        [Theory]
+        [InlineData(typeof(IAttrValueIndex1), "3", "Valve: Open -> Manual")]
+        public void AuditTrailRecordsVariableEventsWithTheLabelsOfTheirValues(System.Type type, string toValue, string entry)
+        {
+            TestDtm dtm = TestDtm.WithLabelModule();
+            dtm.Configuration.AuditTrailEnabled = true;
+            dtm.Driver.AddTlo("VALVE", eTLOKind.TLO_ITEM);
+            dtm.Driver.SetValue("VALVE", 0, new StringIdValue("Valve"));
+            dtm.Driver.SetValue("VALVE", (short)eTLOAttribute.ACCESS, new HandlingValue(eHandling.Read | eHandling.Write));
+            dtm.Driver.SetValue("VALVE", 6, new VariableTypeValue(type));
+            dtm.InitNew(null);
+            dtm.Config(null);
+
+            dtm.Sdk.ISDKAuditTrail.AuditTrailVariableEvent(new FakeModule(), "VALVE", "", "Valve", "1", toValue);
+
+            Assert.True(TestDtm.WaitFor(() => dtm.AuditTrail.Entries.Contains(entry)));
+        }
     }
 }
