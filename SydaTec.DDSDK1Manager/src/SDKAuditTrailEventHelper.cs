@@ -1283,8 +1283,9 @@ namespace SydaTec.DDSDK1Manager
 
 						// Walks every set bit from the lowest up, joining labels with "|".
 						// Example: bits 5 with labels "1"=A and "4"=C gives "A|C"; if bit 4 has no
-						// label the result is "A|(0x4)".
-						for(UInt64 mask = 1; mask <= bits; mask <<= 1)
+						// label the result is "A|(0x4)". The loop also ends when the mask has been
+						// shifted out past the highest bit.
+						for(UInt64 mask = 1; mask != 0 && mask <= bits; mask <<= 1)
 						{
 							if ((mask & bits) != 0)
 							{

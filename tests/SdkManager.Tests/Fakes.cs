@@ -227,7 +227,7 @@ namespace SdkManager.Tests
     /// <summary>Test-only label module (see TestDtm.WithLabelModule): answers each enum list observation with Labels.</summary>
     internal class FakeLabelModule : ISDKModule, ISDKLabelModule
     {
-        internal const string Labels = "1=Open|2=Closed|3=Manual";
+        internal const string Labels = "1=Open|2=Closed|3=Manual|9223372036854775808=Top";
         private readonly Dictionary<int, ISDKLabelModuleCB> _Callbacks = new Dictionary<int, ISDKLabelModuleCB>();
 
         public int Attach(ISDKLabelModuleCB pCallback, string bstrName) { lock (_Callbacks) { _Callbacks[_Callbacks.Count + 1] = pCallback; return _Callbacks.Count; } }

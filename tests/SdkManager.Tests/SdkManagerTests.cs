@@ -414,6 +414,7 @@ namespace SdkManager.Tests
 
         [Theory]
         [InlineData(typeof(IAttrValueIndex1), "3", "Valve: Open -> Manual")]
+        [InlineData(typeof(IAttrValueBitEnum1), "9223372036854775809", "Valve: Open -> Open|Top")]
         public void AuditTrailRecordsVariableEventsWithTheLabelsOfTheirValues(System.Type type, string toValue, string entry)
         {
             TestDtm dtm = TestDtm.WithLabelModule();
