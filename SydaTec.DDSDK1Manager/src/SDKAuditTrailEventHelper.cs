@@ -891,10 +891,9 @@ namespace SydaTec.DDSDK1Manager
 						StartVariableDisplayFormatJob();
 						break;
 					case SDKTYPELIBLib.enumSDKVariableType.VT_GRID:
-						// A null FromValue or ToValue throws here, because ToUpper is called
-						// without a null check.
-						_pData.SetFromValue = this._pData.FromValue.ToUpper();
-						_pData.SetToValue = this._pData.ToValue.ToUpper();
+						// Grid values are shown upper-cased; a null or empty value stays empty.
+						_pData.SetFromValue = IsNullOrEmpty(this._pData.FromValue) ? String.Empty : this._pData.FromValue.ToUpper();
+						_pData.SetToValue = IsNullOrEmpty(this._pData.ToValue) ? String.Empty : this._pData.ToValue.ToUpper();
 						break;
 					default:
 						_pData.SetFromValue=this._pData.FromValue;
