@@ -62,4 +62,31 @@ public class ResponseCodeAndPersistenceTests
         loaded.DeserializePersistence(new DtmPersistenceManager().SerializePersistence());
         Assert.False(loaded.HasPersistence);
     }
+
+    class UpgradingManager : DtmPersistenceManager
+    {
+        protected override void UpgradePersistence(string persistence)
+        {
+            AddHostParameter("Tag", "string", "upgraded");
+        }
+    }
+
+    [Fact]
+    public void AnOlderVersionKeepsOnlyWhatTheUpgradeBuilds()
+    {
+        var manager = new DtmPersistenceManager();
+        manager.AddHostParameter("Tag", "string", "PV-101");
+        string xml = manager.SerializePersistence().Replace("version=\"2\"", "version=\"1\"");
+
+        // Without an upgrade the old tree is not passed off as the current version.
+        var plain = new DtmPersistenceManager();
+        plain.DeserializePersistence(xml);
+        Assert.False(plain.HasPersistence);
+
+        var upgraded = new UpgradingManager();
+        upgraded.DeserializePersistence(xml);
+        Assert.Equal(DtmPersistenceManager.PersistenceVersion, upgraded.GetPersistenceVersion());
+        Assert.Single(upgraded.Persistence.HostParameters);
+        Assert.Equal("upgraded", upgraded.Persistence.HostParameters[0].value);
+    }
 }

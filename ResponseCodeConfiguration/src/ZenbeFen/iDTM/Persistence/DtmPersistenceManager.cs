@@ -194,10 +194,11 @@ namespace ZenbeFen.iDTM.Persistence
 			}
 			int latestVersion = GetPersistenceVersion ();
 			// A document that passes the schema but has a version below PersistenceVersion is
-			// handed to UpgradePersistence with the raw string. If the upgrade leaves a tree in
-			// place, its version is raised to the current one.
+			// handed to UpgradePersistence with the raw string. The old tree is dropped first, so
+			// only a tree the upgrade builds is kept, and its version is raised to the current one.
 			if ( latestVersion < DtmPersistenceManager.PersistenceVersion )
 			{
+				_Persistence = null;
 				UpgradePersistence (persistence);
 				// stop here if succeeded
 				if (HasPersistence)
